@@ -1,0 +1,153 @@
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Data;
+using System;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// Remainder-eleven check digit over a digit string of any length. The caller decides which
+   /// digit stands in when the remainder is 0 or 1.
+   /// </summary>
+   public class calculardigitomodulo11 : GXProcedure
+   {
+      public calculardigitomodulo11( )
+      {
+         context = new GxContext( );
+         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+         IsMain = true;
+         context.SetDefaultTheme("BackOfficeDS", true);
+      }
+
+      public calculardigitomodulo11( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void execute( string aP0_inDigitos ,
+                           bool aP1_Sobra1Para0ou1 ,
+                           out string aP2_Digito )
+      {
+         this.AV11inDigitos = aP0_inDigitos;
+         this.AV16Sobra1Para0ou1 = aP1_Sobra1Para0ou1;
+         this.AV8Digito = "" ;
+         initialize();
+         executePrivate();
+         aP2_Digito=this.AV8Digito;
+      }
+
+      public string executeUdp( string aP0_inDigitos ,
+                                bool aP1_Sobra1Para0ou1 )
+      {
+         execute(aP0_inDigitos, aP1_Sobra1Para0ou1, out aP2_Digito);
+         return AV8Digito ;
+      }
+
+      public void executeSubmit( string aP0_inDigitos ,
+                                 bool aP1_Sobra1Para0ou1 ,
+                                 out string aP2_Digito )
+      {
+         calculardigitomodulo11 objcalculardigitomodulo11;
+         objcalculardigitomodulo11 = new calculardigitomodulo11();
+         objcalculardigitomodulo11.AV11inDigitos = aP0_inDigitos;
+         objcalculardigitomodulo11.AV16Sobra1Para0ou1 = aP1_Sobra1Para0ou1;
+         objcalculardigitomodulo11.AV8Digito = "" ;
+         objcalculardigitomodulo11.context.SetSubmitInitialConfig(context);
+         objcalculardigitomodulo11.initialize();
+         Submit( executePrivateCatch,objcalculardigitomodulo11);
+         aP2_Digito=this.AV8Digito;
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((calculardigitomodulo11)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Design", e);
+            throw;
+         }
+      }
+
+      void executePrivate( )
+      {
+         // Preset so that input rejected by the digits-only check still returns "0".
+         AV8Digito = "0";
+         AV12Multiplicador = 2;
+         AV10Dividendo = 0;
+         // Trims both ends so that surrounding spaces neither fail the digit check nor shift the
+         // weights.
+         AV9Digitos = StringUtil.LTrim( StringUtil.RTrim( AV11inDigitos));
+         AV15Tamanho = (short)(StringUtil.Len( AV9Digitos));
+         if ( new GeneXus.Programs.frentecaixa.validardigitosapenas(context).executeUdp( AV9Digitos, "") )
+         {
+            // Walks from the rightmost digit, so the weights line up with the end of the string
+            // whatever its length.
+            AV13Posicao = AV15Tamanho;
+            while ( AV13Posicao >= 1 )
+            {
+               AV10Dividendo = (short)(AV10Dividendo+NumberUtil.Val( StringUtil.Substring( AV9Digitos, AV13Posicao, 1), ".")*AV12Multiplicador);
+               // Weights cycle 2, 3, ... 9 and then restart at 2. For "123": 3*2 + 2*3 + 1*4 = 16.
+               AV12Multiplicador = (short)(AV12Multiplicador==9 ? 2 : AV12Multiplicador+1);
+               AV13Posicao = (short)(AV13Posicao-1);
+            }
+            // For "123", 16 % 11 = 5, so the digit is 11 - 5 = 6.
+            AV14Sobra = (short)(AV10Dividendo%11);
+            if ( ( AV14Sobra != 0 ) && ! ( AV14Sobra == 1 ) )
+            {
+               AV8Digito = StringUtil.Str( (decimal)(11-AV14Sobra), 1, 0);
+            }
+            else
+            {
+               // Remainder 0 or 1 cannot yield a single digit. The flag picks "1" or "0" for both
+               // cases, including remainder 0.
+               if ( AV16Sobra1Para0ou1 )
+               {
+                  AV8Digito = "1";
+               }
+               else
+               {
+                  AV8Digito = "0";
+               }
+            }
+         }
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV8Digito = "" ;
+         AV9Digitos = "" ;
+         context.Gx_err = 0 ;
+      }
+
+      private short AV12Multiplicador ;
+      private short AV10Dividendo ;
+      private short AV15Tamanho ;
+      private short AV13Posicao ;
+      private short AV14Sobra ;
+      private string AV8Digito ;
+      private bool AV16Sobra1Para0ou1 ;
+      private string AV11inDigitos ;
+      private string AV9Digitos ;
+      private string aP2_Digito ;
+   }
+
+}

@@ -1,0 +1,125 @@
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using System;
+namespace GeneXus.Programs.frentecaixa {
+   public class obterformulasql : GXProcedure
+   {
+      public obterformulasql( )
+      {
+         context = new GxContext( ) ;
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("BackOfficeDS", true);
+      }
+
+      public obterformulasql( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void execute( string aP0_Formula ,
+                           out string aP1_Sql )
+      {
+         this.AV8Formula = aP0_Formula;
+         this.AV12Sql = "" ;
+         initialize();
+         executePrivate();
+         aP1_Sql=this.AV12Sql;
+      }
+
+      public string executeUdp( string aP0_Formula )
+      {
+         execute(aP0_Formula, out aP1_Sql);
+         return AV12Sql ;
+      }
+
+      public void executeSubmit( string aP0_Formula ,
+                                 out string aP1_Sql )
+      {
+         obterformulasql objobterformulasql;
+         objobterformulasql = new obterformulasql();
+         objobterformulasql.AV8Formula = aP0_Formula;
+         objobterformulasql.AV12Sql = "" ;
+         objobterformulasql.context.SetSubmitInitialConfig(context);
+         objobterformulasql.initialize();
+         Submit( executePrivateCatch,objobterformulasql);
+         // This reads this instance's empty field, not the result of the submitted object.
+         aP1_Sql=this.AV12Sql;
+      }
+
+      void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((obterformulasql)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Design", e);
+            throw ;
+         }
+      }
+
+      void executePrivate( )
+      {
+         GXt_SdtSDTSql1 = AV11SDTSQL;
+         // The lookup is given false as its second argument. Its result is read through the id,
+         // the active flag and the expression.
+         new dpobtersql(context ).execute(  AV8Formula,  false, out GXt_SdtSDTSql1) ;
+         AV11SDTSQL = GXt_SdtSDTSql1;
+         // An id of 0 means no SQL record was found for the formula, and the result is an empty
+         // string.
+         if ( AV11SDTSQL.gxTpr_Sqlid == 0 )
+         {
+            AV12Sql = "";
+         }
+         else
+         {
+            // A record that exists but is inactive also gives an empty string, so callers cannot
+            // tell "not found" from "inactive".
+            if ( AV11SDTSQL.gxTpr_Sqlativo )
+            {
+               AV12Sql = AV11SDTSQL.gxTpr_Sqlexpressao;
+            }
+            else
+            {
+               AV12Sql = "";
+            }
+         }
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV12Sql = "";
+         AV11SDTSQL = new SdtSDTSql(context);
+         GXt_SdtSDTSql1 = new SdtSDTSql(context);
+         context.Gx_err = 0;
+      }
+
+      private string AV8Formula ;
+      private string AV12Sql ;
+      private string aP1_Sql ;
+      private SdtSDTSql AV11SDTSQL ;
+      private SdtSDTSql GXt_SdtSDTSql1 ;
+   }
+
+}

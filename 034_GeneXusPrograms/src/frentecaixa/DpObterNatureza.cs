@@ -1,0 +1,213 @@
+using System;
+using GeneXus.Data.NTier;
+using GeneXus.Data.GxConnector;
+using GeneXus.Application;
+using GeneXus.Services;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Resources;
+using GeneXus.Utils;
+using GeneXus.Programs;
+using System.Xml.Serialization;
+namespace GeneXus.Programs.frentecaixa {
+	/// <summary>
+	/// Loads one fiscal operation's flags by id into an SdtSDTNatureza; if no row matches, the
+	/// freshly created empty object is returned.
+	/// </summary>
+	public class dpobternatureza : GXProcedure
+	{
+		public dpobternatureza( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("BackOfficeDS", true);
+		}
+
+		public dpobternatureza( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public void execute( long aP0_NaturezaId ,
+                           out SdtSDTNatureza aP1_Gxm1sdtnatureza )
+		{
+			this.AV5NaturezaId = aP0_NaturezaId;
+			// A new result object is created before the query runs, so callers always receive a
+			// non-null result.
+			this.Gxm1sdtnatureza = new SdtSDTNatureza(context) ;
+			initialize();
+			executePrivate();
+			aP1_Gxm1sdtnatureza=this.Gxm1sdtnatureza;
+		}
+
+		public SdtSDTNatureza executeUdp( long aP0_NaturezaId )
+		{
+			execute(aP0_NaturezaId, out aP1_Gxm1sdtnatureza);
+			return Gxm1sdtnatureza ;
+		}
+
+		public void executeSubmit( long aP0_NaturezaId ,
+                                  out SdtSDTNatureza aP1_Gxm1sdtnatureza )
+		{
+			dpobternatureza objdpobternatureza;
+			objdpobternatureza = new dpobternatureza();
+			objdpobternatureza.AV5NaturezaId = aP0_NaturezaId;
+			objdpobternatureza.Gxm1sdtnatureza = new SdtSDTNatureza(context) ;
+			objdpobternatureza.context.SetSubmitInitialConfig(context);
+			objdpobternatureza.initialize();
+			Submit( executePrivateCatch,objdpobternatureza);
+			aP1_Gxm1sdtnatureza=this.Gxm1sdtnatureza;
+		}
+
+		void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((dpobternatureza)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog( "Design", e);
+				throw ;
+			}
+		}
+
+		void executePrivate( )
+		{
+			/* Using cursor P000W2 */
+			pr_default.execute(0, new Object[] {AV5NaturezaId});
+			// Status 101 means no more rows; the loop acts as a For First and copies only the
+			// first row before breaking.
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				A131NaturezaId = P000W2_A131NaturezaId[0];
+				A2994NaturezaVenda = P000W2_A2994NaturezaVenda[0];
+				A2992NaturezaCalculaTributos = P000W2_A2992NaturezaCalculaTributos[0];
+				A2993NaturezaLancaFinanceiros = P000W2_A2993NaturezaLancaFinanceiros[0];
+				A3005NaturezaConsumoFinal = P000W2_A3005NaturezaConsumoFinal[0];
+				A3006NaturezaConsumoLocal = P000W2_A3006NaturezaConsumoLocal[0];
+				Gxm1sdtnatureza.gxTpr_Naturezaid = A131NaturezaId;
+				Gxm1sdtnatureza.gxTpr_Naturezavenda = A2994NaturezaVenda;
+				Gxm1sdtnatureza.gxTpr_Naturezacalculatributos = A2992NaturezaCalculaTributos;
+				Gxm1sdtnatureza.gxTpr_Naturezalancafinanceiros = A2993NaturezaLancaFinanceiros;
+				Gxm1sdtnatureza.gxTpr_Naturezaconsumofinal = A3005NaturezaConsumoFinal;
+				Gxm1sdtnatureza.gxTpr_Naturezaconsumolocal = A3006NaturezaConsumoLocal;
+				/* Exiting from a For First loop. */
+				if (true) break;
+			}
+			// The cursor is closed on both paths, whether or not a row was found.
+			pr_default.close(0);
+			cleanup();
+		}
+
+		public  override void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		protected void CloseOpenCursors()
+		{
+		}
+
+		public override void initialize( )
+		{
+			scmdbuf = "";
+			P000W2_A131NaturezaId = new long[1] ;
+			P000W2_A2994NaturezaVenda = new bool[] {false} ;
+			P000W2_A2992NaturezaCalculaTributos = new bool[] {false} ;
+			P000W2_A2993NaturezaLancaFinanceiros = new bool[] {false} ;
+			P000W2_A3005NaturezaConsumoFinal = new bool[] {false} ;
+			P000W2_A3006NaturezaConsumoLocal = new bool[] {false} ;
+			// The buffer arrays are handed to the provider in the order getResults fills them, one
+			// slot per selected column.
+			pr_default = new DataStoreProvider(context, new dpobternatureza__default(), new Object[][] {
+				new Object[] {
+				P000W2_A131NaturezaId, P000W2_A2994NaturezaVenda, P000W2_A2992NaturezaCalculaTributos, P000W2_A2993NaturezaLancaFinanceiros, P000W2_A3005NaturezaConsumoFinal, P000W2_A3006NaturezaConsumoLocal
+				}
+			});
+			context.Gx_err = 0;
+			/* GeneXus formulas. */
+		}
+
+		private long AV5NaturezaId ;
+		private long A131NaturezaId ;
+		private string scmdbuf ;
+		private bool A2994NaturezaVenda ;
+		private bool A2992NaturezaCalculaTributos ;
+		private bool A2993NaturezaLancaFinanceiros ;
+		private bool A3005NaturezaConsumoFinal ;
+		private bool A3006NaturezaConsumoLocal ;
+		private IGxDataStore dsDefault ;
+		private IDataStoreProvider pr_default ;
+		private long[] P000W2_A131NaturezaId ;
+		private bool[] P000W2_A2994NaturezaVenda ;
+		private bool[] P000W2_A2992NaturezaCalculaTributos ;
+		private bool[] P000W2_A2993NaturezaLancaFinanceiros ;
+		private bool[] P000W2_A3005NaturezaConsumoFinal ;
+		private bool[] P000W2_A3006NaturezaConsumoLocal ;
+		private SdtSDTNatureza aP1_Gxm1sdtnatureza ;
+		private SdtSDTNatureza Gxm1sdtnatureza ;
+	}
+
+	/// <summary>
+	/// Cursor helper for the fiscal operation lookup; the definitions are static and built once per
+	/// process.
+	/// </summary>
+	public class dpobternatureza__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+				new ForEachCursor(def[0])
+			 };
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP000W2;
+ prmP000W2 = new Object[] {
+				new ParDef("AV5NaturezaId",GXType.Int64,18,0)
+				};
+				def= new CursorDef[] {
+					new CursorDef("P000W2", "SELECT NaturezaId, NaturezaVenda, NaturezaCalculaTributos, NaturezaLancaFinanceiros, NaturezaConsumoFinal, NaturezaConsumoLocal FROM public.Natureza WHERE NaturezaId = :AV5NaturezaId ORDER BY NaturezaId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000W2,1, GxCacheFrequency.OFF ,false,true)
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+                               IFieldGetter rslt ,
+                               Object[] buf )
+		{
+			switch ( cursor )
+			{
+					// Indices here follow the SELECT column order and must stay aligned with the
+					// arrays registered in initialize.
+					case 0 :
+					((long[]) buf[0])[0] = rslt.getLong(1) ;
+					((bool[]) buf[1])[0] = rslt.getBool(2) ;
+					((bool[]) buf[2])[0] = rslt.getBool(3) ;
+					((bool[]) buf[3])[0] = rslt.getBool(4) ;
+					((bool[]) buf[4])[0] = rslt.getBool(5) ;
+					((bool[]) buf[5])[0] = rslt.getBool(6) ;
+					return;
+			}
+		}
+
+	}
+
+}

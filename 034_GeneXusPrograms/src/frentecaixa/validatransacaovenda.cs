@@ -1,0 +1,111 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.Types;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Programs;
+namespace GeneXus.Programs.frentecaixa {
+   /// <summary>
+   /// Reports whether a transaction type counts as a sale.
+   /// </summary>
+   public class validatransacaovenda : GXProcedure
+   {
+      public validatransacaovenda( )
+      {
+         context = new Application.GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("BackOfficeDS", true);
+      }
+
+      public validatransacaovenda( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void execute( short aP0_TransacaoTipo ,
+                           out bool aP1_ConsideraVenda )
+      {
+         this.AV8TransacaoTipo = aP0_TransacaoTipo;
+         this.AV9ConsideraVenda = false ;
+         initialize();
+         executePrivate();
+         aP1_ConsideraVenda=this.AV9ConsideraVenda;
+      }
+
+      public bool executeUdp( short aP0_TransacaoTipo )
+      {
+         execute(aP0_TransacaoTipo, out aP1_ConsideraVenda);
+         return AV9ConsideraVenda ;
+      }
+
+      public void executeSubmit( short aP0_TransacaoTipo ,
+                                 out bool aP1_ConsideraVenda )
+      {
+         validatransacaovenda objvalidatransacaovenda;
+         objvalidatransacaovenda = new validatransacaovenda();
+         objvalidatransacaovenda.AV8TransacaoTipo = aP0_TransacaoTipo;
+         objvalidatransacaovenda.AV9ConsideraVenda = false ;
+         objvalidatransacaovenda.context.SetSubmitInitialConfig(context);
+         objvalidatransacaovenda.initialize();
+         Submit( new Action<object>(objvalidatransacaovenda.executePrivateCatch), objvalidatransacaovenda);
+         // The submitted copy's result is not read back, so this path always returns false.
+         aP1_ConsideraVenda=this.AV9ConsideraVenda;
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((validatransacaovenda)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Design", e);
+            throw;
+         }
+      }
+
+      void executePrivate( )
+      {
+         /* GeneXus formulas */
+         AV9ConsideraVenda = false;
+         // Only these eight type codes count as sales. Every other value, 0 included, returns
+         // false.
+         if ( ( AV8TransacaoTipo == 102 ) || ( AV8TransacaoTipo == 104 ) || ( AV8TransacaoTipo == 109 ) || ( AV8TransacaoTipo == 105 ) || ( AV8TransacaoTipo == 103 ) || ( AV8TransacaoTipo == 107 ) || ( AV8TransacaoTipo == 106 ) || ( AV8TransacaoTipo == 99 ) )
+         {
+            AV9ConsideraVenda = true;
+         }
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         context.Gx_err = 0;
+      }
+
+      private short AV8TransacaoTipo ;
+      private bool AV9ConsideraVenda ;
+      private bool aP1_ConsideraVenda ;
+   }
+
+}

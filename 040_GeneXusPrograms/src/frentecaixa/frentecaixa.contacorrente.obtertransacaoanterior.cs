@@ -1,0 +1,238 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Utils;
+using GeneXus.Reorg;
+using GeneXus.Metadata;
+using GeneXus.Programs;
+using GeneXus.Storage;
+namespace GeneXus.Programs.frentecaixa {
+   /// <summary>
+   /// Finds the transaction that precedes a given one. An id of 0 asks for the newest transaction,
+   /// and any other id asks for the largest id below it. The result is 0 when no transaction
+   /// qualifies.
+   /// </summary>
+   public class obtertransacaoanterior : GXProcedure
+   {
+      public obtertransacaoanterior( )
+      {
+         context = new GxContext(  );
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("BackOfficeDS", true);
+      }
+
+      public obtertransacaoanterior( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void execute( long aP0_TransacaoId ,
+                           out long aP1_TransacaoIdAnterior )
+      {
+         this.AV8TransacaoId = aP0_TransacaoId;
+         this.AV9TransacaoIdAnterior = 0 ;
+         initialize();
+         executePrivate();
+         aP1_TransacaoIdAnterior=this.AV9TransacaoIdAnterior;
+      }
+
+      public long executeUdp( long aP0_TransacaoId )
+      {
+         execute(aP0_TransacaoId, out aP1_TransacaoIdAnterior);
+         return AV9TransacaoIdAnterior ;
+      }
+
+      /// <summary>
+      /// The out value is read from this instance and not from the submitted object. So it holds
+      /// whatever this instance had, not the result of the background run.
+      /// </summary>
+      public void executeSubmit( long aP0_TransacaoId ,
+                                 out long aP1_TransacaoIdAnterior )
+      {
+         obtertransacaoanterior objobtertransacaoanterior;
+         objobtertransacaoanterior = new obtertransacaoanterior();
+         objobtertransacaoanterior.AV8TransacaoId = aP0_TransacaoId;
+         objobtertransacaoanterior.AV9TransacaoIdAnterior = 0 ;
+         objobtertransacaoanterior.context.SetSubmitInitialConfig(context);
+         objobtertransacaoanterior.initialize();
+         Submit( executePrivateCatch,objobtertransacaoanterior);
+         aP1_TransacaoIdAnterior=this.AV9TransacaoIdAnterior;
+      }
+
+      void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((obtertransacaoanterior)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Design", e);
+            throw ;
+         }
+      }
+
+      void executePrivate()
+      {
+         /* Using cursor P004A3 */
+         pr_default.execute(0);
+         // Status 101 means the cursor returned no row. The COALESCE in the SQL already turns an
+         // empty table into 0, so this branch only covers a missing row.
+         if ( (pr_default.getStatus(0) != 101) )
+         {
+            A40000GXC1 = P004A3_A40000GXC1[0];
+            n40000GXC1 = P004A3_n40000GXC1[0];
+         }
+         else
+         {
+            A40000GXC1 = 0;
+            n40000GXC1 = false;
+         }
+         pr_default.close(0);
+         /* Using cursor P004A5 */
+         pr_default.execute(1, new Object[] {AV8TransacaoId});
+         if ( (pr_default.getStatus(1) != 101) )
+         {
+            A40001GXC2 = P004A5_A40001GXC2[0];
+            n40001GXC2 = P004A5_n40001GXC2[0];
+         }
+         else
+         {
+            A40001GXC2 = 0;
+            n40001GXC2 = false;
+         }
+         pr_default.close(1);
+         // With id 0, the newest id is returned. With an id that does not exist, the largest id
+         // below it is still returned.
+         if ( 0 == AV8TransacaoId )
+         {
+            AV9TransacaoIdAnterior = A40000GXC1;
+         }
+         else
+         {
+            AV9TransacaoIdAnterior = A40001GXC2;
+         }
+         // This only reassigns 0 to 0, so removing it changes nothing.
+         if ( AV9TransacaoIdAnterior == 0 )
+         {
+            AV9TransacaoIdAnterior = 0;
+         }
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         scmdbuf = "";
+         P004A3_A40000GXC1 = new long[1] ;
+         P004A3_n40000GXC1 = new bool[] {false} ;
+         P004A5_A40001GXC2 = new long[1] ;
+         P004A5_n40001GXC2 = new bool[] {false} ;
+         pr_default = new DataStoreProvider(context, new obtertransacaoanterior__default(),
+            new Object[][] {
+                new Object[] {
+               P004A3_A40000GXC1, P004A3_n40000GXC1
+               }
+               , new Object[] {
+               P004A5_A40001GXC2, P004A5_n40001GXC2
+               }
+            }
+         );
+         /* Exiting from a procedure. */
+         context.Gx_err = 0;
+      }
+
+      private long AV8TransacaoId ;
+      private long AV9TransacaoIdAnterior ;
+      private long A40000GXC1 ;
+      private long A40001GXC2 ;
+      private String scmdbuf ;
+      private bool n40000GXC1 ;
+      private bool n40001GXC2 ;
+      private IGxDataStore dsDefault ;
+      private IDataStoreProvider pr_default ;
+      private long[] P004A3_A40000GXC1 ;
+      private bool[] P004A3_n40000GXC1 ;
+      private long[] P004A5_A40001GXC2 ;
+      private bool[] P004A5_n40001GXC2 ;
+      private long aP1_TransacaoIdAnterior ;
+   }
+
+   public class obtertransacaoanterior__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         ,new ForEachCursor(def[1])
+       };
+    }
+
+    /// <summary>
+    /// The cursor definitions are static and built once on first use, then shared by every
+    /// instance.
+    /// </summary>
+    private static CursorDef[] def;
+    private void cursorDefinitions( )
+    {
+       // This check has no lock. Two threads building the array at the same time produce equal
+       // definitions, so the later assignment does no harm.
+       if ( def == null )
+       {
+          Object[] prmP004A3;
+          prmP004A3 = new Object[] {
+          } ;
+          Object[] prmP004A5;
+          prmP004A5 = new Object[] {
+          new ParDef("AV8TransacaoId",GXType.Int64,18,0)
+          } ;
+          def= new CursorDef[] {
+              new CursorDef("P004A3", "SELECT COALESCE( T1.GXC1, 0) AS GXC1 FROM (SELECT MAX(TransacaoId) AS GXC1 FROM public.Transacao ) T1 ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004A3,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P004A5", "SELECT COALESCE( T1.GXC1, 0) AS GXC2 FROM (SELECT MAX(TransacaoId) AS GXC1 FROM public.Transacao WHERE TransacaoId < :AV8TransacaoId ) T1 ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004A5,1, GxCacheFrequency.OFF ,true,false )
+          };
+       }
+    }
+
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                ((long[]) buf[0])[0] = rslt.getLong(1);
+                ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                return;
+             case 1 :
+                ((long[]) buf[0])[0] = rslt.getLong(1);
+                ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                return;
+       }
+    }
+
+ }
+
+}

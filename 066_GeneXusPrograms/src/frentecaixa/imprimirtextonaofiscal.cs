@@ -1,0 +1,153 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs.frentecaixa
+{
+	public class imprimirtextonaofiscal : GXProcedure
+	{
+		public imprimirtextonaofiscal( )
+		{
+			context = new GeneXus.Application.GxContext();
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+			context.SetDefaultTheme("BackOfficeDS", true);
+		}
+
+		public imprimirtextonaofiscal( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( SdtWsNFis aP0_WsNFis ,
+                           SdtSDTTransacao aP1_SDTTransacao ,
+                           out string aP2_Mensagem )
+		{
+			this.AV10WsNFis = aP0_WsNFis;
+			this.AV13SDTTransacao = aP1_SDTTransacao;
+			this.AV9Mensagem = "" ;
+			initialize();
+			executePrivate();
+			aP2_Mensagem=this.AV9Mensagem;
+		}
+
+		public string executeUdp( SdtWsNFis aP0_WsNFis ,
+                                SdtSDTTransacao aP1_SDTTransacao )
+		{
+			execute(aP0_WsNFis, aP1_SDTTransacao, out aP2_Mensagem);
+			return AV9Mensagem ;
+		}
+
+		public void executeSubmit( SdtWsNFis aP0_WsNFis ,
+                                 SdtSDTTransacao aP1_SDTTransacao ,
+                                 out string aP2_Mensagem )
+		{
+			imprimirtextonaofiscal objimprimirtextonaofiscal;
+			objimprimirtextonaofiscal = new imprimirtextonaofiscal();
+			objimprimirtextonaofiscal.AV10WsNFis = aP0_WsNFis;
+			objimprimirtextonaofiscal.AV13SDTTransacao = aP1_SDTTransacao;
+			objimprimirtextonaofiscal.AV9Mensagem = "" ;
+			objimprimirtextonaofiscal.context.SetSubmitInitialConfig(context);
+			objimprimirtextonaofiscal.initialize();
+			Submit( executePrivateCatch,objimprimirtextonaofiscal);
+			aP2_Mensagem=this.AV9Mensagem;
+		}
+
+		private void executePrivateCatch( object stateInfo )
+		{
+			try
+			{
+				((imprimirtextonaofiscal)stateInfo).executePrivate();
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog( "Design", e);
+				throw ;
+			}
+		}
+
+		void executePrivate( )
+		{
+			GXt_boolean1 = AV11Debug;
+			new GeneXus.Programs.logs.depurar(context ).execute(  AV18Pgmname, false, out  GXt_boolean1) ;
+			AV11Debug = GXt_boolean1;
+			GXt_char2 = AV14Texto;
+			GXt_char3 = AV14Texto;
+			// The default print model is looked up by transaction type, then the text is rendered
+			// for the transaction id using that model; the nested temporaries carry the model name
+			// into the second call.
+			new GeneXus.Programs.modelosimpressao.obtermodelopadraotrn(context ).execute(  AV15SDTransacao.gxTpr_Transacaotipo, out  GXt_char3) ;
+			new obtertextoimpressao(context ).execute(  AV15SDTransacao.gxTpr_Transacaoid, GXt_char3, out  GXt_char2) ;
+			AV14Texto = GXt_char2;
+			// With debug on, the log entry includes the full rendered text before any line-break
+			// conversion.
+			if ( AV11Debug )
+			{
+				AV9Mensagem = "Imprimindo texto não fiscal..." + StringUtil.NewLine( ) ;
+				AV9Mensagem = AV9Mensagem + "    pTexto: " + AV14Texto;
+				new GeneXus.Programs.logs.logdebug(context ).execute(  AV18Pgmname, AV9Mensagem) ;
+			}
+			// A blank or whitespace-only template result skips the printer call entirely and
+			// reports success as "OK".
+			if ( String.IsNullOrEmpty(StringUtil.RTrim( AV14Texto)) )
+			{
+				AV9Mensagem = "OK";
+			}
+			else
+			{
+				// The template marks line breaks as "<BR>"; the printer service receives real
+				// newlines instead, and its reply becomes the message returned to the caller.
+				AV9Mensagem = AV10WsNFis.imprimetextonaofiscal( StringUtil.StringReplace( AV14Texto, "<BR>", StringUtil.NewLine( )));
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			if (IsMain)
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		protected void CloseOpenCursors()
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV9Mensagem = "";
+			AV18Pgmname = "";
+			AV14Texto = "";
+			GXt_char2 = "";
+			AV15SDTransacao = new SdtTransacao(context);
+			GXt_char3 = "";
+			// Name used both to query the debug flag and as the log source, so both must agree on
+			// it.
+			AV18Pgmname = "FrenteCaixa.ImprimirTextoNaoFiscal";
+			/* GeneXus formulas. */
+			AV18Pgmname = "FrenteCaixa.ImprimirTextoNaoFiscal";
+			context.Gx_err = 0;
+		}
+
+		private string AV18Pgmname ;
+		private string GXt_char2 ;
+		private string GXt_char3 ;
+		private bool AV11Debug ;
+		private bool GXt_boolean1 ;
+		private string AV14Texto ;
+		private string AV9Mensagem ;
+		private string aP2_Mensagem ;
+		private SdtWsNFis AV10WsNFis ;
+		private SdtSDTTransacao AV13SDTTransacao ;
+		private SdtTransacao AV15SDTransacao ;
+	}
+
+}

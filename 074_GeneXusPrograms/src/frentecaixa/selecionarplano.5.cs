@@ -1,0 +1,749 @@
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.Http.Server;
+using GeneXus.Procedure;
+using GeneXus.Search;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.WebControls;
+using GeneXus.WebNotifications;
+using GeneXus.WebSockets.Initializer;
+using GeneXus.WebSockets.NativeClient;
+using GeneXus.WebSockets.NativeServer;
+using System;
+using System.Drawing.Printing;
+using System.Net.WebSockets;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Xml.Serialization;
+using GeneXus.Programs;
+using GeneXus.Programs.html;
+using GeneXus.Programs.administrativo;
+namespace GeneXus.Programs.frentecaixa
+{
+   public partial class selecionarplano : GXDataArea, IRequiresSessionState
+   {
+      /// <summary>
+      /// flushBuffer runs before the connections close, so the pending response is written first.
+      /// </summary>
+      public override void cleanup( )
+      {
+         base.flushBuffer();
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections() ;
+         }
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         gxfirstwebparm = "" ;
+         gxfirstwebparm_bkp = "" ;
+         AV30SDTParcelamento = new SdtSDTParcelamento(context);
+         AV17SDTFiltrosPlanosMeio = new SdtSDTFiltrosPlanosMeio(context);
+         AV12MeioTipo = "" ;
+         AV16SDTDocumento = new SdtSDTDocumento(context);
+         AV38SDTSaldoContaCorrente = new SdtSDTSaldoContaCorrente(context);
+         AV18SDTMeio = new SdtSDTMeio(context);
+         AV23SDTSelecionarPlano = new GXBaseCollection<SdtSDTSelecionarPlano_Plano>( context, "Plano", "TotaliPoS");
+         sDynURL = "" ;
+         FormProcess = "" ;
+         bodyStyle = "" ;
+         GXKey = "" ;
+         GXEncryptionTmp = "" ;
+         AV33SDTRetornoCondicional = new SdtSDTRetornoCondicional(context);
+         AV36SDTRetornoValor = new SdtSDTRetornoValor(context);
+         AV40ObservacaoInterna = "" ;
+         AV34SDTRotearPlanoPagamento = new SdtSDTRotearPlanoPagamento(context);
+         AV24Combo = "" ;
+         GX_FocusControl = "" ;
+         Form = new GXWebForm();
+         sPrefix = "";
+         ClassString = "" ;
+         StyleString = "" ;
+         lblTitulo_Jsonclick = "" ;
+         ucPostit = new GXUserControl();
+         GridplanosContainer = new GXWebGrid( context);
+         sStyleString = "" ;
+         WebComp_Wcgridnavegacao_Component = "" ;
+         OldWcgridnavegacao = "" ;
+         TempTags = "" ;
+         ucBtndisponibilidade = new GXUserControl();
+         ucBtndetalhes = new GXUserControl();
+         ucBtnconfirmar = new GXUserControl();
+         WebComp_Totalizador_Component = "" ;
+         OldTotalizador = "" ;
+         ucAtalhoteclado = new GXUserControl();
+         ucCronometro = new GXUserControl();
+         ucGridplanos_empowerer = new GXUserControl();
+         sEvt = "" ;
+         EvtGridId = "" ;
+         EvtRowId = "" ;
+         sEvtType = "" ;
+         GXDecQS = "" ;
+         AV41SDTRetornoAutorizacao = new SdtSDTRetornoAutorizacao(context);
+         GXt_SdtSDTRetornoAutorizacao2 = new SdtSDTRetornoAutorizacao(context);
+         AV42SDTFinanceiro = new SdtSDTFinanceiro(context);
+         GXt_SdtSDTFinanceiro4 = new SdtSDTFinanceiro(context);
+         AV22SDTRetornoTrn = new SdtSDTRetornoTrn(context);
+         GXt_SdtSDTRetornoTrn5 = new SdtSDTRetornoTrn(context);
+         AV13MensagemErro = "" ;
+         AV10GridInternalName = "" ;
+         AV44SDTValores = new SdtSDTValores(context);
+         GXt_SdtSDTValores7 = new SdtSDTValores(context);
+         Gridplanos_empowerer_Gridinternalname = "" ;
+         AV26WebSession = context.GetSession();
+         GridplanosRow = new GXWebRow();
+         AV20SDTParcelaPlanos = new GXBaseCollection<SdtSDTParcelaPlano>( context, "SDTParcelaPlano", "TotaliPoS");
+         GXt_objcol_SdtSDTParcelaPlano8 = new GXBaseCollection<SdtSDTParcelaPlano>( context, "SDTParcelaPlano", "TotaliPoS");
+         AV19SDTParcelaPlano = new SdtSDTParcelaPlano(context);
+         AV15PlanoMeio = new SdtSDTSelecionarPlano_Plano(context);
+         AV29ElementoHTML = new SdtElementoHTML(context);
+         GXt_SdtElementoHTML9 = new SdtElementoHTML(context);
+         GXt_SdtElementoHTML10 = new SdtElementoHTML(context);
+         AV32SDTRetornoCondicoesPagamento = new SdtSDTRetornoCondicoesPagamento(context);
+         GXt_SdtSDTRetornoCondicoesPagamento12 = new SdtSDTRetornoCondicoesPagamento(context);
+         GXt_SdtSDTDocumento6 = new SdtSDTDocumento(context);
+         GXt_SdtSDTRetornoValor13 = new SdtSDTRetornoValor(context);
+         GXt_char11 = "" ;
+         AV25DocumentoValorParcialVarChar = "" ;
+         GXt_SdtSDTMeio1 = new SdtSDTMeio(context);
+         AV21SDTPlanoTrn = new SdtSDTPlanoTrn(context);
+         GXt_SdtSDTRetornoCondicional14 = new SdtSDTRetornoCondicional(context);
+         BackMsgLst = new msglist();
+         LclMsgLst = new msglist();
+         subGridplanos_Linesclass = "" ;
+         ROClassString = "" ;
+         GridplanosColumn = new GXWebColumn();
+         // This page issues no cursors of its own, so the data store helper defines none.
+         pr_default = new DataStoreProvider(context, new selecionarplano__default(),
+            new Object[][] {
+            }
+         );
+         WebComp_Wcgridnavegacao = new GeneXus.Http.GXNullWebComponent();
+         WebComp_Totalizador = new GeneXus.Http.GXNullWebComponent();
+         context.Gx_err = 0 ;
+         // These grid columns start disabled, which keeps the plan rows read-only for display.
+         edtavSdtselecionarplano__parcelaplanoid_Enabled = 0 ;
+         edtavSdtselecionarplano__planoid_Enabled = 0 ;
+         edtavSdtselecionarplano__planoparcelas_Enabled = 0 ;
+         edtavSdtselecionarplano__planoapelido_Enabled = 0 ;
+         edtavSdtselecionarplano__planocondicoes_Enabled = 0 ;
+         edtavSdtselecionarplano__planovalortotal_Enabled = 0 ;
+         edtavDocumentovalorparcial_Enabled = 0 ;
+      }
+   }
+
+   public class selecionarplano__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+       };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+          def = new CursorDef[] {
+         };
+       }
+    }
+
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+       }
+    }
+
+    public selecionarplano__default(
+      ) : base()
+    {
+    }
+
+    void IDataStoreHelper.setParameters( int cursor ,
+                                         IFieldSetter stmt ,
+                                         Object[] parms )
+    {
+       base.setParameters(cursor, stmt, parms);
+    }
+
+ }
+
+ public class obtermoedaidcorrente : GXProcedure
+ {
+    public long executeUdp( )
+    {
+       execute(out aP0_MoedaId);
+       return AV11MoedaId ;
+    }
+
+    public void executeSubmit( out long aP0_MoedaId )
+    {
+       obtermoedaidcorrente objobtermoedaidcorrente;
+       objobtermoedaidcorrente = new obtermoedaidcorrente();
+       objobtermoedaidcorrente.AV11MoedaId = 0 ;
+       objobtermoedaidcorrente.context.SetSubmitInitialConfig(context);
+       objobtermoedaidcorrente.initialize();
+       Submit( executePrivateCatch,objobtermoedaidcorrente);
+       aP0_MoedaId=this.AV11MoedaId;
+    }
+
+    private void executePrivateCatch( object stateInfo )
+    {
+       try
+       {
+          ((obtermoedaidcorrente)stateInfo).executePrivate();
+       }
+       catch ( Exception e )
+       {
+          GXUtil.SaveToEventLog( "Design", e);
+          throw ;
+       }
+    }
+
+    /// <summary>
+    /// A standalone instance owns its context. IsMain makes cleanup close the connections it
+    /// opened.
+    /// </summary>
+    public obtermoedaidcorrente( )
+    {
+       context = new GxContext( );
+ 	   DataStoreUtil.LoadDataStores( context);
+       dsDefault = context.GetDataStore( "Default");
+       IsMain = true;
+       context.SetDefaultTheme("BackOfficeDS", true);
+    }
+
+    /// <summary>
+    /// When it shares a caller's context, IsMain is false and cleanup leaves the caller's
+    /// connections open.
+    /// </summary>
+    public obtermoedaidcorrente( IGxContext context )
+    {
+       this.context = context;
+       IsMain = false;
+       dsDefault = context.GetDataStore( "Default");
+    }
+
+    /// <summary>
+    /// AV11MoedaId is reset before each run, so a reused instance does not return an id left over
+    /// from an earlier call.
+    /// </summary>
+    public void execute( out long aP0_MoedaId )
+    {
+       AV11MoedaId = 0 ;
+       initialize();
+       executePrivate();
+       aP0_MoedaId=AV11MoedaId;
+    }
+
+    /// <summary>
+    /// This reads the configured current currency. It keeps that currency only if it exists and is
+    /// active. Otherwise it uses the lowest-id active currency other than 1.
+    /// </summary>
+    private void executePrivate( )
+    {
+       GXt_SdtSDTConfiguracao1 = AV10SDTConfiguracao;
+       new dpobterconfiguracao(context ).execute( out  GXt_SdtSDTConfiguracao1) ;
+       AV10SDTConfiguracao = GXt_SdtSDTConfiguracao1;
+       AV11MoedaId = AV10SDTConfiguracao.gxTpr_Configuracaomoedacorrenteid;
+       AV8Achou = false;
+       /* Using cursor P007D2 */
+       pr_default.execute(0, new Object[] {AV11MoedaId});
+       // P007D2 filters on the configured id and MoedaAtiva, so at most one row can match. One row
+       // is enough to confirm the setting.
+       while ( (pr_default.getStatus(0) != 101) )
+       {
+          A225MoedaId = P007D2_A225MoedaId[0];
+          A1243MoedaAtiva = P007D2_A1243MoedaAtiva[0];
+          AV8Achou = true;
+          /* Exiting from a For First loop. */
+          if (true) break;
+       }
+       pr_default.close(0);
+       // If no active currency other than 1 exists either, the configured id is returned
+       // unchanged, even though it was not found as active.
+       if ( ! AV8Achou )
+       {
+          /* Using cursor P007D3 */
+          pr_default.execute(1);
+          // Rows are ordered by MoedaId, so the first row taken is the lowest active id.
+          while ( (pr_default.getStatus(1) != 101) )
+          {
+             A225MoedaId = P007D3_A225MoedaId[0];
+             A1243MoedaAtiva = P007D3_A1243MoedaAtiva[0];
+             AV11MoedaId = A225MoedaId;
+             /* Exiting from a For First loop. */
+             if (true) break;
+          }
+          pr_default.close(1);
+       }
+       cleanup();
+    }
+
+    public override void cleanup( )
+    {
+       CloseOpenCursors();
+       if ( IsMain )
+       {
+          context.CloseConnections();
+       }
+       ExitApp();
+    }
+
+    protected void CloseOpenCursors( )
+    {
+    }
+
+    public override void initialize( )
+    {
+       AV10SDTConfiguracao = new SdtSDTConfiguracao(context);
+       GXt_SdtSDTConfiguracao1 = new SdtSDTConfiguracao(context);
+       scmdbuf = "";
+       P007D2_A225MoedaId = new long[1] ;
+       P007D2_A1243MoedaAtiva = new bool[] {false} ;
+       P007D3_A225MoedaId = new long[1] ;
+       P007D3_A1243MoedaAtiva = new bool[] {false} ;
+       // The output buffers are listed in cursor order. getResults fills element [0] of each array
+       // with the columns of the current row.
+       pr_default = new DataStoreProvider(context, new obtermoedaidcorrente__default(),
+          new Object[][] {
+              new Object[] {
+             P007D2_A225MoedaId, P007D2_A1243MoedaAtiva
+             }
+             , new Object[] {
+             P007D3_A225MoedaId, P007D3_A1243MoedaAtiva
+             }
+          }
+       );
+       context.Gx_err = 0 ;
+    }
+
+    private long AV11MoedaId ;
+    private long A225MoedaId ;
+    private string scmdbuf ;
+    private bool AV8Achou ;
+    private bool A1243MoedaAtiva ;
+    private IGxDataStore dsDefault ;
+    private IDataStoreProvider pr_default ;
+    private long[] P007D2_A225MoedaId ;
+    private bool[] P007D2_A1243MoedaAtiva ;
+    private long[] P007D3_A225MoedaId ;
+    private bool[] P007D3_A1243MoedaAtiva ;
+    private long aP0_MoedaId ;
+    private SdtSDTConfiguracao AV10SDTConfiguracao ;
+    private SdtSDTConfiguracao GXt_SdtSDTConfiguracao1 ;
+ }
+
+ public class obtermoedaidcorrente__default : DataStoreHelperBase, IDataStoreHelper
+ {
+    public ICursor[] getCursors( )
+    {
+       cursorDefinitions();
+       return new Cursor[] {
+         new ForEachCursor(def[0]) ,new ForEachCursor(def[1])
+       };
+    }
+
+    /// <summary>
+    /// The cursor definitions are static and built once, then shared by every instance of this
+    /// helper.
+    /// </summary>
+    private static CursorDef[] def;
+    private void cursorDefinitions( )
+    {
+       if ( def == null )
+       {
+        Object[] prmP007D2;
+        prmP007D2 = new Object[] {
+        new ParDef("AV11MoedaId",GXType.Int64,18,0)
+        };
+        Object[] prmP007D3;
+        prmP007D3 = new Object[] {
+        };
+        // The cursor order must match the index passed to pr_default.execute and the getResults
+        // cases: 0 is the configured id and 1 is the fallback.
+        def= new CursorDef[] {
+            new CursorDef("P007D2", "SELECT MoedaId, MoedaAtiva FROM public.Moeda WHERE (MoedaId = :AV11MoedaId) AND (MoedaAtiva) ORDER BY MoedaId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP007D2,1, GxCacheFrequency.OFF ,false,true )
+           ,new CursorDef("P007D3", "SELECT MoedaId, MoedaAtiva FROM public.Moeda WHERE (MoedaAtiva) AND (MoedaId <> 1) ORDER BY MoedaId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP007D3,1, GxCacheFrequency.OFF ,false,true )
+        };
+     }
+  }
+
+  public void getResults( int cursor ,
+                          IFieldGetter rslt ,
+                          Object[] buf )
+  {
+     switch ( cursor )
+     {
+           case 0 :
+              ((long[]) buf[0])[0] = rslt.getLong(1);
+              ((bool[]) buf[1])[0] = rslt.getBool(2);
+              return;
+           case 1 :
+              ((long[]) buf[0])[0] = rslt.getLong(1);
+              ((bool[]) buf[1])[0] = rslt.getBool(2);
+              return;
+     }
+  }
+
+  public obtermoedaidcorrente__default(
+     ) : base()
+  {
+  }
+
+  void IDataStoreHelper.setParameters( int cursor ,
+                                       IFieldSetter stmt ,
+                                       Object[] parms )
+  {
+     base.setParameters(cursor, stmt, parms);
+  }
+
+}
+
+public class descrevervalorporextenso : GXProcedure
+{
+   public string executeUdp( decimal aP0_Valor ,
+                             short aP1_GeneroGramatical )
+   {
+      execute(aP0_Valor, aP1_GeneroGramatical, out aP2_Descricao);
+      return AV11Descricao ;
+   }
+
+   public void executeSubmit( decimal aP0_Valor ,
+                              short aP1_GeneroGramatical ,
+                              out string aP2_Descricao )
+   {
+      descrevervalorporextenso objdescrevervalorporextenso;
+      objdescrevervalorporextenso = new descrevervalorporextenso();
+      objdescrevervalorporextenso.AV28Valor = aP0_Valor;
+      objdescrevervalorporextenso.AV30GeneroGramatical = aP1_GeneroGramatical;
+      objdescrevervalorporextenso.AV11Descricao = "" ;
+      objdescrevervalorporextenso.context.SetSubmitInitialConfig(context);
+      objdescrevervalorporextenso.initialize();
+      Submit( executePrivateCatch,objdescrevervalorporextenso);
+      aP2_Descricao=this.AV11Descricao;
+   }
+
+   private void executePrivateCatch( object stateInfo )
+   {
+      try
+      {
+         ((descrevervalorporextenso)stateInfo).executePrivate();
+      }
+      catch ( Exception e )
+      {
+         GXUtil.SaveToEventLog( "Design", e);
+         throw ;
+      }
+   }
+
+   public descrevervalorporextenso( )
+   {
+      context = new GxContext( );
+      DataStoreUtil.LoadDataStores( context);
+      IsMain = true;
+      context.SetDefaultTheme("BackOfficeDS", true);
+   }
+
+   public descrevervalorporextenso( IGxContext context )
+   {
+      this.context = context;
+      IsMain = false;
+   }
+
+   public void execute( decimal aP0_Valor ,
+                        short aP1_GeneroGramatical ,
+                        out string aP2_Descricao )
+   {
+      AV28Valor = aP0_Valor;
+      AV30GeneroGramatical = aP1_GeneroGramatical;
+      AV11Descricao = "" ;
+      initialize();
+      executePrivate();
+      aP2_Descricao=AV11Descricao;
+   }
+
+   private void executePrivate( )
+   {
+      if ( AV30GeneroGramatical == 0 )
+      {
+         // Gender code 0 selects the feminine forms (UMA, DUAS, DUZENTAS…), and any other value
+         // selects the masculine ones. Only units and hundreds change with gender.
+         AV20Palavras = "UMA DUAS TRÊS QUATRO CINCO SEIS SETE OITO NOVE";
+      }
+      else
+      {
+         AV20Palavras = "UM DOIS TRÊS QUATRO CINCO SEIS SETE OITO NOVE";
+      }
+      // The word lists are read through 1-based Item(), so a digit maps straight to its word. For
+      // example, Item(1) is UM/UMA and Item(9) is NOVE.
+      AV27Unidades = GxRegex.Split(AV20Palavras," ");
+      AV20Palavras = "ONZE DOZE TREZE QUATORZE QUINZE DEZESSEIS DEZESSETE DEZOITO DEZENOVE";
+      AV25Teens = GxRegex.Split(AV20Palavras," ");
+      AV20Palavras = "DEZ VINTE TRINTA QUARENTA CINQUENTA SESSENTA SETENTA OITENTA NOVENTA";
+      AV14Dezenas = GxRegex.Split(AV20Palavras," ");
+      if ( AV30GeneroGramatical == 0 )
+      {
+         // Item(1) is CENTO, because exactly one hundred with no remainder is handled apart as
+         // CEM.
+         AV20Palavras = "CENTO DUZENTAS TREZENTAS QUATROCENTAS QUINHENTAS SEISCENTAS SETECENTAS OITOCENTAS NOVECENTAS";
+      }
+      else
+      {
+         AV20Palavras = "CENTO DUZENTOS TREZENTOS QUATROCENTOS QUINHENTOS SEISCENTOS SETECENTOS OITOCENTOS NOVECENTOS";
+      }
+      AV10Centenas = GxRegex.Split(AV20Palavras," ");
+      // Position n is the suffix for the group at magnitude 3n: 1=MIL, 2=MILHÃO, and so on. MIL is
+      // the same in singular and plural.
+      AV20Palavras = "MIL MILHÃO BILHÃO TRILHÃO QUADRILHÃO";
+      AV17MilharesSingular = GxRegex.Split(AV20Palavras," ");
+      AV20Palavras = "MIL MILHÕES BILHÕES TRILHÕES QUADRILHÕES";
+      AV16MilharesPlural = GxRegex.Split(AV20Palavras," ");
+      // Zero is the only value that produces "ZERO". A value below 1, such as 0.40, yields an
+      // empty description, because the fraction is dropped and every group is 0.
+      if ( AV28Valor == 0 )
+      {
+         AV11Descricao = "ZERO";
+         cleanup();
+         if (true) return;
+      }
+      AV22Partes.Clear();
+      AV19OrdemGrandeza = 0;
+      AV18MilharSimples = false;
+      // Magnitudes 0, 3, 6 and 9 are visited, one pass for each group of three digits, up to the
+      // billions.
+      while ( AV19OrdemGrandeza <= 9 )
+      {
+         // This isolates the three-digit group at this magnitude. For 1234567 at magnitude 3:
+         // (1234567 - 567) / 1000 = 1234, and 1234 % 1000 = 234. At magnitude 0 the divisor is 1,
+         // so Valor % 1 removes the fractional part and cents are never spelled.
+         AV29Potencia = (decimal)(Math.Pow((double)(10), (double)(AV19OrdemGrandeza)));
+         AV8AuxValor = AV28Valor;
+         AV8AuxValor = (decimal)(AV8AuxValor-(AV28Valor%AV29Potencia));
+         AV8AuxValor = (decimal)(AV8AuxValor/ (decimal)(AV29Potencia));
+         AV8AuxValor = (decimal)(AV8AuxValor%1000);
+         // Zero groups are skipped entirely, so 1000005 gives "UM MILHÃO E CINCO" with no word for
+         // the empty thousands.
+         if ( AV8AuxValor > 0 )
+         {
+            S111 ();
+            if ( returnInSub )
+            {
+               cleanup();
+               if (true) return;
+            }
+            S121 ();
+            if ( returnInSub )
+            {
+               cleanup();
+               if (true) return;
+            }
+         }
+         AV19OrdemGrandeza = (long)(AV19OrdemGrandeza+3);
+      }
+      // This joins the parts with " E " before the last one when the lowest group is a plain
+      // number or a round hundred. For example, 1005 gives "MIL E CINCO"… wait, see S121: it gives
+      // "UM MIL E CINCO", and 1200 gives "UM MIL E DUZENTOS". Otherwise the parts are joined by
+      // spaces, so 1234 gives "UM MIL DUZENTOS E TRINTA E QUATRO".
+      if ( AV18MilharSimples )
+      {
+         AV15Idx = 1;
+         while ( AV15Idx <= AV22Partes.Count )
+         {
+            AV11Descricao += ((string)AV22Partes.Item((int)(AV15Idx)));
+            // Because the index is 1-based, Count - 1 is the next-to-last part, so " E " goes
+            // between it and the final part.
+            if ( AV15Idx == AV22Partes.Count - 1 )
+            {
+               AV11Descricao += " E ";
+            }
+            else if ( AV15Idx < AV22Partes.Count )
+            {
+               AV11Descricao += " ";
+            }
+            AV15Idx = (long)(AV15Idx+1);
+         }
+      }
+      else
+      {
+         GXt_char1 = AV11Descricao;
+         new concatenarmensagens(context ).execute(  AV22Partes,  " ", out  GXt_char1) ;
+         AV11Descricao = GXt_char1;
+      }
+      cleanup();
+   }
+
+   /// <summary>
+   /// This splits AuxValor (1..999) into hundreds, tens and units and spells them joined by " E ".
+   /// For example, 347 gives centena 3, dezena 4 and unidade 7, which becomes "TREZENTOS E QUARENTA
+   /// E SETE".
+   /// </summary>
+   protected void S111( )
+   {
+      /* 'OBTERPARTESCENTENAS' Routine */
+      returnInSub = false;
+      AV23PartesCentenas.Clear();
+      // The digits are derived arithmetically. For 347: unidade = 7, dezena = (47 - 7) / 10 = 4,
+      // and centena = (347 - 47) / 100 = 3.
+      AV26Unidade = (decimal)((int)(NumberUtil.Int( (long)(AV8AuxValor%10))));
+      AV13Dezena = (decimal)(NumberUtil.Int( (long)(AV8AuxValor%100))-AV26Unidade);
+      AV13Dezena = (decimal)(AV13Dezena/ (decimal)(10));
+      AV9Centena = (decimal)(AV8AuxValor-(AV13Dezena*10+AV26Unidade));
+      AV9Centena = (decimal)(AV9Centena/ (decimal)(100));
+      // Exactly 100 is CEM. Anything from 101 to 199 uses CENTO from the list, as in "CENTO E UM".
+      if ( AV8AuxValor == 100 )
+      {
+         AV23PartesCentenas.Add("CEM", 0);
+      }
+      else
+      {
+         if ( AV9Centena > 0 )
+         {
+            AV23PartesCentenas.Add((string)AV10Centenas.Item((int)(NumberUtil.Round( AV9Centena, 0))), 0);
+         }
+         // Tens digit 1 followed by a nonzero unit picks from the 11..19 list (ONZE..DEZENOVE).
+         // Plain 10 falls through to the tens list as DEZ.
+         if ( ( AV13Dezena == 1 ) && ( AV26Unidade > 0 ) )
+         {
+            AV23PartesCentenas.Add((string)AV25Teens.Item((int)(NumberUtil.Round( AV26Unidade, 0))), 0);
+         }
+         else
+         {
+            if ( AV13Dezena > 0 )
+            {
+               AV23PartesCentenas.Add((string)AV14Dezenas.Item((int)(NumberUtil.Round( AV13Dezena, 0))), 0);
+            }
+            if ( AV26Unidade > 0 )
+            {
+               AV23PartesCentenas.Add((string)AV27Unidades.Item((int)(NumberUtil.Round( AV26Unidade, 0))), 0);
+            }
+         }
+      }
+      GXt_char1 = AV12DescricaoCentenas;
+      // GXt_char1 carries the joined text out through the out parameter before it is copied back
+      // to DescricaoCentenas.
+      new concatenarmensagens(context ).execute(  AV23PartesCentenas,  " E ", out  GXt_char1) ;
+      AV12DescricaoCentenas = GXt_char1;
+      // The flag is only set from the lowest group (magnitude 0). It marks that group as needing a
+      // preceding " E ", either because it has no hundreds or because it is an exact hundred.
+      if ( ( AV19OrdemGrandeza == 0 ) && ( ( AV9Centena == 0 ) || ( ( AV13Dezena == 0 ) && ( AV26Unidade == 0 ) ) ) )
+      {
+         AV18MilharSimples = true;
+      }
+   }
+
+   /// <summary>
+   /// This appends the magnitude suffix to the current group and stores the group in Partes.
+   /// </summary>
+   protected void S121( )
+   {
+      /* 'ACRESCENTARPARTESCENTENAS' Routine */
+      returnInSub = false;
+      if ( AV19OrdemGrandeza > 0 )
+      {
+         // The suffix index is the magnitude / 3. For example, 3 gives 1 (MIL) and 6 gives 2
+         // (MILHÃO).
+         AV15Idx = (long)(NumberUtil.Int( (long)(AV19OrdemGrandeza/ (decimal)(3))));
+         // A group equal to 1 takes the singular, so 1000000 becomes "UM MILHÃO" and 2000000
+         // becomes "DOIS MILHÕES". The unit word is kept, which gives "UM MIL" for 1000.
+         if ( AV8AuxValor == 1 )
+         {
+            AV24Sufixo = ((string)AV17MilharesSingular.Item((int)(AV15Idx)));
+         }
+         else if ( AV8AuxValor > 1 )
+         {
+            AV24Sufixo = ((string)AV16MilharesPlural.Item((int)(AV15Idx)));
+         }
+         else
+         {
+            AV24Sufixo = "";
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV24Sufixo)) )
+         {
+            AV12DescricaoCentenas = AV12DescricaoCentenas + " " + AV24Sufixo;
+         }
+      }
+      // Groups are produced from lowest to highest. Inserting each one at position 1 leaves Partes
+      // ordered from the largest group to the smallest, which is the reading order.
+      AV22Partes.Add(AV12DescricaoCentenas, 1);
+   }
+
+   public override void cleanup( )
+   {
+      CloseOpenCursors();
+      if ( IsMain )
+      {
+         context.CloseConnections();
+      }
+      ExitApp();
+   }
+
+   protected void CloseOpenCursors( )
+   {
+   }
+
+   public override void initialize( )
+   {
+      AV11Descricao = "" ;
+      AV20Palavras = "" ;
+      AV27Unidades = new GxSimpleCollection<string>();
+      AV25Teens = new GxSimpleCollection<string>();
+      AV14Dezenas = new GxSimpleCollection<string>();
+      AV10Centenas = new GxSimpleCollection<string>();
+      AV17MilharesSingular = new GxSimpleCollection<string>();
+      AV16MilharesPlural = new GxSimpleCollection<string>();
+      AV22Partes = new GxSimpleCollection<string>();
+      AV23PartesCentenas = new GxSimpleCollection<string>();
+      AV12DescricaoCentenas = "" ;
+      GXt_char1 = "" ;
+      AV24Sufixo = "" ;
+      context.Gx_err = 0 ;
+   }
+
+   private short AV30GeneroGramatical ;
+   private long AV19OrdemGrandeza ;
+   private long AV15Idx ;
+   private decimal AV28Valor ;
+   private decimal AV29Potencia ;
+   private decimal AV8AuxValor ;
+   private decimal AV26Unidade ;
+   private decimal AV13Dezena ;
+   private decimal AV9Centena ;
+   private string GXt_char1 ;
+   private bool AV18MilharSimples ;
+   private bool returnInSub ;
+   private string AV20Palavras ;
+   private string AV11Descricao ;
+   private string AV12DescricaoCentenas ;
+   private string AV24Sufixo ;
+   private string aP2_Descricao ;
+   private GxSimpleCollection<string> AV27Unidades ;
+   private GxSimpleCollection<string> AV25Teens ;
+   private GxSimpleCollection<string> AV14Dezenas ;
+   private GxSimpleCollection<string> AV10Centenas ;
+   private GxSimpleCollection<string> AV17MilharesSingular ;
+   private GxSimpleCollection<string> AV16MilharesPlural ;
+   private GxSimpleCollection<string> AV22Partes ;
+   private GxSimpleCollection<string> AV23PartesCentenas ;
+}
+
+}
