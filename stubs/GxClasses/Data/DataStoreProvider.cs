@@ -1,0 +1,208 @@
+// Stand-in for the generator's runtime: runs a SQL helper's cursors on PostgreSQL through Npgsql.
+// A select reads all its rows at once, so that cursors can nest on one connection; status 0 means
+// a row is in the buffers, 101 that no row is left, 1 a duplicate key, 103 a row locked by another.
+// Updates run inside the context's transaction, each behind a savepoint so that a refused one
+// leaves the transaction usable.
+using System;
+using System.Collections.Generic;
+using GeneXus.Application;
+using Npgsql;
+using NpgsqlTypes;
+namespace GeneXus.Data.NTier
+{
+   public class DataStoreProvider : IDataStoreProvider
+   {
+      readonly IGxContext context;
+      readonly IDataStoreHelper helper;
+      readonly Object[][] buffers;
+      readonly ICursor[] cursors;
+      readonly List<Object[]>[] rows;
+      readonly int[] position;
+
+      public DataStoreProvider( IGxContext context, IDataStoreHelper helper, Object[][] buffers )
+      {
+         this.context = context;
+         this.helper = helper;
+         this.buffers = buffers;
+         cursors = helper.getCursors();
+         if ( helper is DataStoreHelperBase hb )
+            hb.cursors = cursors;
+         rows = new List<Object[]>[cursors.Length];
+         position = new int[cursors.Length];
+         SmartCacheProvider = new SmartCacheProvider();
+      }
+
+      public SmartCacheProvider SmartCacheProvider { get; }
+
+      public IGxDataStore getDataStore( )
+      {
+         return context.GetDataStore("Default");
+      }
+
+      public void execute( int cursor )
+      {
+         execute(cursor, null);
+      }
+
+      public void execute( int cursor, Object[] parms )
+      {
+         ICursor c = cursors[cursor];
+         IGxDataStore ds = getDataStore();
+         string sql = c.Definition.Stmt;
+         bool locks = sql.IndexOf(" FOR UPDATE", StringComparison.OrdinalIgnoreCase) >= 0;
+         bool reads = (c as Cursor)?.ReadsRows ?? true;
+         if ( !reads || locks )
+            ds.BeginIfNeeded();
+         using ( NpgsqlCommand cmd = new NpgsqlCommand(sql, ds.Connection, ds.Transaction) )
+         {
+            ParameterSetter setter = new ParameterSetter(cmd, c.Definition.ParmBinds);
+            helper.setParameters(cursor, setter, parms);
+            if ( reads && !locks )
+            {
+               Read(cursor, cmd);
+               return;
+            }
+            ds.Transaction.Save("gxsp");
+            try
+            {
+               if ( reads )
+                  Read(cursor, cmd);
+               else
+               {
+                  cmd.ExecuteNonQuery();
+                  c.Status = 0;
+               }
+               ds.Transaction.Release("gxsp");
+            }
+            catch ( PostgresException e ) when ( e.SqlState == "23505" || e.SqlState == "55P03" || e.SqlState == "40P01" )
+            {
+               ds.Transaction.Rollback("gxsp");
+               c.Status = e.SqlState == "23505" ? 1 : 103;
+            }
+         }
+      }
+
+      void Read( int cursor, NpgsqlCommand cmd )
+      {
+         List<Object[]> list = new List<Object[]>();
+         using ( NpgsqlDataReader reader = cmd.ExecuteReader() )
+         {
+            while ( reader.Read() )
+            {
+               Object[] row = new Object[reader.FieldCount];
+               reader.GetValues(row);
+               list.Add(row);
+            }
+         }
+         rows[cursor] = list;
+         position[cursor] = -1;
+         readNext(cursor);
+      }
+
+      public void readNext( int cursor )
+      {
+         List<Object[]> list = rows[cursor];
+         if ( list == null || ++position[cursor] >= list.Count )
+         {
+            cursors[cursor].Status = 101;
+            return;
+         }
+         cursors[cursor].Status = 0;
+         helper.getResults(cursor, new FieldGetter(list[position[cursor]]), buffers[cursor]);
+      }
+
+      public int getStatus( int cursor )
+      {
+         return cursors[cursor].Status;
+      }
+
+      public void close( int cursor )
+      {
+         rows[cursor] = null;
+      }
+
+      class FieldGetter : IFieldGetter
+      {
+         readonly Object[] row;
+
+         public FieldGetter( Object[] row )
+         {
+            this.row = row;
+         }
+
+         Object Value( int id ) => row[id - 1] is DBNull ? null : row[id - 1];
+         public bool wasNull( int id ) => Value(id) == null;
+         public short getShort( int id ) => Convert.ToInt16(Value(id) ?? 0);
+         public int getInt( int id ) => Convert.ToInt32(Value(id) ?? 0);
+         public long getLong( int id ) => Convert.ToInt64(Value(id) ?? 0);
+         public decimal getDecimal( int id ) => Convert.ToDecimal(Value(id) ?? 0);
+         public bool getBool( int id ) => Convert.ToBoolean(Value(id) ?? false);
+         public string getString( int id, int size ) => Convert.ToString(Value(id) ?? "");
+         public string getVarchar( int id ) => Convert.ToString(Value(id) ?? "");
+         public string getLongVarchar( int id ) => Convert.ToString(Value(id) ?? "");
+         public DateTime getGXDate( int id ) => Value(id) == null ? DateTime.MinValue : Convert.ToDateTime(Value(id)).Date;
+         public DateTime getGXDateTime( int id ) => Value(id) == null ? DateTime.MinValue : Convert.ToDateTime(Value(id));
+         public DateTime getGXDateTime( int id, bool hasMilliseconds ) => getGXDateTime(id);
+      }
+
+      class ParameterSetter : IFieldSetter
+      {
+         readonly NpgsqlCommand cmd;
+         readonly Object[] defs;
+
+         public ParameterSetter( NpgsqlCommand cmd, Object[] defs )
+         {
+            this.cmd = cmd;
+            this.defs = defs;
+         }
+
+         public void SetParameter( int id, object value )
+         {
+            ParDef def = (ParDef)defs[id - 1];
+            if ( value is DateTime d && d == DateTime.MinValue )
+               value = null;
+            NpgsqlParameter p = cmd.Parameters.Add(def.Name, DbType(def.GxType));
+            p.Value = value == null ? DBNull.Value : Convert(def.GxType, value);
+         }
+
+         public void setNull( int id, object type )
+         {
+            ParDef def = (ParDef)defs[id - 1];
+            cmd.Parameters.Add(def.Name, DbType(def.GxType)).Value = DBNull.Value;
+         }
+
+         static object Convert( GXType type, object value )
+         {
+            switch ( type )
+            {
+               case GXType.Int16: return System.Convert.ToInt16(value);
+               case GXType.Int32: return System.Convert.ToInt32(value);
+               case GXType.Int64: return System.Convert.ToInt64(value);
+               case GXType.Number:
+               case GXType.Decimal: return System.Convert.ToDecimal(value);
+               case GXType.Boolean: return System.Convert.ToBoolean(value);
+               case GXType.Date: return System.Convert.ToDateTime(value).Date;
+               default: return value;
+            }
+         }
+
+         static NpgsqlDbType DbType( GXType type )
+         {
+            switch ( type )
+            {
+               case GXType.Int16: return NpgsqlDbType.Smallint;
+               case GXType.Int32: return NpgsqlDbType.Integer;
+               case GXType.Int64: return NpgsqlDbType.Bigint;
+               case GXType.Number:
+               case GXType.Decimal: return NpgsqlDbType.Numeric;
+               case GXType.Boolean: return NpgsqlDbType.Boolean;
+               case GXType.Date: return NpgsqlDbType.Date;
+               case GXType.DateTime:
+               case GXType.DateTime2: return NpgsqlDbType.Timestamp;
+               case GXType.Blob: return NpgsqlDbType.Bytea;
+               default: return NpgsqlDbType.Text;
+            }
+         }
+      }
+   }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the generator's runtime: which database errors a cursor lets through.
+namespace GeneXus.Data
+{
+   public class GxErrorMask
+   {
+      public const int GX_NOMASK = 0;
+      public const int GX_MASKNOTFOUND = 1;
+      public const int GX_MASKDUPKEY = 2;
+      public const int GX_MASKLOOPLOCK = 4;
+      public const int GX_MASKFOREIGNKEY = 8;
+      public const int GX_MASKOBJEXIST = 16;
+      public const int GX_ROLLBACKSAVEPOINT = 32;
+   }
+}
