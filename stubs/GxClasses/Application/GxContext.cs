@@ -1,0 +1,173 @@
+// Stand-in for the generator's runtime: the context of one run. Inside a request it reads the
+// request, session and cookies of ASP.NET; outside one (a procedure called from a test or a
+// background run) the session and cookies are those of the process.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Web;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Utils;
+namespace GeneXus.Application
+{
+   public class GxContext : IGxContext
+   {
+      static readonly ConcurrentDictionary<string, string> processCookies = new ConcurrentDictionary<string, string>();
+      static readonly Dictionary<string, string> messages = new Dictionary<string, string> {
+         { "GXM_badnum", "Número inválido" },
+         { "GXM_baddatetime", "Data/hora inválida" },
+         { "GXM_faildate", "Data inválida" },
+         { "GXM_del", "Não é possível eliminar: existe '{0}' relacionado" },
+         { "GXM_unexp", "Erro inesperado" },
+         { "GXM_getbeforeupd", "É preciso ler o registro antes de alterá-lo" },
+         { "GXM_getbeforedlt", "É preciso ler o registro antes de eliminá-lo" },
+         { "GXM_lock", "O registro de '{0}' está bloqueado por outro usuário" },
+         { "GXM_recdeleted", "O registro foi eliminado por outro usuário" },
+         { "GXM_keynfound", "Registro não encontrado" },
+         { "GXM_waschg", "O registro de '{0}' foi alterado por outro usuário" },
+         { "GXM_sucadded", "Dados adicionados com sucesso" },
+         { "GXM_sucupdated", "Dados alterados com sucesso" },
+         { "GXM_sucdeleted", "Dados eliminados com sucesso" },
+         { "GXM_noupdate", "Registro já existe" },
+         { "GXM_noinsert", "Não é possível inserir" },
+         { "GXM_norectobrow", "Não há registros para mostrar" },
+         { "GXM_mustconfirm", "Confirme os dados" },
+         { "GXM_confdelete", "Confirma a eliminação?" },
+      };
+
+      readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>();
+      string theme = "";
+      GxHttpResponse response;
+
+      public GxContext( )
+      {
+         HttpContext = HttpContext.Current;
+         GX_msglist = new msglist();
+         localUtil = new LocalUtil();
+      }
+
+      public int Gx_err { get; set; }
+      public msglist GX_msglist { get; set; }
+      public LocalUtil localUtil { get; }
+      public HttpContext HttpContext { get; set; }
+      public GxHttpResponse GX_webresponse => response ?? (response = new GxHttpResponse(this));
+      public string wjLoc { get; set; } = "";
+      public int wbHandled { get; set; }
+      public int nUserReturn { get; set; }
+      public bool wbGlbDoneStart { get; set; }
+
+      public IGxDataStore GetDataStore( string id )
+      {
+         if ( !dataStores.TryGetValue(id, out IGxDataStore ds) )
+            dataStores[id] = ds = new GxDataStore(id);
+         return ds;
+      }
+
+      public void CloseConnections( )
+      {
+         foreach ( IGxDataStore ds in dataStores.Values )
+            ds.Close();
+      }
+
+      public void CommitDataStores( )
+      {
+         foreach ( IGxDataStore ds in dataStores.Values )
+            ds.Commit();
+      }
+
+      public void CommitDataStores( string callerName ) => CommitDataStores();
+      public void CommitDataStores( string callerName, IDataStoreProvider dataStore ) => CommitDataStores();
+
+      public void RollbackDataStores( )
+      {
+         foreach ( IGxDataStore ds in dataStores.Values )
+            ds.Rollback();
+      }
+
+      public void RollbackDataStores( string callerName ) => RollbackDataStores();
+      public void RollbackDataStores( string callerName, IDataStoreProvider dataStore ) => RollbackDataStores();
+
+      public void SetDefaultTheme( string theme, bool isDSO )
+      {
+         this.theme = theme;
+      }
+
+      public string GetTheme( ) => theme;
+
+      /// <summary>The images of the knowledge base are not shipped: every image is the blank placeholder.</summary>
+      public string GetImagePath( string id, string kbId, string theme ) => "Resources/blank.gif";
+
+      public string convertURL( string url ) => url;
+
+      public void SetSubmitInitialConfig( IGxContext context )
+      {
+         theme = context.GetTheme();
+      }
+
+      public string GetMessage( string id ) => GetMessage(id, new Object[0]);
+      public string GetMessage( string id, string arg ) => GetMessage(id, new Object[] { arg });
+
+      public string GetMessage( string id, Object[] args )
+      {
+         return messages.TryGetValue(id, out string text) ? string.Format(text, args) : id;
+      }
+
+      public bool isAjaxRequest( ) => false;
+      public bool isSpaRequest( ) => false;
+
+      public string GetCookie( string name )
+      {
+         if ( HttpContext != null )
+            return HttpContext.Request.Cookies[name]?.Value ?? "";
+         return processCookies.TryGetValue(name, out string v) ? v : "";
+      }
+
+      public short SetCookie( string name, string value, string path, DateTime expires, string domain, int secure )
+      {
+         if ( HttpContext == null )
+         {
+            processCookies[name] = value;
+            return 0;
+         }
+         HttpCookie cookie = new HttpCookie(name, value) { Secure = secure != 0 };
+         if ( !string.IsNullOrEmpty(path) )
+            cookie.Path = path;
+         if ( expires != DateTime.MinValue )
+            cookie.Expires = expires;
+         if ( !string.IsNullOrEmpty(domain) )
+            cookie.Domain = domain;
+         HttpContext.Response.Cookies.Set(cookie);
+         return 0;
+      }
+
+      public IGxSession GetSession( )
+      {
+         return new GxWebSession(HttpContext?.Session);
+      }
+
+      public string GetPhysicalPath( )
+      {
+         return HttpContext != null ? HttpContext.Request.PhysicalApplicationPath : AppDomain.CurrentDomain.BaseDirectory;
+      }
+
+      public IGxContext UtlClone( )
+      {
+         GxContext clone = (GxContext)MemberwiseClone();
+         return clone;
+      }
+
+      public void Redirect( string url )
+      {
+         wjLoc = url;
+      }
+
+      public bool WillRedirect( ) => !string.IsNullOrEmpty(wjLoc);
+      public void PushCurrentUrl( ) { }
+      public bool IsLocalStorageSupported( ) => false;
+      public string GetRequestMethod( ) => HttpContext?.Request.HttpMethod ?? "GET";
+      public int GetHttpSecure( ) => HttpContext != null && HttpContext.Request.IsSecureConnection ? 1 : 0;
+      public bool ExposeMetadata( ) => false;
+      public void DispatchAjaxCommands( ) { }
+      public string getJSONResponse( ) => "";
+   }
+}

@@ -1,0 +1,54 @@
+// Stand-in for the generator's runtime: what a program knows of its run (request, session,
+// messages, data stores).
+using System;
+using System.Web;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Utils;
+namespace GeneXus.Application
+{
+   public interface IGxContext
+   {
+      int Gx_err { get; set; }
+      msglist GX_msglist { get; set; }
+      LocalUtil localUtil { get; }
+      HttpContext HttpContext { get; set; }
+      GxHttpResponse GX_webresponse { get; }
+      string wjLoc { get; set; }
+      int wbHandled { get; set; }
+      int nUserReturn { get; set; }
+      bool wbGlbDoneStart { get; set; }
+      IGxDataStore GetDataStore( string id );
+      void CloseConnections( );
+      void CommitDataStores( );
+      void CommitDataStores( string callerName );
+      void CommitDataStores( string callerName, IDataStoreProvider dataStore );
+      void RollbackDataStores( );
+      void RollbackDataStores( string callerName );
+      void RollbackDataStores( string callerName, IDataStoreProvider dataStore );
+      void SetDefaultTheme( string theme, bool isDSO );
+      string GetTheme( );
+      string GetImagePath( string id, string kbId, string theme );
+      string convertURL( string url );
+      void SetSubmitInitialConfig( IGxContext context );
+      string GetMessage( string id );
+      string GetMessage( string id, string arg );
+      string GetMessage( string id, Object[] args );
+      bool isAjaxRequest( );
+      bool isSpaRequest( );
+      string GetCookie( string name );
+      short SetCookie( string name, string value, string path, DateTime expires, string domain, int secure );
+      IGxSession GetSession( );
+      string GetPhysicalPath( );
+      IGxContext UtlClone( );
+      void Redirect( string url );
+      bool WillRedirect( );
+      void PushCurrentUrl( );
+      bool IsLocalStorageSupported( );
+      string GetRequestMethod( );
+      int GetHttpSecure( );
+      bool ExposeMetadata( );
+      void DispatchAjaxCommands( );
+      string getJSONResponse( );
+   }
+}

@@ -1,0 +1,42 @@
+// Stand-in for the generator's runtime: the base of every procedure and data provider.
+using System;
+using System.Threading;
+using GeneXus.Application;
+namespace GeneXus.Procedure
+{
+   public class GXProcedure
+   {
+      protected IGxContext context;
+      protected bool IsMain;
+      protected bool _isDisconnected;
+
+      public IGxContext Context => context;
+
+      public virtual void initialize( )
+      {
+      }
+
+      public virtual void cleanup( )
+      {
+      }
+
+      protected void ExitApp( )
+      {
+      }
+
+      /// <summary>Runs the procedure in the background, on its own context (executeSubmit).</summary>
+      protected void Submit( Action<object> executeMethod, object state )
+      {
+         ThreadPool.QueueUserWorkItem(s => {
+            try
+            {
+               executeMethod(s);
+            }
+            catch ( Exception e )
+            {
+               GeneXus.Utils.GXUtil.SaveToEventLog("Submit", e);
+            }
+         }, state);
+      }
+   }
+}

@@ -1,0 +1,26 @@
+// Stand-in for the generator's runtime: the date and time functions of the generated code.
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+namespace GeneXus.Utils
+{
+   public class DateTimeUtil
+   {
+      public static DateTime Now( IGxContext context ) => new DateTime(DateTime.Now.Ticks / TimeSpan.TicksPerSecond * TimeSpan.TicksPerSecond);
+      public static DateTime NowMS( IGxContext context ) => new DateTime(DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond * TimeSpan.TicksPerMillisecond);
+      public static DateTime Today( IGxContext context ) => DateTime.Today;
+      public static DateTime ServerNow( IGxContext context, IDataStoreProvider dataStore ) => Now(context);
+      public static DateTime ServerNow( IGxContext context, string dataStore ) => Now(context);
+      public static DateTime ResetTime( DateTime d ) => d.Date;
+      public static DateTime DAdd( DateTime d, int days ) => d == DateTime.MinValue ? d : d.AddDays(days);
+      public static DateTime DAdd( DateTime d, long days ) => DAdd(d, (int)days);
+      public static DateTime DAdd( DateTime d, decimal days ) => DAdd(d, (int)days);
+
+      /// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
+      public static int Dow( DateTime d ) => d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1;
+
+      /// <summary>t1 - t2 in seconds, with milliseconds.</summary>
+      public static double TDiffMs( DateTime t1, DateTime t2 ) => (t1 - t2).TotalMilliseconds / 1000.0;
+      public static DateTime TAddMs( DateTime t, double seconds ) => t.AddMilliseconds(Math.Round(seconds * 1000));
+   }
+}

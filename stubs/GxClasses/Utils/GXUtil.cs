@@ -1,0 +1,43 @@
+// Stand-in for the generator's runtime: assorted helpers of the generated code.
+using System;
+using System.Text;
+namespace GeneXus.Utils
+{
+   public class GXUtil
+   {
+      public static void SaveToEventLog( string source, Exception e )
+      {
+         Console.Error.WriteLine(source + ": " + e);
+      }
+
+      public static void SaveToEventLog( string source, string message )
+      {
+         Console.Error.WriteLine(source + ": " + message);
+      }
+
+      /// <summary>Escapes s to stand inside a JavaScript (or JSON) string literal.</summary>
+      public static string EncodeJSConstant( string s )
+      {
+         StringBuilder sb = new StringBuilder();
+         foreach ( char c in s ?? "" )
+         {
+            switch ( c )
+            {
+               case '\\': sb.Append("\\\\"); break;
+               case '"': sb.Append("\\\""); break;
+               case '\'': sb.Append("\\'"); break;
+               case '\n': sb.Append("\\n"); break;
+               case '\r': sb.Append("\\r"); break;
+               case '\t': sb.Append("\\t"); break;
+               default:
+                  if ( c < ' ' )
+                     sb.Append("\\u").Append(((int)c).ToString("x4"));
+                  else
+                     sb.Append(c);
+                  break;
+            }
+         }
+         return sb.ToString();
+      }
+   }
+}

@@ -1,0 +1,70 @@
+// Stand-in for the generator's runtime: formats values by picture, with the program's locale
+// (Brazilian: day/month/year, decimal comma shown as the picture gives it).
+using System;
+using System.Globalization;
+using System.Text;
+namespace GeneXus.Utils
+{
+   public class LocalUtil
+   {
+      public string Format( DateTime value, string picture )
+      {
+         if ( value == DateTime.MinValue )
+            return Blank(picture);
+         int len = picture.Length;
+         string date = picture.StartsWith("99/99/9999") ? value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) : value.ToString("dd/MM/yy", CultureInfo.InvariantCulture);
+         int timeAt = picture.IndexOf(' ');
+         if ( timeAt < 0 )
+            return picture.Contains("/") ? date : Time(value, picture.Length);
+         return date + " " + Time(value, len - timeAt - 1);
+      }
+
+      static string Blank( string picture )
+      {
+         StringBuilder sb = new StringBuilder();
+         foreach ( char c in picture )
+            sb.Append(c == '9' ? ' ' : c);
+         return sb.ToString();
+      }
+
+      static string Time( DateTime value, int len )
+      {
+         string t = value.ToString("HH:mm:ss.fff", CultureInfo.InvariantCulture);
+         return t.Substring(0, Math.Min(len, t.Length));
+      }
+
+      public string Format( decimal value, string picture )
+      {
+         int dot = picture.IndexOf('.');
+         int decimals = dot < 0 ? 0 : picture.Length - dot - 1;
+         string s = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("F" + decimals, CultureInfo.InvariantCulture);
+         if ( picture.Contains(",") && picture.IndexOf(',') < (dot < 0 ? picture.Length : dot) )
+            s = decimal.Parse(s, CultureInfo.InvariantCulture).ToString("#,0." + new string('0', decimals), CultureInfo.InvariantCulture).TrimEnd('.');
+         return s.PadLeft(picture.Length);
+      }
+
+      public string Format( long value, string picture ) => Format((decimal)value, picture);
+
+      public string TToC( DateTime value, int dateLen, int timeLen, int timeFmt, int dateFmt, string dateSep, string timeSep, string dateTimeSep )
+      {
+         if ( value == DateTime.MinValue )
+            return "";
+         string d = dateLen >= 10 ? "dd/MM/yyyy" : "dd/MM/yy";
+         string t = timeLen >= 12 ? "HH:mm:ss.fff" : timeLen >= 8 ? "HH:mm:ss" : "HH:mm";
+         string s = value.ToString(d.Replace("/", "'" + dateSep + "'"), CultureInfo.InvariantCulture);
+         if ( timeLen > 0 )
+            s += dateTimeSep + value.ToString(t.Replace(":", "'" + timeSep + "'"), CultureInfo.InvariantCulture);
+         return s;
+      }
+
+      public DateTime YMDToD( int year, int month, int day )
+      {
+         try { return new DateTime(year, month, day); } catch ( ArgumentOutOfRangeException ) { return DateTime.MinValue; }
+      }
+
+      public DateTime YMDHMSMToT( int year, int month, int day, int hour, int minute, int second, int millisecond )
+      {
+         try { return new DateTime(year, month, day, hour, minute, second, millisecond); } catch ( ArgumentOutOfRangeException ) { return DateTime.MinValue; }
+      }
+   }
+}

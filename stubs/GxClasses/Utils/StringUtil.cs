@@ -1,0 +1,98 @@
+// Stand-in for the generator's runtime: the string functions of the generated code. Positions
+// are 1-based; comparisons ignore trailing blanks.
+using System;
+using System.Globalization;
+namespace GeneXus.Utils
+{
+   public class StringUtil
+   {
+      public static int StrCmp( string a, string b )
+      {
+         return string.CompareOrdinal((a ?? "").TrimEnd(' '), (b ?? "").TrimEnd(' '));
+      }
+
+      public static string RTrim( string s ) => (s ?? "").TrimEnd(' ');
+      public static string LTrim( string s ) => (s ?? "").TrimStart(' ');
+      public static string Trim( string s ) => (s ?? "").Trim(' ');
+      public static int Len( string s ) => (s ?? "").Length;
+      public static string Upper( string s ) => (s ?? "").ToUpperInvariant();
+      public static string Lower( string s ) => (s ?? "").ToLowerInvariant();
+      public static string NewLine( ) => "\r\n";
+      public static bool StartsWith( string s, string prefix ) => (s ?? "").StartsWith(prefix ?? "", StringComparison.Ordinal);
+      public static bool Contains( string s, string part ) => (s ?? "").Contains(part ?? "");
+      public static int Asc( string s ) => string.IsNullOrEmpty(s) ? 0 : s[0];
+      public static string Chr( int code ) => ((char)code).ToString();
+      public static string BoolToStr( bool b ) => b ? "true" : "false";
+      public static bool StrToBool( string s ) => string.Equals(Trim(s), "true", StringComparison.OrdinalIgnoreCase) || Trim(s) == "1";
+
+      /// <summary>From 1-based position start, len characters; a negative len takes the rest.</summary>
+      public static string Substring( string s, int start, int len )
+      {
+         s = s ?? "";
+         int from = Math.Max(start, 1) - 1;
+         if ( from >= s.Length )
+            return "";
+         int count = len < 0 ? s.Length - from : Math.Min(len, s.Length - from);
+         return count <= 0 ? "" : s.Substring(from, count);
+      }
+
+      /// <summary>1-based position of sub in s from position start, 0 when absent.</summary>
+      public static int StringSearch( string s, string sub, int start )
+      {
+         s = s ?? "";
+         if ( start < 1 )
+            start = 1;
+         if ( start > s.Length || string.IsNullOrEmpty(sub) )
+            return 0;
+         return s.IndexOf(sub, start - 1, StringComparison.Ordinal) + 1;
+      }
+
+      public static string StringReplace( string s, string from, string to )
+      {
+         return string.IsNullOrEmpty(from) ? s ?? "" : (s ?? "").Replace(from, to ?? "");
+      }
+
+      /// <summary>Replaces %1 to %9 by the arguments.</summary>
+      public static string Format( string fmt, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9 )
+      {
+         string[] p = { p1, p2, p3, p4, p5, p6, p7, p8, p9 };
+         System.Text.StringBuilder sb = new System.Text.StringBuilder();
+         for ( int i = 0; i < fmt.Length; i++ )
+         {
+            if ( fmt[i] == '%' && i + 1 < fmt.Length && fmt[i + 1] >= '1' && fmt[i + 1] <= '9' )
+               sb.Append(p[fmt[++i] - '1']);
+            else
+               sb.Append(fmt[i]);
+         }
+         return sb.ToString();
+      }
+
+      /// <summary>The number right-aligned in len characters with dec decimals, "*" when it does not fit.</summary>
+      public static string Str( decimal value, int len, int dec )
+      {
+         string s = Math.Round(value, dec, MidpointRounding.AwayFromZero).ToString("F" + dec, CultureInfo.InvariantCulture);
+         return s.Length > len ? new string('*', len) : s.PadLeft(len);
+      }
+
+      public static string LTrimStr( decimal value, int len, int dec ) => LTrim(Str(value, len, dec));
+      public static string LTrimStr( double value, int len, int dec ) => LTrimStr((decimal)value, len, dec);
+
+      public static string NToC( decimal value, int len, int dec, string decSep, string thousandSep )
+      {
+         string s = Str(value, len, dec);
+         return decSep == "." ? s : s.Replace(".", decSep);
+      }
+
+      public static string PadL( string s, int len, string pad )
+      {
+         s = s ?? "";
+         return s.Length >= len ? s : s.PadLeft(len, string.IsNullOrEmpty(pad) ? ' ' : pad[0]);
+      }
+
+      public static string PadR( string s, int len, string pad )
+      {
+         s = s ?? "";
+         return s.Length >= len ? s : s.PadRight(len, string.IsNullOrEmpty(pad) ? ' ' : pad[0]);
+      }
+   }
+}
