@@ -1,6 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Resorces;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -9,6 +9,7 @@ namespace GeneXus.Procedure
       protected IGxContext context;
       protected bool IsMain;
       protected bool _isDisconnected;
+      protected bool DisconnectAtCleanup;
 
       public IGxContext Context => context;
 

@@ -115,6 +115,11 @@ namespace GeneXus.Utils
          return GetJSONObject(includeState).ToString(Formatting.None);
       }
 
+      public string ToJSonString( bool includeState, bool includeNonInitialized )
+      {
+         return ToJSonString(includeState);
+      }
+
       public bool FromJSonString( string s )
       {
          return FromJSonString(s, null);
@@ -166,6 +171,8 @@ namespace GeneXus.Utils
             return type == typeof(string) ? "" : (type.IsValueType ? Activator.CreateInstance(type) : null);
          if ( type == typeof(DateTime) )
             return StringToDate(token.ToString());
+         if ( type == typeof(Guid) )
+            return Guid.TryParse(token.ToString(), out Guid guid) ? guid : Guid.Empty;
          if ( type == typeof(bool) && token.Type == JTokenType.String )
             return string.Equals(token.ToString(), "true", StringComparison.OrdinalIgnoreCase) || token.ToString() == "1";
          if ( type == typeof(string) )
