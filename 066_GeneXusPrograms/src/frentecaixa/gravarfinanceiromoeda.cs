@@ -2,6 +2,8 @@ using GeneXus.Programs.frentecaixa;
 using System;
 using GeneXus.Application;
 using GeneXus.Resorces;
+using GeneXus.Procedure;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs.frentecaixa
 {
