@@ -1,0 +1,76 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using System.ServiceModel;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs.api
+{
+   /// <summary>
+   /// Request for a token id.
+   /// </summary>
+   [XmlSerializerFormat]
+   [XmlRoot(ElementName = "SDTRequisicaoTokenId")]
+   [XmlType(TypeName =  "SDTRequisicaoTokenId", Namespace = "GardaRex")]
+   [Serializable]
+   public class SdtSDTRequisicaoTokenId : GxUserType
+   {
+      public SdtSDTRequisicaoTokenId( )
+      {
+      }
+
+      public SdtSDTRequisicaoTokenId( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)(mapper[value]) ;
+      }
+
+      public override void ToJSON()
+      {
+         ToJSON( true) ;
+         return  ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("CNPJ", gxTpr_Cnpj, false);
+         return  ;
+      }
+
+      [SoapElement(ElementName = "CNPJ")]
+      [XmlElement(ElementName = "CNPJ")]
+      public string gxTpr_Cnpj
+      {
+         get {
+            return gxTv_SdtSDTRequisicaoTokenId_Cnpj ;
+         }
+         set {
+            gxTv_SdtSDTRequisicaoTokenId_Cnpj = value;
+            SetDirty("Cnpj");
+         }
+      }
+
+      public override bool ShouldSerializeSdtJson( )
+      {
+         return true ;
+      }
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTRequisicaoTokenId_Cnpj = "";
+         return  ;
+      }
+
+      protected string gxTv_SdtSDTRequisicaoTokenId_Cnpj ;
+      private static Hashtable mapper;
+   }
+}

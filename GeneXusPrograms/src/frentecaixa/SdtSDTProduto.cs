@@ -1,0 +1,76 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using System.ServiceModel;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs.frentecaixa
+{
+   /// <summary>
+   /// A product, as the document items carry it.
+   /// </summary>
+   [XmlSerializerFormat]
+   [XmlRoot(ElementName = "SDTProduto")]
+   [XmlType(TypeName =  "SDTProduto", Namespace = "GardaRex")]
+   [Serializable]
+   public class SdtSDTProduto : GxUserType
+   {
+      public SdtSDTProduto( )
+      {
+      }
+
+      public SdtSDTProduto( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)(mapper[value]) ;
+      }
+
+      public override void ToJSON()
+      {
+         ToJSON( true) ;
+         return  ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("ProdutoTipoProduto", gxTpr_Produtotipoproduto, false);
+         return  ;
+      }
+
+      [SoapElement(ElementName = "ProdutoTipoProduto")]
+      [XmlElement(ElementName = "ProdutoTipoProduto")]
+      public string gxTpr_Produtotipoproduto
+      {
+         get {
+            return gxTv_SdtSDTProduto_Produtotipoproduto ;
+         }
+         set {
+            gxTv_SdtSDTProduto_Produtotipoproduto = value;
+            SetDirty("Produtotipoproduto");
+         }
+      }
+
+      public override bool ShouldSerializeSdtJson( )
+      {
+         return true ;
+      }
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTProduto_Produtotipoproduto = "";
+         return  ;
+      }
+
+      protected string gxTv_SdtSDTProduto_Produtotipoproduto ;
+      private static Hashtable mapper;
+   }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using System.ServiceModel;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs.sessao
+{
+   /// <summary>
+   /// Session context of the signed-in user, kept as JSON in the session and in the "wwpcontext"
+   /// cookie.
+   /// </summary>
+   [XmlSerializerFormat]
+   [XmlRoot(ElementName = "Contexto")]
+   [XmlType(TypeName =  "Contexto", Namespace = "GardaRex")]
+   [Serializable]
+   public class SdtContexto : GxUserType
+   {
+      public SdtContexto( )
+      {
+      }
+
+      public SdtContexto( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)(mapper[value]) ;
+      }
+
+      public override void ToJSON()
+      {
+         ToJSON( true) ;
+         return  ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("Tipo", gxTpr_Tipo, false);
+         AddObjectProperty("Carregado", gxTpr_Carregado, false);
+         if ( gxTv_SdtContexto_Usuario != null )
+         {
+            AddObjectProperty("Usuario", gxTv_SdtContexto_Usuario, false);
+         }
+         return  ;
+      }
+
+      [SoapElement(ElementName = "Tipo")]
+      [XmlElement(ElementName = "Tipo")]
+      public string gxTpr_Tipo
+      {
+         get {
+            return gxTv_SdtContexto_Tipo ;
+         }
+         set {
+            gxTv_SdtContexto_Tipo = value;
+            SetDirty("Tipo");
+         }
+      }
+
+      [SoapElement(ElementName = "Carregado")]
+      [XmlElement(ElementName = "Carregado")]
+      public bool gxTpr_Carregado
+      {
+         get {
+            return gxTv_SdtContexto_Carregado ;
+         }
+         set {
+            gxTv_SdtContexto_Carregado = value;
+            SetDirty("Carregado");
+         }
+      }
+
+      [SoapElement(ElementName = "Usuario")]
+      [XmlElement(ElementName = "Usuario")]
+      public GeneXus.Programs.administrativo.SdtSDTUsuario gxTpr_Usuario
+      {
+         get {
+            if ( gxTv_SdtContexto_Usuario == null )
+            {
+               gxTv_SdtContexto_Usuario = new GeneXus.Programs.administrativo.SdtSDTUsuario(context);
+            }
+            return gxTv_SdtContexto_Usuario ;
+         }
+         set {
+            gxTv_SdtContexto_Usuario = value;
+            SetDirty("Usuario");
+         }
+      }
+
+      public override bool ShouldSerializeSdtJson( )
+      {
+         return true ;
+      }
+
+      public void initialize( )
+      {
+         gxTv_SdtContexto_Tipo = "";
+         gxTv_SdtContexto_Usuario = new GeneXus.Programs.administrativo.SdtSDTUsuario(context);
+         return  ;
+      }
+
+      protected string gxTv_SdtContexto_Tipo ;
+      protected bool gxTv_SdtContexto_Carregado ;
+      protected GeneXus.Programs.administrativo.SdtSDTUsuario gxTv_SdtContexto_Usuario=null ;
+      private static Hashtable mapper;
+   }
+}
