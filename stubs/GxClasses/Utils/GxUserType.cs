@@ -110,6 +110,11 @@ namespace GeneXus.Utils
          return ToJSonString(true);
       }
 
+      public string ToJSonString( bool includeState, bool includeNonInitialized )
+      {
+         return ToJSonString(includeState);
+      }
+
       public string ToJSonString( bool includeState )
       {
          return GetJSONObject(includeState).ToString(Formatting.None);
