@@ -157,5 +157,16 @@ namespace Tests
          Assert.False(sdt.gxTpr_Ok);
          Assert.Equal(new string('0', 24), sdt.gxTpr_Dados);
       }
+
+      [Fact]
+      public void GerarComplementoDevolucaoPadsTheIdToTwelveWithTheSuffix( )
+      {
+         IGxContext ctx = Ctx();
+         new dpobterfilial(ctx).execute(new GeneXus.Programs.administrativo.obterfilialatual(ctx).executeUdp(), out SdtSDTFilial filial);
+         new dpobterecfatual(ctx).execute(out SdtSDTECF ecf);
+         string sufixo = filial.gxTpr_Filialchave.Trim() + ecf.gxTpr_Ecfnumero;
+         string complemento = new gerarcomplementodevolucao(ctx).executeUdp(42);
+         Assert.Equal("VC:" + "42".PadLeft(12 - sufixo.Length, '0') + sufixo, complemento);
+      }
    }
 }

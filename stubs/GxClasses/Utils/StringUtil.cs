@@ -83,9 +83,10 @@ namespace GeneXus.Utils
          return decSep == "." ? s : s.Replace(".", decSep);
       }
 
+      /// <summary>Trimmed s filled on the left with pad up to len; a number from Str gets its blanks replaced.</summary>
       public static string PadL( string s, int len, string pad )
       {
-         s = s ?? "";
+         s = Trim(s);
          return s.Length >= len ? s : s.PadLeft(len, string.IsNullOrEmpty(pad) ? ' ' : pad[0]);
       }
 
