@@ -1911,7 +1911,7 @@ namespace GeneXus.Programs {
     private string Z742CaixaUsuarioParticipanteSobrenome ;
     private string A742CaixaUsuarioParticipanteSobrenome ;
     private SdtCaixa bcCaixa ;
-    private GeneXus.Data.IGxDataStore dsDefault ;
+    private IGxDataStore dsDefault ;
     private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
     private long[] BC00088_A25CaixaId ;
     private string[] BC00088_A730CaixaAberto ;

@@ -54,7 +54,7 @@ namespace GeneXus.Application
       public string wjLoc { get; set; } = "";
       public int wbHandled { get; set; }
       public int nUserReturn { get; set; }
-      public bool wbGlbDoneStart { get; set; }
+      public int wbGlbDoneStart { get; set; }
 
       public IGxDataStore GetDataStore( string id )
       {
@@ -169,5 +169,11 @@ namespace GeneXus.Application
       public bool ExposeMetadata( ) => false;
       public void DispatchAjaxCommands( ) { }
       public string getJSONResponse( ) => "";
+      public void WriteHtmlText( string s ) => GxWebOutput.Write(this, s);
+      public void WriteHtmlTextNl( string s ) => GxWebOutput.Write(this, s + "\n");
+      public void SendWebValue( string s ) => GxWebOutput.Write(this, HttpUtility.HtmlEncode(s));
+      public void CloseHtmlHeader( ) => GxWebOutput.Write(this, "</head>\n");
+      /// <summary>Buttons submit the form: the stand-in's pages work without script.</summary>
+      public string GetButtonType( ) => "submit";
    }
 }

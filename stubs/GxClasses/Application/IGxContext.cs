@@ -17,7 +17,7 @@ namespace GeneXus.Application
       string wjLoc { get; set; }
       int wbHandled { get; set; }
       int nUserReturn { get; set; }
-      bool wbGlbDoneStart { get; set; }
+      int wbGlbDoneStart { get; set; }
       IGxDataStore GetDataStore( string id );
       void CloseConnections( );
       void CommitDataStores( );
@@ -50,5 +50,10 @@ namespace GeneXus.Application
       bool ExposeMetadata( );
       void DispatchAjaxCommands( );
       string getJSONResponse( );
+      void WriteHtmlText( string s );
+      void WriteHtmlTextNl( string s );
+      void SendWebValue( string s );
+      void CloseHtmlHeader( );
+      string GetButtonType( );
    }
 }

@@ -45,6 +45,9 @@ namespace GeneXus.Utils
 
       public string Format( long value, string picture ) => Format((decimal)value, picture);
 
+      /// <summary>A text by picture: "@!" shows it in capitals, any other picture as it is.</summary>
+      public string Format( string value, string picture ) => picture == "@!" ? (value ?? "").ToUpperInvariant() : value ?? "";
+
       public string TToC( DateTime value, int dateLen, int timeLen, int timeFmt, int dateFmt, string dateSep, string timeSep, string dateTimeSep )
       {
          if ( value == DateTime.MinValue )
@@ -66,5 +69,32 @@ namespace GeneXus.Utils
       {
          try { return new DateTime(year, month, day, hour, minute, second, millisecond); } catch ( ArgumentOutOfRangeException ) { return DateTime.MinValue; }
       }
-   }
+
+      /// <summary>A number as the page shows it (decimal separator decSep, thousands thousandSep); 0 when it is none.</summary>
+      public decimal CToN( string value, string decSep, string thousandSep )
+      {
+         string s = (value ?? "").Trim();
+         if ( !string.IsNullOrEmpty(thousandSep) )
+            s = s.Replace(thousandSep, "");
+         if ( !string.IsNullOrEmpty(decSep) )
+            s = s.Replace(decSep, ".");
+         return decimal.TryParse(s, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal d) ? d : 0;
+      }
+
+      /// <summary>A date as the page shows it (day/month/year); a blank date is the empty date.</summary>
+      public DateTime CToD( string value, int dateFormat )
+      {
+         string s = (value ?? "").Trim();
+         if ( s.Trim('/', ' ').Length == 0 )
+            return DateTime.MinValue;
+         return DateTime.TryParseExact(s, new[] { "dd/MM/yyyy", "d/M/yyyy", "dd/MM/yy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : DateTime.MinValue;
+      }
+
+      /// <summary>1 when value is a date (or blank) as CToD reads it, else 0.</summary>
+      public int VCDate( string value, int dateFormat )
+      {
+         string s = (value ?? "").Trim();
+         return s.Trim('/', ' ').Length == 0 || CToD(s, dateFormat) != DateTime.MinValue ? 1 : 0;
+      }
+}
 }

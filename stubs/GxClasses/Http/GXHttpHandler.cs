@@ -1,0 +1,187 @@
+// Stand-in for the generator's runtime: the base of web objects and business components. A web
+// object answers its request through webExecute; the query string holds its comma-separated
+// parameters; posted fields are read from the form, and a hidden value that is not a field of its
+// own is read from the GXState field (the JSON of the hidden values the page sent).
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using Newtonsoft.Json;
+namespace GeneXus.Http
+{
+   public abstract class GXHttpHandler : IHttpHandler
+   {
+      protected IGxContext context;
+      protected bool IsMain;
+      protected bool isStatic;
+      bool ajaxCallMode;
+      bool ajaxEventMode;
+      bool jsOutput = true;
+      string[] parms;
+      int nextPar;
+      Dictionary<string, string> postedState;
+      readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
+
+      public msglist GX_msglist => context.GX_msglist;
+
+      public bool IsReusable => false;
+
+      public void ProcessRequest( HttpContext httpContext )
+      {
+         context.HttpContext = httpContext;
+         webExecute();
+      }
+
+      public virtual void webExecute( )
+      {
+      }
+
+      public virtual void initialize( )
+      {
+      }
+
+      public virtual void cleanup( )
+      {
+      }
+
+      protected virtual void createObjects( )
+      {
+      }
+
+      public virtual void initialize_properties( )
+      {
+      }
+
+      public virtual void InitializeDynEvents( )
+      {
+      }
+
+      public virtual bool SupportAjaxEvent( ) => false;
+
+      protected void setEventMetadata( string eventName, string metadata )
+      {
+         eventMetadata.TryGetValue(eventName, out string previous);
+         eventMetadata[eventName] = previous + metadata;
+      }
+
+      protected Object getParm( Object[] obj, int index ) => obj[index];
+
+      HttpRequest Request => context.HttpContext?.Request;
+
+      /// <summary>The next of the comma-separated parameters of the query string, "" when none is left.</summary>
+      protected string GetNextPar( )
+      {
+         if ( parms == null )
+         {
+            string query = Request?.Url.Query.TrimStart('?') ?? "";
+            parms = query.Length == 0 ? new string[0] : query.Split(',');
+         }
+         return nextPar < parms.Length ? HttpUtility.UrlDecode(parms[nextPar++]) : "";
+      }
+
+      protected string GetPar( string name ) => Request?[name] ?? "";
+
+      /// <summary>Parameters travel in plain text in the stand-in, so there is nothing to decrypt.</summary>
+      protected string DecryptAjaxCall( string encrypted ) => encrypted;
+
+      /// <summary>No security token is exchanged in the stand-in's protocol, so every call is valid.</summary>
+      protected bool IsValidAjaxCall( bool insideAjaxCall ) => true;
+
+      protected void setAjaxCallMode( ) => ajaxCallMode = true;
+      protected void setAjaxEventMode( ) => ajaxEventMode = true;
+      protected bool isAjaxCallMode( ) => ajaxCallMode;
+      protected bool isAjaxEventMode( ) => ajaxEventMode;
+      protected bool isJsOutputEnabled( ) => jsOutput;
+      protected void enableJsOutput( ) => jsOutput = true;
+      protected void disableJsOutput( ) => jsOutput = false;
+      protected void enableOutput( ) => GxWebOutput.Of(context).Off = false;
+      protected void disableOutput( ) => GxWebOutput.Of(context).Off = true;
+
+      /// <summary>Links between the program's pages are relative to the application.</summary>
+      protected string formatLink( string url ) => url;
+
+      protected void AddString( string s ) => GxWebOutput.Write(context, s);
+
+      /// <summary>Sends what is written so far; a component running in a caller's context leaves that to the caller.</summary>
+      protected void flushBuffer( )
+      {
+         if ( IsMain && !GxWebOutput.Of(context).Off && context.HttpContext != null )
+            context.HttpContext.Response.Flush();
+      }
+
+      /// <summary>Runs the server method an ajax request names (dyncall,Method).</summary>
+      protected void dyncall( string methodName )
+      {
+         MethodInfo m = GetType().GetMethod(methodName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase, null, Type.EmptyTypes, null);
+         if ( m != null )
+            m.Invoke(this, null);
+      }
+
+      /// <summary>A posted field, else a hidden value of the posted GXState, else "".</summary>
+      protected string cgiGet( string name )
+      {
+         string v = Request?.Form[name];
+         if ( v != null )
+            return v;
+         if ( postedState == null )
+         {
+            string json = Request?.Form["GXState"];
+            postedState = string.IsNullOrEmpty(json) ? new Dictionary<string, string>() : JsonConvert.DeserializeObject<Dictionary<string, string>>(json);
+         }
+         return postedState.TryGetValue(name, out v) ? v : "";
+      }
+
+      /// <summary>
+      /// Values of attributes and properties reach the browser through the drawn page; only an ajax
+      /// response would carry them apart, and the stand-in answers every request with the whole page.
+      /// </summary>
+      protected void AssignAttri( string sPrefix, bool sendAjax, string name, string value )
+      {
+      }
+
+      protected void AssignAttri( string sPrefix, bool sendAjax, string name, bool value )
+      {
+      }
+
+      protected void AssignProp( string sPrefix, bool sendAjax, string ctrl, string prop, string value, bool sendProp )
+      {
+      }
+
+      protected static string Encrypt64( string value, string key )
+      {
+         using ( Aes aes = Cipher(key) )
+         {
+            byte[] plain = Encoding.UTF8.GetBytes(value ?? "");
+            return Convert.ToBase64String(aes.CreateEncryptor().TransformFinalBlock(plain, 0, plain.Length));
+         }
+      }
+
+      protected static string Decrypt64( string value, string key )
+      {
+         try
+         {
+            using ( Aes aes = Cipher(key) )
+            {
+               byte[] data = Convert.FromBase64String(value ?? "");
+               return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(data, 0, data.Length));
+            }
+         }
+         catch ( Exception e ) when ( e is FormatException || e is CryptographicException )
+         {
+            return "";
+         }
+      }
+
+      static Aes Cipher( string key )
+      {
+         Aes aes = Aes.Create();
+         using ( SHA256 sha = SHA256.Create() )
+            aes.Key = sha.ComputeHash(Encoding.UTF8.GetBytes(key ?? ""));
+         aes.IV = new byte[16];
+         return aes;
+      }
+   }
+}
