@@ -96,5 +96,5 @@ namespace GeneXus.Utils
          string s = (value ?? "").Trim();
          return s.Trim('/', ' ').Length == 0 || CToD(s, dateFormat) != DateTime.MinValue ? 1 : 0;
       }
-}
+   }
 }
