@@ -5,7 +5,7 @@ namespace GeneXus.Programs.funcoes {
       private bool AV8Ativo ;
       private String AV9Nome ;
       private String AV10NomeLista ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private String aP2_NomeLista ;
       public gerarnomelistagem( )
       {
@@ -157,7 +157,7 @@ namespace GeneXus.Programs.externo {
       private String A1101ContaCorrenteNome ;
       private String A440AdicionalChave ;
       private String A441AdicionalNome ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       private String[] P00372_A3710SQLChave ;
       private bool[] P00372_A3711SQLAtivo ;

@@ -2,6 +2,8 @@ using Artech.Architecture.Common.Collections;
 using Artech.Architecture.Common.Services;
 using Artech.Architecture.Common.Objects;
 using GeneXus.Metadata;
+using GeneXus.Application;
+using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

@@ -21,7 +21,7 @@ namespace GeneXus.Programs.frentecaixa {
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
-         dsDefault = (GeneXus.Data.IGxDataStore) context.GetDataStore("Default");
+         dsDefault = (GeneXus.Data.NTier.IGxDataStore) context.GetDataStore("Default");
          IsMain = true;
          context.SetDefaultTheme("BackOfficeDS", true);
       }
@@ -34,7 +34,7 @@ namespace GeneXus.Programs.frentecaixa {
       {
          this.context = context;
          IsMain = false;
-         dsDefault = (GeneXus.Data.IGxDataStore) context.GetDataStore("Default");
+         dsDefault = (GeneXus.Data.NTier.IGxDataStore) context.GetDataStore("Default");
       }
 
       /// <summary>
@@ -959,7 +959,7 @@ namespace GeneXus.Programs.frentecaixa {
       private string A1971DocumentoItemFormadorPreco ;
       private string A4275DocumentoItemCodigoFiscal ;
       private string A1987DocumentoItemCSTICMS ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private long[] P000N3_A423TransportadoraParticipanteId ;
       private long[] P000N3_A1492DocumentoTransacaoParticipanteId ;

@@ -23,6 +23,11 @@ namespace GeneXus.Data.NTier
       {
       }
 
+      public CursorDef( string name, string stmt, int errMask, Object[] parmBinds, int blockSize )
+         : this(name, stmt, false, errMask, false, null, parmBinds, blockSize, 0, false, false)
+      {
+      }
+
       public string Name { get; }
       public string Stmt { get; }
       public int ErrMask { get; }

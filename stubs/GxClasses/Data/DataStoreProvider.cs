@@ -53,6 +53,11 @@ namespace GeneXus.Data.NTier
          bool reads = (c as Cursor)?.ReadsRows ?? true;
          if ( !reads || locks )
             ds.BeginIfNeeded();
+         if ( c is CallCursor )
+         {
+            Call(cursor, ds, parms);
+            return;
+         }
          using ( NpgsqlCommand cmd = new NpgsqlCommand(sql, ds.Connection, ds.Transaction) )
          {
             ParameterSetter setter = new ParameterSetter(cmd, c.Definition.ParmBinds);
@@ -97,6 +102,37 @@ namespace GeneXus.Data.NTier
          rows[cursor] = list;
          position[cursor] = -1;
          readNext(cursor);
+      }
+
+      void Call( int cursor, IGxDataStore ds, Object[] parms )
+      {
+         Object[] defs = cursors[cursor].Definition.ParmBinds;
+         List<string> args = new List<string>();
+         foreach ( ParDef def in defs )
+         {
+            if ( !def.Out )
+               args.Add(":" + def.Name);
+         }
+         string sql = "SELECT * FROM " + cursors[cursor].Definition.Stmt + "(" + string.Join(", ", args) + ")";
+         using ( NpgsqlCommand cmd = new NpgsqlCommand(sql, ds.Connection, ds.Transaction) )
+         {
+            helper.setParameters(cursor, new ParameterSetter(cmd, defs), parms);
+            Object[] row = new Object[defs.Length];
+            using ( NpgsqlDataReader reader = cmd.ExecuteReader() )
+            {
+               bool found = reader.Read();
+               int column = 0;
+               for ( int i = 0; i < defs.Length; i++ )
+               {
+                  if ( ((ParDef)defs[i]).Out )
+                     row[i] = found ? reader.GetValue(column++) : DBNull.Value;
+                  else
+                     row[i] = cmd.Parameters[((ParDef)defs[i]).Name].Value;
+               }
+            }
+            cursors[cursor].Status = 0;
+            helper.getResults(cursor, new FieldGetter(row), buffers[cursor]);
+         }
       }
 
       public void readNext( int cursor )
@@ -159,6 +195,8 @@ namespace GeneXus.Data.NTier
          public void SetParameter( int id, object value )
          {
             ParDef def = (ParDef)defs[id - 1];
+            if ( def.Out )
+               return;
             if ( value is DateTime d && d == DateTime.MinValue )
                value = null;
             NpgsqlParameter p = cmd.Parameters.Add(def.Name, DbType(def.GxType));

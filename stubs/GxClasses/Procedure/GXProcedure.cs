@@ -24,6 +24,21 @@ namespace GeneXus.Procedure
       {
       }
 
+      /// <summary>Called with an exception's type, message and stack before it is rethrown.</summary>
+      public virtual void handleException( string gxExceptionType, string gxExceptionDetails, string gxExceptionStack )
+      {
+      }
+
+      protected string Encrypt64( string value, string key )
+      {
+         return GeneXus.Encryption.Cipher64.Encrypt64(value, key);
+      }
+
+      protected string Decrypt64( string value, string key )
+      {
+         return GeneXus.Encryption.Cipher64.Decrypt64(value, key);
+      }
+
       /// <summary>Runs the procedure in the background, on its own context (executeSubmit).</summary>
       protected void Submit( Action<object> executeMethod, object state )
       {

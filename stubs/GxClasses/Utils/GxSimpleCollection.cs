@@ -33,6 +33,11 @@ namespace GeneXus.Utils
          return this[idx - 1];
       }
 
+      public string GetString( int idx )
+      {
+         return Convert.ToString(this[idx - 1]);
+      }
+
       public void RemoveItem( int idx )
       {
          RemoveAt(idx - 1);
