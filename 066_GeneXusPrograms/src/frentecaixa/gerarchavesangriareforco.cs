@@ -88,7 +88,7 @@ namespace GeneXus.Programs.frentecaixa
       void executePrivate( )
       {
          GXt_SdtSDTMeio1 = AV17SDTMeio;
-         new GeneXus.Programs.dpobtermeio(context ).execute( AV16MeioId, out  GXt_SdtSDTMeio1) ;
+         new GeneXus.Programs.frentecaixa.dpobtermeio(context ).execute( AV16MeioId, out  GXt_SdtSDTMeio1) ;
          AV17SDTMeio = GXt_SdtSDTMeio1;
          AV13ChaveMeio = (short)(AV17SDTMeio.gxTpr_Meiochave);
          // The first six characters of the document are the numeric part; anything after them

@@ -79,7 +79,7 @@ namespace GeneXus.Programs.frentecaixa
             AV24Indentacao = StringUtil.NewLine( ) + "    ";
          }
          GXt_SdtSDTTransacao2 = AV33SDTTransacao;
-         new GeneXus.Programs.dpobtertransacao(context ).execute( AV35TransacaoId, out  GXt_SdtSDTTransacao2) ;
+         new GeneXus.Programs.frentecaixa.dpobtertransacao(context ).execute( AV35TransacaoId, out  GXt_SdtSDTTransacao2) ;
          AV33SDTTransacao = GXt_SdtSDTTransacao2;
          AV34TipoTrn = AV33SDTTransacao.gxTpr_Transacaotipo;
          AV26TipoVenda = (short)(AV33SDTTransacao.gxTpr_Transacaotipovenda);
@@ -152,7 +152,7 @@ namespace GeneXus.Programs.frentecaixa
             // The document id is looked up from the transaction, and its series and number are
             // recorded with the receipt.
             new GeneXus.Programs.frentecaixa.obterdocumentodetransacao(context ).execute( AV35TransacaoId, out  GXt_int8) ;
-            new GeneXus.Programs.dpobterdocumento(context ).execute(  GXt_int8, out  GXt_SdtSDTDocumento7) ;
+            new GeneXus.Programs.frentecaixa.dpobterdocumento(context ).execute(  GXt_int8, out  GXt_SdtSDTDocumento7) ;
             AV10SDTDocumento = GXt_SdtSDTDocumento7;
             AV36SDTRegistroCupom.gxTpr_Seriecodigo = AV10SDTDocumento.gxTpr_Seriecodigo;
             AV36SDTRegistroCupom.gxTpr_Cupomnumero = AV10SDTDocumento.gxTpr_Documentonumero;
