@@ -120,12 +120,6 @@ namespace GeneXus.Utils
          return GetJSONObject(includeState).ToString(Formatting.None);
       }
 
-      /// <summary>This stand-in keeps no record of which fields were set, so every field is written.</summary>
-      public string ToJSonString( bool includeState, bool includeNonInitialized )
-      {
-         return ToJSonString(includeState);
-      }
-
       public bool FromJSonString( string s )
       {
          return FromJSonString(s, null);
