@@ -1,33 +1,27 @@
-// Stand-in for the generator's runtime: the application-wide cache (the Cache data type), text values by key, kept in the process.
+// Stand-in for the generator's runtime: the application cache, text values by key shared by every
+// request of the process; a duration in minutes of 0 or less keeps the value until it is replaced.
 using System;
 using System.Collections.Concurrent;
 namespace GeneXus.Utils
 {
    public class CacheAPI
    {
-      private static readonly ConcurrentDictionary<string, Tuple<string, DateTime>> items = new ConcurrentDictionary<string, Tuple<string, DateTime>>();
+      static readonly ConcurrentDictionary<string, Tuple<string, DateTime>> items = new ConcurrentDictionary<string, Tuple<string, DateTime>>();
 
       public bool Contains( string key )
       {
-         Tuple<string, DateTime> item;
-         if ( !items.TryGetValue(key, out item) )
-            return false;
-         if ( item.Item2 > DateTime.Now )
-            return true;
-         items.TryRemove(key, out item);
-         return false;
+         return Lookup(key) != null;
       }
 
       public string Get( string key )
       {
-         Tuple<string, DateTime> item;
-         return Contains(key) && items.TryGetValue(key, out item) ? item.Item1 : "";
+         return Lookup(key) ?? "";
       }
 
-      /// <summary>Stores value under key for the given minutes; 0 keeps it until removed.</summary>
-      public void Set( string key, string value, int minutes )
+      public void Set( string key, string value, int durationMinutes )
       {
-         items[key] = Tuple.Create(value, minutes > 0 ? DateTime.Now.AddMinutes(minutes) : DateTime.MaxValue);
+         DateTime expires = durationMinutes > 0 ? DateTime.UtcNow.AddMinutes(durationMinutes) : DateTime.MaxValue;
+         items[key] = Tuple.Create(value ?? "", expires);
       }
 
       public void Remove( string key )
@@ -36,9 +30,17 @@ namespace GeneXus.Utils
          items.TryRemove(key, out item);
       }
 
-      public static void ClearAllCaches( )
+      static string Lookup( string key )
       {
-         items.Clear();
+         Tuple<string, DateTime> item;
+         if ( !items.TryGetValue(key, out item) )
+            return null;
+         if ( item.Item2 <= DateTime.UtcNow )
+         {
+            items.TryRemove(key, out item);
+            return null;
+         }
+         return item.Item1;
       }
    }
 }

@@ -1,17 +1,32 @@
-// Stand-in for the generator's runtime: regular expressions of the generated code (String.IsMatch, String.ReplaceRegExp).
+// Stand-in for the generator's runtime: regular expressions over text.
 using System.Text.RegularExpressions;
 namespace GeneXus.Utils
 {
    public class GxRegex
    {
-      public static bool IsMatch( string str, string regex )
+      public static bool IsMatch( string text, string pattern )
       {
-         return Regex.IsMatch(str ?? "", regex ?? "");
+         return Regex.IsMatch(text ?? "", pattern);
       }
 
-      public static string Replace( string str, string regex, string replacement )
+      public static GxUnknownObjectCollection Matches( string text, string pattern )
       {
-         return Regex.Replace(str ?? "", regex ?? "", replacement ?? "");
+         GxUnknownObjectCollection matches = new GxUnknownObjectCollection();
+         foreach ( Match match in Regex.Matches(text ?? "", pattern) )
+            matches.Add(new GxRegexMatch(match));
+         return matches;
+      }
+
+      public static string Replace( string text, string pattern, string replacement )
+      {
+         return Regex.Replace(text ?? "", pattern, replacement ?? "");
+      }
+
+      public static GxSimpleCollection<string> Split( string text, string pattern )
+      {
+         GxSimpleCollection<string> parts = new GxSimpleCollection<string>();
+         parts.AddRange(Regex.Split(text ?? "", pattern));
+         return parts;
       }
    }
 }

@@ -110,14 +110,14 @@ namespace GeneXus.Utils
          return ToJSonString(true);
       }
 
-      public string ToJSonString( bool includeState )
-      {
-         return GetJSONObject(includeState).ToString(Formatting.None);
-      }
-
       public string ToJSonString( bool includeState, bool includeNonInitialized )
       {
          return ToJSonString(includeState);
+      }
+
+      public string ToJSonString( bool includeState )
+      {
+         return GetJSONObject(includeState).ToString(Formatting.None);
       }
 
       public bool FromJSonString( string s )
