@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Programs.logs;
 using GeneXus.Utils;
+using Npgsql;
 using Xunit;
 
 namespace Tests
@@ -73,16 +74,48 @@ namespace Tests
       }
 
       [Fact]
-      public void DepurarSoDepuraAplicacoesDeImpressaoFiscalOuForcadas( )
+      public void DepurarLigaOTraceContextualDaAplicacaoDeImpressaoEmCurso( )
       {
          IGxContext context = NovoContexto();
          bool debug;
-         new depurar(context).execute("FrenteCaixa.ImprimirCupom", false, out debug);
-         Assert.True(debug);
          new depurar(context).execute("FrenteCaixa.Vendas", false, out debug);
          Assert.False(debug);
          new depurar(context).execute("FrenteCaixa.Vendas", true, out debug);
          Assert.True(debug);
+
+         new iniciartrace(context).execute("FrenteCaixa.ImprimirCupom", 1);
+         new depurar(context).execute("FrenteCaixa.ImprimirCupom", false, out debug);
+         Assert.True(debug);
+         Assert.Equal(3, LogAtual(context).gxTpr_Nivelcontextual);
+         new adicionarlog(context).execute("FrenteCaixa.ImprimirCupom", 3, "detalhe da impressao");
+         Assert.Contains("detalhe da impressao", LogAtual(context).gxTpr_Mensagens.Select(m => m.gxTpr_Mensagem));
+      }
+
+      [Fact]
+      public void FinalizarTraceGravaOLogNaTabelaLog( )
+      {
+         IGxContext context = NovoContexto();
+         string mensagem = "encerrada " + Guid.NewGuid().ToString("N");
+         new iniciartrace(context).execute("Testes.Logs", 5);
+         new adicionarlog(context).execute("Testes.Logs", 0, mensagem);
+         new finalizartrace(context).execute();
+         Assert.Equal(Guid.Empty, LogAtual(context).gxTpr_Uid);
+
+         string conexao = Environment.GetEnvironmentVariable("GX_CONNECTION") ?? "Host=127.0.0.1;Port=5432;Database=pos;Username=pos;Password=pos";
+         using ( NpgsqlConnection cn = new NpgsqlConnection(conexao) )
+         {
+            cn.Open();
+            NpgsqlCommand cmd = new NpgsqlCommand("SELECT LogOperacao, LogTrace, LogTransacaoId IS NULL FROM public.Log WHERE LogMensagem LIKE '%' || @m", cn);
+            cmd.Parameters.AddWithValue("m", mensagem);
+            using ( NpgsqlDataReader r = cmd.ExecuteReader() )
+            {
+               Assert.True(r.Read());
+               Assert.Equal(5, r.GetInt16(0));
+               Assert.StartsWith("<Testes.Logs from=", r.GetString(1));
+               Assert.True(r.GetBoolean(2));
+               Assert.False(r.Read());
+            }
+         }
       }
 
       [Fact]
