@@ -100,22 +100,6 @@ namespace GeneXus.Programs.administrativo
 
       private void executePrivate( )
       {
-         /* Using cursor P003F3 */
-         pr_default.execute(0, new Object[] {AV16FilialId});
-         // Status 101 marks end of data, which here means no row was found.
-         if ( (pr_default.getStatus(0) != 101) )
-         {
-            // When the branch row is found, its nickname is used. Otherwise the fixed nickname
-            // DEMO is used, so the branch nickname is never left empty by a missing row.
-            A40000FilialApelido = P003F3_A40000FilialApelido[0];
-            n40000FilialApelido = P003F3_n40000FilialApelido[0];
-         }
-         else
-         {
-            A40000FilialApelido = "DEMO";
-            n40000FilialApelido = false;
-         }
-         pr_default.close(0);
          // S111 works on this copy so that mode 12 can rewrite the search type without changing
          // the type the caller asked for.
          AV15AuxTipoBuscaUsuario = AV12TipoBuscaUsuario;
@@ -134,6 +118,22 @@ namespace GeneXus.Programs.administrativo
             GXt_int1 = AV16FilialId;
             new obterfilialatual(context ).execute( out  GXt_int1) ;
             AV16FilialId = GXt_int1;
+            /* Using cursor P003F3 */
+            pr_default.execute(0, new Object[] {AV16FilialId});
+            // Status 101 marks end of data, which here means no row was found.
+            if ( (pr_default.getStatus(0) != 101) )
+            {
+               // When the branch row is found, its nickname is used. Otherwise the fixed nickname
+               // DEMO is used, so the branch nickname is never left empty by a missing row.
+               A40000FilialApelido = P003F3_A40000FilialApelido[0];
+               n40000FilialApelido = P003F3_n40000FilialApelido[0];
+            }
+            else
+            {
+               A40000FilialApelido = "DEMO";
+               n40000FilialApelido = false;
+            }
+            pr_default.close(0);
             AV18FilialApelido = A40000FilialApelido;
             /* Using cursor P003F4 */
             pr_default.execute(1, new Object[] {AV11UsuarioId});
