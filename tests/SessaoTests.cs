@@ -7,37 +7,47 @@ using Xunit;
 
 // Part 004: the session context (sessao.*), administrativo.obterfilialatual and
 // administrativo.obterusuario. The database tests assume db/schema.sql is loaded.
-[Collection("Sessao")]
 public class SessaoTests : IDisposable
 {
    static string Conn => Environment.GetEnvironmentVariable("GX_CONNECTION") ?? "Host=127.0.0.1;Port=5432;Database=pos;Username=pos;Password=pos";
 
-   static void Sql( string sql )
+   static object Sql( string sql, object p = null )
    {
       using ( NpgsqlConnection c = new NpgsqlConnection(Conn) )
       {
          c.Open();
          using ( NpgsqlCommand cmd = new NpgsqlCommand(sql, c) )
-            cmd.ExecuteNonQuery();
+         {
+            cmd.Parameters.AddWithValue("p", p ?? DBNull.Value);
+            return cmd.ExecuteScalar();
+         }
       }
    }
 
-   static string ambienteSerie;
+   const string Limpar = "DELETE FROM public.Usuario WHERE UsuarioId BETWEEN 990001 AND 990009; DELETE FROM public.ECF WHERE ECFId = 990001;" +
+      "DELETE FROM public.Estoque WHERE EstoqueId = 990001; DELETE FROM public.Participante WHERE ParticipanteId = 990001; DELETE FROM public.Filial WHERE FilialId IN (990003, 990005);";
+   readonly object serieAnterior;
 
    public SessaoTests( )
    {
-      Sql("DELETE FROM public.Usuario WHERE UsuarioId BETWEEN 990001 AND 990009; DELETE FROM public.ECF WHERE ECFId BETWEEN 990001 AND 990009;" +
-          "DELETE FROM public.Estoque WHERE EstoqueId = 990001; DELETE FROM public.Participante WHERE ParticipanteId = 990001; DELETE FROM public.Filial WHERE FilialId BETWEEN 2 AND 990009;");
+      Sql(Limpar);
       // The ECF of this machine is the one named after Ambiente 1's serial number.
-      Sql("INSERT INTO public.Ambiente (AmbienteId, AmbienteNumeroSerie) VALUES (1, 'P004-TESTE') ON CONFLICT (AmbienteId) DO UPDATE SET AmbienteNumeroSerie = 'P004-TESTE'");
+      serieAnterior = Sql("SELECT AmbienteNumeroSerie FROM public.Ambiente WHERE AmbienteId = 1");
+      if ( serieAnterior == null )
+         Sql("INSERT INTO public.Ambiente (AmbienteId, AmbienteNumeroSerie) VALUES (1, 'P004-TESTE')");
+      else
+         Sql("UPDATE public.Ambiente SET AmbienteNumeroSerie = 'P004-TESTE' WHERE AmbienteId = 1");
       Sql("INSERT INTO public.Filial (FilialId, FilialChave, FilialApelido) VALUES (990003, 'F3', 'LOJA TRES'), (990005, 'F5', 'LOJA CINCO')");
       Sql("INSERT INTO public.Estoque (EstoqueId, EstoqueChave) VALUES (990001, 'E1')");
    }
 
    public void Dispose( )
    {
-      Sql("DELETE FROM public.Usuario WHERE UsuarioId BETWEEN 990001 AND 990009; DELETE FROM public.ECF WHERE ECFId BETWEEN 990001 AND 990009;" +
-          "DELETE FROM public.Estoque WHERE EstoqueId = 990001; DELETE FROM public.Participante WHERE ParticipanteId = 990001; DELETE FROM public.Filial WHERE FilialId BETWEEN 990001 AND 990009;");
+      Sql(Limpar);
+      if ( serieAnterior == null )
+         Sql("DELETE FROM public.Ambiente WHERE AmbienteId = 1");
+      else
+         Sql("UPDATE public.Ambiente SET AmbienteNumeroSerie = @p WHERE AmbienteId = 1", serieAnterior);
    }
 
    static void InserirEcf( long filialId, string nomeComputador )
@@ -63,7 +73,10 @@ public class SessaoTests : IDisposable
    public void ObterFilialAtualSemEcfLeAMenorFilialAcimaDe1( )
    {
       InserirEcf(990005, "OUTRA-MAQUINA");
-      Assert.Equal(990003, FilialAtual());
+      // Branches other tests leave behind may come first; 990003 is the lowest of this test's.
+      long menor = Convert.ToInt64(Sql("SELECT MIN(FilialId) FROM public.Filial WHERE FilialId > 1"));
+      Assert.True(menor <= 990003);
+      Assert.Equal(menor, FilialAtual());
    }
 
    [Fact]
