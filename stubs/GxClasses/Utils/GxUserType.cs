@@ -120,11 +120,6 @@ namespace GeneXus.Utils
          return GetJSONObject(includeState).ToString(Formatting.None);
       }
 
-      public string ToJSonString( bool includeState, bool includeNonInitialized )
-      {
-         return ToJSonString(includeState);
-      }
-
       public bool FromJSonString( string s )
       {
          return FromJSonString(s, null);
