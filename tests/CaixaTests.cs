@@ -30,7 +30,7 @@ public class CaixaTests
 
    static void Seed( )
    {
-      Scalar($"INSERT INTO Participante (ParticipanteId, ParticipanteNome, ParticipanteSobrenome) VALUES ({Participante}, 'Ana', 'Souza') ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Participante (ParticipanteId, ParticipanteRazaoSocial, ParticipanteNomeFantasia) VALUES ({Participante}, 'Ana', 'Souza') ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Usuario (UsuarioId, UsuarioMatricula, UsuarioChave, UsuarioApelido, UsuarioParticipanteId, UsuarioContaDiferencaId) VALUES ({Usuario}, 'M908', 'CH908', 'ANA', {Participante}, 0), ({Supervisor}, 'S908', 'CH909', 'CHEFE', NULL, 0) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Dia (DiaId, DiaData) VALUES ({Dia}, '2024-05-02') ON CONFLICT DO NOTHING");
    }
