@@ -96,7 +96,8 @@ namespace WebHost
       static string Query( HttpListenerRequest r ) => r.Url.Query.TrimStart('?');
 
       public override string GetHttpVerbName() => req.HttpMethod;
-      public override string GetHttpVersion() => "HTTP/" + req.ProtocolVersion;
+      // HTTP/1.0 to ASP.NET, so that it never chunks a flushed response itself: HttpListener does.
+      public override string GetHttpVersion() => "HTTP/1.0";
       public override string GetRawUrl() => req.RawUrl;
       public override string GetUriPath() => "/" + Page(req);
       public override string GetFilePath() => "/" + Page(req);
