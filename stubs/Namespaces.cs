@@ -69,4 +69,5 @@ namespace GeneXus.Web.Notifications { }
 namespace GeneXus.Web.Security { }
 namespace GeneXus.Web.Session { }
 namespace GeneXus.WebControls { }
+namespace GeneXus.WebServices { }
 namespace GeneXus.XML { }

@@ -8,6 +8,7 @@ using System;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using GeneXus.Programs;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs.frentecaixa {
    /// <summary>
    /// Checks a taxpayer number (11 digits) against its two check digits. The result is false unless

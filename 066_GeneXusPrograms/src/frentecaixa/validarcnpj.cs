@@ -25,6 +25,7 @@ using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
+using GeneXus.Procedure;
 namespace GeneXus.Programs.frentecaixa {
    /// <summary>
    /// Checks a company tax number: exactly 14 ASCII digits, not all the same digit, with both
