@@ -29,6 +29,7 @@ namespace GeneXus.Application { }
 namespace GeneXus.Cache { }
 namespace GeneXus.Configuration { }
 namespace GeneXus.Controller { }
+namespace GeneXus.Controls { }
 namespace GeneXus.Cryptography { }
 namespace GeneXus.Data { }
 namespace GeneXus.Data.ADO { }
@@ -36,6 +37,7 @@ namespace GeneXus.Data.NGX { }
 namespace GeneXus.Data.NTier { }
 namespace GeneXus.Data.NTier.ADO { }
 namespace GeneXus.Data.Types { }
+namespace GeneXus.Db { }
 namespace GeneXus.Encryption { }
 namespace GeneXus.Graphics { }
 namespace GeneXus.Http { }
@@ -43,6 +45,7 @@ namespace GeneXus.Http.Client { }
 namespace GeneXus.Http.DataService { }
 namespace GeneXus.Http.Server { }
 namespace GeneXus.Http.WSRest { }
+namespace GeneXus.Images { }
 namespace GeneXus.Mail { }
 namespace GeneXus.Mail.Message { }
 namespace GeneXus.Management { }
@@ -63,6 +66,7 @@ namespace GeneXus.Server { }
 namespace GeneXus.Services { }
 namespace GeneXus.Servlet { }
 namespace GeneXus.Storage { }
+namespace GeneXus.UserControls { }
 namespace GeneXus.Utils { }
 namespace GeneXus.Web { }
 namespace GeneXus.Web.Notifications { }

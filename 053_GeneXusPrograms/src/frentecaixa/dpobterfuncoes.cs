@@ -2,6 +2,8 @@ using System;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Security;

@@ -10,5 +10,14 @@ namespace GeneXus.Encryption
       public static string GetServerKey( ) => serverKey;
 
       public static string GetEncryptionKey( ) => Guid.NewGuid().ToString("N").ToUpperInvariant();
+
+      /// <summary>A checksum of the text, as hex digits, length digits long; a link carries it to show it is whole.</summary>
+      public static string CheckSum( string value, int length )
+      {
+         long sum = 0;
+         foreach ( char c in value ?? "" )
+            sum = (sum * 31 + c) % 0x7FFFFFFF;
+         return sum.ToString("X").PadLeft(length, '0').Substring(0, length);
+      }
    }
 }

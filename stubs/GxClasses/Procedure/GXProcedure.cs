@@ -40,6 +40,15 @@ namespace GeneXus.Procedure
          return GeneXus.Encryption.Cipher64.Decrypt64(value, key);
       }
 
+      /// <summary>Encrypt64 made safe to stand in a URL's query.</summary>
+      protected string UriEncrypt64( string value, string key )
+      {
+         return Uri.EscapeDataString(GeneXus.Encryption.Cipher64.Encrypt64(value, key));
+      }
+
+      /// <summary>Links between the program's pages are relative to the application.</summary>
+      protected string formatLink( string url ) => url;
+
       /// <summary>Runs the procedure in the background, on its own context (executeSubmit).</summary>
       protected void Submit( Action<object> executeMethod, object state )
       {

@@ -15,6 +15,8 @@ namespace GeneXus.Utils
          Console.Error.WriteLine(source + ": " + message);
       }
 
+      public static string UrlEncode( string s ) => System.Web.HttpUtility.UrlEncode(s ?? "");
+
       /// <summary>Escapes s to stand inside a JavaScript (or JSON) string literal.</summary>
       public static string EncodeJSConstant( string s )
       {

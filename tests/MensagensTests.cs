@@ -1,0 +1,48 @@
+using System.Linq;
+using GeneXus.Application;
+using GeneXus.Programs.frentecaixa;
+using GeneXus.Utils;
+using Xunit;
+
+// Parts 047, 053, 056, 071: messages joined (frentecaixa.concatenarmensagens) and the POS function
+// menu (frentecaixa.dpobterfuncoes, through obtertipocontexto).
+public class MensagensTests
+{
+   [Fact]
+   public void ConcatenarMensagensPoeOSeparadorSoEntreOsItens( )
+   {
+      GxSimpleCollection<string> mensagens = new GxSimpleCollection<string>();
+      mensagens.Add("CPF", 0);
+      mensagens.Add("Email", 0);
+      mensagens.Add("Fone", 0);
+      string mensagem;
+      new concatenarmensagens(new GxContext()).execute(mensagens, ", ", out mensagem);
+      Assert.Equal("CPF, Email, Fone", mensagem);
+   }
+
+   [Fact]
+   public void MenuDeFuncoesDoGrupo700TemReforcoESangria( )
+   {
+      // Outside context "O" every entry of the group is offered.
+      GXBaseCollection<SdtSDTFuncoes_InfoFuncao> funcoes;
+      new dpobterfuncoes(new GxContext()).execute(700, out funcoes);
+      SdtSDTFuncoes_InfoFuncao[] lidas = Enumerable.Range(1, funcoes.Count).Select(i => funcoes.Item(i)).ToArray();
+      Assert.Equal(new short[] { 700, 701 }, lidas.Select(f => f.gxTpr_Codigo).ToArray());
+      Assert.Equal("Reforco", lidas[0].gxTpr_Descricao);
+      Assert.Equal("frentecaixa.reforco.aspx", lidas[0].gxTpr_Link);
+      Assert.Equal("Sangria", lidas[1].gxTpr_Descricao);
+      Assert.StartsWith("frentecaixa.sangria.aspx?", lidas[1].gxTpr_Link);
+   }
+
+   [Fact]
+   public void MenuDeFuncoesDoGrupo500TemUmaEntradaPorTipoDeVenda( )
+   {
+      GXBaseCollection<SdtSDTFuncoes_InfoFuncao> funcoes;
+      new dpobterfuncoes(new GxContext()).execute(500, out funcoes);
+      SdtSDTFuncoes_InfoFuncao[] lidas = Enumerable.Range(1, funcoes.Count).Select(i => funcoes.Item(i)).ToArray();
+      Assert.Equal(new short[] { 515, 525, 535, 545, 555, 565, 575 }, lidas.Select(f => f.gxTpr_Codigo).ToArray());
+      Assert.Equal("NFC-e", lidas[3].gxTpr_Descricao);
+      Assert.All(lidas, f => Assert.Equal(1, f.gxTpr_Tipoobjeto));
+      Assert.All(lidas, f => Assert.Equal("FrenteCaixa.ExecutarFuncaoNotaFiscal", f.gxTpr_Link));
+   }
+}
