@@ -4,8 +4,9 @@ using GeneXus.Programs.frentecaixa;
 using GeneXus.Utils;
 using Xunit;
 
-// Parts 047, 053, 056, 071: messages joined (frentecaixa.concatenarmensagens) and the POS function
-// menu (frentecaixa.dpobterfuncoes, through obtertipocontexto).
+// Parts 047, 053, 056, 071: messages joined (frentecaixa.concatenarmensagens), a message packed for
+// the page's message control (usercontrols.mensagem) and the POS function menu
+// (frentecaixa.dpobterfuncoes, through obtertipocontexto).
 public class MensagensTests
 {
    [Fact]
@@ -44,5 +45,14 @@ public class MensagensTests
       Assert.Equal("NFC-e", lidas[3].gxTpr_Descricao);
       Assert.All(lidas, f => Assert.Equal(1, f.gxTpr_Tipoobjeto));
       Assert.All(lidas, f => Assert.Equal("FrenteCaixa.ExecutarFuncaoNotaFiscal", f.gxTpr_Link));
+   }
+
+   [Fact]
+   public void MensagemEmpacotaTextoETipoEmJson( )
+   {
+      string json = new GeneXus.Programs.usercontrols.mensagem(new GxContext()).executeUdp("error", "Selecione um item.");
+      Newtonsoft.Json.Linq.JObject lido = Newtonsoft.Json.Linq.JObject.Parse(json);
+      Assert.Equal("Selecione um item.", (string)lido["Text"]);
+      Assert.Equal("error", (string)lido["Type"]);
    }
 }
