@@ -6,7 +6,8 @@ using Xunit;
 
 // Parts 047, 053, 056, 071: messages joined (frentecaixa.concatenarmensagens), a message packed for
 // the page's message control (usercontrols.mensagem) and the POS function menu
-// (frentecaixa.dpobterfuncoes, through obtertipocontexto).
+// (frentecaixa.dpobterfuncoes, through obtertipocontexto); html.texto and html.finalizar write the
+// messages' markup.
 public class MensagensTests
 {
    [Fact]
@@ -54,5 +55,20 @@ public class MensagensTests
       Newtonsoft.Json.Linq.JObject lido = Newtonsoft.Json.Linq.JObject.Parse(json);
       Assert.Equal("Selecione um item.", (string)lido["Text"]);
       Assert.Equal("error", (string)lido["Type"]);
+   }
+
+   [Fact]
+   public void FinalizarEscreveOElementoComOTextoCodificado( )
+   {
+      GxContext context = new GxContext();
+      GeneXus.Programs.html.SdtElementoHTML texto;
+      new GeneXus.Programs.html.texto(context).execute("Total < 10 & troco", out texto);
+      GeneXus.Programs.html.SdtElementoHTML div = new GeneXus.Programs.html.SdtElementoHTML(context);
+      div.gxTpr_Tag = "div";
+      div.gxTpr_Classe = "aviso";
+      div.gxTpr_Descendentes.Add(texto, 0);
+      string html;
+      new GeneXus.Programs.html.finalizar(context).execute(div, out html);
+      Assert.Equal("<div  class=\"aviso\">Total &lt; 10 &amp; troco</div>", html);
    }
 }
