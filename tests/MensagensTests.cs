@@ -7,7 +7,7 @@ using Xunit;
 // Parts 047, 053, 056, 071: messages joined (frentecaixa.concatenarmensagens), a message packed for
 // the page's message control (usercontrols.mensagem) and the POS function menu
 // (frentecaixa.dpobterfuncoes, through obtertipocontexto); html.texto and html.finalizar write the
-// messages' markup.
+// messages' markup; frentecaixa.montarbuscaregistro joins a record's search text.
 public class MensagensTests
 {
    [Fact]
@@ -70,5 +70,21 @@ public class MensagensTests
       string html;
       new GeneXus.Programs.html.finalizar(context).execute(div, out html);
       Assert.Equal("<div  class=\"aviso\">Total &lt; 10 &amp; troco</div>", html);
+   }
+
+   [Fact]
+   public void MontarBuscaRegistroJuntaOsCamposSemAcentos( )
+   {
+      GxContext context = new GxContext();
+      GeneXus.Programs.SdtSDTBusca busca = new GeneXus.Programs.SdtSDTBusca(context);
+      busca.gxTpr_Participantenomefantasia = "Padaria São João";
+      busca.gxTpr_Participanterazaosocial = "Pães Ltda";
+      busca.gxTpr_Participantedocumento = "12345678000195";
+      busca.gxTpr_Valor = 12.5m;
+      busca.gxTpr_Numero = 77;
+      busca.gxTpr_Outros = "balcão";
+      string texto;
+      new montarbuscaregistro(context).execute(busca, out texto);
+      Assert.Equal("Padaria Sao Joao Paes Ltda 12345678000195 12.345.678/0001-95 12.50 77 balcao FtsTodosFts FtsAtivoFts", texto);
    }
 }

@@ -17,6 +17,16 @@ namespace GeneXus.Utils
 
       public static string UrlEncode( string s ) => System.Web.HttpUtility.UrlEncode(s ?? "");
 
+      /// <summary>The text with its accents taken off ("Ação" gives "Acao"); case is kept.</summary>
+      public static string RemoveDiacritics( string s )
+      {
+         StringBuilder sb = new StringBuilder();
+         foreach ( char c in (s ?? "").Normalize(NormalizationForm.FormD) )
+            if ( System.Globalization.CharUnicodeInfo.GetUnicodeCategory(c) != System.Globalization.UnicodeCategory.NonSpacingMark )
+               sb.Append(c);
+         return sb.ToString().Normalize(NormalizationForm.FormC);
+      }
+
       /// <summary>Escapes s to stand inside a JavaScript (or JSON) string literal.</summary>
       public static string EncodeJSConstant( string s )
       {
