@@ -507,6 +507,13 @@ CREATE TABLE Natureza (
    PRIMARY KEY (NaturezaId)
 );
 
+-- PalavraImpropria: the list of improper words, read by frentecaixa.dpobterpalavrasimproprias.
+CREATE TABLE PalavraImpropria (
+   PalavraImpropriaId   bigint,
+   PalavraImpropriaNome varchar(40),
+   PRIMARY KEY (PalavraImpropriaId)
+);
+
 -- Pais: read by the SQL of dpobterdocumento.
 CREATE TABLE Pais (
    PaisId      bigint,

@@ -7,7 +7,8 @@ using Xunit;
 // Parts 047, 053, 056, 071: messages joined (frentecaixa.concatenarmensagens), a message packed for
 // the page's message control (usercontrols.mensagem) and the POS function menu
 // (frentecaixa.dpobterfuncoes, through obtertipocontexto); html.texto and html.finalizar write the
-// messages' markup; frentecaixa.montarbuscaregistro joins a record's search text.
+// messages' markup; frentecaixa.montarbuscaregistro joins a record's search text;
+// externo.verificarpalavraimpropria flags a word of the list of improper words.
 public class MensagensTests
 {
    [Fact]
@@ -86,5 +87,20 @@ public class MensagensTests
       string texto;
       new montarbuscaregistro(context).execute(busca, out texto);
       Assert.Equal("Padaria Sao Joao Paes Ltda 12345678000195 12.345.678/0001-95 12.50 77 balcao FtsTodosFts FtsAtivoFts", texto);
+   }
+
+   [Fact]
+   public void PalavraImpropriaSoContaComoPalavraInteira( )
+   {
+      using ( var c = new Npgsql.NpgsqlConnection(GeneXus.Data.NTier.GxDataStore.ConnectionString) )
+      {
+         c.Open();
+         new Npgsql.NpgsqlCommand("INSERT INTO PalavraImpropria VALUES (90471, 'Bobo') ON CONFLICT DO NOTHING", c).ExecuteNonQuery();
+      }
+      GeneXus.Programs.externo.verificarpalavraimpropria verificar = new GeneXus.Programs.externo.verificarpalavraimpropria(new GxContext());
+      Assert.Equal("Bobo", verificar.executeUdp("cliente bobo demais"));
+      Assert.Equal("Bobo", verificar.executeUdp("seu bobo"));
+      Assert.Equal("", verificar.executeUdp("embobou o caixa"));
+      Assert.Equal("", verificar.executeUdp("   "));
    }
 }

@@ -19,6 +19,7 @@ namespace GeneXus.Utils
       public static string Lower( string s ) => (s ?? "").ToLowerInvariant();
       public static string NewLine( ) => "\r\n";
       public static bool StartsWith( string s, string prefix ) => (s ?? "").StartsWith(prefix ?? "", StringComparison.Ordinal);
+      public static bool EndsWith( string s, string suffix ) => (s ?? "").EndsWith(suffix ?? "", StringComparison.Ordinal);
       public static bool Contains( string s, string part ) => (s ?? "").Contains(part ?? "");
       public static int Asc( string s ) => string.IsNullOrEmpty(s) ? 0 : s[0];
       public static string Chr( int code ) => ((char)code).ToString();
