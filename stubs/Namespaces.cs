@@ -71,3 +71,7 @@ namespace GeneXus.Web.Session { }
 namespace GeneXus.WebControls { }
 namespace GeneXus.WebServices { }
 namespace GeneXus.XML { }
+namespace com.genexus { }
+namespace GeneXus.Messages { }
+namespace GeneXus.Secure { }
+namespace GeneXus.Threading { }

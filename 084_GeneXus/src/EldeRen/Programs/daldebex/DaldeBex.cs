@@ -1,18 +1,18 @@
-using EldeRen;
-using EldeRen.Application;
-using EldeRen.Cache;
-using EldeRen.Data;
-using EldeRen.Db;
-using EldeRen.Http;
-using EldeRen.Http.Server;
-using EldeRen.Procedure;
-using EldeRen.Utils;
-using EldeRen.Web;
-using EldeRen.Web.Security;
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Db;
+using GeneXus.Http;
+using GeneXus.Http.Server;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.Web.Security;
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
-namespace EldeRen.Programs.daldebex
+namespace GeneXus.Programs.daldebex
 {
 	/// <summary>
 	/// Wraps one DaldeBex.Asymmetric.AsymmetricCipher, created on first use. Every operation and
@@ -50,7 +50,7 @@ namespace EldeRen.Programs.daldebex
 
 		public string dodecrypt_withprivatekey( string gxTp_hashAlgorithm ,
 												string gxTp_asymmetricEncryptionPadding ,
-												EldeRen.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
+												GeneXus.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
 												string gxTp_encryptedText )
 		{
 			if ( DaldeBex_AsymmetricCipher_externalReference == null )
@@ -68,7 +68,7 @@ namespace EldeRen.Programs.daldebex
 
 		public string dodecrypt_withpublickey( string gxTp_hashAlgorithm ,
 											 string gxTp_asymmetricEncryptionPadding ,
-											 EldeRen.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
+											 GeneXus.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
 											 string gxTp_encryptedText )
 		{
 			if ( DaldeBex_AsymmetricCipher_externalReference == null )
@@ -86,7 +86,7 @@ namespace EldeRen.Programs.daldebex
 
 		public string doencrypt_withpublickey( string gxTp_hashAlgorithm ,
 											 string gxTp_asymmetricEncryptionPadding ,
-											 EldeRen.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
+											 GeneXus.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
 											 string gxTp_plainText )
 		{
 			if ( DaldeBex_AsymmetricCipher_externalReference == null )
@@ -102,7 +102,7 @@ namespace EldeRen.Programs.daldebex
 
 		public string doencrypt_withprivatekey( string gxTp_hashAlgorithm ,
 											  string gxTp_asymmetricEncryptionPadding ,
-											  EldeRen.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
+											  GeneXus.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
 											  string gxTp_plainText )
 		{
 			if ( DaldeBex_AsymmetricCipher_externalReference == null )

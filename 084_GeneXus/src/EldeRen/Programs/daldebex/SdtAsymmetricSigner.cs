@@ -1,26 +1,26 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using EldeRen.Application;
-using EldeRen.Cache;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Messages;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.Reorg;
-using EldeRen.Resources;
-using EldeRen.Search;
-using EldeRen.Security;
-using EldeRen.Services;
-using EldeRen.Storage;
-using EldeRen.Utils;
-using EldeRen.Web.Security;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Messages;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.Reorg;
+using GeneXus.Resources;
+using GeneXus.Search;
+using GeneXus.Security;
+using GeneXus.Services;
+using GeneXus.Storage;
+using GeneXus.Utils;
+using GeneXus.Web.Security;
 using DaldeBex.Asymmetric;
-using com.elderen;
-using EldeRen.Programs.securityapicommons;
-namespace EldeRen.Programs.daldebex {
+using com.genexus;
+using GeneXus.Programs.securityapicommons;
+namespace GeneXus.Programs.daldebex {
 	/// <summary>
 	/// Wraps one DaldeBex.Asymmetric.AsymmetricSigner instance, created lazily. The key and
 	/// certificate arguments are adapter objects, and their wrapped instances are taken from
@@ -57,7 +57,7 @@ namespace EldeRen.Programs.daldebex {
 		/// Verification uses the certificate, not a private key. The signature must be the string
 		/// produced by dosign over the same plain text.
 		/// </summary>
-		public  bool doverify( EldeRen.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
+		public  bool doverify( GeneXus.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
 													  String gxTp_plainText ,
 													  String gxTp_signature )
 		{
@@ -68,7 +68,7 @@ namespace EldeRen.Programs.daldebex {
 			bool gxTp_result;
 			// ExternalInstance must hold a CertificateX509. Any other type makes this cast throw
 			// InvalidCastException, and a null argument throws before the library is called.
-			SecurityAPICommons.Keys.CertificateX509 currCertificate = (SecurityAPICommons.Keys.CertificateX509)(((EldeRen.Programs.securityapicommons.SdtCertificate)gxTp_certificate).ExternalInstance);
+			SecurityAPICommons.Keys.CertificateX509 currCertificate = (SecurityAPICommons.Keys.CertificateX509)(((GeneXus.Programs.securityapicommons.SdtCertificate)gxTp_certificate).ExternalInstance);
 			gxTp_result = DaldeBex_AsymmetricSigner_externalReference.DoVerify(currCertificate, gxTp_plainText, gxTp_signature);
 			return gxTp_result ;
 		}
@@ -77,7 +77,7 @@ namespace EldeRen.Programs.daldebex {
 		/// The hash algorithm is chosen by the caller and is not passed to doverify, so the library
 		/// must be able to recover it from the signature or the certificate.
 		/// </summary>
-		public  string dosign( EldeRen.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
+		public  string dosign( GeneXus.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
 													 String gxTp_hashAlgorithm ,
 													 String gxTp_plainText )
 		{
@@ -88,7 +88,7 @@ namespace EldeRen.Programs.daldebex {
 			string gxTp_result;
 			// ExternalInstance must hold a PrivateKeyManager, otherwise this cast throws. A null
 			// key argument throws NullReferenceException.
-			SecurityAPICommons.Keys.PrivateKeyManager currKey = (SecurityAPICommons.Keys.PrivateKeyManager)(((EldeRen.Programs.securityapicommons.SdtPrivateKey)gxTp_key).ExternalInstance);
+			SecurityAPICommons.Keys.PrivateKeyManager currKey = (SecurityAPICommons.Keys.PrivateKeyManager)(((GeneXus.Programs.securityapicommons.SdtPrivateKey)gxTp_key).ExternalInstance);
 			gxTp_result = DaldeBex_AsymmetricSigner_externalReference.DoSign(currKey, gxTp_hashAlgorithm, gxTp_plainText);
 			return gxTp_result ;
 		}
@@ -130,7 +130,7 @@ namespace EldeRen.Programs.daldebex {
 		/// Signs the file at the given path, and the returned signature is meant for doverifyfile.
 		/// The path is not checked here.
 		/// </summary>
-		public  string dosignfile( EldeRen.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
+		public  string dosignfile( GeneXus.Programs.securityapicommons.SdtPrivateKey gxTp_key ,
 														 String gxTp_hashAlgorithm ,
 														 String gxTp_path )
 		{
@@ -139,7 +139,7 @@ namespace EldeRen.Programs.daldebex {
 				DaldeBex_AsymmetricSigner_externalReference = new DaldeBex.Asymmetric.AsymmetricSigner();
 			}
 			string gxTp_result;
-			SecurityAPICommons.Keys.PrivateKeyManager currKey = (SecurityAPICommons.Keys.PrivateKeyManager)(((EldeRen.Programs.securityapicommons.SdtPrivateKey)gxTp_key).ExternalInstance);
+			SecurityAPICommons.Keys.PrivateKeyManager currKey = (SecurityAPICommons.Keys.PrivateKeyManager)(((GeneXus.Programs.securityapicommons.SdtPrivateKey)gxTp_key).ExternalInstance);
 			gxTp_result = DaldeBex_AsymmetricSigner_externalReference.DoSignFile(currKey, gxTp_hashAlgorithm, gxTp_path);
 			return gxTp_result ;
 		}
@@ -148,7 +148,7 @@ namespace EldeRen.Programs.daldebex {
 		/// The path and signature order is the same as in doverify. The certificate is unwrapped in
 		/// the same way and fails in the same way.
 		/// </summary>
-		public  bool doverifyfile( EldeRen.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
+		public  bool doverifyfile( GeneXus.Programs.securityapicommons.SdtCertificate gxTp_certificate ,
 														 String gxTp_path ,
 														 String gxTp_signature )
 		{
@@ -157,7 +157,7 @@ namespace EldeRen.Programs.daldebex {
 				DaldeBex_AsymmetricSigner_externalReference = new DaldeBex.Asymmetric.AsymmetricSigner();
 			}
 			bool gxTp_result;
-			SecurityAPICommons.Keys.CertificateX509 currCertificate = (SecurityAPICommons.Keys.CertificateX509)(((EldeRen.Programs.securityapicommons.SdtCertificate)gxTp_certificate).ExternalInstance);
+			SecurityAPICommons.Keys.CertificateX509 currCertificate = (SecurityAPICommons.Keys.CertificateX509)(((GeneXus.Programs.securityapicommons.SdtCertificate)gxTp_certificate).ExternalInstance);
 			gxTp_result = DaldeBex_AsymmetricSigner_externalReference.DoVerifyFile(currCertificate, gxTp_path, gxTp_signature);
 			return gxTp_result ;
 		}

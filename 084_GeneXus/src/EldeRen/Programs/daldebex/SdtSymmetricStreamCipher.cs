@@ -1,25 +1,25 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using EldeRen.Application;
-using EldeRen.Cache;
-using EldeRen.Data;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Messages;
-using EldeRen.Metadata;
-using EldeRen.Procedure;
-using EldeRen.Reorg;
-using EldeRen.Resources;
-using EldeRen.Search;
-using EldeRen.Security;
-using EldeRen.Services;
-using EldeRen.Storage;
-using EldeRen.Utils;
-using EldeRen.Web.Security;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Messages;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.Reorg;
+using GeneXus.Resources;
+using GeneXus.Search;
+using GeneXus.Security;
+using GeneXus.Services;
+using GeneXus.Storage;
+using GeneXus.Utils;
+using GeneXus.Web.Security;
 using DaldeBex.Symmetric;
-using com.elderen;
-namespace EldeRen.Programs.daldebex {
+using com.genexus;
+namespace GeneXus.Programs.daldebex {
 	/// <summary>
 	/// Wraps one DaldeBex.Symmetric.SymmetricStreamCipher instance, created on first use. Stream
 	/// ciphers take no mode or padding, so each call needs only the algorithm, key, IV and text.

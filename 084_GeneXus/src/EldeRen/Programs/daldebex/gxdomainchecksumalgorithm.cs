@@ -1,7 +1,7 @@
 using System;
-using EldeRen.Application;
-using EldeRen.Utils;
-namespace EldeRen.Programs.daldebex {
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs.daldebex {
 	public class gxdomainchecksumalgorithm {
 		/// <summary>
 		/// Builds the code-to-description table once, before first use of the class. Both tables
