@@ -71,3 +71,5 @@ namespace GeneXus.Web.Session { }
 namespace GeneXus.WebControls { }
 namespace GeneXus.WebServices { }
 namespace GeneXus.XML { }
+namespace GeneXus.Messaging { }
+namespace GeneXus.Notifications { }

@@ -43,6 +43,11 @@ namespace GeneXus.Utils
          RemoveAt(idx - 1);
       }
 
+      public Geospatial GetGeospatial( int idx )
+      {
+         return (Geospatial)(object)this[idx - 1];
+      }
+
       public new int IndexOf( T item )
       {
          return base.IndexOf(item) + 1;

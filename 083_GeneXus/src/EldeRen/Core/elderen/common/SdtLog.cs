@@ -3,30 +3,30 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Web.Services.Protocols;
-using EldeRen.Utils;
-using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
-using EldeRen.Reorg;
-using EldeRen.Reports;
-using EldeRen.Data;
+using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Cryptography;
+using GeneXus.Reorg;
+using GeneXus.Reports;
+using GeneXus.Data;
 using System.Diagnostics;
-using EldeRen.XML;
-using EldeRen.Http;
-using EldeRen.Http.Client;
-using EldeRen.Search;
-using EldeRen.Resources;
-using EldeRen.Messaging;
-using EldeRen.Mail;
-using EldeRen.Web.Security;
-using EldeRen.Web.Notifications;
-using EldeRen.Printer;
-using EldeRen.WebControls;
-using EldeRen.Management ;
-using EldeRen.Notifications;
-using EldeRen.Data.ADO;
-using EldeRen.Diagnostics ;
-namespace EldeRen.Core.elderen.common
+using GeneXus.XML;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.Search;
+using GeneXus.Resources;
+using GeneXus.Messaging;
+using GeneXus.Mail;
+using GeneXus.Web.Security;
+using GeneXus.Web.Notifications;
+using GeneXus.Printer;
+using GeneXus.WebControls;
+using GeneXus.Management ;
+using GeneXus.Notifications;
+using GeneXus.Data.ADO;
+using GeneXus.Diagnostics ;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Wrapper over the static Log class that provides level- and topic-based logging. Overloads
@@ -36,7 +36,7 @@ namespace EldeRen.Core.elderen.common
 	public class SdtLog : GxUserType, IGxExternalObject
 	{
 		private static System.Collections.Hashtable mapper;
-		protected Log EldeRen_Common_Log_externalReference=null ;
+		protected Log GeneXus_Common_Log_externalReference=null ;
 		public SdtLog( )
 		{
 			/* Constructor for serialization */
@@ -140,15 +140,15 @@ namespace EldeRen.Core.elderen.common
 			get { 
 				// The instance is created lazily on first read. Assigning null makes the next read
 				// create a fresh Log.
-				if (EldeRen_Common_Log_externalReference == null)
+				if (GeneXus_Common_Log_externalReference == null)
 				{
-					EldeRen_Common_Log_externalReference = new Log();
+					GeneXus_Common_Log_externalReference = new Log();
 				}
-				return EldeRen_Common_Log_externalReference;
+				return GeneXus_Common_Log_externalReference;
 			}
 			set { 
 				// Throws InvalidCastException if the value is not a Log.
-				EldeRen_Common_Log_externalReference = (Log)value;
+				GeneXus_Common_Log_externalReference = (Log)value;
 			}
 		}
 

@@ -2,39 +2,39 @@ using System;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Web.Services.Protocols;
-using EldeRen.Utils;
-using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
-using EldeRen.Reorg;
-using EldeRen.Reports;
-using EldeRen.Data;
-using EldeRen.XML;
-using EldeRen.Http;
-using EldeRen.Http.Client;
-using EldeRen.Search;
-using EldeRen.Resources;
-using EldeRen.Messaging;
-using EldeRen.Mail;
-using EldeRen.Web.Security;
-using EldeRen.Web.Notifications;
-using EldeRen.Printer;
-using EldeRen.WebControls;
-using EldeRen.Management ;
-using EldeRen.Notifications;
-using EldeRen.Data.ADO;
-using EldeRen.MapServices ;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Cryptography;
+using GeneXus.Reorg;
+using GeneXus.Reports;
+using GeneXus.Data;
+using GeneXus.XML;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.Search;
+using GeneXus.Resources;
+using GeneXus.Messaging;
+using GeneXus.Mail;
+using GeneXus.Web.Security;
+using GeneXus.Web.Notifications;
+using GeneXus.Printer;
+using GeneXus.WebControls;
+using GeneXus.Management ;
+using GeneXus.Notifications;
+using GeneXus.Data.ADO;
+using GeneXus.MapServices ;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
-	/// Wrapper over EldeRen.MapServices.Maps. It converts that layer's types into the SDT types,
+	/// Wrapper over GeneXus.MapServices.Maps. It converts that layer's types into the SDT types,
 	/// decimals and collections used by generated code.
 	/// </summary>
 	[Serializable]
 	public class SdtMaps : GxUserType, IGxExternalObject
 	{
 		private static System.Collections.Hashtable mapper;
-		protected Maps EldeRen_Common_Maps_externalReference=null ;
+		protected Maps GeneXus_Common_Maps_externalReference=null ;
 		public SdtMaps( )
 		{
 			/* Constructor for serialization */
@@ -58,8 +58,8 @@ namespace EldeRen.Core.elderen.common
 		}
 
 		#region externalAPI
-		public  SdtDirections calculatedirections( EldeRen.Utils.Geospatial gxTp_sourceLocation ,
-		                                           EldeRen.Utils.Geospatial gxTp_destinationLocation )
+		public  SdtDirections calculatedirections( GeneXus.Utils.Geospatial gxTp_sourceLocation ,
+		                                           GeneXus.Utils.Geospatial gxTp_destinationLocation )
 		{
 			SdtDirections	GXt_SdtDirections1 ;
 			GXt_SdtDirections1 = new SdtDirections(context);
@@ -69,8 +69,8 @@ namespace EldeRen.Core.elderen.common
 			return GXt_SdtDirections1 ;
 		}
 
-		public  SdtDirections calculatedirections( EldeRen.Utils.Geospatial gxTp_sourceLocation ,
-		                                           EldeRen.Utils.Geospatial gxTp_destinationLocation ,
+		public  SdtDirections calculatedirections( GeneXus.Utils.Geospatial gxTp_sourceLocation ,
+		                                           GeneXus.Utils.Geospatial gxTp_destinationLocation ,
 		                                           string gxTp_transportType ,
 		                                           bool gxTp_requestAlternateRoutes )
 		{
@@ -95,14 +95,14 @@ namespace EldeRen.Core.elderen.common
 		                                     bool gxTp_includeHeadingAndSpeed )
 		{
 			SdtLocationInfo GXt_SdtLocationInfo1 = new SdtLocationInfo(context);
-			EldeRen.MapServices.LocationInfo GXt_EldeRen_MapServices_LocationInfo2 ;
+			GeneXus.MapServices.LocationInfo GXt_GeneXus_MapServices_LocationInfo2 ;
 			// minAccuracy, timeout and the heading flag are passed to GetCurrentLocation
 			// unchanged.
-			GXt_EldeRen_MapServices_LocationInfo2 = EldeRen.MapServices.Maps.GetCurrentLocation( gxTp_minAccuracy,  gxTp_timeout,  gxTp_includeHeadingAndSpeed) ;
+			GXt_GeneXus_MapServices_LocationInfo2 = GeneXus.MapServices.Maps.GetCurrentLocation( gxTp_minAccuracy,  gxTp_timeout,  gxTp_includeHeadingAndSpeed) ;
 			// The MapServices LocationInfo is copied into the SDT by a JSON round trip. The result
 			// holds only what both types serialize and parse. The cast throws if the value is not
 			// a GxUserType.
-			GXt_SdtLocationInfo1.FromJSonString(((GxUserType) GXt_EldeRen_MapServices_LocationInfo2).ToJSonString()) ;
+			GXt_SdtLocationInfo1.FromJSonString(((GxUserType) GXt_GeneXus_MapServices_LocationInfo2).ToJSonString()) ;
 			return GXt_SdtLocationInfo1 ;
 		}
 
@@ -116,10 +116,10 @@ namespace EldeRen.Core.elderen.common
 		                                     bool gxTp_ignoreErrors )
 		{
 			SdtLocationInfo GXt_SdtLocationInfo3 = new SdtLocationInfo(context);
-			EldeRen.MapServices.LocationInfo GXt_EldeRen_MapServices_LocationInfo4 ;
+			GeneXus.MapServices.LocationInfo GXt_GeneXus_MapServices_LocationInfo4 ;
 			// Same as the three-argument overload, but ignoreErrors is forwarded as well.
-			GXt_EldeRen_MapServices_LocationInfo4 = EldeRen.MapServices.Maps.GetCurrentLocation( gxTp_minAccuracy,  gxTp_timeout,  gxTp_includeHeadingAndSpeed,  gxTp_ignoreErrors) ;
-			GXt_SdtLocationInfo3.FromJSonString(((GxUserType) GXt_EldeRen_MapServices_LocationInfo4).ToJSonString()) ;
+			GXt_GeneXus_MapServices_LocationInfo4 = GeneXus.MapServices.Maps.GetCurrentLocation( gxTp_minAccuracy,  gxTp_timeout,  gxTp_includeHeadingAndSpeed,  gxTp_ignoreErrors) ;
+			GXt_SdtLocationInfo3.FromJSonString(((GxUserType) GXt_GeneXus_MapServices_LocationInfo4).ToJSonString()) ;
 			return GXt_SdtLocationInfo3 ;
 		}
 
@@ -142,9 +142,9 @@ namespace EldeRen.Core.elderen.common
 		{
 		}
 
-		public  EldeRen.Utils.GXBaseCollection<EldeRen.Core.elderen.common.SdtLocationInfo> getlocationhistory( DateTime gxTp_startTime )
+		public  GeneXus.Utils.GXBaseCollection<GeneXus.Core.genexus.common.SdtLocationInfo> getlocationhistory( DateTime gxTp_startTime )
 		{
-			EldeRen.Utils.GXBaseCollection<EldeRen.Core.elderen.common.SdtLocationInfo> GXt_objcol_SdtLocationInfo5 = new EldeRen.Utils.GXBaseCollection<EldeRen.Core.elderen.common.SdtLocationInfo>( context, "LocationInfo", "EldeRen");
+			GeneXus.Utils.GXBaseCollection<GeneXus.Core.genexus.common.SdtLocationInfo> GXt_objcol_SdtLocationInfo5 = new GeneXus.Utils.GXBaseCollection<GeneXus.Core.genexus.common.SdtLocationInfo>( context, "LocationInfo", "GeneXus");
 			return GXt_objcol_SdtLocationInfo5 ;
 		}
 
@@ -152,7 +152,7 @@ namespace EldeRen.Core.elderen.common
 		{
 		}
 
-		public  decimal getlatitude( EldeRen.Utils.Geospatial gxTp_location )
+		public  decimal getlatitude( GeneXus.Utils.Geospatial gxTp_location )
 		{
 			decimal	GXt_decimal6 ;
 			double	GXv_double7 ;
@@ -165,7 +165,7 @@ namespace EldeRen.Core.elderen.common
 			return GXt_decimal6 ;
 		}
 
-		public  decimal getlongitude( EldeRen.Utils.Geospatial gxTp_location )
+		public  decimal getlongitude( GeneXus.Utils.Geospatial gxTp_location )
 		{
 			decimal	GXt_decimal8 ;
 			double	GXv_double9 ;
@@ -177,41 +177,41 @@ namespace EldeRen.Core.elderen.common
 			return GXt_decimal8 ;
 		}
 
-		public  EldeRen.Utils.GxSimpleCollection<System.String> reversegeocode( EldeRen.Utils.Geospatial gxTp_location )
+		public  GeneXus.Utils.GxSimpleCollection<System.String> reversegeocode( GeneXus.Utils.Geospatial gxTp_location )
 		{
-			EldeRen.Utils.GxSimpleCollection<System.String> GXt_objcol_char10 = new EldeRen.Utils.GxSimpleCollection<System.String>();
-			EldeRen.Utils.GxSimpleCollection<System.String> GXv_objcol_char11 ;
+			GeneXus.Utils.GxSimpleCollection<System.String> GXt_objcol_char10 = new GeneXus.Utils.GxSimpleCollection<System.String>();
+			GeneXus.Utils.GxSimpleCollection<System.String> GXv_objcol_char11 ;
 			// One location can give several address strings, so a collection is returned.
 			GXv_objcol_char11 = Maps.ReverseGeocode( gxTp_location) ;
 			// The raw list is converted to the internal form and attached as the wrapper's
 			// ExternalInstance. The returned collection therefore exposes that list rather than a
 			// copy made here.
-			GXt_objcol_char10.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal( typeof(EldeRen.Utils.GxSimpleCollection<System.String>), GXv_objcol_char11);
+			GXt_objcol_char10.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal( typeof(GeneXus.Utils.GxSimpleCollection<System.String>), GXv_objcol_char11);
 			return GXt_objcol_char10 ;
 		}
 
-		public  EldeRen.Utils.GxSimpleCollection<EldeRen.Utils.Geospatial> geocodeaddress( string gxTp_address )
+		public  GeneXus.Utils.GxSimpleCollection<GeneXus.Utils.Geospatial> geocodeaddress( string gxTp_address )
 		{
-			EldeRen.Utils.GxSimpleCollection<EldeRen.Utils.Geospatial> GXt_objcol_Geospatial12 = new EldeRen.Utils.GxSimpleCollection<EldeRen.Utils.Geospatial>();
-			EldeRen.Utils.GxSimpleCollection<EldeRen.Utils.Geospatial> GXv_objcol_Geospatial13 ;
+			GeneXus.Utils.GxSimpleCollection<GeneXus.Utils.Geospatial> GXt_objcol_Geospatial12 = new GeneXus.Utils.GxSimpleCollection<GeneXus.Utils.Geospatial>();
+			GeneXus.Utils.GxSimpleCollection<GeneXus.Utils.Geospatial> GXv_objcol_Geospatial13 ;
 			// An address may match several points, or none, so callers must handle a collection of
 			// any length.
 			GXv_objcol_Geospatial13 = Maps.GeocodeAddress( gxTp_address) ;
 			// The conversion and wrapping are the same as in reversegeocode.
-			GXt_objcol_Geospatial12.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal( typeof(EldeRen.Utils.GxSimpleCollection<EldeRen.Utils.Geospatial>), GXv_objcol_Geospatial13);
+			GXt_objcol_Geospatial12.ExternalInstance = (System.Collections.IList)CollectionUtils.ConvertToInternal( typeof(GeneXus.Utils.GxSimpleCollection<GeneXus.Utils.Geospatial>), GXv_objcol_Geospatial13);
 			return GXt_objcol_Geospatial12 ;
 		}
 
-		public  bool setproximityalerts( EldeRen.Utils.GXBaseCollection<EldeRen.Core.elderen.common.SdtLocationProximityAlert> gxTp_proximityAlerts )
+		public  bool setproximityalerts( GeneXus.Utils.GXBaseCollection<GeneXus.Core.genexus.common.SdtLocationProximityAlert> gxTp_proximityAlerts )
 		{
 			bool GXt_boolean14;
 			GXt_boolean14 = false;
 			return GXt_boolean14 ;
 		}
 
-		public  EldeRen.Utils.GXBaseCollection<EldeRen.Core.elderen.common.SdtLocationProximityAlert> getproximityalerts( )
+		public  GeneXus.Utils.GXBaseCollection<GeneXus.Core.genexus.common.SdtLocationProximityAlert> getproximityalerts( )
 		{
-			EldeRen.Utils.GXBaseCollection<EldeRen.Core.elderen.common.SdtLocationProximityAlert> GXt_objcol_SdtLocationProximityAlert15 = new EldeRen.Utils.GXBaseCollection<EldeRen.Core.elderen.common.SdtLocationProximityAlert>( context, "LocationProximityAlert", "EldeRen");
+			GeneXus.Utils.GXBaseCollection<GeneXus.Core.genexus.common.SdtLocationProximityAlert> GXt_objcol_SdtLocationProximityAlert15 = new GeneXus.Utils.GXBaseCollection<GeneXus.Core.genexus.common.SdtLocationProximityAlert>( context, "LocationProximityAlert", "GeneXus");
 			return GXt_objcol_SdtLocationProximityAlert15 ;
 		}
 
@@ -229,12 +229,12 @@ namespace EldeRen.Core.elderen.common
 		public  Geospatial picklocation( SdtLocationPickerParameters gxTp_geoLocationPickerParameters )
 		{
 			Geospatial	GXt_Geospatial17 ;
-			GXt_Geospatial17 = new EldeRen.Utils.Geospatial();
+			GXt_Geospatial17 = new GeneXus.Utils.Geospatial();
 			return GXt_Geospatial17 ;
 		}
 
-		public  decimal getdistance( EldeRen.Utils.Geospatial gxTp_fromLocation ,
-		                             EldeRen.Utils.Geospatial gxTp_toLocation )
+		public  decimal getdistance( GeneXus.Utils.Geospatial gxTp_fromLocation ,
+		                             GeneXus.Utils.Geospatial gxTp_toLocation )
 		{
 			decimal	GXt_decimal18 ;
 			double	GXv_double19 ;
@@ -253,8 +253,8 @@ namespace EldeRen.Core.elderen.common
 			return GXv_boolean20 ;
 		}
 
-		public  void directionscalculated( ref EldeRen.Utils.GXBaseCollection<EldeRen.Core.elderen.common.SdtRoute> gxTp_routes ,
-		                                   ref EldeRen.Utils.GXBaseCollection<EldeRen.Utils.SdtMessages_Message> gxTp_errorMessage )
+		public  void directionscalculated( ref GeneXus.Utils.GXBaseCollection<GeneXus.Core.genexus.common.SdtRoute> gxTp_routes ,
+		                                   ref GeneXus.Utils.GXBaseCollection<GeneXus.Utils.SdtMessages_Message> gxTp_errorMessage )
 		{
 		}
 
@@ -265,15 +265,15 @@ namespace EldeRen.Core.elderen.common
 			get { 
 				// The Maps instance is created lazily on first read. A null assignment causes it
 				// to be re-created.
-				if (EldeRen_Common_Maps_externalReference == null)
+				if (GeneXus_Common_Maps_externalReference == null)
 				{
-					EldeRen_Common_Maps_externalReference = new Maps();
+					GeneXus_Common_Maps_externalReference = new Maps();
 				}
-				return EldeRen_Common_Maps_externalReference;
+				return GeneXus_Common_Maps_externalReference;
 			}
 			set { 
 				// Throws InvalidCastException if the value is not a Maps.
-				EldeRen_Common_Maps_externalReference = (Maps)value;
+				GeneXus_Common_Maps_externalReference = (Maps)value;
 			}
 		}
 

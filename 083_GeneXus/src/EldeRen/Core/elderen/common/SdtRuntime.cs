@@ -2,28 +2,28 @@ using System;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Web.Services.Protocols;
-using EldeRen.Utils;
-using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
-using EldeRen.Reorg;
-using EldeRen.Reports;
-using EldeRen.Data;
-using EldeRen.XML;
-using EldeRen.Http;
-using EldeRen.Http.Client;
-using EldeRen.Search;
-using EldeRen.Resources;
-using EldeRen.Messaging;
-using EldeRen.Mail;
-using EldeRen.Web.Security;
-using EldeRen.Web.Notifications;
-using EldeRen.Printer;
-using EldeRen.WebControls;
-using EldeRen.Management ;
-using EldeRen.Notifications;
-using EldeRen.Data.ADO;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Cryptography;
+using GeneXus.Reorg;
+using GeneXus.Reports;
+using GeneXus.Data;
+using GeneXus.XML;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.Search;
+using GeneXus.Resources;
+using GeneXus.Messaging;
+using GeneXus.Mail;
+using GeneXus.Web.Security;
+using GeneXus.Web.Notifications;
+using GeneXus.Printer;
+using GeneXus.WebControls;
+using GeneXus.Management ;
+using GeneXus.Notifications;
+using GeneXus.Data.ADO;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Wrapper over GX.GXRuntime for environment variables, the environment kind and the process
@@ -34,7 +34,7 @@ namespace EldeRen.Core.elderen.common
 	public class SdtRuntime : GxUserType, IGxExternalObject
 	{
 		private static System.Collections.Hashtable mapper;
-		protected GX.GXRuntime EldeRen_Common_Runtime_externalReference=null ;
+		protected GX.GXRuntime GeneXus_Common_Runtime_externalReference=null ;
 		public SdtRuntime( )
 		{
 			/* Constructor for serialization */
@@ -77,10 +77,10 @@ namespace EldeRen.Core.elderen.common
 			return GXt_boolean3 ;
 		}
 
-		public  EldeRen.Utils.GXProperties getenvironmentvariables( )
+		public  GeneXus.Utils.GXProperties getenvironmentvariables( )
 		{
-			EldeRen.Utils.GXProperties	GXt_GXProperties5 ;
-			GXt_GXProperties5 = new EldeRen.Utils.GXProperties();
+			GeneXus.Utils.GXProperties	GXt_GXProperties5 ;
+			GXt_GXProperties5 = new GeneXus.Utils.GXProperties();
 			GXt_GXProperties5 = GX.GXRuntime.GetEnvironmentVariables( ) ;
 			return GXt_GXProperties5 ;
 		}
@@ -116,14 +116,14 @@ namespace EldeRen.Core.elderen.common
 			get { 
 				// The instance is created lazily on first read. A null assignment causes it to be
 				// re-created.
-				if (EldeRen_Common_Runtime_externalReference == null)
+				if (GeneXus_Common_Runtime_externalReference == null)
 				{
-					EldeRen_Common_Runtime_externalReference = new GX.GXRuntime();
+					GeneXus_Common_Runtime_externalReference = new GX.GXRuntime();
 				}
-				return EldeRen_Common_Runtime_externalReference;
+				return GeneXus_Common_Runtime_externalReference;
 			}
 			set { 
-				EldeRen_Common_Runtime_externalReference = (GX.GXRuntime)value;
+				GeneXus_Common_Runtime_externalReference = (GX.GXRuntime)value;
 			}
 		}
 

@@ -2,28 +2,28 @@ using System;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Web.Services.Protocols;
-using EldeRen.Utils;
-using EldeRen.Application;
-using EldeRen.Metadata;
-using EldeRen.Cryptography;
-using EldeRen.Reorg;
-using EldeRen.Reports;
-using EldeRen.Data;
-using EldeRen.XML;
-using EldeRen.Http;
-using EldeRen.Http.Client;
-using EldeRen.Search;
-using EldeRen.Resources;
-using EldeRen.Messaging;
-using EldeRen.Mail;
-using EldeRen.Web.Security;
-using EldeRen.Web.Notifications;
-using EldeRen.Printer;
-using EldeRen.WebControls;
-using EldeRen.Management ;
-using EldeRen.Notifications;
-using EldeRen.Data.ADO;
-namespace EldeRen.Core.elderen.common
+using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Cryptography;
+using GeneXus.Reorg;
+using GeneXus.Reports;
+using GeneXus.Data;
+using GeneXus.XML;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.Search;
+using GeneXus.Resources;
+using GeneXus.Messaging;
+using GeneXus.Mail;
+using GeneXus.Web.Security;
+using GeneXus.Web.Notifications;
+using GeneXus.Printer;
+using GeneXus.WebControls;
+using GeneXus.Management ;
+using GeneXus.Notifications;
+using GeneXus.Data.ADO;
+namespace GeneXus.Core.genexus.common
 {
 	/// <summary>
 	/// Wrapper that exposes GX.SDServerAPI to generated code. The parameterless constructor is for
@@ -33,7 +33,7 @@ namespace EldeRen.Core.elderen.common
 	public class SdtServer : GxUserType, IGxExternalObject
 	{
 		private static System.Collections.Hashtable mapper;
-		protected GX.SDServerAPI EldeRen_Common_Server_externalReference=null ;
+		protected GX.SDServerAPI GeneXus_Common_Server_externalReference=null ;
 		public SdtServer( )
 		{
 			/* Constructor for serialization */
@@ -70,15 +70,15 @@ namespace EldeRen.Core.elderen.common
 			get { 
 				// The instance is created lazily on first read. Assigning null makes the next read
 				// create a new one.
-				if (EldeRen_Common_Server_externalReference == null)
+				if (GeneXus_Common_Server_externalReference == null)
 				{
-					EldeRen_Common_Server_externalReference = new GX.SDServerAPI();
+					GeneXus_Common_Server_externalReference = new GX.SDServerAPI();
 				}
-				return EldeRen_Common_Server_externalReference;
+				return GeneXus_Common_Server_externalReference;
 			}
 			set { 
 				// A value of any other type throws InvalidCastException here.
-				EldeRen_Common_Server_externalReference = (GX.SDServerAPI)value;
+				GeneXus_Common_Server_externalReference = (GX.SDServerAPI)value;
 			}
 		}
 

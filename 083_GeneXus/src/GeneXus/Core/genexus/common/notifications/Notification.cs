@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Objects;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Core.genexus.common.notifications
 {
    [XmlRoot(ElementName="Notification.Actions")]
