@@ -79,3 +79,5 @@ namespace com.genexus { }
 namespace GeneXus.Messages { }
 namespace GeneXus.Secure { }
 namespace GeneXus.Threading { }
+namespace GeneXus.Messaging { }
+namespace GeneXus.Notifications { }
