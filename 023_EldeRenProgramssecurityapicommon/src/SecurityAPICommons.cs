@@ -2,15 +2,15 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using EldeRen.Application;
-using EldeRen.Utils;
-using EldeRen.Data.NTier;
-using EldeRen.Data.NTier.ADO;
-using EldeRen.Http.Server;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Http.Server;
 using SecurityAPICommons.Encoders;
 using SecurityAPICommons.Keys;
 using SecurityAPICommons.Utils;
-namespace EldeRen.Programs.securityapicommons {
+namespace GeneXus.Programs.securityapicommons {
 	#region Extern Objects
 	/// <summary>
 	/// This wraps a CertificateX509 that is created on first use by any member. All state lives in

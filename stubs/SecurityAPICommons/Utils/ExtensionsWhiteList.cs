@@ -1,0 +1,22 @@
+// Stand-in for the SecurityAPICommons library: the file extensions that a caller accepts.
+using System;
+using System.Collections.Generic;
+using System.IO;
+namespace SecurityAPICommons.Utils
+{
+   public class ExtensionsWhiteList
+   {
+      readonly HashSet<string> extensions = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+      public void SetExtension( string value )
+      {
+         value = (value ?? "").Trim();
+         extensions.Add(value.StartsWith(".") ? value : "." + value);
+      }
+
+      public bool IsValid( string path )
+      {
+         return extensions.Contains(Path.GetExtension(path ?? ""));
+      }
+   }
+}
