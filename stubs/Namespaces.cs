@@ -75,3 +75,4 @@ namespace GeneXus.Web.Session { }
 namespace GeneXus.WebControls { }
 namespace GeneXus.WebServices { }
 namespace GeneXus.XML { }
+namespace GeneXus.Procedure.Support.Sdt { }
