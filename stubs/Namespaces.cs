@@ -81,3 +81,4 @@ namespace GeneXus.Secure { }
 namespace GeneXus.Threading { }
 namespace GeneXus.Messaging { }
 namespace GeneXus.Notifications { }
+namespace GeneXus.Procedure.Support.Sdt { }
