@@ -437,6 +437,20 @@ CREATE TABLE FinanceiroCheque (
    PRIMARY KEY (FinanceiroId, FinanceiroChequeId)
 );
 
+-- FinanceiroMoeda: the foreign-currency line of a payment (Financeiro), written by financeiromoeda_bc
+-- (frentecaixa.gravarfinanceiromoeda), one line a payment (FinanceiroMoedaId 1). Sizes from the
+-- pictures of the form financeiromoeda (029).
+CREATE TABLE FinanceiroMoeda (
+   FinanceiroId                 bigint,
+   FinanceiroMoedaId            smallint,
+   FinanceiroMoedaValorOriginal numeric(14,2),
+   FinanceiroMoedaCotacao       numeric(14,2),
+   FinanceiroMoedaValor         numeric(14,2),
+   FinanceiroMoedaAssinatura    varchar(50),
+   MoedaId                      bigint,
+   PRIMARY KEY (FinanceiroId, FinanceiroMoedaId)
+);
+
 -- Indicador: read by the SQL of dpobterdocumento.
 CREATE TABLE Indicador (
    IndicadorId             bigint,
@@ -472,6 +486,16 @@ CREATE TABLE Meio (
    MeioAtivo                  boolean,
    MeioAssinatura             varchar(50),
    PRIMARY KEY (MeioId)
+);
+
+-- Moeda: the currencies, read by the SQL of financeiromoeda_bc.
+CREATE TABLE Moeda (
+   MoedaId      bigint,
+   MoedaChave   varchar(20),
+   MoedaLista   varchar(80),
+   MoedaSimbolo varchar(5),
+   MoedaAtiva   boolean,
+   PRIMARY KEY (MoedaId)
 );
 
 -- ModeloImpressao: read by the SQL of obtertextoimpressao.

@@ -88,11 +88,15 @@ namespace GeneXus.Utils
          return messages;
       }
 
-      /// <summary>Copies into this record the members that were set on the other one.</summary>
+      /// <summary>Copies into this record the members that were set on the other one; the other
+      /// record's state (Mode, Initialized, the _Z/_N snapshots) stays its own.</summary>
       public void UpdateDirties( GxSilentTrnSdt sdt )
       {
          foreach ( PropertyInfo p in sdt.GetType().GetProperties() )
          {
+            string name = p.Name.Length > 6 ? p.Name.Substring(6) : "";
+            if ( name == "Mode" || name == "Initialized" || name.EndsWith("_Z") || name.EndsWith("_N") )
+               continue;
             if ( p.Name.StartsWith("gxTpr_") && p.CanWrite && p.GetIndexParameters().Length == 0 && sdt.IsDirty(p.Name.Substring(6)) )
                p.SetValue(this, p.GetValue(sdt));
          }

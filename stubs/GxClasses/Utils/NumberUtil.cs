@@ -31,7 +31,7 @@ namespace GeneXus.Utils
       public static decimal Val( string s ) => Val(s, ".");
       public static decimal Trunc( decimal value, int dec ) => Math.Truncate(value * Pow(dec)) / Pow(dec);
       public static decimal Round( decimal value, int dec ) => Math.Round(value, dec, MidpointRounding.AwayFromZero);
-      public static decimal Int( decimal value ) => Math.Truncate(value);
+      public static long Int( long value ) => value;
 
       static decimal Pow( int dec )
       {
