@@ -437,6 +437,17 @@ CREATE TABLE FinanceiroCheque (
    PRIMARY KEY (FinanceiroId, FinanceiroChequeId)
 );
 
+-- FinanceiroCheque: the other columns that financeirocheque_bc and financeirocheque read and write
+-- (cursors BC001P2 to BC001P18, T001P2 to T001P22).
+ALTER TABLE FinanceiroCheque
+   ADD COLUMN FinanceiroChequeSituacao         char(1),
+   ADD COLUMN FinanceiroChequeAlteracoes       smallint,
+   ADD COLUMN FinanceiroChequeUnicidadeId      smallint,
+   ADD COLUMN FinanceiroChequeAutorizacao      varchar(20),
+   ADD COLUMN FinanceiroChequeNome             varchar(100),
+   ADD COLUMN FinanceiroChequeAssinatura       varchar(50),
+   ADD COLUMN FinanceiroChequeTransacaoSaidaId bigint;
+
 -- Indicador: read by the SQL of dpobterdocumento.
 CREATE TABLE Indicador (
    IndicadorId             bigint,

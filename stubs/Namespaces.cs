@@ -71,3 +71,7 @@ namespace GeneXus.Web.Session { }
 namespace GeneXus.WebControls { }
 namespace GeneXus.WebServices { }
 namespace GeneXus.XML { }
+namespace GeneXus.Controls { }
+namespace GeneXus.Db { }
+namespace GeneXus.SOAPServer { }
+namespace GeneXus.Subversion { }

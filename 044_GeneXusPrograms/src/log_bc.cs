@@ -37,6 +37,18 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore( "Default");
 		}
 
+		GeneXus.Application.IGxContext GeneXus.Utils.IGxSilentTrn.context
+		{
+		   get {
+		      return base.context ;
+		   }
+
+		   set {
+		      base.context = value ;
+		   }
+
+		}
+
 		protected void INITTRN( )
 		{
 		}
