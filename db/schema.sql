@@ -418,22 +418,29 @@ CREATE TABLE Financeiro (
 );
 
 -- FinanceiroCheque: columns for the buffers of frentecaixa.dpobterfinanceirocheques (buffers
--- P002R2).
+-- P002R2), financeirocheque_bc and financeirocheque (cursors BC001P2 to BC001P18, T001P2 to T001P22).
 CREATE TABLE FinanceiroCheque (
-   FinanceiroId                bigint,
-   FinanceiroChequeId          smallint,
-   FinanceiroChequeCompensacao smallint,
-   FinanceiroChequeBanco       smallint,
-   FinanceiroChequeAgencia     smallint,
-   FinanceiroChequeC1          smallint,
-   FinanceiroChequeConta       integer,
-   FinanceiroChequeDigitoConta varchar(2),
-   FinanceiroChequeNumero      integer,
-   FinanceiroChequeC3          smallint,
-   FinanceiroChequeValor       numeric(14,2),
-   FinanceiroChequeVencimento  date,
-   FinanceiroChequeDocumento   varchar(14),
-   FinanceiroChequeCMC7        varchar(34),
+   FinanceiroId                     bigint,
+   FinanceiroChequeId               smallint,
+   FinanceiroChequeCompensacao      smallint,
+   FinanceiroChequeBanco            smallint,
+   FinanceiroChequeAgencia          smallint,
+   FinanceiroChequeC1               smallint,
+   FinanceiroChequeConta            integer,
+   FinanceiroChequeDigitoConta      varchar(2),
+   FinanceiroChequeNumero           integer,
+   FinanceiroChequeC3               smallint,
+   FinanceiroChequeValor            numeric(14,2),
+   FinanceiroChequeVencimento       date,
+   FinanceiroChequeDocumento        varchar(14),
+   FinanceiroChequeCMC7             varchar(34),
+   FinanceiroChequeSituacao         char(1),
+   FinanceiroChequeAlteracoes       smallint,
+   FinanceiroChequeUnicidadeId      smallint,
+   FinanceiroChequeAutorizacao      varchar(20),
+   FinanceiroChequeNome             varchar(100),
+   FinanceiroChequeAssinatura       varchar(50),
+   FinanceiroChequeTransacaoSaidaId bigint,
    PRIMARY KEY (FinanceiroId, FinanceiroChequeId)
 );
 

@@ -82,3 +82,5 @@ namespace GeneXus.Threading { }
 namespace GeneXus.Messaging { }
 namespace GeneXus.Notifications { }
 namespace GeneXus.Procedure.Support.Sdt { }
+namespace GeneXus.SOAPServer { }
+namespace GeneXus.Subversion { }
