@@ -71,3 +71,12 @@ namespace GeneXus.Web.Session { }
 namespace GeneXus.WebControls { }
 namespace GeneXus.WebServices { }
 namespace GeneXus.XML { }
+namespace GeneXus.Drawing { }
+namespace GeneXus.Images { }
+namespace GeneXus.Images.Png { }
+namespace GeneXus.Mail.Provider.Aws { }
+namespace GeneXus.Messaging { }
+namespace GeneXus.Messaging.Common { }
+namespace GeneXus.Storage.Azure { }
+namespace GeneXus.Storage.GCP { }
+namespace GeneXus.Workers { }

@@ -79,6 +79,8 @@ namespace GeneXus.Programs.frentecaixa
          AddObjectProperty("FilialMiddlePorta", gxTpr_Filialmiddleporta, false);
          AddObjectProperty("FilialContribuicaoSocialServicos", gxTpr_Filialcontribuicaosocialservicos, false);
          AddObjectProperty("FilialSatSeriePadraoId", gxTpr_Filialsatseriepadraoid, false);
+         AddObjectProperty("FilialBaixaOutrasEmpresas", gxTpr_Filialbaixaoutrasempresas, false);
+         AddObjectProperty("FilialBaixaOutrasFiliais", gxTpr_Filialbaixaoutrasfiliais, false);
          return  ;
       }
 
@@ -528,6 +530,32 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "FilialBaixaOutrasEmpresas")]
+      [XmlElement(ElementName = "FilialBaixaOutrasEmpresas")]
+      public short gxTpr_Filialbaixaoutrasempresas
+      {
+         get {
+            return gxTv_SdtSDTFilial_Filialbaixaoutrasempresas ;
+         }
+         set {
+            gxTv_SdtSDTFilial_Filialbaixaoutrasempresas = value;
+            SetDirty("Filialbaixaoutrasempresas");
+         }
+      }
+
+      [SoapElement(ElementName = "FilialBaixaOutrasFiliais")]
+      [XmlElement(ElementName = "FilialBaixaOutrasFiliais")]
+      public short gxTpr_Filialbaixaoutrasfiliais
+      {
+         get {
+            return gxTv_SdtSDTFilial_Filialbaixaoutrasfiliais ;
+         }
+         set {
+            gxTv_SdtSDTFilial_Filialbaixaoutrasfiliais = value;
+            SetDirty("Filialbaixaoutrasfiliais");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -583,6 +611,8 @@ namespace GeneXus.Programs.frentecaixa
       protected short gxTv_SdtSDTFilial_Filialmiddleporta ;
       protected decimal gxTv_SdtSDTFilial_Filialcontribuicaosocialservicos ;
       protected long gxTv_SdtSDTFilial_Filialsatseriepadraoid ;
+      protected short gxTv_SdtSDTFilial_Filialbaixaoutrasempresas ;
+      protected short gxTv_SdtSDTFilial_Filialbaixaoutrasfiliais ;
       private static Hashtable mapper;
    }
 }

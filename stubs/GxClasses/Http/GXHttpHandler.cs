@@ -14,7 +14,7 @@ namespace GeneXus.Http
 {
    public abstract class GXHttpHandler : IHttpHandler
    {
-      protected IGxContext context;
+      public IGxContext context { get; set; }
       protected bool IsMain;
       protected bool isStatic;
       bool ajaxCallMode;

@@ -19,5 +19,6 @@ namespace GeneXus.Utils
       void ReloadFromSDT( );
       void GetInsDefault( );
       void ForceCommitOnExit( );
+      GeneXus.Application.IGxContext context { get; set; }
    }
 }
