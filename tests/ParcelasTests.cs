@@ -10,7 +10,8 @@ using Npgsql;
 using Xunit;
 
 // Parts 046 and 072: frentecaixa.gravarparcelasareceber (through parcelasareceber_bc),
-// funcoes.gerarnomelistagem and externo.dpexternoobterformulas. The database tests assume
+// funcoes.gerarnomelistagem and externo.dpexternoobterformulas; and frentecaixa.dpobtertransacao
+// (066), which names the participant through gerarnomelistagem. The database tests assume
 // db/schema.sql is loaded.
 public class ParcelasTests : IDisposable
 {
@@ -29,7 +30,7 @@ public class ParcelasTests : IDisposable
    const string Limpar = "DELETE FROM public.ParcelasAReceber WHERE ParcelasAReceberId = 460001; DELETE FROM public.Moeda WHERE MoedaId = 460001;" +
       "DELETE FROM public.Plano WHERE PlanoId = 460001; DELETE FROM public.Filial WHERE FilialId = 460001;" +
       "DELETE FROM public.SQL WHERE SQLId BETWEEN 720001 AND 720009; DELETE FROM public.ContaCorrente WHERE ContaCorrenteId BETWEEN 720001 AND 720009;" +
-      "DELETE FROM public.Adicional WHERE AdicionalId = 720001;";
+      "DELETE FROM public.Adicional WHERE AdicionalId = 720001; DELETE FROM public.Transacao WHERE TransacaoId = 660001;";
 
    public ParcelasTests( )
    {
@@ -137,5 +138,19 @@ public class ParcelasTests : IDisposable
          "4|CC1|  LOJA|True|PROM|False",
          "3|SEG|Seguro|True|NUM|False",
          "2|SEG|Seguro|True|IMPV|True" }, lista.Where(l => l.Contains("RODAPE") || l.Contains("OBS") || l.Contains("CC1") || l.Contains("SEG") || l.Contains("SEM_DOMINIO") || l.Contains("DEV") || l.Contains("VP|")));
+   }
+
+   [Fact]
+   public void DpObterTransacaoLeATransacaoComONomeDoParticipante( )
+   {
+      Sql("INSERT INTO public.Transacao (TransacaoId, TransacaoTipo, TransacaoParticipanteId, TransacaoParticipanteAtivo, TransacaoParticipanteTipoPessoa," +
+          " TransacaoParticipanteRazaoSocial, TransacaoParticipanteNomeFantasia) VALUES (660001, 99, 1, false, 0, '  Acme Ltda ', 'Acme')");
+
+      SdtSDTTransacao transacao = new dpobtertransacao(new GxContext()).executeUdp(660001);
+
+      Assert.Equal(660001, transacao.gxTpr_Transacaoid);
+      Assert.Equal(99, transacao.gxTpr_Transacaotipo);
+      Assert.Equal("Acme Ltda Acme", transacao.gxTpr_Transacaoparticipante);
+      Assert.Equal("[ACME LTDA ACME] - Desativado", transacao.gxTpr_Transacaoparticipantelista);
    }
 }
