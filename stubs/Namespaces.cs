@@ -84,3 +84,10 @@ namespace GeneXus.Notifications { }
 namespace GeneXus.Procedure.Support.Sdt { }
 namespace GeneXus.SOAPServer { }
 namespace GeneXus.Subversion { }
+namespace GeneXus.Drawing { }
+namespace GeneXus.Images.Png { }
+namespace GeneXus.Mail.Provider.Aws { }
+namespace GeneXus.Messaging.Common { }
+namespace GeneXus.Storage.Azure { }
+namespace GeneXus.Storage.GCP { }
+namespace GeneXus.Workers { }
