@@ -24,7 +24,8 @@ CREATE TABLE Participante (
    PRIMARY KEY (ParticipanteId)
 );
 
--- Filial: read by the SQL of dpobterecfatual, dpobterfilial, obterfilialatual, obterusuario.
+-- Filial: read by the SQL of dpobterecfatual, dpobterfilial, obterfilialatual, obterusuario,
+-- parcelasareceber_bc.
 CREATE TABLE Filial (
    FilialId                         bigint,
    FilialVendedorId                 bigint,
