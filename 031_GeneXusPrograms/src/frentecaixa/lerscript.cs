@@ -77,6 +77,7 @@ namespace GeneXus.Programs.frentecaixa {
 
       void executePrivate( )
       {
+         AV17SDTRetorno.gxTpr_Ok = true;
          AV13Script = "";
          AV16SDTLerTxt = new SdtSDTLerTxt(context);
          AV14ScriptName = "\\Upgrade\\Script-$1.SQL";

@@ -1,5 +1,5 @@
 // Stand-in for the generator's runtime: a file named by Source, relative to the base directory given
-// at creation; OpenWrite appends text lines to it.
+// at creation; OpenWrite appends text lines to it, ReadAllLines reads them.
 using System;
 using System.IO;
 using System.Text;
@@ -37,6 +37,13 @@ namespace GeneXus.Utils
       public void WriteLine( string line )
       {
          writer.WriteLine(line);
+      }
+
+      public GxSimpleCollection<string> ReadAllLines( string encoding )
+      {
+         GxSimpleCollection<string> lines = new GxSimpleCollection<string>();
+         lines.AddRange(File.ReadAllLines(FullName(), string.IsNullOrWhiteSpace(encoding) ? new UTF8Encoding(false) : Encoding.GetEncoding(encoding)));
+         return lines;
       }
 
       public void Close( )
