@@ -175,5 +175,43 @@ namespace GeneXus.Application
       public void CloseHtmlHeader( ) => GxWebOutput.Write(this, "</head>\n");
       /// <summary>Buttons submit the form: the stand-in's pages work without script.</summary>
       public string GetButtonType( ) => "submit";
+
+      /// <summary>Writes the script tag of a script file (with its cache-busting query) once per page.</summary>
+      public void AddJavascriptSource( string file, string query, bool userDefined, bool isInlined )
+      {
+         if ( HttpContext == null || HttpContext.Items.Contains("gxjs:" + file) )
+            return;
+         HttpContext.Items["gxjs:" + file] = true;
+         GxWebOutput.Write(this, "<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(file + query) + "\"></script>\n");
+      }
+
+      /// <summary>The build number the generated code passes, as the query text of its script links.</summary>
+      public string GetBuildNumber( int buildNumber ) => buildNumber.ToString();
+
+      /// <summary>1 for Internet Explorer (the only browser the generated code asks about), else 0.</summary>
+      public int GetBrowserType( )
+      {
+         string agent = HttpContext?.Request.UserAgent ?? "";
+         return agent.Contains("MSIE") || agent.Contains("Trident") ? 1 : 0;
+      }
+
+      /// <summary>The version of Internet Explorer ("7.0"), read from the user agent; empty for other browsers.</summary>
+      public string GetBrowserVersion( )
+      {
+         System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(HttpContext?.Request.UserAgent ?? "", @"MSIE (\d+\.\d+)");
+         return m.Success ? m.Groups[1].Value : "";
+      }
+
+      /// <summary>A property of the language the program runs in (Portuguese): it is not written right to left.</summary>
+      public string GetLanguageProperty( string name ) => name == "rtl" ? "false" : "";
+
+      /// <summary>An RGB color number (0xRRGGBB) as CSS: #rrggbb.</summary>
+      public string BuildHTMLColor( int color ) => "#" + (color & 0xFFFFFF).ToString("x6");
+
+      public void skipLines( int lines )
+      {
+         for ( int i = 0; i < lines; i++ )
+            GxWebOutput.Write(this, "\n");
+      }
    }
 }

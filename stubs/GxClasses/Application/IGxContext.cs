@@ -55,5 +55,12 @@ namespace GeneXus.Application
       void SendWebValue( string s );
       void CloseHtmlHeader( );
       string GetButtonType( );
+      void AddJavascriptSource( string file, string query, bool userDefined, bool isInlined );
+      string GetBuildNumber( int buildNumber );
+      int GetBrowserType( );
+      string GetBrowserVersion( );
+      string GetLanguageProperty( string name );
+      string BuildHTMLColor( int color );
+      void skipLines( int lines );
    }
 }

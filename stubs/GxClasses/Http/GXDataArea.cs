@@ -27,6 +27,49 @@ namespace GeneXus.Http
       {
       }
 
+      /// <summary>Writes the link of a style sheet into the page's head.</summary>
+      protected void AddStyleSheetFile( string file, string query )
+      {
+         AddString("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + HttpUtility.HtmlAttributeEncode(file + query) + "\"/>\n");
+      }
+
+      /// <summary>Writes the link of the theme's style sheet (under Resources) into the page's head.</summary>
+      protected void AddThemeStyleSheetFile( string kbPrefix, string file, string query )
+      {
+         AddStyleSheetFile("Resources/" + kbPrefix + file, query);
+      }
+
+      /// <summary>Style sheets are written as they are added, so there is nothing left to close.</summary>
+      protected void CloseStyles( )
+      {
+      }
+
+      /// <summary>The query text that makes browsers reload the page's files after the program is rebuilt: the build time of the program.</summary>
+      protected string GetCacheInvalidationToken( )
+      {
+         return System.IO.File.GetLastWriteTimeUtc(GetType().Assembly.Location).Ticks.ToString();
+      }
+
+      /// <summary>AJAX calls are not encrypted by the stand-in (DecryptAjaxCall reads them as sent), so there is no key to send.</summary>
+      protected void SendAjaxEncryptionKey( )
+      {
+      }
+
+      /// <summary>The stand-in signs no hidden values, so there is no security token to send.</summary>
+      protected void SendSecurityToken( string cmpCtx )
+      {
+      }
+
+      /// <summary>The stand-in's pages hold no web components, so there are none to describe.</summary>
+      protected void SendComponentObjects( )
+      {
+      }
+
+      /// <summary>The stand-in queues no client commands, so there are none to send.</summary>
+      protected void SendServerCommands( )
+      {
+      }
+
       /// <summary>Writes the hidden values the page sent as the one hidden field GXState, in JSON.</summary>
       protected void SendState( )
       {

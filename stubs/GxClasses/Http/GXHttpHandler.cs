@@ -99,6 +99,7 @@ namespace GeneXus.Http
       protected void disableJsOutput( ) => jsOutput = false;
       protected void enableOutput( ) => GxWebOutput.Of(context).Off = false;
       protected void disableOutput( ) => GxWebOutput.Of(context).Off = true;
+      protected bool isOutputEnabled( ) => !GxWebOutput.Of(context).Off;
 
       /// <summary>Links between the program's pages are relative to the application.</summary>
       protected string formatLink( string url ) => url;

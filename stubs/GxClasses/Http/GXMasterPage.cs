@@ -12,5 +12,10 @@ namespace GeneXus.Http
       }
 
       public GXDataArea getDataAreaObject( ) => dataArea;
+
+      /// <summary>Writes the master page's own style sheets into the page's head; the base has none.</summary>
+      public virtual void master_styles( )
+      {
+      }
    }
 }

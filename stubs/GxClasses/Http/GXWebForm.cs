@@ -6,6 +6,11 @@ namespace GeneXus.Http
       public string Caption { get; set; } = "";
       public string Class { get; set; } = "";
       public string Headerrawhtml { get; set; } = "";
+      public string Internalname { get; set; } = "";
+      public string Background { get; set; } = "";
+      public int Textcolor { get; set; }
+      public int Backcolor { get; set; }
+      public GeneXus.Utils.GxSimpleCollection<string> Jscriptsrc { get; } = new GeneXus.Utils.GxSimpleCollection<string>();
       public GXMetaCollection Meta { get; } = new GXMetaCollection();
       public GXMetaCollection Metaequiv { get; } = new GXMetaCollection();
    }

@@ -15,6 +15,18 @@ namespace GeneXus.Utils
          Console.Error.WriteLine(source + ": " + message);
       }
 
+      /// <summary>Writes a line to the program's debug log (standard error).</summary>
+      public static void WriteLog( string message )
+      {
+         Console.Error.WriteLine(message);
+      }
+
+      /// <summary>Writes a caption and a value to the program's debug log (standard error).</summary>
+      public static void WriteLogRaw( string caption, Object value )
+      {
+         Console.Error.WriteLine(caption + value);
+      }
+
       /// <summary>Escapes s to stand inside a JavaScript (or JSON) string literal.</summary>
       public static string EncodeJSConstant( string s )
       {

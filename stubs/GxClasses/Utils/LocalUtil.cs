@@ -90,6 +90,23 @@ namespace GeneXus.Utils
          return DateTime.TryParseExact(s, new[] { "dd/MM/yyyy", "d/M/yyyy", "dd/MM/yy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : DateTime.MinValue;
       }
 
+      /// <summary>A date as the page shows it: day, month and four-digit year joined by sep; the empty date is blank.</summary>
+      public string DToC( DateTime value, int dateFormat, string sep )
+      {
+         if ( value == DateTime.MinValue )
+            return "  " + sep + "  " + sep + "    ";
+         return value.ToString("dd'" + sep + "'MM'" + sep + "'yyyy", CultureInfo.InvariantCulture);
+      }
+
+      /// <summary>A date and time as the page shows it (day/month/year hour:minute[:second]); a blank one is the empty date.</summary>
+      public DateTime CToT( string value )
+      {
+         string s = (value ?? "").Trim();
+         if ( s.Trim('/', ':', ' ').Length == 0 )
+            return DateTime.MinValue;
+         return DateTime.TryParseExact(s, new[] { "dd/MM/yyyy HH:mm:ss", "dd/MM/yyyy HH:mm", "dd/MM/yyyy", "dd/MM/yy HH:mm" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : DateTime.MinValue;
+      }
+
       /// <summary>1 when value is a date (or blank) as CToD reads it, else 0.</summary>
       public int VCDate( string value, int dateFormat )
       {
