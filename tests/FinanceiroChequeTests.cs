@@ -1,4 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using System.Web;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
@@ -6,7 +13,7 @@ using Npgsql;
 using Xunit;
 
 // The cheque of a financial entry: its business component financeirocheque_bc through
-// SdtFinanceiroCheque. Needs the database with db/schema.sql loaded.
+// SdtFinanceiroCheque, and its form financeirocheque.aspx served through the web host. Needs the database with db/schema.sql loaded.
 public class FinanceiroChequeTests
 {
    const long Financeiro = 92801, Meio = 92801, Transacao = 92801, Caixa = 92801;
@@ -77,5 +84,132 @@ public class FinanceiroChequeTests
       context.RollbackDataStores();
       context.CloseConnections();
       Assert.Equal(0L, Convert.ToInt64(Scalar($"SELECT count(*) FROM FinanceiroCheque WHERE FinanceiroId = {Financeiro} AND FinanceiroChequeId = 2")));
+   }
+
+   // financeirocheque.aspx through the web host: a cheque chosen by its keys is shown with the
+   // entry's lookups, and a change posted with the form's Confirm button is saved.
+   [Fact]
+   public void FinanceiroChequePage_ShowsChequeAndSavesPostedChange( )
+   {
+      Seed();
+      var context = new GxContext();
+      Assert.True(NewCheque(context, 3, 150.25m).Insert());
+      context.CommitDataStores();
+      context.CloseConnections();
+      // A cheque in situation I takes its entry's id as uniqueness id, which does not fit the
+      // form's 4-digit field for this entry; a cancelled (C) cheque has none.
+      Scalar($"UPDATE FinanceiroCheque SET FinanceiroChequeSituacao = 'C', FinanceiroChequeUnicidadeId = 0 WHERE FinanceiroId = {Financeiro} AND FinanceiroChequeId = 3");
+
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/financeirocheque.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["FINANCEIROID"] = Financeiro.ToString();
+         form["FINANCEIROCHEQUEID"] = "3";
+         string page = web.Post(form, "ESELECT.");
+         form = Browser.Fields(page);
+         Assert.Equal("Ana Souza", form["FINANCEIROCHEQUENOME"]);
+         Assert.Equal("150,25", form["FINANCEIROCHEQUEVALOR"]);
+         Assert.Equal("02/06/2024", form["FINANCEIROCHEQUEVENCIMENTO"]);
+         Assert.Equal("H", form["FINANCEIROMEIOTIPO"]);
+         Assert.Contains("\"Mode\":\"UPD\"", form["GXState"]);
+
+         form["FINANCEIROCHEQUEVALOR"] = "99,50";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal(99.5m, Convert.ToDecimal(Scalar($"SELECT FinanceiroChequeValor FROM FinanceiroCheque WHERE FinanceiroId = {Financeiro} AND FinanceiroChequeId = 3")));
+      }
+   }
+
+   /// <summary>The web host (web/bin/WebHost.exe) serving web/ on a free port.</summary>
+   sealed class Host : IDisposable
+   {
+      readonly Process process;
+      public readonly int Port;
+
+      public Host( )
+      {
+         var l = new TcpListener(IPAddress.Loopback, 0);
+         l.Start();
+         Port = ((IPEndPoint)l.LocalEndpoint).Port;
+         l.Stop();
+         string web = FindWeb();
+         process = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(web, "bin", "WebHost.exe")}\" {Port} \"{web}\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+         for ( int i = 0; i < 120; i++ )
+         {
+            try { using ( new TcpClient("127.0.0.1", Port) ) return; }
+            catch ( SocketException ) { System.Threading.Thread.Sleep(500); }
+         }
+         throw new TimeoutException("web host did not start");
+      }
+
+      static string FindWeb( )
+      {
+         for ( var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent )
+            if ( File.Exists(Path.Combine(d.FullName, "web", "bin", "WebHost.exe")) )
+               return Path.Combine(d.FullName, "web");
+         throw new FileNotFoundException("web/bin/WebHost.exe");
+      }
+
+      public void Dispose( )
+      {
+         try { process.Kill(); } catch ( InvalidOperationException ) { }
+         process.Dispose();
+      }
+   }
+
+   /// <summary>A browser without script: keeps the cookies and posts the form's fields and a button.</summary>
+   sealed class Browser
+   {
+      readonly CookieContainer cookies = new CookieContainer();
+      readonly string url;
+
+      public Browser( string url )
+      {
+         this.url = url;
+      }
+
+      public string Get( ) => Send(null);
+
+      public string Post( Dictionary<string, string> fields, string button )
+      {
+         var parts = new List<string>();
+         foreach ( var f in fields )
+            parts.Add(HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value));
+         parts.Add("_EventName=" + HttpUtility.UrlEncode(button));
+         return Send(string.Join("&", parts));
+      }
+
+      string Send( string body )
+      {
+         var req = (HttpWebRequest)WebRequest.Create(url);
+         req.CookieContainer = cookies;
+         if ( body != null )
+         {
+            req.Method = "POST";
+            req.ContentType = "application/x-www-form-urlencoded";
+            using ( var w = new StreamWriter(req.GetRequestStream()) )
+               w.Write(body);
+         }
+         using ( var resp = req.GetResponse() )
+         using ( var r = new StreamReader(resp.GetResponseStream()) )
+            return r.ReadToEnd();
+      }
+
+      /// <summary>The fields a browser posts: inputs, selected options, text areas.</summary>
+      public static Dictionary<string, string> Fields( string page )
+      {
+         var f = new Dictionary<string, string>();
+         foreach ( Match m in Regex.Matches(page, "<input type=\"(text|hidden)\" name=\"([^\"]+)\"[^>]*?value=\"([^\"]*)\"") )
+            f[m.Groups[2].Value] = HttpUtility.HtmlDecode(m.Groups[3].Value);
+         foreach ( Match m in Regex.Matches(page, "<select name=\"([^\"]+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline) )
+         {
+            Match s = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+            f[m.Groups[1].Value] = s.Success ? s.Groups[1].Value : "";
+         }
+         foreach ( Match m in Regex.Matches(page, "<textarea name=\"([^\"]+)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline) )
+            f[m.Groups[1].Value] = HttpUtility.HtmlDecode(m.Groups[2].Value);
+         return f;
+      }
    }
 }
