@@ -5,7 +5,8 @@ using GeneXus.Utils;
 using Xunit;
 
 // Part 083: the notification type (SdtNotification and its nested types) to JSON and back, the
-// travel-mode mapping of the directions service and the point list to WKT line procedure.
+// travel-mode mapping of the directions service, the point list to WKT line procedure and the
+// straight-line distance of the location service (SdtMaps).
 public class NotificacoesTests
 {
    [Fact]
@@ -54,5 +55,14 @@ public class NotificacoesTests
       Geospatial linha = new geopointcollectiontogeoline(new GxContext()).executeUdp(pontos);
       Assert.Equal("LINESTRING (-56.16000 -34.90000,-56.20000 -34.91000)", linha.ToString());
       Assert.Equal("LINESTRING (EMPTY)", new geopointcollectiontogeoline(new GxContext()).executeUdp(new GxSimpleCollection<Geospatial>()).ToString());
+   }
+
+   [Fact]
+   public void DistanciaEntrePontosNoMesmoParalelo( )
+   {
+      // One degree of longitude along the 60th parallel: about 55.6 km on the great circle (a
+      // degree of latitude would be 111.2 km).
+      decimal metros = new SdtMaps(new GxContext()).getdistance(new Geospatial("POINT (0 60)"), new Geospatial("POINT (1 60)"));
+      Assert.InRange(metros, 55596m, 55598m);
    }
 }

@@ -106,5 +106,12 @@ namespace GeneXus.Utils
          GxSimpleCollection<T> copy = (GxSimpleCollection<T>)MemberwiseClone();
          return copy;
       }
+
+      // A list given by a runtime service: setting it replaces the items with its items.
+      public IList ExternalInstance
+      {
+         get { return this; }
+         set { Clear(); foreach ( object item in value ) Add((T)item); }
+      }
    }
 }

@@ -80,6 +80,7 @@ namespace GeneXus.Utils
             case GxUserType sdt: return sdt.GetJSONObject(includeState);
             case IGxCollection col: return col.GetJSONArray(includeState);
             case DateTime d: return new JValue(DateToString(d));
+            case Geospatial g: return new JValue(g.ToString());
             default: return new JValue(value);
          }
       }
@@ -171,6 +172,8 @@ namespace GeneXus.Utils
             return type == typeof(string) ? "" : (type.IsValueType ? Activator.CreateInstance(type) : null);
          if ( type == typeof(DateTime) )
             return StringToDate(token.ToString());
+         if ( type == typeof(Geospatial) )
+            return new Geospatial(token.ToString());
          if ( type == typeof(Guid) )
             return Guid.TryParse(token.ToString(), out Guid guid) ? guid : Guid.Empty;
          if ( type == typeof(bool) && token.Type == JTokenType.String )
