@@ -1,7 +1,6 @@
 // Stand-in for the SecurityAPICommons library: the file extensions that a caller accepts.
 using System;
 using System.Collections.Generic;
-using System.IO;
 namespace SecurityAPICommons.Utils
 {
    public class ExtensionsWhiteList
@@ -12,11 +11,6 @@ namespace SecurityAPICommons.Utils
       {
          value = (value ?? "").Trim();
          extensions.Add(value.StartsWith(".") ? value : "." + value);
-      }
-
-      public bool IsValid( string path )
-      {
-         return extensions.Contains(Path.GetExtension(path ?? ""));
       }
    }
 }
