@@ -97,7 +97,7 @@ namespace DaldeBex.Checksum
 			{
 				case "TXT": return EncodingUtil.Encoding.GetBytes(input);
 				case "ASCII": return Encoding.ASCII.GetBytes(input);
-				case "HEX": return DaldeBex.Commons.ErrorState.HexBytes(input);
+				case "HEX": return Org.BouncyCastle.Utilities.Encoders.Hex.Decode(input ?? "");
 				case "BASE64": return Convert.FromBase64String(input);
 				case "LOCAL_FILE": return File.ReadAllBytes(input);
 				default: return null;

@@ -6,7 +6,7 @@ using Org.BouncyCastle.Utilities.Encoders;
 
 namespace DaldeBex.Hash
 {
-	public class Hashing : DaldeBex.Commons.ErrorState
+	public class Hashing : SecurityAPICommons.Commons.SecurityAPIObject
 	{
 		public string DoHash(string hashAlgorithm, string txtToHash)
 		{

@@ -23,7 +23,7 @@ namespace DaldeBex.Mac
 			try
 			{
 				CMac mac = macSize == 0 ? new CMac(engine) : new CMac(engine, macSize);
-				mac.Init(new KeyParameter(DaldeBex.Commons.ErrorState.HexBytes(key)));
+				mac.Init(new KeyParameter(Org.BouncyCastle.Utilities.Encoders.Hex.Decode(key ?? "")));
 				byte[] input = EncodingUtil.Encoding.GetBytes(plainText ?? "");
 				mac.BlockUpdate(input, 0, input.Length);
 				byte[] output = new byte[mac.GetMacSize()];

@@ -15,7 +15,7 @@ namespace DaldeBex.Mac
 			try
 			{
 				HMac mac = new HMac(DigestUtilities.GetDigest(DigestName(algorithm)));
-				mac.Init(new Org.BouncyCastle.Crypto.Parameters.KeyParameter(DaldeBex.Commons.ErrorState.HexBytes(password)));
+				mac.Init(new Org.BouncyCastle.Crypto.Parameters.KeyParameter(Org.BouncyCastle.Utilities.Encoders.Hex.Decode(password ?? "")));
 				byte[] input = EncodingUtil.Encoding.GetBytes(plainText ?? "");
 				mac.BlockUpdate(input, 0, input.Length);
 				byte[] output = new byte[mac.GetMacSize()];

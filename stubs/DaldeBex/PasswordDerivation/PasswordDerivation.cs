@@ -6,11 +6,11 @@ using Konscious.Security.Cryptography;
 
 namespace DaldeBex.PasswordDerivation
 {
-	public class PasswordDerivation : DaldeBex.Commons.ErrorState
+	public class PasswordDerivation : SecurityAPICommons.Commons.SecurityAPIObject
 	{
 		public string DoGenerateBcrypt(string password, string salt, int cost)
 		{
-			return Derive(() => BCrypt.Generate(Encoding.UTF8.GetBytes(password ?? ""), HexBytes(salt), cost));
+			return Derive(() => BCrypt.Generate(Encoding.UTF8.GetBytes(password ?? ""), Org.BouncyCastle.Utilities.Encoders.Hex.Decode(salt ?? ""), cost));
 		}
 
 		public string DoGenerateDefaultBcrypt(string password, string salt)
@@ -20,7 +20,7 @@ namespace DaldeBex.PasswordDerivation
 
 		public string DoGenerateSCrypt(string password, string salt, int CPUCost, int blockSize, int paralelization, int keyLenght)
 		{
-			return Derive(() => SCrypt.Generate(Encoding.UTF8.GetBytes(password ?? ""), HexBytes(salt), CPUCost, blockSize, paralelization, keyLenght));
+			return Derive(() => SCrypt.Generate(Encoding.UTF8.GetBytes(password ?? ""), Org.BouncyCastle.Utilities.Encoders.Hex.Decode(salt ?? ""), CPUCost, blockSize, paralelization, keyLenght));
 		}
 
 		public string DoGenerateDefaultSCrypt(string password, string salt)
@@ -37,7 +37,7 @@ namespace DaldeBex.PasswordDerivation
 			switch ((argon2HashType ?? "").Trim()) { case "ARGON2_d": argon2 = new Argon2d(secret); break; case "ARGON2_i": argon2 = new Argon2i(secret); break; case "ARGON2_id": argon2 = new Argon2id(secret); break; default: SetError("PD001", "Unrecognized Argon2 hash type: " + argon2HashType); return ""; }
 			return Derive(() =>
 			{
-				argon2.Salt = HexBytes(salt);
+				argon2.Salt = Org.BouncyCastle.Utilities.Encoders.Hex.Decode(salt ?? "");
 				argon2.Iterations = iterations;
 				argon2.MemorySize = memory;
 				argon2.DegreeOfParallelism = parallelism;

@@ -8,7 +8,7 @@ using Org.BouncyCastle.Security;
 
 namespace DaldeBex.Symmetric
 {
-	public class SymmetricBlockCipher : DaldeBex.Commons.ErrorState
+	public class SymmetricBlockCipher : SecurityAPICommons.Commons.SecurityAPIObject
 	{
 		public string DoEncrypt(string symmetricBlockAlgorithm, string symmetricBlockMode, string symmetricBlockPadding, string key, string IV, string plainText)
 		{
@@ -83,9 +83,9 @@ namespace DaldeBex.Symmetric
 			if (cipher == null || input == null) return null;
 			try
 			{
-				ICipherParameters parameters = new KeyParameter(HexBytes(key));
-				if (macSize >= 0) parameters = new AeadParameters((KeyParameter)parameters, macSize, HexBytes(iv));
-				else if (!string.IsNullOrEmpty(iv) && !ecb) parameters = new ParametersWithIV(parameters, HexBytes(iv));
+				ICipherParameters parameters = new KeyParameter(Org.BouncyCastle.Utilities.Encoders.Hex.Decode(key ?? ""));
+				if (macSize >= 0) parameters = new AeadParameters((KeyParameter)parameters, macSize, Org.BouncyCastle.Utilities.Encoders.Hex.Decode(iv ?? ""));
+				else if (!string.IsNullOrEmpty(iv) && !ecb) parameters = new ParametersWithIV(parameters, Org.BouncyCastle.Utilities.Encoders.Hex.Decode(iv ?? ""));
 				cipher.Init(encrypt, parameters);
 				return cipher.DoFinal(input);
 			}

@@ -7,7 +7,7 @@ using Org.BouncyCastle.Crypto.Parameters;
 
 namespace DaldeBex.Symmetric
 {
-	public class SymmetricStreamCipher : DaldeBex.Commons.ErrorState
+	public class SymmetricStreamCipher : SecurityAPICommons.Commons.SecurityAPIObject
 	{
 		public string DoEncrypt(string symmetricStreamAlgorithm, string key, string IV, string plainText)
 		{
@@ -42,8 +42,8 @@ namespace DaldeBex.Symmetric
 			}
 			try
 			{
-				ICipherParameters parameters = new KeyParameter(HexBytes(key));
-				if (!string.IsNullOrEmpty(iv)) parameters = new ParametersWithIV(parameters, HexBytes(iv));
+				ICipherParameters parameters = new KeyParameter(Org.BouncyCastle.Utilities.Encoders.Hex.Decode(key ?? ""));
+				if (!string.IsNullOrEmpty(iv)) parameters = new ParametersWithIV(parameters, Org.BouncyCastle.Utilities.Encoders.Hex.Decode(iv ?? ""));
 				engine.Init(encrypt, parameters);
 				byte[] output = new byte[input.Length];
 				engine.ProcessBytes(input, 0, input.Length, output, 0);

@@ -41,6 +41,5 @@ namespace GeneXus.Application
       public string getItemText( int i ) => items[i - 1].Item1;
       public string getItemValue( int i ) => items[i - 1].Item2;
       public int getItemType( int i ) => items[i - 1].Item3;
-      public string getItemAtt( int i ) => items[i - 1].Item4;
    }
 }

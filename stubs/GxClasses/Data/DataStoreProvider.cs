@@ -216,8 +216,7 @@ namespace GeneXus.Data.NTier
                case GXType.Int16: return System.Convert.ToInt16(value);
                case GXType.Int32: return System.Convert.ToInt32(value);
                case GXType.Int64: return System.Convert.ToInt64(value);
-               case GXType.Number:
-               case GXType.Decimal: return System.Convert.ToDecimal(value);
+               case GXType.Number: return System.Convert.ToDecimal(value);
                case GXType.Boolean: return System.Convert.ToBoolean(value);
                case GXType.Date: return System.Convert.ToDateTime(value).Date;
                default: return value;
@@ -231,13 +230,11 @@ namespace GeneXus.Data.NTier
                case GXType.Int16: return NpgsqlDbType.Smallint;
                case GXType.Int32: return NpgsqlDbType.Integer;
                case GXType.Int64: return NpgsqlDbType.Bigint;
-               case GXType.Number:
-               case GXType.Decimal: return NpgsqlDbType.Numeric;
+               case GXType.Number: return NpgsqlDbType.Numeric;
                case GXType.Boolean: return NpgsqlDbType.Boolean;
                case GXType.Date: return NpgsqlDbType.Date;
                case GXType.DateTime:
                case GXType.DateTime2: return NpgsqlDbType.Timestamp;
-               case GXType.Blob: return NpgsqlDbType.Bytea;
                default: return NpgsqlDbType.Text;
             }
          }

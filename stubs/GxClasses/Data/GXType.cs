@@ -3,8 +3,6 @@ namespace GeneXus.Data
 {
    public enum GXType
    {
-      Number, Int16, Int32, Int64, Date, DateTime, DateTime2, Byte, NChar, NClob, NVarChar, Char,
-      LongVarChar, Clob, VarChar, Raw, Blob, Undefined, Boolean, Decimal, NText, Text, Image,
-      UniqueIdentifier, Xml, Geography, Geopoint, Geoline, Geopolygon, DateAsChar
+      Number, Int16, Int32, Int64, Date, DateTime, DateTime2, Char, LongVarChar, VarChar, Boolean
    }
 }

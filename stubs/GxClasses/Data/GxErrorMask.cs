@@ -4,11 +4,6 @@ namespace GeneXus.Data
    public class GxErrorMask
    {
       public const int GX_NOMASK = 0;
-      public const int GX_MASKNOTFOUND = 1;
-      public const int GX_MASKDUPKEY = 2;
       public const int GX_MASKLOOPLOCK = 4;
-      public const int GX_MASKFOREIGNKEY = 8;
-      public const int GX_MASKOBJEXIST = 16;
-      public const int GX_ROLLBACKSAVEPOINT = 32;
    }
 }

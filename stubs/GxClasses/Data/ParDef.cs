@@ -16,7 +16,6 @@ namespace GeneXus.Data.NTier
       public int Size { get; set; }
       public int Scale { get; set; }
       public bool Nullable { get; set; }
-      public bool InDB { get; set; } = true;
       public bool Out { get; set; }
    }
 }

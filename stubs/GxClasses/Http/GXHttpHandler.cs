@@ -5,8 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using System.Security.Cryptography;
-using System.Text;
 using System.Web;
 using GeneXus.Application;
 using Newtonsoft.Json;
@@ -151,38 +149,8 @@ namespace GeneXus.Http
       {
       }
 
-      protected static string Encrypt64( string value, string key )
-      {
-         using ( Aes aes = Cipher(key) )
-         {
-            byte[] plain = Encoding.UTF8.GetBytes(value ?? "");
-            return Convert.ToBase64String(aes.CreateEncryptor().TransformFinalBlock(plain, 0, plain.Length));
-         }
-      }
+      protected static string Encrypt64( string value, string key ) => GeneXus.Encryption.Cipher64.Encrypt64(value, key);
 
-      protected static string Decrypt64( string value, string key )
-      {
-         try
-         {
-            using ( Aes aes = Cipher(key) )
-            {
-               byte[] data = Convert.FromBase64String(value ?? "");
-               return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(data, 0, data.Length));
-            }
-         }
-         catch ( Exception e ) when ( e is FormatException || e is CryptographicException )
-         {
-            return "";
-         }
-      }
-
-      static Aes Cipher( string key )
-      {
-         Aes aes = Aes.Create();
-         using ( SHA256 sha = SHA256.Create() )
-            aes.Key = sha.ComputeHash(Encoding.UTF8.GetBytes(key ?? ""));
-         aes.IV = new byte[16];
-         return aes;
-      }
+      protected static string Decrypt64( string value, string key ) => GeneXus.Encryption.Cipher64.Decrypt64(value, key);
    }
 }

@@ -18,8 +18,6 @@ namespace GeneXus.Utils
       {
       }
 
-      public T CurrentItem { get; set; }
-
       public void Add( T item, int idx )
       {
          if ( idx <= 0 || idx > Count )
