@@ -74,6 +74,11 @@ namespace GeneXus.Utils
          return Transaction.Errors() == 0;
       }
 
+      public bool Fail( )
+      {
+         return Transaction.Errors() != 0;
+      }
+
       public GXBaseCollection<SdtMessages_Message> GetMessages( )
       {
          GXBaseCollection<SdtMessages_Message> messages = new GXBaseCollection<SdtMessages_Message>(context, "Message", "GeneXus");
