@@ -91,3 +91,9 @@ namespace GeneXus.Messaging.Common { }
 namespace GeneXus.Storage.Azure { }
 namespace GeneXus.Storage.GCP { }
 namespace GeneXus.Workers { }
+namespace GeneXus.Navigation { }
+namespace GeneXus.Xml { }
+namespace Artech.Common.Helpers { }
+namespace Artech.Common.Helpers.Debug { }
+namespace GeneXus.Windows { }
+namespace GeneXus.Json { }

@@ -132,10 +132,10 @@ namespace GeneXus.Programs {
 				GX_msglist.addItem("Tentativa de cancelar uma transação aberta ou já cancelada.", 1, "");
 				AnyError = 1;
 			}
-			// The original transaction type must fail validatransacaovenda and must not be in the
-			// listed set (50, 60, 301, 303, 304, 306, 307, 400, 401, 405). Any of these types
-			// blocks the cancellation.
-			if ( ! ( ( ! new GeneXus.Programs.frentecaixa.validatransacaovenda(context).executeUdp(  A814CancelamentoTransacaoTipo) ) && (A814CancelamentoTransacaoTipo!=50) && (A814CancelamentoTransacaoTipo!=60) && (A814CancelamentoTransacaoTipo!=301) && (A814CancelamentoTransacaoTipo!=405) && (A814CancelamentoTransacaoTipo!=400) && (A814CancelamentoTransacaoTipo!=401) && (A814CancelamentoTransacaoTipo!=306) && (A814CancelamentoTransacaoTipo!=307) && (A814CancelamentoTransacaoTipo!=303) && (A814CancelamentoTransacaoTipo!=304) ) || (0==A41CancelamentoTransacaoId) )
+			// A linked original transaction must be a sale type (validatransacaovenda) or in the
+			// listed set (50, 60, 301, 303, 304, 306, 307, 400, 401, 405); any other type blocks
+			// the cancellation. Without one (id 0) the rule does not apply.
+			if ( ( ( ! new GeneXus.Programs.frentecaixa.validatransacaovenda(context).executeUdp(  A814CancelamentoTransacaoTipo) ) && (A814CancelamentoTransacaoTipo!=50) && (A814CancelamentoTransacaoTipo!=60) && (A814CancelamentoTransacaoTipo!=301) && (A814CancelamentoTransacaoTipo!=405) && (A814CancelamentoTransacaoTipo!=400) && (A814CancelamentoTransacaoTipo!=401) && (A814CancelamentoTransacaoTipo!=306) && (A814CancelamentoTransacaoTipo!=307) && (A814CancelamentoTransacaoTipo!=303) && (A814CancelamentoTransacaoTipo!=304) ) && ! (0==A41CancelamentoTransacaoId) )
 			{
 				GX_msglist.addItem("Esta transação não pode ser cancelada ou estornada.", 1, "");
 				AnyError = 1;
@@ -147,8 +147,7 @@ namespace GeneXus.Programs {
 				AnyError = 1;
 			}
 			// Status "T" needs the original type to pass validatransacaovenda or to be 50, 60 or
-			// 301. Check 119 rejects all of those, so a linked "T" always raises one of the two
-			// errors.
+			// 301.
 			if ( ! ( ( StringUtil.StrCmp(A822CancelamentoSituacao, "T") != 0 ) || ( new GeneXus.Programs.frentecaixa.validatransacaovenda(context).executeUdp(  A814CancelamentoTransacaoTipo) ) || ( A814CancelamentoTransacaoTipo == 50 ) || ( A814CancelamentoTransacaoTipo == 60 ) || ( A814CancelamentoTransacaoTipo == 301 ) || (0==A41CancelamentoTransacaoId) ) )
 			{
 				GX_msglist.addItem("Tentativa de registro de devolução inconsistente no cancelamento.", 1, "");
