@@ -97,3 +97,7 @@ namespace Artech.Common.Helpers { }
 namespace Artech.Common.Helpers.Debug { }
 namespace GeneXus.Windows { }
 namespace GeneXus.Json { }
+namespace GeneXus.Webservice { }
+namespace GeneXus.WWP { }
+namespace GeneXus.DataAccess { }
+namespace GeneXus.Async { }

@@ -117,4 +117,49 @@ public class CancelamentoTests
       context.RollbackDataStores();
       context.CloseConnections();
    }
+
+   // cancelamentoitem.aspx through the web host: an item posted with Confirm is inserted with its
+   // product looked up, a change to it is saved, and an item of a cancellation that does not
+   // exist is refused with its message.
+   [Fact]
+   public void CancelamentoItemPage_SavesPostedItemAndChange( )
+   {
+      Seed();
+      const long Cancelamento = 90901;
+      Scalar($"INSERT INTO Cancelamento (CancelamentoId, CancelamentoSituacao, CancelamentoValor, CancelamentoTransacao2Id) VALUES ({Cancelamento}, 'D', 5, {Transacao2}) ON CONFLICT DO NOTHING");
+      Scalar($"DELETE FROM CancelamentoItem WHERE CancelamentoId = {Cancelamento}");
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/cancelamentoitem.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["CANCELAMENTOID"] = Cancelamento.ToString();
+         form["CANCELAMENTOITEMID"] = "1";
+         form["CANCELAMENTOITEMPRODUTOID"] = Produto.ToString();
+         form["CANCELAMENTOITEMQUANTIDADE"] = "2";
+         form["CANCELAMENTOITEMVALOR"] = "3,50";
+         string page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados adicionados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal(3.50m, Scalar($"SELECT CancelamentoItemValor FROM CancelamentoItem WHERE CancelamentoId = {Cancelamento} AND CancelamentoItemId = 1"));
+
+         form = Browser.Fields(web.Get());
+         form["CANCELAMENTOID"] = Cancelamento.ToString();
+         form["CANCELAMENTOITEMID"] = "1";
+         form = Browser.Fields(web.Post(form, "ESELECT."));
+         Assert.Equal("Caneta azul", form["CANCELAMENTOITEMPRODUTONOME"]);
+         form["CANCELAMENTOITEMSITUACAO"] = "C";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal("C", Scalar($"SELECT CancelamentoItemSituacao FROM CancelamentoItem WHERE CancelamentoId = {Cancelamento} AND CancelamentoItemId = 1"));
+
+         form = Browser.Fields(web.Get());
+         form["CANCELAMENTOID"] = "987654321";
+         form["CANCELAMENTOITEMID"] = "1";
+         form["CANCELAMENTOITEMPRODUTOID"] = Produto.ToString();
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Não existe 'Cancelamento'.", HttpUtility.HtmlDecode(page));
+         Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM CancelamentoItem WHERE CancelamentoId = 987654321"));
+      }
+      Scalar($"DELETE FROM CancelamentoItem WHERE CancelamentoId = {Cancelamento}");
+      Scalar($"DELETE FROM Cancelamento WHERE CancelamentoId = {Cancelamento}");
+   }
 }
