@@ -101,3 +101,12 @@ namespace GeneXus.Webservice { }
 namespace GeneXus.WWP { }
 namespace GeneXus.DataAccess { }
 namespace GeneXus.Async { }
+namespace Model { }
+namespace com.genexus.distributed { }
+namespace GeneXus.XMLSerialize { }
+namespace GeneXus.Webservices { }
+namespace GeneXus.WebRemoting { }
+namespace GeneXus.WebControls.SpaceWeb { }
+namespace GeneXus.SOAP { }
+namespace GeneXus.Web.Controls { }
+namespace GeneXus.Builder { }

@@ -118,6 +118,43 @@ public class CancelamentoTests
       context.CloseConnections();
    }
 
+   // cancelamento.aspx through the web host: a cancellation chosen by its key is shown with its
+   // looked-up transaction and reason, a change posted with Confirm is saved, and a malformed
+   // e-mail is refused with its message.
+   [Fact]
+   public void CancelamentoPage_ShowsRecordAndSavesPostedChange( )
+   {
+      Seed();
+      var context = new GxContext();
+      SdtCancelamento cancelamento = NewCancelamento(context);
+      cancelamento.gxTpr_Motivodevolucaoid = Motivo;
+      long id = Saved(cancelamento, context);
+      context.CloseConnections();
+
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/cancelamento.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["CANCELAMENTOID"] = id.ToString();
+         form = Browser.Fields(web.Post(form, "ESELECT."));
+         Assert.Equal(Transacao2.ToString(), form["CANCELAMENTOTRANSACAO2ID"]);
+         Assert.Equal("300", form["CANCELAMENTOTRANSACAO2TIPO"]);
+         Assert.Equal("Defeito", form["MOTIVODEVOLUCAODESCRICAO"]);
+
+         form["CANCELAMENTOOBSERVACAO"] = "Cliente desistiu";
+         string page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal("Cliente desistiu", Scalar($"SELECT CancelamentoObservacao FROM Cancelamento WHERE CancelamentoId = {id}"));
+
+         form = Browser.Fields(page);
+         form["CANCELAMENTOEMAIL"] = "cliente@";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("O valor de Email não coincide com o padrão especificado", HttpUtility.HtmlDecode(page));
+         Assert.Equal(DBNull.Value, Scalar($"SELECT CancelamentoEmail FROM Cancelamento WHERE CancelamentoId = {id}"));
+      }
+      Scalar($"DELETE FROM Cancelamento WHERE CancelamentoId = {id}");
+   }
+
    // cancelamentoitem.aspx through the web host: an item posted with Confirm is inserted with its
    // product looked up, a change to it is saved, and an item of a cancellation that does not
    // exist is refused with its message.

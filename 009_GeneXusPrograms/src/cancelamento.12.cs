@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
    /// Data-entry form for cancellations. IRequiresSessionState gives the handlers read and write
    /// access to ASP.NET session state during the request.
    /// </summary>
-   public class cancelamento : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class cancelamento : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Declares, for each screen event and field check, the handler that runs and the fields sent

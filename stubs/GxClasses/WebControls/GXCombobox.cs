@@ -1,40 +1,11 @@
-// Stand-in for the generator's runtime: a combo box: its items (value and description) and the
-// value chosen.
-using System.Collections.Generic;
-using System.Linq;
-using GeneXus.Utils;
-using Newtonsoft.Json;
+// Stand-in for the generator's runtime: a combo box, a list control with a name and its state.
 namespace GeneXus.WebControls
 {
-   public class GXCombobox
+   public class GXCombobox : GXWebListControl
    {
-      readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
-
       public string Name { get; set; } = "";
       public string WebTags { get; set; } = "";
-      public string CurrentValue { get; set; } = "";
       public int Visible { get; set; } = 1;
       public int Enabled { get; set; } = 1;
-      public int ItemCount => items.Count;
-      public IEnumerable<KeyValuePair<string, string>> Items => items;
-
-      public void addItem( string value, string description, int order )
-      {
-         items.Add(new KeyValuePair<string, string>(value, description));
-      }
-
-      /// <summary>The item equal to value (trailing blanks aside), else the first item.</summary>
-      public string getValidValue( string value )
-      {
-         foreach ( KeyValuePair<string, string> item in items )
-            if ( StringUtil.StrCmp(item.Key, value) == 0 )
-               return item.Key;
-         return items.Count > 0 ? items[0].Key : value;
-      }
-
-      public string ToJavascriptSource( )
-      {
-         return JsonConvert.SerializeObject(items.Select(i => new[] { i.Key, i.Value }));
-      }
    }
 }
