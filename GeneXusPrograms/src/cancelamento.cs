@@ -840,8 +840,7 @@ namespace GeneXus.Programs {
 			A794CancelamentoTransacao2Valor = 0;
 			A796CancelamentoTransacao2CupomProtocolo = "";
 			n796CancelamentoTransacao2CupomProtocolo = false;
-			// DateTime.MinValue stands for an empty date here; together with the false null flag, it
-			// is what VarsToRow13 passes on.
+			// DateTime.MinValue stands for an empty date here.
 			A799CancelamentoTransacao2CupomRegistroDataHora = (DateTime)(DateTime.MinValue);
 			n799CancelamentoTransacao2CupomRegistroDataHora = false;
 			A802CancelamentoTransacao2ParticipanteId = 0;
