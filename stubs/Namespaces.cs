@@ -3,6 +3,7 @@
 namespace Artech.Architecture.Common.Collections { }
 namespace Artech.Architecture.Common.Objects { }
 namespace Artech.Architecture.Common.Services { }
+namespace Artech.Security { }
 namespace EldeRen.Application { }
 namespace EldeRen.Cryptography { }
 namespace EldeRen.Data { }
@@ -26,7 +27,10 @@ namespace EldeRen.XML { }
 namespace GeneXus { }
 namespace GeneXus.Administration { }
 namespace GeneXus.Application { }
+namespace GeneXus.Artech.Mobile.Sanitation { }
+namespace GeneXus.Artech.Security { }
 namespace GeneXus.Cache { }
+namespace GeneXus.Caching { }
 namespace GeneXus.Configuration { }
 namespace GeneXus.Controller { }
 namespace GeneXus.Controls { }
@@ -38,6 +42,7 @@ namespace GeneXus.Data.NTier { }
 namespace GeneXus.Data.NTier.ADO { }
 namespace GeneXus.Data.Types { }
 namespace GeneXus.Db { }
+namespace GeneXus.Distributed { }
 namespace GeneXus.Encryption { }
 namespace GeneXus.Graphics { }
 namespace GeneXus.Http { }
@@ -60,6 +65,8 @@ namespace GeneXus.Reports { }
 namespace GeneXus.Resorces { }
 namespace GeneXus.Resources { }
 namespace GeneXus.Rest { }
+namespace GeneXus.SOAP { }
+namespace GeneXus.SOAP.Messages { }
 namespace GeneXus.Search { }
 namespace GeneXus.Security { }
 namespace GeneXus.Server { }
@@ -74,7 +81,9 @@ namespace GeneXus.Web.Security { }
 namespace GeneXus.Web.Session { }
 namespace GeneXus.WebControls { }
 namespace GeneXus.WebServices { }
+namespace GeneXus.Window { }
 namespace GeneXus.XML { }
+namespace GeneXus.Xml { }
 namespace com.genexus { }
 namespace GeneXus.Messages { }
 namespace GeneXus.Secure { }

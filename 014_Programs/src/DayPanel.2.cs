@@ -15,7 +15,8 @@ using GeneXus.WebControls;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 
-public partial class DayPanel : GXDataArea , System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class dia : GXDataArea , System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
    /// Runs after a key loads a record. It clears the confirmation step, so a new record is always
@@ -296,4 +297,5 @@ public partial class DayPanel : GXDataArea , System.Web.SessionState.IRequiresSe
       AssignProp("", false, cmbDiaAberto_Internalname, "Values", cmbDiaAberto.ToJavascriptSource(), true);
    }
 
+}
 }

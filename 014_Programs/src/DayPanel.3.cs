@@ -12,7 +12,8 @@ using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.WebControls;
 
-public partial class DayPanel : GXDataArea ,System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class dia : GXDataArea ,System.Web.SessionState.IRequiresSessionState
 {
 	public void Valid_Diaaberturaid( )
 	{
@@ -198,4 +199,5 @@ public partial class DayPanel : GXDataArea ,System.Web.SessionState.IRequiresSes
 		pr_default.close(14);
 		pr_default.close(15);
 	}
+}
 }

@@ -19,7 +19,8 @@ using GeneXus.XML;
 using GeneXus.Window;
 using System.Web.SessionState;
 
-public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class dia : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
   /// <summary>
   /// Resets every field to a known empty value, so nothing from an earlier request survives into
@@ -78,7 +79,7 @@ public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSes
     Z1472DiaFechamentoFim = (DateTime)(DateTime.MinValue);
     // Each buffer has exactly one element because the data provider fills one row at a time. A
     // fetch overwrites element 0 rather than appending.
-    Query156Ids = new long[1] ;
+    T00156_A127DiaId = new long[1] ;
     T00156_A733DiaData = new DateTime[] {DateTime.MinValue} ;
     T00156_A1442DiaCRO = new short[1] ;
     T00156_A1443DiaCRZ = new int[1] ;
@@ -135,8 +136,8 @@ public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSes
     T00157_A1471DiaAberturaTipo = new short[1] ;
     T00158_A1472DiaFechamentoFim = new DateTime[] {DateTime.MinValue} ;
     T00158_A1475DiaFechamentoTipo = new short[1] ;
-    Query159Ids = new long[1] ;
-    Query153Ids = new long[1] ;
+    T00159_A127DiaId = new long[1] ;
+    T00153_A127DiaId = new long[1] ;
     T00153_A733DiaData = new DateTime[] {DateTime.MinValue} ;
     T00153_A1442DiaCRO = new short[1] ;
     T00153_A1443DiaCRZ = new int[1] ;
@@ -173,9 +174,9 @@ public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSes
     T00153_A129DiaFechamentoId = new long[1] ;
     T00153_n129DiaFechamentoId = new bool[] {false} ;
     sMode41 = "";
-    Query1510Ids = new long[1] ;
-    Query1511Ids = new long[1] ;
-    Query152Ids = new long[1] ;
+    T001510_A127DiaId = new long[1] ;
+    T001511_A127DiaId = new long[1] ;
+    T00152_A127DiaId = new long[1] ;
     T00152_A733DiaData = new DateTime[] {DateTime.MinValue} ;
     T00152_A1442DiaCRO = new short[1] ;
     T00152_A1443DiaCRZ = new int[1] ;
@@ -211,7 +212,7 @@ public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSes
     T00152_A128DiaAberturaId = new long[1] ;
     T00152_A129DiaFechamentoId = new long[1] ;
     T00152_n129DiaFechamentoId = new bool[] {false} ;
-    Query1513Ids = new long[1] ;
+    T001513_A127DiaId = new long[1] ;
     T001516_A1470DiaAberturaInicio = new DateTime[] {DateTime.MinValue} ;
     T001516_A1471DiaAberturaTipo = new short[1] ;
     T001517_A1472DiaFechamentoFim = new DateTime[] {DateTime.MinValue} ;
@@ -221,7 +222,7 @@ public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSes
     T001518_A136TransacaoId = new long[1] ;
     T001519_A412TotalizadorId = new long[1] ;
     T001520_A25CaixaId = new long[1] ;
-    Query1521Ids = new long[1] ;
+    T001521_A127DiaId = new long[1] ;
     sDynURL = "";
     FormProcess = "";
     bodyStyle = "";
@@ -246,13 +247,13 @@ public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSes
     pr_default = new DataStoreProvider(context, new dia__default(),
        new Object[][] {
            new Object[] {
-          Query152Ids, T00152_A733DiaData, T00152_A1442DiaCRO, T00152_A1443DiaCRZ, T00152_A1444DiaCCF, T00152_A1445DiaCDC, T00152_A1446DiaGNF, T00152_A1447DiaGRG, T00152_A1448DiaCFD, T00152_A1449DiaCFC,
+          T00152_A127DiaId, T00152_A733DiaData, T00152_A1442DiaCRO, T00152_A1443DiaCRZ, T00152_A1444DiaCCF, T00152_A1445DiaCDC, T00152_A1446DiaGNF, T00152_A1447DiaGRG, T00152_A1448DiaCFD, T00152_A1449DiaCFC,
           T00152_A1450DiaNCN, T00152_A1451DiaDataFiscal, T00152_A1452DiaCupomInicial, T00152_A1453DiaCupomFinal, T00152_A1454DiaGTInicial, T00152_A1455DiaGTFinal, T00152_A1456DiaSituacao, T00152_A1457DiaAberto, T00152_n1457DiaAberto, T00152_A1458DiaVendaBruta,
           T00152_A1459DiaVendaLiquida, T00152_A1460DiaDescontos, T00152_A1461DiaCancelamentos, T00152_A1462DiaAcrescimos, T00152_A1463DiaDescontosISS, T00152_A1464DiaCancelamentosISS, T00152_A1465DiaAcrescimosISS, T00152_A1466DiaNaoFiscais, T00152_A1467DiaDescontosOPNF, T00152_A1468DiaCancelamentosOPNF,
           T00152_A1469DiaAcrescimosOPNF, T00152_A1476DiaObservacao, T00152_A1478DiaAssinatura, T00152_A128DiaAberturaId, T00152_A129DiaFechamentoId, T00152_n129DiaFechamentoId
           }
           , new Object[] {
-          Query153Ids, T00153_A733DiaData, T00153_A1442DiaCRO, T00153_A1443DiaCRZ, T00153_A1444DiaCCF, T00153_A1445DiaCDC, T00153_A1446DiaGNF, T00153_A1447DiaGRG, T00153_A1448DiaCFD, T00153_A1449DiaCFC,
+          T00153_A127DiaId, T00153_A733DiaData, T00153_A1442DiaCRO, T00153_A1443DiaCRZ, T00153_A1444DiaCCF, T00153_A1445DiaCDC, T00153_A1446DiaGNF, T00153_A1447DiaGRG, T00153_A1448DiaCFD, T00153_A1449DiaCFC,
           T00153_A1450DiaNCN, T00153_A1451DiaDataFiscal, T00153_A1452DiaCupomInicial, T00153_A1453DiaCupomFinal, T00153_A1454DiaGTInicial, T00153_A1455DiaGTFinal, T00153_A1456DiaSituacao, T00153_A1457DiaAberto, T00153_n1457DiaAberto, T00153_A1458DiaVendaBruta,
           T00153_A1459DiaVendaLiquida, T00153_A1460DiaDescontos, T00153_A1461DiaCancelamentos, T00153_A1462DiaAcrescimos, T00153_A1463DiaDescontosISS, T00153_A1464DiaCancelamentosISS, T00153_A1465DiaAcrescimosISS, T00153_A1466DiaNaoFiscais, T00153_A1467DiaDescontosOPNF, T00153_A1468DiaCancelamentosOPNF,
           T00153_A1469DiaAcrescimosOPNF, T00153_A1476DiaObservacao, T00153_A1478DiaAssinatura, T00153_A128DiaAberturaId, T00153_A129DiaFechamentoId, T00153_n129DiaFechamentoId
@@ -264,7 +265,7 @@ public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSes
           T00155_A1472DiaFechamentoFim, T00155_A1475DiaFechamentoTipo
           }
           , new Object[] {
-          Query156Ids, T00156_A733DiaData, T00156_A1442DiaCRO, T00156_A1443DiaCRZ, T00156_A1444DiaCCF, T00156_A1445DiaCDC, T00156_A1446DiaGNF, T00156_A1447DiaGRG, T00156_A1448DiaCFD, T00156_A1449DiaCFC,
+          T00156_A127DiaId, T00156_A733DiaData, T00156_A1442DiaCRO, T00156_A1443DiaCRZ, T00156_A1444DiaCCF, T00156_A1445DiaCDC, T00156_A1446DiaGNF, T00156_A1447DiaGRG, T00156_A1448DiaCFD, T00156_A1449DiaCFC,
           T00156_A1450DiaNCN, T00156_A1451DiaDataFiscal, T00156_A1452DiaCupomInicial, T00156_A1453DiaCupomFinal, T00156_A1454DiaGTInicial, T00156_A1455DiaGTFinal, T00156_A1456DiaSituacao, T00156_A1457DiaAberto, T00156_n1457DiaAberto, T00156_A1458DiaVendaBruta,
           T00156_A1459DiaVendaLiquida, T00156_A1460DiaDescontos, T00156_A1461DiaCancelamentos, T00156_A1462DiaAcrescimos, T00156_A1463DiaDescontosISS, T00156_A1464DiaCancelamentosISS, T00156_A1465DiaAcrescimosISS, T00156_A1466DiaNaoFiscais, T00156_A1467DiaDescontosOPNF, T00156_A1468DiaCancelamentosOPNF,
           T00156_A1469DiaAcrescimosOPNF, T00156_A1470DiaAberturaInicio, T00156_A1471DiaAberturaTipo, T00156_A1472DiaFechamentoFim, T00156_A1475DiaFechamentoTipo, T00156_A1476DiaObservacao, T00156_A1478DiaAssinatura, T00156_A128DiaAberturaId, T00156_A129DiaFechamentoId, T00156_n129DiaFechamentoId
@@ -276,18 +277,18 @@ public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSes
           T00158_A1472DiaFechamentoFim, T00158_A1475DiaFechamentoTipo
           }
           , new Object[] {
-          Query159Ids
+          T00159_A127DiaId
           }
           , new Object[] {
-          Query1510Ids
+          T001510_A127DiaId
           }
           , new Object[] {
-          Query1511Ids
+          T001511_A127DiaId
           }
           , new Object[] {
           }
           , new Object[] {
-          Query1513Ids
+          T001513_A127DiaId
           }
           , new Object[] {
           }
@@ -309,7 +310,7 @@ public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSes
           T001520_A25CaixaId
           }
           , new Object[] {
-          Query1521Ids
+          T001521_A127DiaId
           }
        }
     );
@@ -333,4 +334,5 @@ public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSes
     // taken only here in initialize.
     Gx_date = DateTimeUtil.Today( context);
      }
+}
 }

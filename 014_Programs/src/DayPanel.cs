@@ -46,7 +46,8 @@ using System.Runtime.Caching;
 using System.Data.Common;
 
 
-public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState {
+namespace GeneXus.Programs {
+public partial class dia : GXDataArea, System.Web.SessionState.IRequiresSessionState {
       public override string GetPgmdesc() {
          return "Dia" ;
       }
@@ -426,4 +427,5 @@ public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSes
       protected void dynload_actions( )
       {
       }
+}
 }

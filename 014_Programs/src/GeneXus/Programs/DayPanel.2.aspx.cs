@@ -12,7 +12,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
-   public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class dia : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Runs before a day is deleted. It refreshes the derived display values, then blocks the

@@ -14,7 +14,7 @@ using GeneXus.Db;
 using GeneXus.Http;
 
 namespace GeneXus.Programs {
-	public partial class DayPanel : GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class dia : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Validates the extended table for the current day: range checks on the status fields,

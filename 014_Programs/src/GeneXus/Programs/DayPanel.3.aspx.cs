@@ -15,7 +15,7 @@ using System.Web.UI;
 
 namespace GeneXus.Programs
 {
-	public partial class DayPanel : GXDataArea, IRequiresSessionState
+	public partial class dia : GXDataArea, IRequiresSessionState
 	{
 		/// <summary>
 		/// Fills the four drop-downs for the day record and brings the bound attributes into line

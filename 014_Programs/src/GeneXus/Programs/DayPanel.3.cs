@@ -3,7 +3,7 @@ using System.Web.UI;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-   public partial class DayPanel : GeneXus.Http.GXDataArea
+   public partial class dia : GeneXus.Http.GXDataArea
                       , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

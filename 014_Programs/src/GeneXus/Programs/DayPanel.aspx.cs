@@ -13,7 +13,7 @@ using GeneXus.Application;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs {
-   public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class dia : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void INITENV( )
       {
@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
       /// Standalone entry point: it creates its own context, loads the data stores and marks the
       /// page as main.
       /// </summary>
-      public DayPanel( )
+      public dia( )
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
       /// Hosted use: the caller's context is shared and the page is not main. Data stores are not
       /// loaded and no theme is set here.
       /// </summary>
-      public DayPanel( IGxContext context )
+      public dia( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -622,9 +622,9 @@ namespace GeneXus.Programs {
       private IDataStoreProvider pr_default ;
       private DateTime[] T00158_A1472DiaFechamentoFim ;
       private short[] T00158_A1475DiaFechamentoTipo ;
-      private long[] Query1510Ids ;
-      private long[] Query1511Ids ;
-      private long[] Query156Ids ;
+      private long[] T001510_A127DiaId ;
+      private long[] T001511_A127DiaId ;
+      private long[] T00156_A127DiaId ;
       private DateTime[] T00156_A733DiaData ;
       private short[] T00156_A1442DiaCRO ;
       private int[] T00156_A1443DiaCRZ ;
@@ -670,13 +670,13 @@ namespace GeneXus.Programs {
       private short[] T00155_A1475DiaFechamentoTipo ;
       private DateTime[] T00157_A1470DiaAberturaInicio ;
       private short[] T00157_A1471DiaAberturaTipo ;
-      private long[] Query159Ids ;
-      private long[] Query1513Ids ;
+      private long[] T00159_A127DiaId ;
+      private long[] T001513_A127DiaId ;
       private DateTime[] T001516_A1470DiaAberturaInicio ;
       private short[] T001516_A1471DiaAberturaTipo ;
       private DateTime[] T001517_A1472DiaFechamentoFim ;
       private short[] T001517_A1475DiaFechamentoTipo ;
-      private long[] Query153Ids ;
+      private long[] T00153_A127DiaId ;
       private DateTime[] T00153_A733DiaData ;
       private short[] T00153_A1442DiaCRO ;
       private int[] T00153_A1443DiaCRZ ;
@@ -712,7 +712,7 @@ namespace GeneXus.Programs {
       private long[] T00153_A128DiaAberturaId ;
       private long[] T00153_A129DiaFechamentoId ;
       private bool[] T00153_n129DiaFechamentoId ;
-      private long[] Query152Ids ;
+      private long[] T00152_A127DiaId ;
       private DateTime[] T00152_A733DiaData ;
       private short[] T00152_A1442DiaCRO ;
       private int[] T00152_A1443DiaCRZ ;
@@ -751,7 +751,7 @@ namespace GeneXus.Programs {
       private long[] T001518_A136TransacaoId ;
       private long[] T001519_A412TotalizadorId ;
       private long[] T001520_A25CaixaId ;
-      private long[] Query1521Ids ;
+      private long[] T001521_A127DiaId ;
    }
 
 }

@@ -23,7 +23,7 @@ using GeneXus.Drawing;
 using GeneXus.Xml;
 namespace GeneXus.Programs
 {
-	public partial class DayPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class dia : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
       	protected void standaloneStartupServer( )
       	{

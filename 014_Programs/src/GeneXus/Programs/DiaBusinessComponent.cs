@@ -11,13 +11,13 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-public class DiaBusinessComponent : GXHttpHandler, IGxSilentTrn
+public class dia_bc : GXHttpHandler, IGxSilentTrn
 {
 	/// <summary>
 	/// This standalone constructor creates and owns its own context and data stores. The other
 	/// constructor borrows the caller's context.
 	/// </summary>
-	public DiaBusinessComponent( )
+	public dia_bc( )
 	{
 		context = new GxContext(  );
 		DataStoreUtil.LoadDataStores( context);
@@ -26,7 +26,7 @@ public class DiaBusinessComponent : GXHttpHandler, IGxSilentTrn
 		context.SetDefaultTheme("BackOfficeDS", true);
 	}
 
-	public DiaBusinessComponent( IGxContext context )
+	public dia_bc( IGxContext context )
 	{
 		this.context = context;
 		IsMain = false;

@@ -3,7 +3,7 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {
-	public partial class DayPanel : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class dia : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void fix_multi_value_controls( )
 		{
