@@ -91,3 +91,6 @@ namespace GeneXus.Messaging.Common { }
 namespace GeneXus.Storage.Azure { }
 namespace GeneXus.Storage.GCP { }
 namespace GeneXus.Workers { }
+namespace com.genexus.webpanels { }
+namespace GeneXus.XMLSerialize { }
+namespace GeneXus.Programs.Common { }
