@@ -91,3 +91,11 @@ namespace GeneXus.Messaging.Common { }
 namespace GeneXus.Storage.Azure { }
 namespace GeneXus.Storage.GCP { }
 namespace GeneXus.Workers { }
+namespace GeneXus.Http.GHttpClient { }
+namespace GeneXus.Http.HttpRequest.Exceptions { }
+namespace GeneXus.Http.Server.Azure { }
+namespace GeneXus.Mail.Core { }
+namespace GeneXus.Preferences { }
+namespace GeneXus.Programs.Common { }
+namespace GeneXus.Programs.Manager { }
+namespace GeneXus.Providers { }

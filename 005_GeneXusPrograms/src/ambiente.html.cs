@@ -10,7 +10,7 @@ namespace GeneXus.Programs
    /// Web form for the terminal setup record. Each attribute field (A-prefixed) has a matching
    /// control here, and the page must keep the two in step.
    /// </summary>
-   public class ambiente : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class ambiente : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Builds every drop-down list and checkbox, then normalizes each current attribute value
