@@ -103,3 +103,10 @@ namespace GeneXus.Workers { }
 namespace com.genexus.webpanels { }
 namespace GeneXus.XMLSerialize { }
 namespace GeneXus.Programs.Common { }
+namespace GeneXus.Http.GHttpClient { }
+namespace GeneXus.Http.HttpRequest.Exceptions { }
+namespace GeneXus.Http.Server.Azure { }
+namespace GeneXus.Mail.Core { }
+namespace GeneXus.Preferences { }
+namespace GeneXus.Programs.Manager { }
+namespace GeneXus.Providers { }
