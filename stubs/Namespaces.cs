@@ -119,3 +119,10 @@ namespace GeneXus.Web.Controls { }
 namespace GeneXus.Builder { }
 namespace com.genexus.webpanels { }
 namespace GeneXus.Programs.Common { }
+namespace GeneXus.Http.GHttpClient { }
+namespace GeneXus.Http.HttpRequest.Exceptions { }
+namespace GeneXus.Http.Server.Azure { }
+namespace GeneXus.Mail.Core { }
+namespace GeneXus.Preferences { }
+namespace GeneXus.Programs.Manager { }
+namespace GeneXus.Providers { }
