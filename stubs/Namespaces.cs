@@ -72,7 +72,9 @@ namespace GeneXus.Web { }
 namespace GeneXus.Web.Notifications { }
 namespace GeneXus.Web.Security { }
 namespace GeneXus.Web.Session { }
+namespace GeneXus.Web.Usercontrols { }
 namespace GeneXus.WebControls { }
+namespace GeneXus.Webpanels { }
 namespace GeneXus.WebServices { }
 namespace GeneXus.XML { }
 namespace com.genexus { }

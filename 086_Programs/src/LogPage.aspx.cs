@@ -15,8 +15,8 @@ using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Security;
 using GeneXus.Programs;
-
-public partial class LogPage : GXDataArea, IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class log : GXDataArea, IRequiresSessionState
 {
    /// <summary>
    /// Puts every field into a known non-null state before a request is handled: strings empty,
@@ -201,5 +201,7 @@ public partial class LogPage : GXDataArea, IRequiresSessionState
       A2872LogDataHora =  DateTimeUtil.Now( context) ;
       i2872LogDataHora =  DateTimeUtil.Now( context) ;
    }
+
+}
 
 }

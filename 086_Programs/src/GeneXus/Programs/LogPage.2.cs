@@ -6,7 +6,7 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
-   public partial class LogPage : GXDataArea, IRequiresSessionState
+   public partial class log : GXDataArea, IRequiresSessionState
    {
       /// <summary>
       /// This fills each drop-down with its fixed code and label pairs, then passes the attribute's

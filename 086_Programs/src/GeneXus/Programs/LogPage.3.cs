@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
-   public partial class LogPage : GXDataArea
+   public partial class log : GXDataArea
    {
       protected void AfterKeyLoadScreen( )
       {

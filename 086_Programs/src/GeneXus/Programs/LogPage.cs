@@ -14,9 +14,9 @@ using GeneXus.WebControls;
 using GeneXus.Web.Usercontrols;
 using GeneXus.Webpanels;
 namespace GeneXus.Programs {
-   public partial class LogPage : GXDataArea, IRequiresSessionState
+   public partial class log : GXDataArea, IRequiresSessionState
    {
-      public LogPage( )
+      public log( )
       {
          // The parameterless constructor builds its own context, loads the data stores and marks
          // the page as the entry point. It also sets the back-office theme.
@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("BackOfficeDS", true);
       }
 
-      public LogPage( IGxContext context )
+      public log( IGxContext context )
       {
          // When called from another object, the page shares the caller's context and is not the
          // entry point. No theme is set here.
