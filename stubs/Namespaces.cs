@@ -26,6 +26,7 @@ namespace EldeRen.XML { }
 namespace GeneXus { }
 namespace GeneXus.Administration { }
 namespace GeneXus.Application { }
+namespace GeneXus.Artech.Procedure.Providers { }
 namespace GeneXus.Cache { }
 namespace GeneXus.Configuration { }
 namespace GeneXus.Controller { }
@@ -76,6 +77,7 @@ namespace GeneXus.WebControls { }
 namespace GeneXus.WebServices { }
 namespace GeneXus.XML { }
 namespace com.genexus { }
+namespace Jayrock.Json { }
 namespace GeneXus.Messages { }
 namespace GeneXus.Secure { }
 namespace GeneXus.Threading { }

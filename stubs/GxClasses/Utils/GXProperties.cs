@@ -17,5 +17,24 @@ namespace GeneXus.Utils
       }
 
       public int Count => items.Count;
+
+      public void Add( string name, string value )
+      {
+         items[name] = value;
+      }
+
+      /// <summary>The values in the order first set, each as name=value on its own line.</summary>
+      public override string ToString( )
+      {
+         System.Text.StringBuilder sb = new System.Text.StringBuilder();
+         foreach ( System.Collections.DictionaryEntry e in items )
+            sb.Append(e.Key).Append('=').Append(e.Value).Append('\n');
+         return sb.ToString();
+      }
+
+      public string ToJSonString( )
+      {
+         return Newtonsoft.Json.JsonConvert.SerializeObject(items);
+      }
    }
 }

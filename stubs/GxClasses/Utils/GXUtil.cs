@@ -33,6 +33,29 @@ namespace GeneXus.Utils
          Console.Error.WriteLine(message);
       }
 
+      public static void WriteLogError( string message )
+      {
+         Console.Error.WriteLine(message);
+      }
+
+      public static void WriteLogInfo( string message )
+      {
+         Console.Error.WriteLine(message);
+      }
+
+      /// <summary>The keyed hash (HMAC-SHA256, hex) with which a page signs the hidden values that the browser must send back unchanged.</summary>
+      public static string GetEncryptedHash( string value, string key )
+      {
+         using ( var h = new System.Security.Cryptography.HMACSHA256(Encoding.UTF8.GetBytes(key ?? "")) )
+            return BitConverter.ToString(h.ComputeHash(Encoding.UTF8.GetBytes(value ?? ""))).Replace("-", "");
+      }
+
+      /// <summary>True when hash is the keyed hash of value: the signed hidden values came back unchanged.</summary>
+      public static bool CheckEncryptedHash( string value, string hash, string key )
+      {
+         return string.Equals(GetEncryptedHash(value, key), hash, StringComparison.OrdinalIgnoreCase);
+      }
+
       /// <summary>Writes a caption and a value to the program's debug log (standard error).</summary>
       public static void WriteLogRaw( string caption, Object value )
       {

@@ -107,6 +107,12 @@ namespace GeneXus.Utils
          return DateTime.TryParseExact(s, new[] { "dd/MM/yyyy HH:mm:ss", "dd/MM/yyyy HH:mm", "dd/MM/yyyy", "dd/MM/yy HH:mm" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : DateTime.MinValue;
       }
 
+      /// <summary>A date and time as CToT reads it; the stand-in knows one date format (day/month/year).</summary>
+      public DateTime CToT( string value, int dateFormat )
+      {
+         return CToT(value);
+      }
+
       /// <summary>1 when value is a date (or blank) as CToD reads it, else 0.</summary>
       public int VCDate( string value, int dateFormat )
       {
