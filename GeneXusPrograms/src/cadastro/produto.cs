@@ -961,10 +961,6 @@ namespace GeneXus.Programs.cadastro {
 			AssignAttri("", false, "Gx_mode", Gx_mode);
 		}
 
-		/// <summary>
-		/// Refuses to delete a product that other rows name: cursors 21 to 38 look for a row of each
-		/// table that refers to it.
-		/// </summary>
 		protected void OnDeleteControls38113( )
 		{
 			standaloneModal( ) ;
@@ -981,18 +977,150 @@ namespace GeneXus.Programs.cadastro {
 			}
 			if ( AnyError == 0 )
 			{
-				string[] referencias = {"Item de venda", "Saldo", "Promoção", "Preço", "Lote", "Item do kit", "Kit", "Imposto por UF", "Imposto por cidade", "Gatilho de produto", "Gatilho de aplicação", "EAN", "Item do kit no documento", "Item do documento", "Configuração", "Item do cancelamento", "Autorização", "Adicional de produto"};
-				for ( int cursor = 21 ; cursor <= 38 ; cursor++ )
+				/* Using cursor T003823 */
+				pr_default.execute(21, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(21) != 101) )
 				{
-					/* Using cursors T003823 to T003840 */
-					pr_default.execute(cursor, new Object[] {A354ProdutoId});
-					if ( (pr_default.getStatus(cursor) != 101) )
-					{
-						GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {referencias[cursor-21]}), "CannotDeleteReferencedRecord", 1, "");
-						AnyError = 1;
-					}
-					pr_default.close(cursor);
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Item de venda"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
 				}
+				pr_default.close(21);
+				/* Using cursor T003824 */
+				pr_default.execute(22, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(22) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Saldo"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(22);
+				/* Using cursor T003825 */
+				pr_default.execute(23, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(23) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Promoção"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(23);
+				/* Using cursor T003826 */
+				pr_default.execute(24, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(24) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Preço"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(24);
+				/* Using cursor T003827 */
+				pr_default.execute(25, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(25) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Lote"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(25);
+				/* Using cursor T003828 */
+				pr_default.execute(26, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(26) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Item do kit"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(26);
+				/* Using cursor T003829 */
+				pr_default.execute(27, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(27) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Kit"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(27);
+				/* Using cursor T003830 */
+				pr_default.execute(28, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(28) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Imposto por UF"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(28);
+				/* Using cursor T003831 */
+				pr_default.execute(29, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(29) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Imposto por cidade"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(29);
+				/* Using cursor T003832 */
+				pr_default.execute(30, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(30) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Gatilho de produto"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(30);
+				/* Using cursor T003833 */
+				pr_default.execute(31, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(31) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Gatilho de aplicação"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(31);
+				/* Using cursor T003834 */
+				pr_default.execute(32, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(32) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"EAN"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(32);
+				/* Using cursor T003835 */
+				pr_default.execute(33, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(33) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Item do kit no documento"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(33);
+				/* Using cursor T003836 */
+				pr_default.execute(34, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(34) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Item do documento"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(34);
+				/* Using cursor T003837 */
+				pr_default.execute(35, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(35) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Configuração"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(35);
+				/* Using cursor T003838 */
+				pr_default.execute(36, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(36) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Item do cancelamento"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(36);
+				/* Using cursor T003839 */
+				pr_default.execute(37, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(37) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Autorização"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(37);
+				/* Using cursor T003840 */
+				pr_default.execute(38, new Object[] {A354ProdutoId});
+				if ( (pr_default.getStatus(38) != 101) )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Adicional de produto"}), "CannotDeleteReferencedRecord", 1, "");
+					AnyError = 1;
+				}
+				pr_default.close(38);
 			}
 		}
 
