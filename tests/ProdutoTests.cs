@@ -69,6 +69,11 @@ public class ProdutoTests
          Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
          Assert.Equal("ARROZ INTEGRAL", Scalar($"SELECT ProdutoNome FROM Produto WHERE ProdutoId = {Produto}"));
          Assert.Equal("ARROZ INTEGRAL", Scalar($"SELECT ProdutoLista FROM Produto WHERE ProdutoId = {Produto}"));
+
+         // The product's display link shows it saved, read-only.
+         page = new Browser("http://127.0.0.1:" + host.Port + $"/cadastro.produto.aspx?viewer&ProdutoId={Produto}").Get();
+         Assert.Equal("ARROZ INTEGRAL", Browser.Fields(page)["PRODUTONOME"]);
+         Assert.Contains("\"Mode\":\"DSP\"", Browser.Fields(page)["GXState"]);
       }
    }
 

@@ -75,6 +75,9 @@ namespace GeneXus.Http
          if ( parms == null )
          {
             string query = Request?.Url.Query.TrimStart('?') ?? "";
+            // Named parameters (read by GetPar) follow the positional ones after an '&'.
+            if ( query.IndexOf('&') >= 0 )
+               query = query.Substring(0, query.IndexOf('&'));
             parms = query.Length == 0 ? new string[0] : query.Split(',');
          }
          return nextPar < parms.Length ? HttpUtility.UrlDecode(parms[nextPar++]) : "";
