@@ -242,12 +242,152 @@ CREATE TABLE Adicional (
    PRIMARY KEY (AdicionalId)
 );
 
--- Ambiente: read by the SQL of dpobterecfatual, obtercnpjfilial, obterinstalacao,
--- obternumeroseriecriptografado.
+-- Ambiente: the terminal's environment (record 1), written by the ambiente form (ambiente.aspx)
+-- and read by the SQL of dpobterecfatual, obtercnpjfilial, obterinstalacao,
+-- obternumeroseriecriptografado. Its last pinpad load and its accesses are rows of Transacao.
 CREATE TABLE Ambiente (
-   AmbienteId          bigint,
-   AmbienteNumeroSerie varchar(30),
-   AmbienteInstalacao  smallint,
+   AmbienteId                            bigint,
+   AmbienteLaboratorioCargaResumida      boolean,
+   AmbienteConfiguracaoDataHoraAlteracao timestamp,
+   AmbienteBlocosProdutos                integer,
+   AmbienteBlocosParticipantes           integer,
+   AmbienteBlocosDemais                  integer,
+   AmbienteGaveta                        smallint,
+   AmbienteCargaParticipante             smallint,
+   AmbienteCNPJInstalacao                varchar,
+   AmbienteVerificadoPDV                 boolean,
+   AmbienteNovoPDV                       boolean,
+   AmbienteRFID                          smallint,
+   AmbientePortaRFID                     smallint,
+   AmbienteHostRFID                      varchar,
+   AmbientePortaSAT                      smallint,
+   AmbienteHostSAT                       varchar,
+   AmbienteDataMaximaTrace               timestamp,
+   AmbienteViasNotaManual                smallint,
+   AmbienteChaveBanco                    varchar,
+   AmbienteIdCSRT                        bigint,
+   AmbienteCSRT                          varchar,
+   AmbienteBaseForcadaLaboratorio        boolean,
+   AmbienteMinutosDelayCarga             smallint,
+   AmbienteHorasRetroagirCarga           smallint,
+   AmbienteAutoAtendimento               boolean,
+   AmbienteAssinatura                    varchar,
+   AmbientePortaPinPad                   smallint,
+   AmbienteEmpresaResponsavel            smallint,
+   AmbienteSinaleiraUtiliza              boolean,
+   AmbienteSinaleiraPorta                smallint,
+   AmbienteSinaleiraVelocidade           smallint,
+   AmbienteSinaleiraBitDados             smallint,
+   AmbienteSinaleiraBitParidade          smallint,
+   AmbienteSinaleiraStop                 smallint,
+   AmbienteSinaleiraTimeout              smallint,
+   AmbienteSerialUtiliza                 boolean,
+   AmbienteSerialPorta                   smallint,
+   AmbienteSerialVelocidade              smallint,
+   AmbienteSerialBitDados                smallint,
+   AmbienteSerialBitParidade             smallint,
+   AmbienteSerialStop                    smallint,
+   AmbienteSerialTimeout                 smallint,
+   AmbienteSerialSufixo                  varchar,
+   AmbienteSerialUtilizaFila             boolean,
+   AmbienteImpressoraA4Utiliza           boolean,
+   AmbienteImpressoraA4Nome              varchar,
+   AmbienteImpressoraA4NumeroCopias      smallint,
+   AmbienteUltimaCargaIncremental        timestamp,
+   AmbienteUltimaCargaPinPadId           bigint,
+   AmbienteUltimoAcessoId                bigint,
+   AmbienteAcessoAtualId                 bigint,
+   AmbienteInstalacao                    smallint,
+   AmbienteUltimoCOO                     integer,
+   AmbienteUltimaOS                      integer,
+   AmbienteUltimaDAV                     integer,
+   AmbienteVersaoBase                    smallint,
+   AmbienteVersaoAtual                   smallint,
+   AmbienteUltimaVerificacaoVersao       timestamp,
+   AmbienteUltimoUpgrade                 timestamp,
+   AmbienteChaveUpgrade                  varchar,
+   AmbientePrimeiraCarga                 timestamp,
+   AmbienteUltimaCarga                   timestamp,
+   AmbienteUltimaCargaFim                timestamp,
+   AmbienteUltimaTabelaAtualizada        smallint,
+   AmbienteUltimaCargaProdutos           smallint,
+   AmbienteUltimaCargaPrecos             smallint,
+   AmbienteUltimaCargaLotes              smallint,
+   AmbienteUltimaCargaParticipantes      smallint,
+   AmbienteUltimaCargaConfiguracao       smallint,
+   AmbienteUltimaCargaSaldos             timestamp,
+   AmbienteIntervaloSincronia            smallint,
+   AmbienteOnline                        boolean,
+   AmbienteAcessoAtualCommit             timestamp,
+   AmbienteAcessoInicialCommit           timestamp,
+   AmbienteMaximoCaracteresTitulo        smallint,
+   AmbienteMaximoCaracteresSubTitulo     varchar,
+   AmbienteTouch                         boolean,
+   AmbienteTecladoVirtual                boolean,
+   AmbientePrincipal                     smallint,
+   AmbienteLinhasGridDuplo               smallint,
+   AmbienteLinhasGridSimples             smallint,
+   AmbienteRegimeFiscal                  smallint,
+   AmbienteTipoVendaIdeal                smallint,
+   AmbienteTipoVendaSecundario           smallint,
+   AmbienteImpressoraModelo              smallint,
+   AmbienteImpressoraPorta               smallint,
+   AmbienteImpressoraVelocidade          smallint,
+   AmbienteImpressoraTimeOut             smallint,
+   AmbienteNumeroSerie                   varchar(30),
+   AmbienteNumeroSerieOrigem             varchar,
+   AmbienteTerminalOrigem                varchar,
+   AmbienteCMC7Modelo                    smallint,
+   AmbienteCMC7Porta                     smallint,
+   AmbienteCMC7Velocidade                smallint,
+   AmbienteCMC7BitDados                  smallint,
+   AmbienteCMC7BitParidade               smallint,
+   AmbienteCMC7BitStop                   smallint,
+   AmbienteCMC7TimeOut                   smallint,
+   AmbienteChequeModelo                  smallint,
+   AmbienteChequePorta                   smallint,
+   AmbienteChequeVelocidade              smallint,
+   AmbienteChequeBitDados                smallint,
+   AmbienteChequeBitParidade             smallint,
+   AmbienteChequeBitStop                 smallint,
+   AmbienteChequeTimeOut                 smallint,
+   AmbienteBalancaModelo                 smallint,
+   AmbienteBalancaPorta                  smallint,
+   AmbienteBalancaVelocidade             smallint,
+   AmbienteBalancaBitDados               smallint,
+   AmbienteBalancaBitParidade            smallint,
+   AmbienteBalancaBitStop                smallint,
+   AmbienteBalancaTimeOut                smallint,
+   AmbienteBalancaSacolaModelo           smallint,
+   AmbienteBalancaSacolaPorta            smallint,
+   AmbienteBalancaSacolaVelocidade       smallint,
+   AmbienteBalancaSacolaBitDados         smallint,
+   AmbienteBalancaSacolaBitParidade      smallint,
+   AmbienteBalancaSacolaBitStop          smallint,
+   AmbienteBalancaSacolaTimeOut          smallint,
+   AmbienteConsoleAbrir                  boolean,
+   AmbienteServidorNome                  varchar,
+   AmbienteServidorPorta                 smallint,
+   AmbienteServidorTimeoutCarga          smallint,
+   AmbienteServidorTimeoutConsultas      smallint,
+   AmbienteECF                           varchar,
+   AmbienteEnvioAlertas                  smallint,
+   AmbienteUltimoEnvioAlertas            timestamp,
+   AmbienteCortarPapel                   boolean,
+   AmbienteConsultaDataSefaz             timestamp,
+   AmbienteDiferencaDataSefaz            bigint,
+   AmbienteToken                         varchar,
+   AmbienteTokenId                       varchar,
+   AmbienteSenhaCertificado              varchar,
+   AmbienteTabelasImportadas             varchar,
+   AmbienteRotaFiscal                    smallint,
+   AmbienteMiddleIdBanco                 bigint,
+   AmbienteMiddleIdFiscal                bigint,
+   AmbienteMiddleIdSAT                   bigint,
+   AmbienteMiddleErrosBanco              varchar,
+   AmbienteMiddleErrosFiscal             varchar,
+   AmbienteWsLocalPorta                  smallint,
+   AmbienteLaboratorioCidadeId           smallint,
    PRIMARY KEY (AmbienteId)
 );
 
@@ -391,7 +531,7 @@ CREATE TABLE ECF (
    PRIMARY KEY (ECFId)
 );
 
--- Endereco: read by the SQL of dplandatecdereco, dpobterdocumento, dpobterfilial.
+-- Endereco: read by the SQL of cancelamento_bc, dplandatecdereco, dpobterdocumento, dpobterfilial.
 CREATE TABLE Endereco (
    ParticipanteId         bigint,
    EnderecoId             smallint,
@@ -409,6 +549,8 @@ CREATE TABLE Endereco (
    EnderecoTipoEnderecoId bigint,
    EnderecoLogradouro     varchar(20),
    EnderecoCodigoIBGE     bigint,
+   EnderecoChave          varchar(20),
+   EnderecoLocalInclusao  varchar(20),
    PRIMARY KEY (ParticipanteId, EnderecoId)
 );
 
@@ -684,8 +826,8 @@ CREATE TABLE Plano (
    PRIMARY KEY (PlanoId)
 );
 
--- Produto: read and written by the SQL of cadastro.produto. New products take their key from the
--- identity (currval('public.ProdutoId')).
+-- Produto: read and written by the SQL of cadastro.produto, read by cancelamentoitem. New products
+-- take their key from the identity (currval('public.ProdutoId')).
 CREATE TABLE Produto (
    ProdutoId                                  bigint GENERATED BY DEFAULT AS IDENTITY (SEQUENCE NAME ProdutoId),
    ProdutoLista                               varchar(80),
@@ -865,7 +1007,7 @@ CREATE TABLE TipoEntrega (
    PRIMARY KEY (TipoEntregaId)
 );
 
--- VendaItem, Saldo, Promocao, Preco, Lote, Kit, ImpostoUF, ImpostoCidade, GatilhoProduto,
+-- VendaItem, Saldo, Promocao, Preco, Kit, ImpostoUF, ImpostoCidade, GatilhoProduto,
 -- GatilhoAplicacao, EAN, Configuracao, AdicionalProduto: the rows that name a product, which
 -- cadastro.produto looks for before it deletes one.
 CREATE TABLE VendaItem (
@@ -890,12 +1032,6 @@ CREATE TABLE Preco (
    PrecoId        bigint,
    PrecoProdutoId bigint,
    PRIMARY KEY (PrecoId)
-);
-
-CREATE TABLE Lote (
-   LoteId        bigint,
-   LoteProdutoId bigint,
-   PRIMARY KEY (LoteId)
 );
 
 CREATE TABLE Kit (
@@ -948,8 +1084,9 @@ CREATE TABLE AdicionalProduto (
 );
 
 -- Cupom: the printed receipts of the transactions (counters of the fiscal printer, print
--- attempts, protocol and signature), read and written by the SQL of cupom and cupom_bc; Transacao
--- (TransacaoCupomId) and Financeiro (FinanceiroCupomId) point at them.
+-- attempts, protocol and signature), read and written by the SQL of cupom and cupom_bc, read by
+-- cancelamento and cancelamento_bc; Transacao (TransacaoCupomId) and Financeiro
+-- (FinanceiroCupomId) point at them.
 CREATE TABLE Cupom (
    CupomId               bigint GENERATED BY DEFAULT AS IDENTITY (SEQUENCE NAME CupomId),
    CupomImpressoes       smallint,
@@ -985,6 +1122,72 @@ CREATE TABLE Totalizador (
    TotalizadorId bigint,
    DiaId         bigint,
    PRIMARY KEY (TotalizadorId)
+);
+
+-- Cancelamento: written by cancelamento_bc and the form cancelamento.aspx (a cancellation or
+-- return of a sale: the cancelling transaction CancelamentoTransacao2Id, the cancelled one
+-- CancelamentoTransacaoId, the return reason and the customer's address); its key is an identity.
+CREATE TABLE Cancelamento (
+   CancelamentoId                    bigint GENERATED BY DEFAULT AS IDENTITY (SEQUENCE NAME CancelamentoId),
+   CancelamentoNumero                bigint,
+   CancelamentoBonus                 integer,
+   CancelamentoTransacaoTipo         smallint,
+   CancelamentoMulta                 numeric(14,2),
+   CancelamentoValor                 numeric(14,2),
+   CancelamentoObservacao            text,
+   CancelamentoEmail                 varchar(100),
+   CancelamentoDDD                   varchar(3),
+   CancelamentoTelefone              varchar(10),
+   CancelamentoSituacao              varchar(1),
+   CancelamentoSefaz                 varchar(1),
+   CancelamentoParticipanteDocumento varchar(14),
+   CancelamentoParticipanteNome      varchar(64),
+   CancelamentoChaveAcesso           varchar(44),
+   CancelamentoNumeroCFSAT           integer,
+   CancelamentoAssinatura            varchar(50),
+   MotivoDevolucaoId                 bigint,
+   CancelamentoTransacao2Id          bigint,
+   CancelamentoTransacaoId           bigint,
+   CancelamentoParticipanteId        bigint,
+   CancelamentoEnderecoId            smallint,
+   PRIMARY KEY (CancelamentoId)
+);
+
+-- CancelamentoItem: written by the form cancelamentoitem.aspx, read by cancelamento_bc (a
+-- cancellation with items is not deleted).
+CREATE TABLE CancelamentoItem (
+   CancelamentoId                  bigint,
+   CancelamentoItemId              smallint,
+   CancelamentoItemDocumentoChave  varchar(20),
+   CancelamentoItemDocumento       integer,
+   CancelamentoItemDocumentoItemId smallint,
+   CancelamentoItemSituacao        varchar(1),
+   CancelamentoItemQuantidade      numeric(14,4),
+   CancelamentoItemValor           numeric(14,2),
+   CancelamentoItemAssinatura      varchar(50),
+   CancelamentoItemProdutoId       bigint,
+   CancelamentoItemLoteId          bigint,
+   PRIMARY KEY (CancelamentoId, CancelamentoItemId)
+);
+
+-- MotivoDevolucao: the return reasons, read by the SQL of cancelamento_bc.
+CREATE TABLE MotivoDevolucao (
+   MotivoDevolucaoId         bigint,
+   MotivoDevolucaoChave      varchar(20),
+   MotivoDevolucaoDescricao  varchar(64),
+   MotivoDevolucaoLista      varchar(20),
+   MotivoDevolucaoAtivo      boolean,
+   MotivoDevolucaoEstoqueId  bigint,
+   PRIMARY KEY (MotivoDevolucaoId)
+);
+
+-- Lote: read by the SQL of cancelamentoitem, and by cadastro.produto before it deletes a product.
+CREATE TABLE Lote (
+   LoteId        bigint,
+   LoteCodigo    varchar(20),
+   LoteChave     varchar(20),
+   LoteProdutoId bigint,
+   PRIMARY KEY (LoteId)
 );
 
 -- Seed rows that the start needs. caixa.aspx (and caixa_bc) read the cash register together with
