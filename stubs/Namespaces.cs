@@ -28,6 +28,7 @@ namespace GeneXus { }
 namespace GeneXus.Administration { }
 namespace GeneXus.Application { }
 namespace GeneXus.Artech.Mobile.Sanitation { }
+namespace GeneXus.Artech.Procedure.Providers { }
 namespace GeneXus.Artech.Security { }
 namespace GeneXus.Cache { }
 namespace GeneXus.Caching { }
@@ -87,6 +88,7 @@ namespace GeneXus.Window { }
 namespace GeneXus.XML { }
 namespace GeneXus.Xml { }
 namespace com.genexus { }
+namespace Jayrock.Json { }
 namespace GeneXus.Messages { }
 namespace GeneXus.Secure { }
 namespace GeneXus.Threading { }
