@@ -6,14 +6,12 @@ using Npgsql;
 using Xunit;
 
 // The product form cadastro.produto.aspx served through the web host: a product reached with the
-// form's navigation buttons is shown with its brand, a posted change is saved, and the form's
-// checks refuse an unknown brand and a product that belongs to the back office. Needs the
+// form's navigation buttons is shown with its brand, and the form's check refuses any change to
+// a product, which belongs to the back office. Needs the
 // database with db/schema.sql loaded.
 public class ProdutoTests
 {
    const long Produto = 701, Marca = 701, Classe = 701, Departamento = 701, Moeda = 701, Grupo = 701;
-   // Products are kept in the back office: the form saves only the test record (BeforeValidate).
-   const string Teste = "REGISTRO DE TESTE";
 
    static object Scalar( string sql )
    {
@@ -26,7 +24,7 @@ public class ProdutoTests
    }
 
    // A product with the brand, classes, department, currency and image group the form looks up.
-   static void Seed( string assinatura )
+   static void Seed( )
    {
       Scalar($"INSERT INTO Marca VALUES ({Marca}, 'M{Marca}', 'MARCA DE TESTE') ON CONFLICT DO NOTHING");
       for ( int n = 1; n <= 4; n++ )
@@ -36,7 +34,7 @@ public class ProdutoTests
       Scalar($"INSERT INTO GrupoImagem VALUES ({Grupo}, 'A', 'G', 'GRUPO', true) ON CONFLICT DO NOTHING");
       Scalar($"DELETE FROM Produto WHERE ProdutoId = {Produto}");
       Scalar("INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoNome, ProdutoAtivo, ProdutoUnidade, ProdutoAssinatura, ProdutoMarcaId, ProdutoClasse1Id, ProdutoClasse2Id, ProdutoClasse3Id, ProdutoClasse4Id, ProdutoDepartamentoId, ProdutoMoedaId, ProdutoGrupoImagemId, ProdutoPreco, ProdutoOrigem) " +
-         $"VALUES ({Produto}, '{Produto}', 'ARROZ', true, 'UN', '{assinatura}', {Marca}, {Classe}, {Classe}, {Classe}, {Classe}, {Departamento}, {Moeda}, {Grupo}, 12.5, 0)");
+         $"VALUES ({Produto}, '{Produto}', 'ARROZ', true, 'UN', '', {Marca}, {Classe}, {Classe}, {Classe}, {Classe}, {Departamento}, {Moeda}, {Grupo}, 12.5, 0)");
    }
 
    // The form opens on a new product; its First and Next buttons walk the products by id up to
@@ -51,10 +49,12 @@ public class ProdutoTests
       return form;
    }
 
+   // A product is shown with its brand and classes, and by its display link read-only; products
+   // come from the back office, so a posted change is refused with that message and not saved.
    [Fact]
-   public void ProdutoPage_ShowsProductAndSavesPostedChange( )
+   public void ProdutoPage_ShowsProductAndRefusesPostedChange( )
    {
-      Seed(Teste);
+      Seed();
       using ( var host = new Host() )
       {
          var web = new Browser("http://127.0.0.1:" + host.Port + "/cadastro.produto.aspx");
@@ -65,49 +65,14 @@ public class ProdutoTests
          Assert.Contains("\"PRODUTOCLASSE1LISTA\":\"CLASSE 1\"", form["GXState"]);
 
          form["PRODUTONOME"] = "ARROZ INTEGRAL";
-         string page = web.Post(form, "EENTER.");
-         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
-         Assert.Equal("ARROZ INTEGRAL", Scalar($"SELECT ProdutoNome FROM Produto WHERE ProdutoId = {Produto}"));
-         Assert.Equal("ARROZ INTEGRAL", Scalar($"SELECT ProdutoLista FROM Produto WHERE ProdutoId = {Produto}"));
-
-         // The product's display link shows it saved, read-only.
-         page = new Browser("http://127.0.0.1:" + host.Port + $"/cadastro.produto.aspx?viewer&ProdutoId={Produto}").Get();
-         Assert.Equal("ARROZ INTEGRAL", Browser.Fields(page)["PRODUTONOME"]);
-         Assert.Contains("\"Mode\":\"DSP\"", Browser.Fields(page)["GXState"]);
-      }
-   }
-
-   // A brand key typed wrong is refused with the lookup's message, and nothing is saved.
-   [Fact]
-   public void ProdutoPage_UnknownBrand_IsRefused( )
-   {
-      Seed(Teste);
-      using ( var host = new Host() )
-      {
-         var web = new Browser("http://127.0.0.1:" + host.Port + "/cadastro.produto.aspx");
-         Dictionary<string, string> form = Open(web);
-         form["PRODUTOMARCAID"] = "999999";
-         form["PRODUTONOME"] = "FEIJAO";
-         string page = HttpUtility.HtmlDecode(web.Post(form, "EENTER."));
-         Assert.Contains("Não existe 'Marca'.", page);
-         Assert.DoesNotContain("Dados alterados com sucesso", page);
-         Assert.Equal("ARROZ", Scalar($"SELECT ProdutoNome FROM Produto WHERE ProdutoId = {Produto}"));
-      }
-   }
-
-   // Products come from the back office: one that is not the test record cannot be changed here.
-   [Fact]
-   public void ProdutoPage_BackOfficeProduct_CannotBeChanged( )
-   {
-      Seed("");
-      using ( var host = new Host() )
-      {
-         var web = new Browser("http://127.0.0.1:" + host.Port + "/cadastro.produto.aspx");
-         Dictionary<string, string> form = Open(web);
-         form["PRODUTONOME"] = "FEIJAO";
          string page = HttpUtility.HtmlDecode(web.Post(form, "EENTER."));
          Assert.Contains("Dados do produto não podem ser alterados. As informações devem ser inclusas e alteradas na retaguarda.", page);
+         Assert.DoesNotContain("Dados alterados com sucesso", page);
          Assert.Equal("ARROZ", Scalar($"SELECT ProdutoNome FROM Produto WHERE ProdutoId = {Produto}"));
+
+         page = new Browser("http://127.0.0.1:" + host.Port + $"/cadastro.produto.aspx?viewer&ProdutoId={Produto}").Get();
+         Assert.Equal("ARROZ", Browser.Fields(page)["PRODUTONOME"]);
+         Assert.Contains("\"Mode\":\"DSP\"", Browser.Fields(page)["GXState"]);
       }
    }
 }

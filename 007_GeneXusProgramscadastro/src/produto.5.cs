@@ -87,7 +87,7 @@ namespace GeneXus.Programs.cadastro
       protected void BeforeValidate38113( )
       {
          /* Before Validate Rules */
-         if ( ! ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( A3535ProdutoAssinatura)) ) && String.IsNullOrEmpty(StringUtil.RTrim( A3535ProdutoAssinatura)) ) && ( StringUtil.StrCmp(A3535ProdutoAssinatura, "REGISTRO DE TESTE") != 0 ) )
+         if ( ! ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( A3535ProdutoAssinatura)) ) && String.IsNullOrEmpty(StringUtil.RTrim( A3535ProdutoAssinatura)) ) )
          {
             GX_msglist.addItem("Dados do produto não podem ser alterados. As informações devem ser inclusas e alteradas na retaguarda.", 1, "");
             // AnyError = 1 is what stops the pending insert, update or delete from being carried
