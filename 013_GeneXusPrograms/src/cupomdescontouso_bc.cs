@@ -1800,7 +1800,7 @@ namespace GeneXus.Programs {
 		private string A4137CupomDescontoUsoDocumentoItemSituacao ;
 		private GeneXus.Application.msglist LclMsgLst ;
 		private SdtCupomDescontoUso bcCupomDescontoUso ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
+		private IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
 		private long[] BC001210_A118CupomDescontoUsoId ;
 		private DateTime[] BC001210_A1430CupomDescontoUsoAlteracaoDataHora ;
