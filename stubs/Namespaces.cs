@@ -37,6 +37,7 @@ namespace GeneXus.Data.NGX { }
 namespace GeneXus.Data.NTier { }
 namespace GeneXus.Data.NTier.ADO { }
 namespace GeneXus.Data.Types { }
+namespace GeneXus.Date { }
 namespace GeneXus.Db { }
 namespace GeneXus.Encryption { }
 namespace GeneXus.Graphics { }

@@ -16,7 +16,7 @@ public class CupomDescontoTests
 {
    const long Campanha = 1201, Participante = 1;
 
-   static object Scalar( string sql )
+   internal static object Scalar( string sql )
    {
       using ( var c = new NpgsqlConnection(GxDataStore.ConnectionString) )
       {
@@ -27,7 +27,7 @@ public class CupomDescontoTests
    }
 
    // The promotion campaign that the test coupons belong to.
-   static void Seed( )
+   internal static void Seed( )
    {
       Scalar($"INSERT INTO CampanhaPromocao (CampanhaPromocaoId, CampanhaPromocaoDescricao, CampanhaPromocaoChave, CampanhaPromocaoAtivo, CampanhaPromocaoDataInicio, CampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo, CampanhaPromocaoCanalAplicacao) VALUES ({Campanha}, 'Semana do cliente', 'SC12', true, '2024-05-01', '2024-05-31', 50, 'L') ON CONFLICT DO NOTHING");
    }
@@ -48,7 +48,7 @@ public class CupomDescontoTests
       return cupom;
    }
 
-   static long SavedCupom( string numero )
+   internal static long SavedCupom( string numero )
    {
       var context = new GxContext();
       SdtCupomDesconto cupom = NewCupom(context, numero, "B");
@@ -147,5 +147,33 @@ public class CupomDescontoTests
       context.RollbackDataStores();
       context.CloseConnections();
       Assert.Equal(1L, Convert.ToInt64(Scalar($"SELECT count(*) FROM CupomDesconto WHERE CupomDescontoId = {cupomId}")));
+   }
+}
+
+public class CupomDescontoPageTests
+{
+   // cupomdesconto.aspx through the web host: a coupon chosen by its key is shown with its
+   // campaign, and a change posted with the form's Confirm button is saved.
+   [Fact]
+   public void CupomDescontoPage_ShowsCouponAndSavesPostedChange( )
+   {
+      CupomDescontoTests.Seed();
+      long id = CupomDescontoTests.SavedCupom("12000005");
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/cupomdesconto.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["CUPOMDESCONTOID"] = id.ToString();
+         string page = web.Post(form, "ESELECT.");
+         form = Browser.Fields(page);
+         Assert.Equal("12000005", form["CUPOMDESCONTONUMEROCUPOM"]);
+         Assert.Equal("Semana do cliente", form["CUPOMDESCONTOCAMPANHAPROMOCAODESCRICAO"]);
+         Assert.Contains("\"Mode\":\"UPD\"", form["GXState"]);
+
+         form["CUPOMDESCONTODESCRICAO"] = "Cupom alterado";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal("Cupom alterado", CupomDescontoTests.Scalar($"SELECT CupomDescontoDescricao FROM CupomDesconto WHERE CupomDescontoId = {id}"));
+      }
    }
 }

@@ -4,7 +4,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public class cupomdesconto__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       /// <summary>
       /// Builds the twenty cursors in the same order as the definitions; entries 10, 12 and 13 are
       /// UpdateCursor because their statements are the insert, update and delete, and every other
@@ -15,27 +15,27 @@ namespace GeneXus.Programs {
          // The definitions must exist before they are indexed below; cursorDefinitions only builds
          // them on the first call and reuses the static array afterwards.
          cursorDefinitions();
-         GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[20];
-         cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-         cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-         cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-         cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-         cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-         cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-         cursors[6] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]);
-         cursors[7] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]);
-         cursors[8] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[8]);
-         cursors[9] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[9]);
-         cursors[10] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[10]);
-         cursors[11] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[11]);
-         cursors[12] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[12]);
-         cursors[13] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[13]);
-         cursors[14] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[14]);
-         cursors[15] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[15]);
-         cursors[16] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[16]);
-         cursors[17] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[17]);
-         cursors[18] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[18]);
-         cursors[19] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[19]);
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[20];
+         cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+         cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+         cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+         cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+         cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+         cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+         cursors[6] = new GeneXus.Data.NTier.ForEachCursor(def[6]);
+         cursors[7] = new GeneXus.Data.NTier.ForEachCursor(def[7]);
+         cursors[8] = new GeneXus.Data.NTier.ForEachCursor(def[8]);
+         cursors[9] = new GeneXus.Data.NTier.ForEachCursor(def[9]);
+         cursors[10] = new GeneXus.Data.NTier.UpdateCursor(def[10]);
+         cursors[11] = new GeneXus.Data.NTier.ForEachCursor(def[11]);
+         cursors[12] = new GeneXus.Data.NTier.UpdateCursor(def[12]);
+         cursors[13] = new GeneXus.Data.NTier.UpdateCursor(def[13]);
+         cursors[14] = new GeneXus.Data.NTier.ForEachCursor(def[14]);
+         cursors[15] = new GeneXus.Data.NTier.ForEachCursor(def[15]);
+         cursors[16] = new GeneXus.Data.NTier.ForEachCursor(def[16]);
+         cursors[17] = new GeneXus.Data.NTier.ForEachCursor(def[17]);
+         cursors[18] = new GeneXus.Data.NTier.ForEachCursor(def[18]);
+         cursors[19] = new GeneXus.Data.NTier.ForEachCursor(def[19]);
          return cursors ;
       }
 
@@ -50,61 +50,61 @@ namespace GeneXus.Programs {
             // transaction key is marked Nullable because a coupon may have no transaction.
             Object[] prmT00112;
             prmT00112 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoId",GXType.Int64,18,0)
 			};
             Object[] prmT00113;
             prmT00113 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoId",GXType.Int64,18,0)
 			};
             Object[] prmT00114;
             prmT00114 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoCampanhaPromocaoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoCampanhaPromocaoId",GXType.Int64,18,0)
 			};
             Object[] prmT00115;
             prmT00115 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoTransacaoId",GXType.Int64,18,0){Nullable=true}
+            new GeneXus.Data.NTier.ParDef("CupomDescontoTransacaoId",GXType.Int64,18,0){Nullable=true}
 			};
             Object[] prmT00116;
             prmT00116 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoId",GXType.Int64,18,0)
 			};
             Object[] prmT00117;
             prmT00117 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoCampanhaPromocaoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoCampanhaPromocaoId",GXType.Int64,18,0)
 			};
             Object[] prmT00118;
             prmT00118 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoTransacaoId",GXType.Int64,18,0){Nullable=true}
+            new GeneXus.Data.NTier.ParDef("CupomDescontoTransacaoId",GXType.Int64,18,0){Nullable=true}
 			};
             Object[] prmT00119;
             prmT00119 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoId",GXType.Int64,18,0)
 			};
             Object[] prmT001110;
             prmT001110 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoId",GXType.Int64,18,0)
 			};
             Object[] prmT001111;
             prmT001111 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoId",GXType.Int64,18,0)
 			};
             // Thirteen values for the insert, the same columns as the update but without
             // CupomDescontoId, which the table assigns and cursor 11 then reads back.
             Object[] prmT001112;
             prmT001112 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoAlteracaoDataHora",GXType.DateTime,10,5),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoChave",GXType.VarChar,20,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoNumeroCupom",GXType.VarChar,20,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoTipoImpressao",GXType.VarChar,1,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoDescricao",GXType.VarChar,254,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoInclusaoDataHora",GXType.DateTime,10,5),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoDataInicio",GXType.DateTime,10,5),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoDataFim",GXType.DateTime,10,5),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoNumeroMaximoUso",GXType.Int16,4,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoNumeroMaximoUsoPorCliente",GXType.Int16,4,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoAtivo",GXType.Boolean,4,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoCampanhaPromocaoId",GXType.Int64,18,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoTransacaoId",GXType.Int64,18,0){Nullable=true}
+            new GeneXus.Data.NTier.ParDef("CupomDescontoAlteracaoDataHora",GXType.DateTime,10,5),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoChave",GXType.VarChar,20,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoNumeroCupom",GXType.VarChar,20,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoTipoImpressao",GXType.VarChar,1,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoDescricao",GXType.VarChar,254,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoInclusaoDataHora",GXType.DateTime,10,5),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoDataInicio",GXType.DateTime,10,5),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoDataFim",GXType.DateTime,10,5),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoNumeroMaximoUso",GXType.Int16,4,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoNumeroMaximoUsoPorCliente",GXType.Int16,4,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoAtivo",GXType.Boolean,4,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoCampanhaPromocaoId",GXType.Int64,18,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoTransacaoId",GXType.Int64,18,0){Nullable=true}
 			};
             // Reading the sequence's current value needs no parameters; it is only defined in the
             // session after the insert on that same connection.
@@ -115,72 +115,72 @@ namespace GeneXus.Programs {
             // the WHERE clause comes after the SET list in the statement.
             Object[] prmT001114;
             prmT001114 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoAlteracaoDataHora",GXType.DateTime,10,5),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoChave",GXType.VarChar,20,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoNumeroCupom",GXType.VarChar,20,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoTipoImpressao",GXType.VarChar,1,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoDescricao",GXType.VarChar,254,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoInclusaoDataHora",GXType.DateTime,10,5),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoDataInicio",GXType.DateTime,10,5),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoDataFim",GXType.DateTime,10,5),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoNumeroMaximoUso",GXType.Int16,4,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoNumeroMaximoUsoPorCliente",GXType.Int16,4,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoAtivo",GXType.Boolean,4,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoCampanhaPromocaoId",GXType.Int64,18,0),
-            new GeneXus.Data.ADO.ParDef("CupomDescontoTransacaoId",GXType.Int64,18,0){Nullable=true},
-            new GeneXus.Data.ADO.ParDef("CupomDescontoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoAlteracaoDataHora",GXType.DateTime,10,5),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoChave",GXType.VarChar,20,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoNumeroCupom",GXType.VarChar,20,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoTipoImpressao",GXType.VarChar,1,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoDescricao",GXType.VarChar,254,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoInclusaoDataHora",GXType.DateTime,10,5),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoDataInicio",GXType.DateTime,10,5),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoDataFim",GXType.DateTime,10,5),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoNumeroMaximoUso",GXType.Int16,4,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoNumeroMaximoUsoPorCliente",GXType.Int16,4,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoAtivo",GXType.Boolean,4,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoCampanhaPromocaoId",GXType.Int64,18,0),
+            new GeneXus.Data.NTier.ParDef("CupomDescontoTransacaoId",GXType.Int64,18,0){Nullable=true},
+            new GeneXus.Data.NTier.ParDef("CupomDescontoId",GXType.Int64,18,0)
 			};
             Object[] prmT001115;
             prmT001115 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoId",GXType.Int64,18,0)
 			};
             Object[] prmT001116;
             prmT001116 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoCampanhaPromocaoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoCampanhaPromocaoId",GXType.Int64,18,0)
 			};
             Object[] prmT001117;
             prmT001117 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoId",GXType.Int64,18,0)
 			};
             Object[] prmT001118;
             prmT001118 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoId",GXType.Int64,18,0)
 			};
             Object[] prmT001119;
             prmT001119 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("CupomDescontoId",GXType.Int64,18,0)
 			};
             Object[] prmT001120;
             prmT001120 = new Object[] {
 			};
             Object[] prmT001121;
             prmT001121 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("CupomDescontoTransacaoId",GXType.Int64,18,0){Nullable=true}
+            new GeneXus.Data.NTier.ParDef("CupomDescontoTransacaoId",GXType.Int64,18,0){Nullable=true}
 			};
             // Entry order is a contract: the position of each CursorDef must match the cursor
             // number used in getCursors and getResults, so inserting or reordering entries
             // silently shifts every index that follows.
-            def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("T00112", "SELECT CupomDescontoId, CupomDescontoAlteracaoDataHora, CupomDescontoChave, CupomDescontoNumeroCupom, CupomDescontoTipoImpressao, CupomDescontoDescricao, CupomDescontoInclusaoDataHora, CupomDescontoDataInicio, CupomDescontoDataFim, CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoAtivo, CupomDescontoCampanhaPromocaoId, CupomDescontoTransacaoId FROM public.CupomDesconto WHERE CupomDescontoId = :CupomDescontoId  FOR UPDATE OF CupomDesconto NOWAIT",true, GxErrorMask.GX_NOMASK, false, this,prmT00112,1, GxCacheFrequency.OFF,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00113", "SELECT CupomDescontoId, CupomDescontoAlteracaoDataHora, CupomDescontoChave, CupomDescontoNumeroCupom, CupomDescontoTipoImpressao, CupomDescontoDescricao, CupomDescontoInclusaoDataHora, CupomDescontoDataInicio, CupomDescontoDataFim, CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoAtivo, CupomDescontoCampanhaPromocaoId, CupomDescontoTransacaoId FROM public.CupomDesconto WHERE CupomDescontoId = :CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00113,1, GxCacheFrequency.OFF,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00114", "SELECT CampanhaPromocaoDescricao AS CupomDescontoCampanhaPromocaoDescricao, CampanhaPromocaoChave AS CupomDescontoCampanhaPromocaoChave, CampanhaPromocaoAtivo AS CupomDescontoCampanhaPromocaoAtivo, CampanhaPromocaoDataInicio AS CupomDescontoCampanhaPromocaoDataInicio, CampanhaPromocaoDataFim AS CupomDescontoCampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo AS CupomDescontoCampanhaPromocaoValorMinimo, CampanhaPromocaoCanalAplicacao AS CupomDescontoCampanhaPromocaoCanalAplicacao, CampanhaPromocaoFilialAplicacaoId AS CupomDescontoCampanhaPromocaoFilialAplicacaoId, CampanhaPromocaoTabelaPrecoId AS CupomDescontoCampanhaPromocaoTabelaPrecoId FROM public.CampanhaPromocao WHERE CampanhaPromocaoId = :CupomDescontoCampanhaPromocaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00114,1, GxCacheFrequency.OFF,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00115", "SELECT TransacaoId AS CupomDescontoTransacaoId FROM public.Transacao WHERE TransacaoId = :CupomDescontoTransacaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00115,1, GxCacheFrequency.OFF,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00116", "SELECT TM1.CupomDescontoId, TM1.CupomDescontoAlteracaoDataHora, TM1.CupomDescontoChave, T2.CampanhaPromocaoDescricao AS CupomDescontoCampanhaPromocaoDescricao, T2.CampanhaPromocaoChave AS CupomDescontoCampanhaPromocaoChave, T2.CampanhaPromocaoAtivo AS CupomDescontoCampanhaPromocaoAtivo, T2.CampanhaPromocaoDataInicio AS CupomDescontoCampanhaPromocaoDataInicio, T2.CampanhaPromocaoDataFim AS CupomDescontoCampanhaPromocaoDataFim, T2.CampanhaPromocaoValorMinimo AS CupomDescontoCampanhaPromocaoValorMinimo, T2.CampanhaPromocaoCanalAplicacao AS CupomDescontoCampanhaPromocaoCanalAplicacao, TM1.CupomDescontoNumeroCupom, TM1.CupomDescontoTipoImpressao, TM1.CupomDescontoDescricao, TM1.CupomDescontoInclusaoDataHora, TM1.CupomDescontoDataInicio, TM1.CupomDescontoDataFim, TM1.CupomDescontoNumeroMaximoUso, TM1.CupomDescontoNumeroMaximoUsoPorCliente, TM1.CupomDescontoAtivo, TM1.CupomDescontoCampanhaPromocaoId AS CupomDescontoCampanhaPromocaoId, TM1.CupomDescontoTransacaoId AS CupomDescontoTransacaoId, T2.CampanhaPromocaoFilialAplicacaoId AS CupomDescontoCampanhaPromocaoFilialAplicacaoId, T2.CampanhaPromocaoTabelaPrecoId AS CupomDescontoCampanhaPromocaoTabelaPrecoId FROM (public.CupomDesconto TM1 INNER JOIN public.CampanhaPromocao T2 ON T2.CampanhaPromocaoId = TM1.CupomDescontoCampanhaPromocaoId) WHERE TM1.CupomDescontoId = :CupomDescontoId ORDER BY TM1.CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00116,100, GxCacheFrequency.OFF,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00117", "SELECT CampanhaPromocaoDescricao AS CupomDescontoCampanhaPromocaoDescricao, CampanhaPromocaoChave AS CupomDescontoCampanhaPromocaoChave, CampanhaPromocaoAtivo AS CupomDescontoCampanhaPromocaoAtivo, CampanhaPromocaoDataInicio AS CupomDescontoCampanhaPromocaoDataInicio, CampanhaPromocaoDataFim AS CupomDescontoCampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo AS CupomDescontoCampanhaPromocaoValorMinimo, CampanhaPromocaoCanalAplicacao AS CupomDescontoCampanhaPromocaoCanalAplicacao, CampanhaPromocaoFilialAplicacaoId AS CupomDescontoCampanhaPromocaoFilialAplicacaoId, CampanhaPromocaoTabelaPrecoId AS CupomDescontoCampanhaPromocaoTabelaPrecoId FROM public.CampanhaPromocao WHERE CampanhaPromocaoId = :CupomDescontoCampanhaPromocaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00117,1, GxCacheFrequency.OFF,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00118", "SELECT TransacaoId AS CupomDescontoTransacaoId FROM public.Transacao WHERE TransacaoId = :CupomDescontoTransacaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00118,1, GxCacheFrequency.OFF,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T00119", "SELECT CupomDescontoId FROM public.CupomDesconto WHERE CupomDescontoId = :CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00119,1, GxCacheFrequency.OFF,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001110", "SELECT CupomDescontoId FROM public.CupomDesconto WHERE ( CupomDescontoId > :CupomDescontoId) ORDER BY CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001110,1, GxCacheFrequency.OFF,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001111", "SELECT CupomDescontoId FROM public.CupomDesconto WHERE ( CupomDescontoId < :CupomDescontoId) ORDER BY CupomDescontoId DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT001111,1, GxCacheFrequency.OFF,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001112", "SAVEPOINT gxupdate;INSERT INTO public.CupomDesconto(CupomDescontoAlteracaoDataHora, CupomDescontoChave, CupomDescontoNumeroCupom, CupomDescontoTipoImpressao, CupomDescontoDescricao, CupomDescontoInclusaoDataHora, CupomDescontoDataInicio, CupomDescontoDataFim, CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoAtivo, CupomDescontoCampanhaPromocaoId, CupomDescontoTransacaoId) VALUES(:CupomDescontoAlteracaoDataHora, :CupomDescontoChave, :CupomDescontoNumeroCupom, :CupomDescontoTipoImpressao, :CupomDescontoDescricao, :CupomDescontoInclusaoDataHora, :CupomDescontoDataInicio, :CupomDescontoDataFim, :CupomDescontoNumeroMaximoUso, :CupomDescontoNumeroMaximoUsoPorCliente, :CupomDescontoAtivo, :CupomDescontoCampanhaPromocaoId, :CupomDescontoTransacaoId);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT001112)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001113", "SELECT currval('public.CupomDescontoId') ",true, GxErrorMask.GX_NOMASK, false, this,prmT001113,1, GxCacheFrequency.OFF,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001114", "SAVEPOINT gxupdate;UPDATE public.CupomDesconto SET CupomDescontoAlteracaoDataHora=:CupomDescontoAlteracaoDataHora, CupomDescontoChave=:CupomDescontoChave, CupomDescontoNumeroCupom=:CupomDescontoNumeroCupom, CupomDescontoTipoImpressao=:CupomDescontoTipoImpressao, CupomDescontoDescricao=:CupomDescontoDescricao, CupomDescontoInclusaoDataHora=:CupomDescontoInclusaoDataHora, CupomDescontoDataInicio=:CupomDescontoDataInicio, CupomDescontoDataFim=:CupomDescontoDataFim, CupomDescontoNumeroMaximoUso=:CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente=:CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoAtivo=:CupomDescontoAtivo, CupomDescontoCampanhaPromocaoId=:CupomDescontoCampanhaPromocaoId, CupomDescontoTransacaoId=:CupomDescontoTransacaoId  WHERE CupomDescontoId = :CupomDescontoId;RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT001114)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001115", "SAVEPOINT gxupdate;DELETE FROM public.CupomDesconto  WHERE CupomDescontoId = :CupomDescontoId;RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT001115)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001116", "SELECT CampanhaPromocaoDescricao AS CupomDescontoCampanhaPromocaoDescricao, CampanhaPromocaoChave AS CupomDescontoCampanhaPromocaoChave, CampanhaPromocaoAtivo AS CupomDescontoCampanhaPromocaoAtivo, CampanhaPromocaoDataInicio AS CupomDescontoCampanhaPromocaoDataInicio, CampanhaPromocaoDataFim AS CupomDescontoCampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo AS CupomDescontoCampanhaPromocaoValorMinimo, CampanhaPromocaoCanalAplicacao AS CupomDescontoCampanhaPromocaoCanalAplicacao, CampanhaPromocaoFilialAplicacaoId AS CupomDescontoCampanhaPromocaoFilialAplicacaoId, CampanhaPromocaoTabelaPrecoId AS CupomDescontoCampanhaPromocaoTabelaPrecoId FROM public.CampanhaPromocao WHERE CampanhaPromocaoId = :CupomDescontoCampanhaPromocaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001116,1, GxCacheFrequency.OFF,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001117", "SELECT CupomDescontoUsoId FROM public.CupomDescontoUso WHERE CupomDescontoUsoCupomDescontoId = :CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001117,1, GxCacheFrequency.OFF,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001118", "SELECT DocumentoCupomDescontoId FROM public.DocumentoCupomDesconto WHERE CupomDescontoId = :CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001118,1, GxCacheFrequency.OFF,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001119", "SELECT DocumentoItemCampanhaId FROM public.DocumentoItemCampanha WHERE CupomDescontoId = :CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001119,1, GxCacheFrequency.OFF,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001120", "SELECT CupomDescontoId FROM public.CupomDesconto ORDER BY CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001120,100, GxCacheFrequency.OFF,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T001121", "SELECT TransacaoId AS CupomDescontoTransacaoId FROM public.Transacao WHERE TransacaoId = :CupomDescontoTransacaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001121,1, GxCacheFrequency.OFF,true,false )
+            def= new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("T00112", "SELECT CupomDescontoId, CupomDescontoAlteracaoDataHora, CupomDescontoChave, CupomDescontoNumeroCupom, CupomDescontoTipoImpressao, CupomDescontoDescricao, CupomDescontoInclusaoDataHora, CupomDescontoDataInicio, CupomDescontoDataFim, CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoAtivo, CupomDescontoCampanhaPromocaoId, CupomDescontoTransacaoId FROM public.CupomDesconto WHERE CupomDescontoId = :CupomDescontoId  FOR UPDATE OF CupomDesconto NOWAIT",true, GxErrorMask.GX_NOMASK, false, this,prmT00112,1, GxCacheFrequency.OFF,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00113", "SELECT CupomDescontoId, CupomDescontoAlteracaoDataHora, CupomDescontoChave, CupomDescontoNumeroCupom, CupomDescontoTipoImpressao, CupomDescontoDescricao, CupomDescontoInclusaoDataHora, CupomDescontoDataInicio, CupomDescontoDataFim, CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoAtivo, CupomDescontoCampanhaPromocaoId, CupomDescontoTransacaoId FROM public.CupomDesconto WHERE CupomDescontoId = :CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00113,1, GxCacheFrequency.OFF,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00114", "SELECT CampanhaPromocaoDescricao AS CupomDescontoCampanhaPromocaoDescricao, CampanhaPromocaoChave AS CupomDescontoCampanhaPromocaoChave, CampanhaPromocaoAtivo AS CupomDescontoCampanhaPromocaoAtivo, CampanhaPromocaoDataInicio AS CupomDescontoCampanhaPromocaoDataInicio, CampanhaPromocaoDataFim AS CupomDescontoCampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo AS CupomDescontoCampanhaPromocaoValorMinimo, CampanhaPromocaoCanalAplicacao AS CupomDescontoCampanhaPromocaoCanalAplicacao, CampanhaPromocaoFilialAplicacaoId AS CupomDescontoCampanhaPromocaoFilialAplicacaoId, CampanhaPromocaoTabelaPrecoId AS CupomDescontoCampanhaPromocaoTabelaPrecoId FROM public.CampanhaPromocao WHERE CampanhaPromocaoId = :CupomDescontoCampanhaPromocaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00114,1, GxCacheFrequency.OFF,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00115", "SELECT TransacaoId AS CupomDescontoTransacaoId FROM public.Transacao WHERE TransacaoId = :CupomDescontoTransacaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00115,1, GxCacheFrequency.OFF,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00116", "SELECT TM1.CupomDescontoId, TM1.CupomDescontoAlteracaoDataHora, TM1.CupomDescontoChave, T2.CampanhaPromocaoDescricao AS CupomDescontoCampanhaPromocaoDescricao, T2.CampanhaPromocaoChave AS CupomDescontoCampanhaPromocaoChave, T2.CampanhaPromocaoAtivo AS CupomDescontoCampanhaPromocaoAtivo, T2.CampanhaPromocaoDataInicio AS CupomDescontoCampanhaPromocaoDataInicio, T2.CampanhaPromocaoDataFim AS CupomDescontoCampanhaPromocaoDataFim, T2.CampanhaPromocaoValorMinimo AS CupomDescontoCampanhaPromocaoValorMinimo, T2.CampanhaPromocaoCanalAplicacao AS CupomDescontoCampanhaPromocaoCanalAplicacao, TM1.CupomDescontoNumeroCupom, TM1.CupomDescontoTipoImpressao, TM1.CupomDescontoDescricao, TM1.CupomDescontoInclusaoDataHora, TM1.CupomDescontoDataInicio, TM1.CupomDescontoDataFim, TM1.CupomDescontoNumeroMaximoUso, TM1.CupomDescontoNumeroMaximoUsoPorCliente, TM1.CupomDescontoAtivo, TM1.CupomDescontoCampanhaPromocaoId AS CupomDescontoCampanhaPromocaoId, TM1.CupomDescontoTransacaoId AS CupomDescontoTransacaoId, T2.CampanhaPromocaoFilialAplicacaoId AS CupomDescontoCampanhaPromocaoFilialAplicacaoId, T2.CampanhaPromocaoTabelaPrecoId AS CupomDescontoCampanhaPromocaoTabelaPrecoId FROM (public.CupomDesconto TM1 INNER JOIN public.CampanhaPromocao T2 ON T2.CampanhaPromocaoId = TM1.CupomDescontoCampanhaPromocaoId) WHERE TM1.CupomDescontoId = :CupomDescontoId ORDER BY TM1.CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00116,100, GxCacheFrequency.OFF,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00117", "SELECT CampanhaPromocaoDescricao AS CupomDescontoCampanhaPromocaoDescricao, CampanhaPromocaoChave AS CupomDescontoCampanhaPromocaoChave, CampanhaPromocaoAtivo AS CupomDescontoCampanhaPromocaoAtivo, CampanhaPromocaoDataInicio AS CupomDescontoCampanhaPromocaoDataInicio, CampanhaPromocaoDataFim AS CupomDescontoCampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo AS CupomDescontoCampanhaPromocaoValorMinimo, CampanhaPromocaoCanalAplicacao AS CupomDescontoCampanhaPromocaoCanalAplicacao, CampanhaPromocaoFilialAplicacaoId AS CupomDescontoCampanhaPromocaoFilialAplicacaoId, CampanhaPromocaoTabelaPrecoId AS CupomDescontoCampanhaPromocaoTabelaPrecoId FROM public.CampanhaPromocao WHERE CampanhaPromocaoId = :CupomDescontoCampanhaPromocaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00117,1, GxCacheFrequency.OFF,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00118", "SELECT TransacaoId AS CupomDescontoTransacaoId FROM public.Transacao WHERE TransacaoId = :CupomDescontoTransacaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00118,1, GxCacheFrequency.OFF,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T00119", "SELECT CupomDescontoId FROM public.CupomDesconto WHERE CupomDescontoId = :CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00119,1, GxCacheFrequency.OFF,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T001110", "SELECT CupomDescontoId FROM public.CupomDesconto WHERE ( CupomDescontoId > :CupomDescontoId) ORDER BY CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001110,1, GxCacheFrequency.OFF,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T001111", "SELECT CupomDescontoId FROM public.CupomDesconto WHERE ( CupomDescontoId < :CupomDescontoId) ORDER BY CupomDescontoId DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT001111,1, GxCacheFrequency.OFF,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T001112", "SAVEPOINT gxupdate;INSERT INTO public.CupomDesconto(CupomDescontoAlteracaoDataHora, CupomDescontoChave, CupomDescontoNumeroCupom, CupomDescontoTipoImpressao, CupomDescontoDescricao, CupomDescontoInclusaoDataHora, CupomDescontoDataInicio, CupomDescontoDataFim, CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoAtivo, CupomDescontoCampanhaPromocaoId, CupomDescontoTransacaoId) VALUES(:CupomDescontoAlteracaoDataHora, :CupomDescontoChave, :CupomDescontoNumeroCupom, :CupomDescontoTipoImpressao, :CupomDescontoDescricao, :CupomDescontoInclusaoDataHora, :CupomDescontoDataInicio, :CupomDescontoDataFim, :CupomDescontoNumeroMaximoUso, :CupomDescontoNumeroMaximoUsoPorCliente, :CupomDescontoAtivo, :CupomDescontoCampanhaPromocaoId, :CupomDescontoTransacaoId);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT001112)
+               ,new GeneXus.Data.NTier.CursorDef("T001113", "SELECT currval('public.CupomDescontoId') ",true, GxErrorMask.GX_NOMASK, false, this,prmT001113,1, GxCacheFrequency.OFF,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T001114", "SAVEPOINT gxupdate;UPDATE public.CupomDesconto SET CupomDescontoAlteracaoDataHora=:CupomDescontoAlteracaoDataHora, CupomDescontoChave=:CupomDescontoChave, CupomDescontoNumeroCupom=:CupomDescontoNumeroCupom, CupomDescontoTipoImpressao=:CupomDescontoTipoImpressao, CupomDescontoDescricao=:CupomDescontoDescricao, CupomDescontoInclusaoDataHora=:CupomDescontoInclusaoDataHora, CupomDescontoDataInicio=:CupomDescontoDataInicio, CupomDescontoDataFim=:CupomDescontoDataFim, CupomDescontoNumeroMaximoUso=:CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente=:CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoAtivo=:CupomDescontoAtivo, CupomDescontoCampanhaPromocaoId=:CupomDescontoCampanhaPromocaoId, CupomDescontoTransacaoId=:CupomDescontoTransacaoId  WHERE CupomDescontoId = :CupomDescontoId;RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT001114)
+               ,new GeneXus.Data.NTier.CursorDef("T001115", "SAVEPOINT gxupdate;DELETE FROM public.CupomDesconto  WHERE CupomDescontoId = :CupomDescontoId;RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT001115)
+               ,new GeneXus.Data.NTier.CursorDef("T001116", "SELECT CampanhaPromocaoDescricao AS CupomDescontoCampanhaPromocaoDescricao, CampanhaPromocaoChave AS CupomDescontoCampanhaPromocaoChave, CampanhaPromocaoAtivo AS CupomDescontoCampanhaPromocaoAtivo, CampanhaPromocaoDataInicio AS CupomDescontoCampanhaPromocaoDataInicio, CampanhaPromocaoDataFim AS CupomDescontoCampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo AS CupomDescontoCampanhaPromocaoValorMinimo, CampanhaPromocaoCanalAplicacao AS CupomDescontoCampanhaPromocaoCanalAplicacao, CampanhaPromocaoFilialAplicacaoId AS CupomDescontoCampanhaPromocaoFilialAplicacaoId, CampanhaPromocaoTabelaPrecoId AS CupomDescontoCampanhaPromocaoTabelaPrecoId FROM public.CampanhaPromocao WHERE CampanhaPromocaoId = :CupomDescontoCampanhaPromocaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001116,1, GxCacheFrequency.OFF,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T001117", "SELECT CupomDescontoUsoId FROM public.CupomDescontoUso WHERE CupomDescontoUsoCupomDescontoId = :CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001117,1, GxCacheFrequency.OFF,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T001118", "SELECT DocumentoCupomDescontoId FROM public.DocumentoCupomDesconto WHERE CupomDescontoId = :CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001118,1, GxCacheFrequency.OFF,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T001119", "SELECT DocumentoItemCampanhaId FROM public.DocumentoItemCampanha WHERE CupomDescontoId = :CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001119,1, GxCacheFrequency.OFF,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T001120", "SELECT CupomDescontoId FROM public.CupomDesconto ORDER BY CupomDescontoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001120,100, GxCacheFrequency.OFF,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T001121", "SELECT TransacaoId AS CupomDescontoTransacaoId FROM public.Transacao WHERE TransacaoId = :CupomDescontoTransacaoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT001121,1, GxCacheFrequency.OFF,true,false )
             };
          }
       }
