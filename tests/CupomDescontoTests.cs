@@ -176,4 +176,48 @@ public class CupomDescontoPageTests
          Assert.Equal("Cupom alterado", CupomDescontoTests.Scalar($"SELECT CupomDescontoDescricao FROM CupomDesconto WHERE CupomDescontoId = {id}"));
       }
    }
+
+   // cupomdescontouso.aspx through the web host: a use chosen by its key is shown with its
+   // coupon, and a change posted with the form's Confirm button is saved.
+   [Fact]
+   public void CupomDescontoUsoPage_ShowsUseAndSavesPostedChange( )
+   {
+      CupomDescontoTests.Seed();
+      long cupomId = CupomDescontoTests.SavedCupom("12000006");
+      long id = Convert.ToInt64(CupomDescontoTests.Scalar($"INSERT INTO CupomDescontoUso (CupomDescontoUsoParticipanteId, CupomDescontoUsoCupomDescontoId, CupomDescontoUsoVendaChave, CupomDescontoUsoChave, CupomDescontoUsoAtivo) VALUES (1, {cupomId}, 'V1206', 'U1206', true) RETURNING CupomDescontoUsoId"));
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/cupomdescontouso.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["CUPOMDESCONTOUSOID"] = id.ToString();
+         string page = web.Post(form, "ESELECT.");
+         form = Browser.Fields(page);
+         Assert.Equal("V1206", form["CUPOMDESCONTOUSOVENDACHAVE"]);
+         Assert.Equal(cupomId.ToString(), form["CUPOMDESCONTOUSOCUPOMDESCONTOID"]);
+         Assert.Contains("\"Mode\":\"UPD\"", form["GXState"]);
+
+         form["CUPOMDESCONTOUSOVENDACHAVE"] = "V1206B";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal("V1206B", CupomDescontoTests.Scalar($"SELECT CupomDescontoUsoVendaChave FROM CupomDescontoUso WHERE CupomDescontoUsoId = {id}"));
+      }
+   }
+
+   // A harmless mistake that the coupon form checks: a new coupon naming a campaign that does
+   // not exist is refused with its message, and nothing is saved.
+   [Fact]
+   public void CupomDescontoPage_UnknownCampaign_ShowsMessageAndSavesNothing( )
+   {
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/cupomdesconto.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["CUPOMDESCONTOCAMPANHAPROMOCAOID"] = "99999912";
+         form["CUPOMDESCONTONUMEROCUPOM"] = "12000007";
+         form["CUPOMDESCONTOTIPOIMPRESSAO"] = "B";
+         string page = web.Post(form, "EENTER.");
+         Assert.Contains("Não existe 'Campanha promoção'.", HttpUtility.HtmlDecode(page));
+         Assert.Equal(0L, Convert.ToInt64(CupomDescontoTests.Scalar("SELECT count(*) FROM CupomDesconto WHERE CupomDescontoNumeroCupom = '12000007'")));
+      }
+   }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
