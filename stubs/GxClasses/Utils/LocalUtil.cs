@@ -107,7 +107,6 @@ namespace GeneXus.Utils
          return DateTime.TryParseExact(s, new[] { "dd/MM/yyyy HH:mm:ss", "dd/MM/yyyy HH:mm", "dd/MM/yyyy", "dd/MM/yy HH:mm" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : DateTime.MinValue;
       }
 
-      /// <summary>A date and time as the page shows it, in the given date format (CToT).</summary>
       public DateTime CToT( string value, int dateFormat ) => CToT(value);
 
       /// <summary>1 when value is a date and time (or blank) as CToT reads it, else 0.</summary>
