@@ -16,7 +16,7 @@ public class CupomDescontoTests
 {
    const long Campanha = 1201, Participante = 1;
 
-   internal static object Scalar( string sql )
+   static object Scalar( string sql )
    {
       using ( var c = new NpgsqlConnection(GxDataStore.ConnectionString) )
       {
@@ -27,7 +27,7 @@ public class CupomDescontoTests
    }
 
    // The promotion campaign that the test coupons belong to.
-   internal static void Seed( )
+   static void Seed( )
    {
       Scalar($"INSERT INTO CampanhaPromocao (CampanhaPromocaoId, CampanhaPromocaoDescricao, CampanhaPromocaoChave, CampanhaPromocaoAtivo, CampanhaPromocaoDataInicio, CampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo, CampanhaPromocaoCanalAplicacao) VALUES ({Campanha}, 'Semana do cliente', 'SC12', true, '2024-05-01', '2024-05-31', 50, 'L') ON CONFLICT DO NOTHING");
    }
@@ -48,7 +48,7 @@ public class CupomDescontoTests
       return cupom;
    }
 
-   internal static long SavedCupom( string numero )
+   static long SavedCupom( string numero )
    {
       var context = new GxContext();
       SdtCupomDesconto cupom = NewCupom(context, numero, "B");
@@ -148,17 +148,14 @@ public class CupomDescontoTests
       context.CloseConnections();
       Assert.Equal(1L, Convert.ToInt64(Scalar($"SELECT count(*) FROM CupomDesconto WHERE CupomDescontoId = {cupomId}")));
    }
-}
 
-public class CupomDescontoPageTests
-{
    // cupomdesconto.aspx through the web host: a coupon chosen by its key is shown with its
    // campaign, and a change posted with the form's Confirm button is saved.
    [Fact]
    public void CupomDescontoPage_ShowsCouponAndSavesPostedChange( )
    {
-      CupomDescontoTests.Seed();
-      long id = CupomDescontoTests.SavedCupom("12000005");
+      Seed();
+      long id = SavedCupom("12000005");
       using ( var host = new Host() )
       {
          var web = new Browser("http://127.0.0.1:" + host.Port + "/cupomdesconto.aspx");
@@ -173,7 +170,7 @@ public class CupomDescontoPageTests
          form["CUPOMDESCONTODESCRICAO"] = "Cupom alterado";
          page = web.Post(form, "EENTER.");
          Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
-         Assert.Equal("Cupom alterado", CupomDescontoTests.Scalar($"SELECT CupomDescontoDescricao FROM CupomDesconto WHERE CupomDescontoId = {id}"));
+         Assert.Equal("Cupom alterado", Scalar($"SELECT CupomDescontoDescricao FROM CupomDesconto WHERE CupomDescontoId = {id}"));
       }
    }
 
@@ -182,9 +179,9 @@ public class CupomDescontoPageTests
    [Fact]
    public void CupomDescontoUsoPage_ShowsUseAndSavesPostedChange( )
    {
-      CupomDescontoTests.Seed();
-      long cupomId = CupomDescontoTests.SavedCupom("12000006");
-      long id = Convert.ToInt64(CupomDescontoTests.Scalar($"INSERT INTO CupomDescontoUso (CupomDescontoUsoParticipanteId, CupomDescontoUsoCupomDescontoId, CupomDescontoUsoVendaChave, CupomDescontoUsoChave, CupomDescontoUsoAtivo) VALUES (1, {cupomId}, 'V1206', 'U1206', true) RETURNING CupomDescontoUsoId"));
+      Seed();
+      long cupomId = SavedCupom("12000006");
+      long id = Convert.ToInt64(Scalar($"INSERT INTO CupomDescontoUso (CupomDescontoUsoParticipanteId, CupomDescontoUsoCupomDescontoId, CupomDescontoUsoVendaChave, CupomDescontoUsoChave, CupomDescontoUsoAtivo) VALUES (1, {cupomId}, 'V1206', 'U1206', true) RETURNING CupomDescontoUsoId"));
       using ( var host = new Host() )
       {
          var web = new Browser("http://127.0.0.1:" + host.Port + "/cupomdescontouso.aspx");
@@ -199,7 +196,7 @@ public class CupomDescontoPageTests
          form["CUPOMDESCONTOUSOVENDACHAVE"] = "V1206B";
          page = web.Post(form, "EENTER.");
          Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
-         Assert.Equal("V1206B", CupomDescontoTests.Scalar($"SELECT CupomDescontoUsoVendaChave FROM CupomDescontoUso WHERE CupomDescontoUsoId = {id}"));
+         Assert.Equal("V1206B", Scalar($"SELECT CupomDescontoUsoVendaChave FROM CupomDescontoUso WHERE CupomDescontoUsoId = {id}"));
       }
    }
 
@@ -217,7 +214,7 @@ public class CupomDescontoPageTests
          form["CUPOMDESCONTOTIPOIMPRESSAO"] = "B";
          string page = web.Post(form, "EENTER.");
          Assert.Contains("Não existe 'Campanha promoção'.", HttpUtility.HtmlDecode(page));
-         Assert.Equal(0L, Convert.ToInt64(CupomDescontoTests.Scalar("SELECT count(*) FROM CupomDesconto WHERE CupomDescontoNumeroCupom = '12000007'")));
+         Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT count(*) FROM CupomDesconto WHERE CupomDescontoNumeroCupom = '12000007'")));
       }
    }
 }
