@@ -27,6 +27,7 @@ namespace GeneXus { }
 namespace GeneXus.Administration { }
 namespace GeneXus.Application { }
 namespace GeneXus.Cache { }
+namespace GeneXus.Caching { }
 namespace GeneXus.Configuration { }
 namespace GeneXus.Controller { }
 namespace GeneXus.Controls { }
@@ -91,3 +92,5 @@ namespace GeneXus.Messaging.Common { }
 namespace GeneXus.Storage.Azure { }
 namespace GeneXus.Storage.GCP { }
 namespace GeneXus.Workers { }
+namespace GxClasses.Helpers { }
+namespace GxClasses.Web { }

@@ -240,5 +240,217 @@ namespace GeneXus.Programs {
 			// CheckExtendedTable055 failed.
 			CloseExtendedTableCursors055( ) ;
 		}
+
+		/// <summary>
+		/// Runs the update as a chain of hooks and checks. Each step runs only while AnyError is
+		/// still 0, so the first failing step stops the rest and leaves the stored row unchanged.
+		/// </summary>
+		protected void Update055( )
+		{
+			this.BeforeValidate055( ) ;
+			if ( AnyError == 0 )
+			{
+				this.CheckExtendedTable055( ) ;
+			}
+			// EndLevel055 runs only when validation and the extended-table checks passed.
+			// CloseExtendedTableCursors055 below runs on every path.
+			if ( AnyError == 0 )
+			{
+				// The concurrency check must come before statement 9. If it is skipped, a record
+				// changed by another session since it was read would be overwritten without
+				// notice.
+				this.CheckOptimisticConcurrency055( ) ;
+				if ( AnyError == 0 )
+				{
+					this.AfterConfirm055( ) ;
+					if ( AnyError == 0 )
+					{
+						this.BeforeUpdate055( ) ;
+						if ( AnyError == 0 )
+						{
+							// Statement 9 writes every stored column, keyed by A9AmbienteId as the
+							// last argument. Each nullable column is preceded by its n-flag, so
+							// the flag and value pairs must stay in step with the statement's
+							// parameter order.
+							pr_default.execute(9, new Object[] {A511AmbienteInstalacao, A512AmbienteUltimoCOO, A513AmbienteUltimaOS, A514AmbienteUltimaDAV, A515AmbienteVersaoBase, A516AmbienteVersaoAtual, A517AmbienteUltimaVerificacaoVersao, A518AmbienteUltimoUpgrade, A519AmbienteChaveUpgrade, A520AmbientePrimeiraCarga, A521AmbienteUltimaCarga, A522AmbienteUltimaCargaFim, A523AmbienteUltimaTabelaAtualizada, A524AmbienteUltimaCargaProdutos, A525AmbienteUltimaCargaPrecos, A526AmbienteUltimaCargaLotes, A527AmbienteUltimaCargaParticipantes, A528AmbienteUltimaCargaConfiguracao, A529AmbienteUltimaCargaSaldos, A531AmbienteIntervaloSincronia, A533AmbienteOnline, A547AmbienteAcessoAtualCommit, A548AmbienteAcessoInicialCommit, A550AmbienteMaximoCaracteresTitulo, A551AmbienteMaximoCaracteresSubTitulo, A552AmbienteTouch, A553AmbienteTecladoVirtual, A554AmbientePrincipal, A555AmbienteLinhasGridDuplo, A556AmbienteLinhasGridSimples, A558AmbienteRegimeFiscal, n4155AmbienteTipoVendaIdeal, A4155AmbienteTipoVendaIdeal, n4156AmbienteTipoVendaSecundario, A4156AmbienteTipoVendaSecundario, A559AmbienteImpressoraModelo, A560AmbienteImpressoraPorta, A561AmbienteImpressoraVelocidade, A562AmbienteImpressoraTimeOut, A563AmbienteNumeroSerie, A564AmbienteNumeroSerieOrigem, A565AmbienteTerminalOrigem, A567AmbienteCMC7Modelo, A568AmbienteCMC7Porta, A569AmbienteCMC7Velocidade, A570AmbienteCMC7BitDados, A571AmbienteCMC7BitParidade, A572AmbienteCMC7BitStop, A573AmbienteCMC7TimeOut, A575AmbienteChequeModelo, A576AmbienteChequePorta, A577AmbienteChequeVelocidade, A578AmbienteChequeBitDados, A579AmbienteChequeBitParidade, A580AmbienteChequeBitStop, A581AmbienteChequeTimeOut, A583AmbienteBalancaModelo, A584AmbienteBalancaPorta, A585AmbienteBalancaVelocidade, A586AmbienteBalancaBitDados, A587AmbienteBalancaBitParidade, A588AmbienteBalancaBitStop, A589AmbienteBalancaTimeOut, A591AmbienteBalancaSacolaModelo, A592AmbienteBalancaSacolaPorta, A593AmbienteBalancaSacolaVelocidade, A594AmbienteBalancaSacolaBitDados, A595AmbienteBalancaSacolaBitParidade, A596AmbienteBalancaSacolaBitStop, A597AmbienteBalancaSacolaTimeOut, A599AmbienteConsoleAbrir, A601AmbienteServidorNome, A602AmbienteServidorPorta, A603AmbienteServidorTimeoutCarga, A604AmbienteServidorTimeoutConsultas, A605AmbienteECF, A606AmbienteEnvioAlertas, A607AmbienteUltimoEnvioAlertas, A608AmbienteCortarPapel, A609AmbienteConsultaDataSefaz, A610AmbienteDiferencaDataSefaz, A611AmbienteToken, A612AmbienteTokenId, A613AmbienteSenhaCertificado, A614AmbienteTabelasImportadas, A615AmbienteRotaFiscal, A616AmbienteMiddleIdBanco, A617AmbienteMiddleIdFiscal, A618AmbienteMiddleIdSAT, A619AmbienteMiddleErrosBanco, A620AmbienteMiddleErrosFiscal, A621AmbienteWsLocalPorta, A622AmbienteLaboratorioCidadeId, A623AmbienteLaboratorioCargaResumida, A624AmbienteConfiguracaoDataHoraAlteracao, A625AmbienteBlocosProdutos, A626AmbienteBlocosParticipantes, A627AmbienteBlocosDemais, A628AmbienteGaveta, A629AmbienteCargaParticipante, A630AmbienteCNPJInstalacao, A631AmbienteVerificadoPDV, A632AmbienteNovoPDV, A633AmbienteRFID, A634AmbientePortaRFID, A635AmbienteHostRFID, A636AmbientePortaSAT, A637AmbienteHostSAT, A638AmbienteDataMaximaTrace, A639AmbienteViasNotaManual, A640AmbienteChaveBanco, A641AmbienteIdCSRT, A642AmbienteCSRT, A643AmbienteBaseForcadaLaboratorio, A644AmbienteMinutosDelayCarga, A645AmbienteHorasRetroagirCarga, A646AmbienteAutoAtendimento, A652AmbienteAssinatura, A653AmbientePortaPinPad, A654AmbienteEmpresaResponsavel, A655AmbienteSinaleiraUtiliza, A657AmbienteSinaleiraPorta, A658AmbienteSinaleiraVelocidade, A659AmbienteSinaleiraBitDados, A660AmbienteSinaleiraBitParidade, A661AmbienteSinaleiraStop, A662AmbienteSinaleiraTimeout, A663AmbienteSerialUtiliza, A665AmbienteSerialPorta, A666AmbienteSerialVelocidade, A667AmbienteSerialBitDados, A668AmbienteSerialBitParidade, A669AmbienteSerialStop, A670AmbienteSerialTimeout, A671AmbienteSerialSufixo, A4092AmbienteSerialUtilizaFila, A4087AmbienteImpressoraA4Utiliza, A4088AmbienteImpressoraA4Nome, A4284AmbienteImpressoraA4NumeroCopias, n4205AmbienteUltimaCargaIncremental, A4205AmbienteUltimaCargaIncremental, n10AmbienteUltimaCargaPinPadId, A10AmbienteUltimaCargaPinPadId, n11AmbienteUltimoAcessoId, A11AmbienteUltimoAcessoId, n12AmbienteAcessoAtualId, A12AmbienteAcessoAtualId, A9AmbienteId});
+							pr_default.close(9);
+							// The Ambiente smart cache is marked as updated right after close.
+							// This happens before the lock status is read, so it is marked even
+							// when the row turns out to be locked.
+							pr_default.SmartCacheProvider.SetUpdated("Ambiente");
+							// Status 103 after the update means the row was locked. The update
+							// then ends with the lock message and AnyError set to 1.
+							if ( (pr_default.getStatus(9) == 103) )
+							{
+								GXM = "Ambiente";
+								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {GXM}), "RecordIsLocked", 1, "");
+								AnyError = 1;
+							}
+							// This hook runs after the update statement, whether or not the lock
+							// error was raised.
+							this.DeferredUpdate055( ) ;
+							if ( AnyError == 0 )
+							{
+								if ( AnyError == 0 )
+								{
+									// Rereads the row by key after a successful update, so the
+									// component holds the values as stored rather than as sent.
+									this.getByPrimaryKey( ) ;
+									endTrnMsgTxt = context.GetMessage( "GXM_sucupdated", "");
+									endTrnMsgCod = "SuccessfullyUpdated";
+								}
+							}
+							else
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+								AnyError = 1;
+							}
+						}
+					}
+				}
+				this.EndLevel055( ) ;
+			}
+			this.CloseExtendedTableCursors055( ) ;
+		}
+
+		/// <summary>
+		/// This is an empty hook, called by Update055 once statement 9 has run.
+		/// </summary>
+		protected void DeferredUpdate055( )
+		{
+		}
+
+		/// <summary>
+		/// Deletes the record whose key is in A9AmbienteId. Gx_mode is forced to DLT first so the
+		/// hooks and checks run in delete mode.
+		/// </summary>
+		protected void delete( )
+		{
+			Gx_mode = "DLT";
+			BeforeValidate055( ) ;
+			if ( AnyError == 0 )
+			{
+				// The concurrency check runs only if BeforeValidate055 raised no error. It must
+				// precede statement 10 so that a record changed elsewhere is not deleted unseen.
+				CheckOptimisticConcurrency055( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				// The derived values are refilled before AfterConfirm055 and BeforeDelete055, so
+				// those hooks see the current related data.
+				OnDeleteControls055( ) ;
+				AfterConfirm055( ) ;
+				if ( AnyError == 0 )
+				{
+					BeforeDelete055( ) ;
+					if ( AnyError == 0 )
+					{
+						// Statement 10 deletes by key alone. Unlike the update, no lock status is
+						// read afterwards.
+						pr_default.execute(10, new Object[] {A9AmbienteId});
+						pr_default.close(10);
+						pr_default.SmartCacheProvider.SetUpdated("Ambiente");
+						if ( AnyError == 0 )
+						{
+							if ( AnyError == 0 )
+							{
+								endTrnMsgTxt = context.GetMessage( "GXM_sucdeleted", "");
+								endTrnMsgCod = "SuccessfullyDeleted";
+							}
+						}
+						else
+						{
+							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+							AnyError = 1;
+						}
+					}
+				}
+			}
+			// EndLevel055 always runs in DLT mode, even if a hook changed Gx_mode, and the mode
+			// held just before it is restored afterwards.
+			sMode5 = Gx_mode;
+			Gx_mode = "DLT";
+			this.EndLevel055( ) ;
+			Gx_mode = sMode5;
+		}
+
+		/// <summary>
+		/// Recomputes the derived values of the record about to be deleted. This includes the
+		/// fields loaded from the PinPad load record and the two access records. standaloneModal
+		/// runs first, and the rest is skipped if it sets an error.
+		/// </summary>
+		protected void OnDeleteControls055( )
+		{
+			standaloneModal( ) ;
+			if ( AnyError == 0 )
+			{
+				// The key is formatted as an 18-character number with no decimals. For example, id
+				// 42 gives 16 spaces followed by "42". The same text is stored in both signed-data
+				// fields.
+				A651AmbienteDadosAssinadosBase = StringUtil.Str( (decimal)(A9AmbienteId), 18, 0);
+				A648AmbienteDadosAssinados1 = StringUtil.Str( (decimal)(A9AmbienteId), 18, 0);
+				A650AmbienteDadosAssinados = A648AmbienteDadosAssinados1;
+				// An empty date (DateTime.MinValue) gives an empty string rather than a formatted
+				// empty date.
+				A532AmbienteUltimaCargaString = ((DateTime.MinValue==A521AmbienteUltimaCarga) ? "" : context.localUtil.TToC( A521AmbienteUltimaCarga, 10, 5, 0, 3, "/", ":", " "));
+				// Statement 11 reads the last PinPad load record. Its nullable key is passed
+				// together with its null flag.
+				pr_default.execute(11, new Object[] {n10AmbienteUltimaCargaPinPadId, A10AmbienteUltimaCargaPinPadId});
+				A534AmbienteUltimaCargaPinPadSituacao = BC000515_A534AmbienteUltimaCargaPinPadSituacao[0];
+				A536AmbienteUltimaCargaPinPadInicio = BC000515_A536AmbienteUltimaCargaPinPadInicio[0];
+				pr_default.close(11);
+				// The PinPad load end date equals its start date only when the situation is "F".
+				// Any other situation gives an empty date.
+				A538AmbienteUltimaCargaPinPadFim = ((StringUtil.StrCmp(A534AmbienteUltimaCargaPinPadSituacao, "F")==0) ? A536AmbienteUltimaCargaPinPadInicio : DateTime.MinValue);
+				// Statements 12 and 13 read the last and current access records by their nullable
+				// keys. Each cursor is closed right after the first row is copied.
+				pr_default.execute(12, new Object[] {n11AmbienteUltimoAcessoId, A11AmbienteUltimoAcessoId});
+				A539AmbienteUltimoAcessoObservacao = BC000516_A539AmbienteUltimoAcessoObservacao[0];
+				A541AmbienteUltimoAcessoInicio = BC000516_A541AmbienteUltimoAcessoInicio[0];
+				A542AmbienteUltimoAcessoFim = BC000516_A542AmbienteUltimoAcessoFim[0];
+				pr_default.close(12);
+				pr_default.execute(13, new Object[] {n12AmbienteAcessoAtualId, A12AmbienteAcessoAtualId});
+				A544AmbienteAcessoAtualSituacao = BC000517_A544AmbienteAcessoAtualSituacao[0];
+				A545AmbienteAcessoAtualInicio = BC000517_A545AmbienteAcessoAtualInicio[0];
+				A546AmbienteAcessoAtualObservacao = BC000517_A546AmbienteAcessoAtualObservacao[0];
+				pr_default.close(13);
+				// Unlike A532, this value has no empty-date guard, so the formatter receives A548
+				// as it is.
+				A649AmbienteDadosAssinados2 = context.localUtil.TToC( A548AmbienteAcessoInicialCommit, 10, 5, 0, 3, "/", ":", " ");
+				GXt_char1 = A647AmbienteCNPJFilial;
+				// The branch tax number is resolved from the terminal serial number A563, so A563
+				// must already hold the loaded value.
+				new cnpjfilial(context ).execute( A563AmbienteNumeroSerie, out  GXt_char1) ;
+				A647AmbienteCNPJFilial = GXt_char1;
+			}
+		}
+
+		/// <summary>
+		/// Ends the transaction level. The cursor 0 close is skipped in insert mode. trnEnded is
+		/// set only when no error occurred, while IsModified is cleared on every path.
+		/// </summary>
+		protected void EndLevel055( )
+		{
+			if ( ! IsIns( ) )
+			{
+				pr_default.close(0);
+			}
+			if ( AnyError == 0 )
+			{
+				BeforeComplete055( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				trnEnded = 1;
+			}
+			IsModified = 0;
+			// On error, the redirect location and the user return code are cleared, so a failed
+			// update or delete does not navigate away.
+			if ( AnyError != 0 )
+			{
+				context.wjLoc = "";
+				context.nUserReturn = 0;
+			}
+		}
 	}
 }

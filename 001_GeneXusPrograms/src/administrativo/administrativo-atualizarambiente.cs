@@ -3,6 +3,7 @@ using System;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs.administrativo {
@@ -16,7 +17,7 @@ namespace GeneXus.Programs.administrativo {
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
-         dsDefault = (GeneXus.Data.IGxDataStore)(context.GetDataStore("Default"));
+         dsDefault = (GeneXus.Data.NTier.IGxDataStore)(context.GetDataStore("Default"));
          IsMain = true;
          context.SetDefaultTheme("BackOfficeDS", true);
       }
@@ -25,7 +26,7 @@ namespace GeneXus.Programs.administrativo {
       {
          this.context = context ;
          IsMain = false;
-         dsDefault = (GeneXus.Data.IGxDataStore)(context.GetDataStore("Default"));
+         dsDefault = (GeneXus.Data.NTier.IGxDataStore)(context.GetDataStore("Default"));
       }
 
       public void execute( SdtSDTAmbiente aP0_SDTAmbiente ,
@@ -233,7 +234,7 @@ namespace GeneXus.Programs.administrativo {
       private int AV19GXV1 ;
       private string AV18Pgmname ;
       private string AV11MensagemErro ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       private string aP1_MensagemErro ;
       private GXBaseCollection<GeneXus.Utils.SdtMessages_Message> AV13Messages ;
