@@ -91,6 +91,7 @@ namespace GeneXus.Mail.Provider.Aws { }
 namespace GeneXus.Messaging.Common { }
 namespace GeneXus.Storage.Azure { }
 namespace GeneXus.Storage.GCP { }
+namespace GeneXus.Themes { }
 namespace GeneXus.Workers { }
 namespace GxClasses.Helpers { }
 namespace GxClasses.Web { }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Web;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
@@ -7,7 +9,8 @@ using Npgsql;
 using Xunit;
 
 // The workstation's environment (Ambiente): its business component ambiente_bc through
-// SdtAmbiente, and administrativo.atualizarambiente, which saves an SdtSDTAmbiente into row 1.
+// SdtAmbiente, administrativo.atualizarambiente, which saves an SdtSDTAmbiente into row 1, and the
+// devices' component administrativo.ambienteperifericos.aspx served through the web host.
 // Needs the database with db/schema.sql loaded.
 public class AmbienteTests
 {
@@ -151,6 +154,65 @@ public class AmbienteTests
          if ( !existia )
             Scalar("DELETE FROM Ambiente WHERE AmbienteId = 1");
          context.CloseConnections();
+      }
+   }
+
+   static string Perifericos( Host host ) => "http://127.0.0.1:" + host.Port + "/administrativo.ambienteperifericos.aspx";
+
+   [Fact]
+   public void AmbientePerifericos_ShowsRowOne_AndSavesAPostedChange( )
+   {
+      bool existia = (long)Scalar("SELECT COUNT(*) FROM Ambiente WHERE AmbienteId = 1") == 1;
+      try
+      {
+         using ( var host = new Host() )
+         {
+            var web = new Browser(Perifericos(host));
+            Dictionary<string, string> form = Browser.Fields(web.Get());
+            form["vAMBIENTEWSLOCALPORTA"] = "8102";
+            form["vAMBIENTEBALANCAMODELO"] = "2";
+            form["vAMBIENTEBALANCAPORTA"] = "3";
+            form["vAMBIENTESERIALUTILIZA"] = "true";
+            string page = HttpUtility.HtmlDecode(web.Post(form, "E'DOUPDATE'."));
+            Assert.Contains("Configuração atualizado com sucesso!", page);
+            Assert.Equal((short)8102, Scalar("SELECT AmbienteWsLocalPorta FROM Ambiente WHERE AmbienteId = 1"));
+            Assert.Equal(true, Scalar("SELECT AmbienteSerialUtiliza FROM Ambiente WHERE AmbienteId = 1"));
+
+            form = Browser.Fields(web.Get());
+            Assert.Equal("8102", form["vAMBIENTEWSLOCALPORTA"]);
+            Assert.Equal("2", form["vAMBIENTEBALANCAMODELO"]);
+            Assert.Equal("3", form["vAMBIENTEBALANCAPORTA"]);
+         }
+      }
+      finally
+      {
+         if ( !existia )
+            Scalar("DELETE FROM Ambiente WHERE AmbienteId = 1");
+      }
+   }
+
+   [Fact]
+   public void AmbientePerifericos_RefusesAPortOutOfRange_AndSavesNothing( )
+   {
+      bool existia = (long)Scalar("SELECT COUNT(*) FROM Ambiente WHERE AmbienteId = 1") == 1;
+      try
+      {
+         using ( var host = new Host() )
+         {
+            var web = new Browser(Perifericos(host));
+            Dictionary<string, string> form = Browser.Fields(web.Get());
+            form["vAMBIENTEWSLOCALPORTA"] = "8103";
+            form["vAMBIENTEBALANCAPORTA"] = "99999";
+            string page = HttpUtility.HtmlDecode(web.Post(form, "E'DOUPDATE'."));
+            Assert.Contains("Número inválido", page);
+            Assert.DoesNotContain("Configuração atualizado com sucesso!", page);
+            Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM Ambiente WHERE AmbienteId = 1 AND AmbienteWsLocalPorta = 8103"));
+         }
+      }
+      finally
+      {
+         if ( !existia )
+            Scalar("DELETE FROM Ambiente WHERE AmbienteId = 1");
       }
    }
 }

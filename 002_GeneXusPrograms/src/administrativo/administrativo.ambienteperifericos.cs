@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Http;
 using GeneXus.Mime;
 using GeneXus.Procedure;
 using GeneXus.Reports;

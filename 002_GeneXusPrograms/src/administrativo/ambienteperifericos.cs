@@ -2,6 +2,7 @@ namespace GeneXus.Programs.administrativo {
     using System;
     using GeneXus.Application;
     using GeneXus.Data;
+    using GeneXus.Data.NTier;
     using GeneXus.Http;
     using GeneXus.Utils;
     using GeneXus.WebControls;

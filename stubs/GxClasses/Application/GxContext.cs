@@ -38,6 +38,7 @@ namespace GeneXus.Application
       readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>();
       string theme = "";
       GxHttpResponse response;
+      HttpAjaxContext ajaxContext;
 
       public GxContext( )
       {
@@ -51,6 +52,7 @@ namespace GeneXus.Application
       public LocalUtil localUtil { get; }
       public HttpContext HttpContext { get; set; }
       public GxHttpResponse GX_webresponse => response ?? (response = new GxHttpResponse(this));
+      public HttpAjaxContext httpAjaxContext => ajaxContext ?? (ajaxContext = new HttpAjaxContext(this));
       public string wjLoc { get; set; } = "";
       public int wbHandled { get; set; }
       public int nUserReturn { get; set; }

@@ -14,6 +14,7 @@ namespace GeneXus.Application
       LocalUtil localUtil { get; }
       HttpContext HttpContext { get; set; }
       GxHttpResponse GX_webresponse { get; }
+      HttpAjaxContext httpAjaxContext { get; }
       string wjLoc { get; set; }
       int wbHandled { get; set; }
       int nUserReturn { get; set; }

@@ -68,6 +68,12 @@ namespace GeneXus.Programs
          GxWebOutput.Write(context, "</" + tag + ">\n");
       }
 
+      /// <summary>Opens a table of the layout; its rows and cells are written as text and the table is closed the same way.</summary>
+      public static void gx_table_start( IGxContext context, string id, string name, string caption, string cls, int border, string p6, string p7, int cellPadding, int cellSpacing, string style, string p11, string p12, int p13 )
+      {
+         GxWebOutput.Write(context, "<table" + (string.IsNullOrEmpty(id) ? "" : " id=\"" + A(id) + "\"") + (string.IsNullOrEmpty(cls) ? "" : " class=\"" + A(cls) + "\"") + ">\n");
+      }
+
       /// <summary>The messages of the context's message list, each in a span of class gx-error-message or gx-info-message.</summary>
       public static void gx_msg_list( IGxContext context, string id, int displayMode, string style, string cls, string prefix, string ajax )
       {
@@ -118,7 +124,8 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// A submit button named _EventName whose value is the event quoted last in eventJsCode
-      /// ("'',false,'EENTER.'" gives "EENTER."): the page's event dispatch reads it from _EventName.
+      /// ("'',false,'EENTER.'" gives "EENTER.", "'',false,'E\'DOUPDATE\'.'" gives "E'DOUPDATE'."):
+      /// the page's event dispatch reads it from _EventName.
       /// </summary>
       public static void gx_button_ctrl( IGxContext context, string id, string userOnClick, string caption, string jsonclick, int jsCode, string tooltip, string accessKey, string style, string cls, int visible, int enabled, string buttonKind, string eventJsCode, string tags, string p16, string buttonType, string help )
       {
@@ -126,9 +133,11 @@ namespace GeneXus.Programs
             return;
          string evt = "";
          int end = (eventJsCode ?? "").LastIndexOf('\'');
-         int start = end > 0 ? eventJsCode.LastIndexOf('\'', end - 1) : -1;
+         int start = end - 1;
+         while ( start >= 0 && !(eventJsCode[start] == '\'' && (start == 0 || eventJsCode[start - 1] != '\\')) )
+            start--;
          if ( start >= 0 )
-            evt = eventJsCode.Substring(start + 1, end - start - 1);
+            evt = eventJsCode.Substring(start + 1, end - start - 1).Replace("\\'", "'");
          GxWebOutput.Write(context, "<button type=\"" + A(buttonType) + "\" name=\"_EventName\" value=\"" + A(evt) + "\" id=\"" + A(id) + "\"" + (string.IsNullOrEmpty(cls) ? "" : " class=\"" + A(cls) + "\"") + (string.IsNullOrEmpty(tooltip) ? "" : " title=\"" + A(tooltip) + "\"") + (enabled == 0 ? " disabled=\"disabled\"" : "") + ">" + H(caption) + "</button>\n");
       }
 

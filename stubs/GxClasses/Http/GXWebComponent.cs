@@ -1,0 +1,69 @@
+// Stand-in for the generator's runtime: the base of a web component, a part of a page that runs
+// its own events. A page that holds a component prepares, starts and draws it; called at its own
+// URL, the stand-in serves it the same way, as the one content of a page with a form of its own
+// that posts back to that URL (the program has no page that holds such a component, and the
+// component run alone refuses to run).
+using System;
+using System.Web;
+using GeneXus.Application;
+namespace GeneXus.Http
+{
+   public abstract class GXWebComponent : GXHttpHandler, IHttpHandler
+   {
+      bool justCreated;
+
+      void IHttpHandler.ProcessRequest( HttpContext httpContext )
+      {
+         context.HttpContext = httpContext;
+         GeneXus.Programs.GxWebStd.gx_html_headers(context, 0, "", "", new GXMetaCollection(), new GXMetaCollection(), true);
+         context.CloseHtmlHeader();
+         context.WriteHtmlText("<body>\n<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(httpContext.Request.Url.PathAndQuery) + "\">\n");
+         ComponentInit();
+         componentprepare(new Object[] { "", "" });
+         componentstart();
+         componentdraw();
+         string json = Newtonsoft.Json.JsonConvert.SerializeObject(GxWebOutput.Of(context).Hidden);
+         context.WriteHtmlText("<input type=\"hidden\" name=\"GXState\" value=\"" + HttpUtility.HtmlAttributeEncode(json) + "\"/>\n</form>\n</body>\n</html>\n");
+         cleanup();
+      }
+
+      /// <summary>Makes the component's controls and gives its fields their starting values.</summary>
+      public void ComponentInit( )
+      {
+         createObjects();
+         initialize();
+      }
+
+      public virtual void SetPrefix( string sPPrefix )
+      {
+      }
+
+      /// <summary>Marks the component as just loaded: it reads no posted values and runs no posted event.</summary>
+      protected void setjustcreated( )
+      {
+         justCreated = true;
+      }
+
+      protected bool GetJustCreated( ) => justCreated;
+
+      /// <summary>Single-page-application requests are not made to the stand-in, so there is nothing to refuse.</summary>
+      protected void ValidateSpaRequest( )
+      {
+      }
+
+      /// <summary>The stand-in answers every request with the whole page, never with ajax responses alone.</summary>
+      protected bool isFullAjaxMode( ) => false;
+
+      public virtual void componentprepare( Object[] obj )
+      {
+      }
+
+      public virtual void componentstart( )
+      {
+      }
+
+      public virtual void componentdraw( )
+      {
+      }
+   }
+}
