@@ -11,506 +11,505 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class ambiente_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn
    {
-    public ambiente_bc() {
-      context = new GxContext();
-
-      DataStoreUtil.LoadDataStores(context);
-      dsDefault = context.GetDataStore("Default");
-
-      IsMain = true;
-      context.SetDefaultTheme("BackOfficeDS", true);
-    }
-
-    public ambiente_bc(IGxContext context) {
-      this.context = context;
-      IsMain = false;
-      dsDefault = context.GetDataStore("Default");
-    }
-
-    protected void INITTRN()
-    {
-    }
-
-    public void GetInsDefault()
-    {
-      ReadRow055( ) ;
-      standaloneNotModal( ) ;
-      InitializeNonKey055( ) ;
-      standaloneModal( ) ;
-      AddRow055( ) ;
-      Gx_mode = "INS" ;
-    }
-
-    protected void AfterTrn()
-    {
-      if ( trnEnded == 1 )
+      public ambiente_bc( )
       {
-         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( endTrnMsgTxt)) )
-         {
-            base.GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "", true);
-         }
-         trnEnded = 0 ;
+         context = new GxContext();
+         DataStoreUtil.LoadDataStores(context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("BackOfficeDS", true);
+      }
+
+      public ambiente_bc( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      protected void INITTRN()
+      {
+      }
+
+      public void GetInsDefault()
+      {
+         ReadRow055( ) ;
          standaloneNotModal( ) ;
+         InitializeNonKey055( ) ;
          standaloneModal( ) ;
-         if ( IsIns( ) )
-         {
-            Z9AmbienteId = A9AmbienteId;
-            SetMode( "UPD") ;
-         }
+         AddRow055( ) ;
+         Gx_mode = "INS" ;
       }
-      endTrnMsgTxt = "" ;
-    }
 
-    public override string ToString()
-    {
-       return "" ;
-    }
-
-    public GeneXus.Utils.GxContentInfo GetContentInfo( )
-    {
-       return (GeneXus.Utils.GxContentInfo)(null) ;
-    }
-
-    public bool Reindex( )
-    {
-
-      return true ;
-    }
-
-    protected void CONFIRM_050( )
-    {
-      BeforeValidate055( ) ;
-      if ( AnyError == 0 )
+      protected void AfterTrn()
       {
-         if ( IsDlt( ) )
+         if ( trnEnded == 1 )
          {
-            OnDeleteControls055( ) ;
-         }
-         else
-         {
-            CheckExtendedTable055( ) ;
-            if ( AnyError == 0 )
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( endTrnMsgTxt)) )
             {
-               ZM055( 61) ;
-               ZM055( 62) ;
-               ZM055( 63) ;
-               ZM055( 64) ;
+               base.GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "", true);
             }
-            CloseExtendedTableCursors055( ) ;
-         }
-      }
-      if ( AnyError == 0 )
-      {
-         IsConfirmed = 1;
-      }
-    }
-
-
-    public void LoadKey( Object[] obj )
-    {
-      BackMsgLst = context.GX_msglist;
-      context.GX_msglist = LclMsgLst;
-      A9AmbienteId = (long)getParm(obj,0);
-      AnyError = 0;
-      context.GX_msglist.removeAllItems();
-      InitializeNonKey055( ) ;
-      ScanKeyStart055( ) ;
-      if ( RcdFound5 == 0 )
-      {
-         Gx_mode = "INS";
-      }
-      else
-      {
-         Gx_mode = "UPD";
-         Z9AmbienteId = A9AmbienteId;
-      }
-      ZM055( -60) ;
-      OnLoadActions055( ) ;
-      AddRow055( ) ;
-      ScanKeyEnd055( ) ;
-      if ( RcdFound5 == 0 )
-      {
-         GX_msglist.addItem(context.GetMessage( "GXM_keynfound", ""), "PrimaryKeyNotFound", 1, "");
-         AnyError = 1;
-      }
-      context.GX_msglist = BackMsgLst;
-    }
-
-    public void Load( )
-    {
-      AnyError = 0;
-      context.GX_msglist.removeAllItems();
-      BackMsgLst = context.GX_msglist;
-      context.GX_msglist = LclMsgLst;
-      RowToVars5( bcAmbiente, 0) ;
-      ScanKeyStart055( ) ;
-      if ( RcdFound5 == 0 )
-      {
-         Gx_mode = "INS";
-      }
-      else
-      {
-         Gx_mode = "UPD";
-         Z9AmbienteId = A9AmbienteId;
-      }
-      ZM055( -60) ;
-      OnLoadActions055( ) ;
-      AddRow055( ) ;
-      ScanKeyEnd055( ) ;
-      if ( RcdFound5 == 0 )
-      {
-         GX_msglist.addItem(context.GetMessage( "GXM_keynfound", ""), "PrimaryKeyNotFound", 1, "");
-         AnyError = 1;
-      }
-      context.GX_msglist = BackMsgLst;
-    }
-
-    protected void SaveImpl( )
-    {
-      nKeyPressed = 1;
-      GetKey055( ) ;
-      if ( IsIns( ) )
-      {
-         /* Insert record */
-         Insert055( ) ;
-      }
-      else
-      {
-         if ( RcdFound5 == 1 )
-         {
-            if ( A9AmbienteId != Z9AmbienteId )
+            trnEnded = 0 ;
+            standaloneNotModal( ) ;
+            standaloneModal( ) ;
+            if ( IsIns( ) )
             {
-               A9AmbienteId = Z9AmbienteId;
-               GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "");
-               AnyError = 1;
-            }
-            else if ( IsDlt( ) )
-            {
-               delete( ) ;
-               AfterTrn( ) ;
-            }
-            else
-            {
-               Gx_mode = "UPD";
-               /* Update record */
-               Update055( ) ;
+               Z9AmbienteId = A9AmbienteId;
+               SetMode( "UPD") ;
             }
          }
-         else
+         endTrnMsgTxt = "" ;
+      }
+
+      public override string ToString()
+      {
+         return "" ;
+      }
+
+      public GeneXus.Utils.GxContentInfo GetContentInfo( )
+      {
+         return (GeneXus.Utils.GxContentInfo)(null) ;
+      }
+
+      public bool Reindex( )
+      {
+
+         return true ;
+      }
+
+      protected void CONFIRM_050( )
+      {
+         BeforeValidate055( ) ;
+         if ( AnyError == 0 )
          {
             if ( IsDlt( ) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "");
-               AnyError = 1;
+               OnDeleteControls055( ) ;
             }
             else
             {
-               if ( A9AmbienteId != Z9AmbienteId )
+               CheckExtendedTable055( ) ;
+               if ( AnyError == 0 )
                {
-                  if ( IsUpd() )
-                  {
-                     GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "DuplicatePrimaryKey", 1, "");
-                     AnyError = 1;
-                  }
-                  else
-                  {
-                     Gx_mode = "INS";
-                     /* Insert record */
-                     Insert055( ) ;
-                  }
+                  ZM055( 61) ;
+                  ZM055( 62) ;
+                  ZM055( 63) ;
+                  ZM055( 64) ;
                }
-               else
-               {
-                  if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
-                  {
-                     GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "");
-                     AnyError = 1;
-                  }
-                  else
-                  {
-                     Gx_mode = "INS";
-                     /* Insert record */
-                     Insert055( ) ;
-                  }
-               }
+               CloseExtendedTableCursors055( ) ;
             }
          }
-      }
-      AfterTrn( ) ;
-    }
-
-    public void Save( )
-    {
-      BackMsgLst = context.GX_msglist;
-      context.GX_msglist = LclMsgLst;
-      AnyError = 0;
-      context.GX_msglist.removeAllItems();
-      IsConfirmed = 1;
-      RowToVars5( bcAmbiente, 1) ;
-      SaveImpl( ) ;
-      VarsToRow5( bcAmbiente) ;
-      context.GX_msglist = BackMsgLst;
-    }
-
-    public bool Insert( )
-    {
-      BackMsgLst = context.GX_msglist;
-      context.GX_msglist = LclMsgLst;
-      AnyError = 0;
-      context.GX_msglist.removeAllItems();
-      IsConfirmed = 1;
-      RowToVars5( bcAmbiente, 1) ;
-      Gx_mode = "INS";
-      /* Insert record */
-      Insert055( ) ;
-      AfterTrn( ) ;
-      VarsToRow5( bcAmbiente) ;
-      context.GX_msglist = BackMsgLst;
-      return (AnyError==0) ;
-    }
-
-    protected void UpdateImpl( )
-    {
-      if ( IsUpd() )
-      {
-         SaveImpl( ) ;
-         VarsToRow5( bcAmbiente) ;
-      }
-      else
-      {
-         SdtAmbiente auxBC = new SdtAmbiente(context) ;
-         GeneXus.Utils.IGxSilentTrn auxTrn = auxBC.getTransaction();
-         auxBC.Load( A9AmbienteId);
-         if ( auxTrn.Errors() == 0 )
+         if ( AnyError == 0 )
          {
-            auxBC.UpdateDirties(bcAmbiente);
-            auxBC.Save();
-            bcAmbiente.Copy((GeneXus.Utils.GxUserType)(auxBC));
+            IsConfirmed = 1;
          }
-         LclMsgLst = auxTrn.GetMessages();
-         AnyError = (short)(auxTrn.Errors());
+      }
+
+      public void LoadKey( Object[] obj )
+      {
+         BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
-         if ( auxTrn.Errors() == 0 )
+         A9AmbienteId = (long)getParm(obj,0);
+         AnyError = 0;
+         context.GX_msglist.removeAllItems();
+         InitializeNonKey055( ) ;
+         ScanKeyStart055( ) ;
+         if ( RcdFound5 == 0 )
          {
-            Gx_mode = auxTrn.GetMode();
-            AfterTrn( ) ;
-         }
-      }
-    }
-
-    public bool Update( )
-    {
-      BackMsgLst = context.GX_msglist;
-      context.GX_msglist = LclMsgLst;
-      AnyError = 0;
-      context.GX_msglist.removeAllItems();
-      IsConfirmed = 1;
-      RowToVars5( bcAmbiente, 1) ;
-      UpdateImpl( ) ;
-      context.GX_msglist = BackMsgLst;
-      return (AnyError==0) ;
-    }
-
-    public bool InsertOrUpdate( )
-    {
-      BackMsgLst = context.GX_msglist;
-      context.GX_msglist = LclMsgLst;
-      AnyError = 0;
-      context.GX_msglist.removeAllItems();
-      IsConfirmed = 1;
-      RowToVars5( bcAmbiente, 1) ;
-      Gx_mode = "INS";
-      /* Insert record */
-      Insert055( ) ;
-      if ( AnyError == 1 )
-      {
-         if ( StringUtil.StrCmp(context.GX_msglist.getItemValue(1), "DuplicatePrimaryKey") == 0 )
-         {
-            AnyError = 0;
-            context.GX_msglist.removeAllItems();
-            UpdateImpl( ) ;
-         }
-         else
-         {
-            VarsToRow5( bcAmbiente) ;
-         }
-      }
-      else
-      {
-         AfterTrn( ) ;
-         VarsToRow5( bcAmbiente) ;
-      }
-      context.GX_msglist = BackMsgLst;
-      return (AnyError==0) ;
-    }
-
-    public void Check( )
-    {
-      BackMsgLst = context.GX_msglist;
-      context.GX_msglist = LclMsgLst;
-      AnyError = 0;
-      context.GX_msglist.removeAllItems();
-      RowToVars5( bcAmbiente, 0) ;
-      nKeyPressed = 3;
-      IsConfirmed = 0;
-      GetKey055( ) ;
-      if ( RcdFound5 == 1 )
-      {
-         if ( IsIns( ) )
-         {
-            GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
-            AnyError = 1;
-         }
-         else if ( A9AmbienteId != Z9AmbienteId )
-         {
-            A9AmbienteId = Z9AmbienteId;
-            GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "DuplicatePrimaryKey", 1, "");
-            AnyError = 1;
-         }
-         else if ( IsDlt( ) )
-         {
-            delete_Check( ) ;
+            Gx_mode = "INS";
          }
          else
          {
             Gx_mode = "UPD";
-            update_Check( ) ;
+            Z9AmbienteId = A9AmbienteId;
          }
+         ZM055( -60) ;
+         OnLoadActions055( ) ;
+         AddRow055( ) ;
+         ScanKeyEnd055( ) ;
+         if ( RcdFound5 == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_keynfound", ""), "PrimaryKeyNotFound", 1, "");
+            AnyError = 1;
+         }
+         context.GX_msglist = BackMsgLst;
       }
-      else
+
+      public void Load( )
       {
-         if ( A9AmbienteId != Z9AmbienteId )
+         AnyError = 0;
+         context.GX_msglist.removeAllItems();
+         BackMsgLst = context.GX_msglist;
+         context.GX_msglist = LclMsgLst;
+         RowToVars5( bcAmbiente, 0) ;
+         ScanKeyStart055( ) ;
+         if ( RcdFound5 == 0 )
          {
             Gx_mode = "INS";
-            insert_Check( ) ;
          }
          else
          {
-            if ( IsUpd() )
+            Gx_mode = "UPD";
+            Z9AmbienteId = A9AmbienteId;
+         }
+         ZM055( -60) ;
+         OnLoadActions055( ) ;
+         AddRow055( ) ;
+         ScanKeyEnd055( ) ;
+         if ( RcdFound5 == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( "GXM_keynfound", ""), "PrimaryKeyNotFound", 1, "");
+            AnyError = 1;
+         }
+         context.GX_msglist = BackMsgLst;
+      }
+
+      protected void SaveImpl( )
+      {
+         nKeyPressed = 1;
+         GetKey055( ) ;
+         if ( IsIns( ) )
+         {
+            /* Insert record */
+            Insert055( ) ;
+         }
+         else
+         {
+            if ( RcdFound5 == 1 )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "");
-               AnyError = 1;
+               if ( A9AmbienteId != Z9AmbienteId )
+               {
+                  A9AmbienteId = Z9AmbienteId;
+                  GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "");
+                  AnyError = 1;
+               }
+               else if ( IsDlt( ) )
+               {
+                  delete( ) ;
+                  AfterTrn( ) ;
+               }
+               else
+               {
+                  Gx_mode = "UPD";
+                  /* Update record */
+                  Update055( ) ;
+               }
             }
             else
             {
-               Gx_mode = "INS";
-               insert_Check( ) ;
+               if ( IsDlt( ) )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "");
+                  AnyError = 1;
+               }
+               else
+               {
+                  if ( A9AmbienteId != Z9AmbienteId )
+                  {
+                     if ( IsUpd() )
+                     {
+                        GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "DuplicatePrimaryKey", 1, "");
+                        AnyError = 1;
+                     }
+                     else
+                     {
+                        Gx_mode = "INS";
+                        /* Insert record */
+                        Insert055( ) ;
+                     }
+                  }
+                  else
+                  {
+                     if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+                     {
+                        GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "");
+                        AnyError = 1;
+                     }
+                     else
+                     {
+                        Gx_mode = "INS";
+                        /* Insert record */
+                        Insert055( ) ;
+                     }
+                  }
+               }
             }
          }
+         AfterTrn( ) ;
       }
-      context.RollbackDataStores("ambiente_bc",pr_default);
-      VarsToRow5( bcAmbiente) ;
-      context.GX_msglist = BackMsgLst;
-    }
 
-    public int Errors( )
-    {
-      if ( AnyError == 0 )
+      public void Save( )
       {
-         return 0 ;
+         BackMsgLst = context.GX_msglist;
+         context.GX_msglist = LclMsgLst;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems();
+         IsConfirmed = 1;
+         RowToVars5( bcAmbiente, 1) ;
+         SaveImpl( ) ;
+         VarsToRow5( bcAmbiente) ;
+         context.GX_msglist = BackMsgLst;
       }
-      return 1 ;
-    }
 
-    public GeneXus.Application.msglist GetMessages( )
-    {
-      return LclMsgLst ;
-    }
-
-    public string GetMode( )
-    {
-      Gx_mode = bcAmbiente.gxTpr_Mode;
-      return Gx_mode ;
-    }
-
-    public void SetMode( string lMode )
-    {
-      Gx_mode = lMode;
-      bcAmbiente.gxTpr_Mode = Gx_mode;
-    }
-
-    public void SetSDT( GeneXus.Utils.GxSilentTrnSdt sdt ,
-                        short sdtToBc )
-    {
-      if ( sdt != bcAmbiente )
+      public bool Insert( )
       {
-         bcAmbiente = (SdtAmbiente)(sdt);
-         if ( StringUtil.StrCmp(bcAmbiente.gxTpr_Mode, "") == 0 )
+         BackMsgLst = context.GX_msglist;
+         context.GX_msglist = LclMsgLst;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems();
+         IsConfirmed = 1;
+         RowToVars5( bcAmbiente, 1) ;
+         Gx_mode = "INS";
+         /* Insert record */
+         Insert055( ) ;
+         AfterTrn( ) ;
+         VarsToRow5( bcAmbiente) ;
+         context.GX_msglist = BackMsgLst;
+         return (AnyError==0) ;
+      }
+
+      protected void UpdateImpl( )
+      {
+         if ( IsUpd() )
          {
-            bcAmbiente.gxTpr_Mode = "INS";
-         }
-         if ( sdtToBc == 1 )
-         {
+            SaveImpl( ) ;
             VarsToRow5( bcAmbiente) ;
          }
          else
          {
-            RowToVars5( bcAmbiente, 1) ;
+            SdtAmbiente auxBC = new SdtAmbiente(context) ;
+            GeneXus.Utils.IGxSilentTrn auxTrn = auxBC.getTransaction();
+            auxBC.Load( A9AmbienteId);
+            if ( auxTrn.Errors() == 0 )
+            {
+               auxBC.UpdateDirties(bcAmbiente);
+               auxBC.Save();
+               bcAmbiente.Copy((GeneXus.Utils.GxUserType)(auxBC));
+            }
+            LclMsgLst = auxTrn.GetMessages();
+            AnyError = (short)(auxTrn.Errors());
+            context.GX_msglist = LclMsgLst;
+            if ( auxTrn.Errors() == 0 )
+            {
+               Gx_mode = auxTrn.GetMode();
+               AfterTrn( ) ;
+            }
          }
       }
-      else
+
+      public bool Update( )
       {
-         if ( StringUtil.StrCmp(bcAmbiente.gxTpr_Mode, "") == 0 )
+         BackMsgLst = context.GX_msglist;
+         context.GX_msglist = LclMsgLst;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems();
+         IsConfirmed = 1;
+         RowToVars5( bcAmbiente, 1) ;
+         UpdateImpl( ) ;
+         context.GX_msglist = BackMsgLst;
+         return (AnyError==0) ;
+      }
+
+      public bool InsertOrUpdate( )
+      {
+         BackMsgLst = context.GX_msglist;
+         context.GX_msglist = LclMsgLst;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems();
+         IsConfirmed = 1;
+         RowToVars5( bcAmbiente, 1) ;
+         Gx_mode = "INS";
+         /* Insert record */
+         Insert055( ) ;
+         if ( AnyError == 1 )
          {
-            bcAmbiente.gxTpr_Mode = "INS";
+            if ( StringUtil.StrCmp(context.GX_msglist.getItemValue(1), "DuplicatePrimaryKey") == 0 )
+            {
+               AnyError = 0;
+               context.GX_msglist.removeAllItems();
+               UpdateImpl( ) ;
+            }
+            else
+            {
+               VarsToRow5( bcAmbiente) ;
+            }
+         }
+         else
+         {
+            AfterTrn( ) ;
+            VarsToRow5( bcAmbiente) ;
+         }
+         context.GX_msglist = BackMsgLst;
+         return (AnyError==0) ;
+      }
+
+      public void Check( )
+      {
+         BackMsgLst = context.GX_msglist;
+         context.GX_msglist = LclMsgLst;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems();
+         RowToVars5( bcAmbiente, 0) ;
+         nKeyPressed = 3;
+         IsConfirmed = 0;
+         GetKey055( ) ;
+         if ( RcdFound5 == 1 )
+         {
+            if ( IsIns( ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+               AnyError = 1;
+            }
+            else if ( A9AmbienteId != Z9AmbienteId )
+            {
+               A9AmbienteId = Z9AmbienteId;
+               GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "DuplicatePrimaryKey", 1, "");
+               AnyError = 1;
+            }
+            else if ( IsDlt( ) )
+            {
+               delete_Check( ) ;
+            }
+            else
+            {
+               Gx_mode = "UPD";
+               update_Check( ) ;
+            }
+         }
+         else
+         {
+            if ( A9AmbienteId != Z9AmbienteId )
+            {
+               Gx_mode = "INS";
+               insert_Check( ) ;
+            }
+            else
+            {
+               if ( IsUpd() )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "");
+                  AnyError = 1;
+               }
+               else
+               {
+                  Gx_mode = "INS";
+                  insert_Check( ) ;
+               }
+            }
+         }
+         context.RollbackDataStores("ambiente_bc",pr_default);
+         VarsToRow5( bcAmbiente) ;
+         context.GX_msglist = BackMsgLst;
+      }
+
+      public int Errors( )
+      {
+         if ( AnyError == 0 )
+         {
+            return 0 ;
+         }
+         return 1 ;
+      }
+
+      public GeneXus.Application.msglist GetMessages( )
+      {
+         return LclMsgLst ;
+      }
+
+      public string GetMode( )
+      {
+         Gx_mode = bcAmbiente.gxTpr_Mode;
+         return Gx_mode ;
+      }
+
+      public void SetMode( string lMode )
+      {
+         Gx_mode = lMode;
+         bcAmbiente.gxTpr_Mode = Gx_mode;
+      }
+
+      public void SetSDT( GeneXus.Utils.GxSilentTrnSdt sdt ,
+      short sdtToBc )
+      {
+         if ( sdt != bcAmbiente )
+         {
+            bcAmbiente = (SdtAmbiente)(sdt);
+            if ( StringUtil.StrCmp(bcAmbiente.gxTpr_Mode, "") == 0 )
+            {
+               bcAmbiente.gxTpr_Mode = "INS";
+            }
+            if ( sdtToBc == 1 )
+            {
+               VarsToRow5( bcAmbiente) ;
+            }
+            else
+            {
+               RowToVars5( bcAmbiente, 1) ;
+            }
+         }
+         else
+         {
+            if ( StringUtil.StrCmp(bcAmbiente.gxTpr_Mode, "") == 0 )
+            {
+               bcAmbiente.gxTpr_Mode = "INS";
+            }
          }
       }
-    }
 
-    public void ReloadFromSDT( )
-    {
-      RowToVars5( bcAmbiente, 1) ;
-    }
-
-    public void ForceCommitOnExit( )
-    {
-      mustCommit = true;
-    }
-
-    public SdtAmbiente Ambiente_BC
-    {
-      get {
-         return bcAmbiente ;
+      public void ReloadFromSDT( )
+      {
+         RowToVars5( bcAmbiente, 1) ;
       }
 
-    }
+      public void ForceCommitOnExit( )
+      {
+         mustCommit = true;
+      }
 
-    public override void webExecute( )
-    {
-      createObjects();
-      initialize();
-    }
+      public SdtAmbiente Ambiente_BC
+      {
+         get {
+            return bcAmbiente ;
+         }
 
-    public bool isMasterPage( )
-    {
-      return false;
-    }
+      }
 
-    override protected void createObjects( )
-    {
-    }
+      public override void webExecute( )
+      {
+         createObjects();
+         initialize();
+      }
 
-    protected void Process( )
-    {
-    }
+      public bool isMasterPage( )
+      {
+         return false;
+      }
 
-    public override void cleanup( )
-    {
-       base.flushBuffer();
-       CloseOpenCursors();
-       if ( IsMain )
-       {
-          context.CloseConnections();
-       }
-    }
+      override protected void createObjects( )
+      {
+      }
 
-    protected void CloseOpenCursors( )
-    {
-       pr_default.close(1);
-       pr_default.close(11);
-       pr_default.close(12);
-       pr_default.close(13);
-    }
+      protected void Process( )
+      {
+      }
+
+      public override void cleanup( )
+      {
+         base.flushBuffer();
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+      }
+
+      protected void CloseOpenCursors( )
+      {
+         pr_default.close(1);
+         pr_default.close(11);
+         pr_default.close(12);
+         pr_default.close(13);
+      }
 
       private short Gx_BScreen ;
       private short IsConfirmed ;
