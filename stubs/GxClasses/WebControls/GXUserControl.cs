@@ -1,5 +1,6 @@
-// Stand-in for the generator's runtime: a user control (a control that script draws, such as a
-// collapsible panel). The stand-in's pages run no script, so it holds nothing.
+// Stand-in for the generator's runtime: a user control of a page (tabs, a combo with search).
+// Its script runs in the browser; the stand-in's pages draw plain fields in its place, so the
+// control is only created.
 namespace GeneXus.WebControls
 {
    public class GXUserControl
