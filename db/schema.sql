@@ -242,9 +242,10 @@ CREATE TABLE Adicional (
    PRIMARY KEY (AdicionalId)
 );
 
--- Ambiente: the terminal's environment (record 1), written by the ambiente form (ambiente.aspx)
--- and read by the SQL of dpobterecfatual, obtercnpjfilial, obterinstalacao,
--- obternumeroseriecriptografado. Its last pinpad load and its accesses are rows of Transacao.
+-- Ambiente: the terminal's environment (record 1), written by the ambiente form (ambiente.aspx) and
+-- by ambiente_bc (administrativo.atualizarambiente), read by the SQL of dpobterambiente,
+-- dpobterecfatual, obtercnpjfilial, obterinstalacao, obternumeroseriecriptografado. Its last pinpad
+-- load and its accesses are rows of Transacao.
 CREATE TABLE Ambiente (
    AmbienteId                            bigint,
    AmbienteLaboratorioCargaResumida      boolean,

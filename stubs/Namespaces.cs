@@ -104,7 +104,10 @@ namespace GeneXus.Mail.Provider.Aws { }
 namespace GeneXus.Messaging.Common { }
 namespace GeneXus.Storage.Azure { }
 namespace GeneXus.Storage.GCP { }
+namespace GeneXus.Themes { }
 namespace GeneXus.Workers { }
+namespace GxClasses.Helpers { }
+namespace GxClasses.Web { }
 namespace GeneXus.Navigation { }
 namespace Artech.Common.Helpers { }
 namespace Artech.Common.Helpers.Debug { }
