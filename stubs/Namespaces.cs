@@ -91,3 +91,9 @@ namespace GeneXus.Messaging.Common { }
 namespace GeneXus.Storage.Azure { }
 namespace GeneXus.Storage.GCP { }
 namespace GeneXus.Workers { }
+namespace Artech.Data.Common { }
+namespace Artech.Data.SQL { }
+namespace GeneXus.Mail.Model { }
+namespace GeneXus.Mvc.WebControls { }
+namespace GeneXus.Webhooks { }
+namespace GeneXus.Xml { }

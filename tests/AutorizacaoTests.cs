@@ -101,4 +101,43 @@ public class AutorizacaoTests
       context.RollbackDataStores();
       context.CloseConnections();
    }
+   // autorizacao.aspx through the web host: a record chosen by its key is shown, a change posted
+   // with the form's Confirm button is saved, and naming a transaction that does not exist gives
+   // its message and saves nothing.
+   [Fact]
+   public void AutorizacaoPage_ShowsRecordAndSavesPostedChange( )
+   {
+      Seed();
+      var context = new GxContext();
+      SdtAutorizacao autorizacao = NewAutorizacao(context, Transacao);
+      autorizacao.Save();
+      context.CommitDataStores();
+      context.CloseConnections();
+      long id = autorizacao.gxTpr_Autorizacaoid;
+
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/autorizacao.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["AUTORIZACAOID"] = id.ToString();
+         string page = web.Post(form, "ESELECT.");
+         form = Browser.Fields(page);
+         Assert.Equal(Transacao.ToString(), form["AUTORIZACAOTRANSACAOID"]);
+         Assert.Equal("Desconto acima do limite", form["AUTORIZACAOMENSAGEM"]);
+
+         form["AUTORIZACAOVALOR"] = "40,00";
+         form["AUTORIZACAOSUPERVISORID"] = Supervisor.ToString();
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal(40m, Scalar($"SELECT AutorizacaoValor FROM Autorizacao WHERE AutorizacaoId = {id}"));
+         Assert.Equal("1", Scalar($"SELECT AutorizacaoSituacao FROM Autorizacao WHERE AutorizacaoId = {id}"));
+
+         form = Browser.Fields(page);
+         form["AUTORIZACAOTRANSACAOID"] = "987654321";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Não existe 'Transação'.", HttpUtility.HtmlDecode(page));
+         Assert.Equal((long)Transacao, Scalar($"SELECT AutorizacaoTransacaoId FROM Autorizacao WHERE AutorizacaoId = {id}"));
+      }
+      Scalar($"DELETE FROM Autorizacao WHERE AutorizacaoId = {id}");
+   }
 }

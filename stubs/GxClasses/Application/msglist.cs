@@ -23,6 +23,11 @@ namespace GeneXus.Application
          addItem(msg, "", type, att);
       }
 
+      public void addItem( string msg, int type, string att, bool gxMessage )
+      {
+         addItem(msg, "", type, att);
+      }
+
       public void addItem( string msg, string id, int type, string att )
       {
          items.Add(Tuple.Create(msg, id, type, att));

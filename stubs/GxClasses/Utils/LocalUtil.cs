@@ -107,6 +107,18 @@ namespace GeneXus.Utils
          return DateTime.TryParseExact(s, new[] { "dd/MM/yyyy HH:mm:ss", "dd/MM/yyyy HH:mm", "dd/MM/yyyy", "dd/MM/yy HH:mm" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d) ? d : DateTime.MinValue;
       }
 
+      public DateTime CToT( string value, int dateFormat )
+      {
+         return CToT(value);
+      }
+
+      /// <summary>1 when value is a date and time (or blank) as CToT reads it, else 0.</summary>
+      public int VCDateTime( string value, int dateFormat, int timeFormat )
+      {
+         string s = (value ?? "").Trim();
+         return s.Trim('/', ':', ' ').Length == 0 || CToT(s) != DateTime.MinValue ? 1 : 0;
+      }
+
       /// <summary>1 when value is a date (or blank) as CToD reads it, else 0.</summary>
       public int VCDate( string value, int dateFormat )
       {

@@ -36,6 +36,12 @@ namespace GeneXus.Utils
          return count <= 0 ? "" : s.Substring(from, count);
       }
 
+      /// <summary>The first n characters of s (all of it when shorter).</summary>
+      public static string Left( string s, int n ) => Substring(s, 1, n);
+
+      /// <summary>The last n characters of s (all of it when shorter).</summary>
+      public static string Right( string s, int n ) => Substring(s, Math.Max(Len(s) - n, 0) + 1, n);
+
       /// <summary>1-based position of sub in s from position start, 0 when absent.</summary>
       public static int StringSearch( string s, string sub, int start )
       {

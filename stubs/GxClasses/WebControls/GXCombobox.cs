@@ -6,13 +6,12 @@ using GeneXus.Utils;
 using Newtonsoft.Json;
 namespace GeneXus.WebControls
 {
-   public class GXCombobox
+   public class GXCombobox : GXWebListControl
    {
       readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
       public string Name { get; set; } = "";
       public string WebTags { get; set; } = "";
-      public string CurrentValue { get; set; } = "";
       public int Visible { get; set; } = 1;
       public int Enabled { get; set; } = 1;
       public int ItemCount => items.Count;
