@@ -692,6 +692,14 @@ CREATE TABLE Produto (
    PRIMARY KEY (ProdutoId)
 );
 
+-- PendenciaTEF: the pending card (TEF) operations, read by the SQL of
+-- administrativo.validarautorizacaosolicitada.
+CREATE TABLE PendenciaTEF (
+   PendenciaTEFId       bigint,
+   PendenciaTEFSituacao varchar(1),
+   PRIMARY KEY (PendenciaTEFId)
+);
+
 -- Seed rows that the start needs. caixa.aspx (and caixa_bc) read the cash register together with
 -- its operator, the operator's participant, the business day and the supervisor, and refuse a
 -- register whose Usuario or Dia does not exist ("Não existe 'Usuário'", "Não existe 'Dia'").

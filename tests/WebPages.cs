@@ -51,6 +51,10 @@ sealed class Browser
    readonly CookieContainer cookies = new CookieContainer();
    readonly string url;
 
+   /// <summary>A Cookie header sent as it is instead of the kept cookies (for a value that a
+   /// cookie jar refuses, such as the JSON of the session context).</summary>
+   public string RawCookie;
+
    public Browser( string url )
    {
       this.url = url;
@@ -70,7 +74,10 @@ sealed class Browser
    string Send( string body )
    {
       var req = (HttpWebRequest)WebRequest.Create(url);
-      req.CookieContainer = cookies;
+      if ( RawCookie != null )
+         req.Headers["Cookie"] = RawCookie;
+      else
+         req.CookieContainer = cookies;
       if ( body != null )
       {
          req.Method = "POST";

@@ -60,8 +60,8 @@ namespace GeneXus.Programs.administrativo
          AV22SupervisorNome = "";
          AV8SDTAcoesMP = new GeneXus.Programs.frentecaixa.SdtSDTAcoesMP(context);
          AV15SDTSolicitaAutorizacao = new SdtSDTSolicitaAutorizacao(context);
-         AV20SDTRetorno = new GeneXus.Programs.frentecaixa.SdtSDTRetorno(context);
-         GXt_SdtSDTRetorno3 = new GeneXus.Programs.frentecaixa.SdtSDTRetorno(context);
+         AV20SDTRetorno = new GeneXus.Programs.SdtSDTRetorno(context);
+         GXt_SdtSDTRetorno3 = new GeneXus.Programs.SdtSDTRetorno(context);
          GXt_objcol_SdtSDTAutorizar_Autorizacao5 = new GXBaseCollection<SdtSDTAutorizar_Autorizacao>( context, "Autorizacao", "TotaliPoS");
          AV23GridInternalName = "";
          Gridautorizacoes_empowerer_Gridinternalname = "";
@@ -72,8 +72,8 @@ namespace GeneXus.Programs.administrativo
          GXt_SdtContexto7 = new GeneXus.Programs.sessao.SdtContexto(context);
          AV33AutorizacaoIdCollection = new GxSimpleCollection<long>();
          AV27AutorizacaoNecessaria = new SdtSDTAutorizar_Autorizacao(context);
-         AV34SDTRetornoTrn = new GeneXus.Programs.frentecaixa.SdtSDTRetornoTrn(context);
-         GXt_SdtSDTRetornoTrn8 = new GeneXus.Programs.frentecaixa.SdtSDTRetornoTrn(context);
+         AV34SDTRetornoTrn = new GeneXus.Programs.SdtSDTRetornoTrn(context);
+         GXt_SdtSDTRetornoTrn8 = new GeneXus.Programs.SdtSDTRetornoTrn(context);
          GXt_char4 = "";
          GXt_SdtSDTPermissao9 = new SdtSDTPermissao(context);
          AV12SDTAutorizado = new SdtSDTAutorizado(context);

@@ -35,10 +35,10 @@ namespace GeneXus.Programs.administrativo {
       }
 
       public void execute( SdtSDTSolicitaAutorizacao aP0_SDTSolicitaAutorizacao ,
-                           out GeneXus.Programs.frentecaixa.SdtSDTRetorno aP1_SDTRetorno )
+                           out GeneXus.Programs.SdtSDTRetorno aP1_SDTRetorno )
       {
          this.AV8SDTSolicitaAutorizacao = aP0_SDTSolicitaAutorizacao;
-         this.AV9SDTRetorno = new GeneXus.Programs.frentecaixa.SdtSDTRetorno(context) ;
+         this.AV9SDTRetorno = new GeneXus.Programs.SdtSDTRetorno(context) ;
          initialize();
          executePrivate();
          aP1_SDTRetorno=this.AV9SDTRetorno;
@@ -48,7 +48,7 @@ namespace GeneXus.Programs.administrativo {
       /// Same as execute, but the result comes back as the return value instead of through an out
       /// parameter.
       /// </summary>
-      public GeneXus.Programs.frentecaixa.SdtSDTRetorno executeUdp( SdtSDTSolicitaAutorizacao aP0_SDTSolicitaAutorizacao )
+      public GeneXus.Programs.SdtSDTRetorno executeUdp( SdtSDTSolicitaAutorizacao aP0_SDTSolicitaAutorizacao )
       {
          execute(aP0_SDTSolicitaAutorizacao, out aP1_SDTRetorno);
          return AV9SDTRetorno ;
@@ -58,12 +58,12 @@ namespace GeneXus.Programs.administrativo {
       /// The checks run on a new instance whose context takes the submit settings of this one.
       /// </summary>
       public void executeSubmit( SdtSDTSolicitaAutorizacao aP0_SDTSolicitaAutorizacao ,
-                                 out GeneXus.Programs.frentecaixa.SdtSDTRetorno aP1_SDTRetorno )
+                                 out GeneXus.Programs.SdtSDTRetorno aP1_SDTRetorno )
       {
          validarautorizacaosolicitada objvalidarautorizacaosolicitada;
          objvalidarautorizacaosolicitada = new validarautorizacaosolicitada();
          objvalidarautorizacaosolicitada.AV8SDTSolicitaAutorizacao = aP0_SDTSolicitaAutorizacao;
-         objvalidarautorizacaosolicitada.AV9SDTRetorno = new GeneXus.Programs.frentecaixa.SdtSDTRetorno(context) ;
+         objvalidarautorizacaosolicitada.AV9SDTRetorno = new GeneXus.Programs.SdtSDTRetorno(context) ;
          objvalidarautorizacaosolicitada.context.SetSubmitInitialConfig(context);
          objvalidarautorizacaosolicitada.initialize();
          Submit( executePrivateCatch,objvalidarautorizacaosolicitada);
@@ -161,7 +161,7 @@ namespace GeneXus.Programs.administrativo {
 
       public override void initialize( )
       {
-         AV9SDTRetorno = new GeneXus.Programs.frentecaixa.SdtSDTRetorno(context);
+         AV9SDTRetorno = new GeneXus.Programs.SdtSDTRetorno(context);
          AV10AcaoComando = "";
          scmdbuf = "";
          P008W2_A3224PendenciaTEFSituacao = new string[] {""} ;
@@ -190,9 +190,9 @@ namespace GeneXus.Programs.administrativo {
       private IDataStoreProvider pr_default ;
       private string[] P008W2_A3224PendenciaTEFSituacao ;
       private long[] P008W2_A320PendenciaTEFId ;
-      private GeneXus.Programs.frentecaixa.SdtSDTRetorno aP1_SDTRetorno ;
+      private GeneXus.Programs.SdtSDTRetorno aP1_SDTRetorno ;
       private SdtSDTSolicitaAutorizacao AV8SDTSolicitaAutorizacao ;
-      private GeneXus.Programs.frentecaixa.SdtSDTRetorno AV9SDTRetorno ;
+      private GeneXus.Programs.SdtSDTRetorno AV9SDTRetorno ;
    }
 
    public class validarautorizacaosolicitada__default : DataStoreHelperBase, IDataStoreHelper

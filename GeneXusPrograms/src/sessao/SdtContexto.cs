@@ -49,6 +49,10 @@ namespace GeneXus.Programs.sessao
          {
             AddObjectProperty("Usuario", gxTv_SdtContexto_Usuario, false);
          }
+         if ( gxTv_SdtContexto_Autorizacao != null )
+         {
+            AddObjectProperty("Autorizacao", gxTv_SdtContexto_Autorizacao, false);
+         }
          return  ;
       }
 
@@ -95,6 +99,23 @@ namespace GeneXus.Programs.sessao
          }
       }
 
+      [SoapElement(ElementName = "Autorizacao")]
+      [XmlElement(ElementName = "Autorizacao")]
+      public GeneXus.Programs.sessao.SdtContexto_Autorizacao gxTpr_Autorizacao
+      {
+         get {
+            if ( gxTv_SdtContexto_Autorizacao == null )
+            {
+               gxTv_SdtContexto_Autorizacao = new GeneXus.Programs.sessao.SdtContexto_Autorizacao(context);
+            }
+            return gxTv_SdtContexto_Autorizacao ;
+         }
+         set {
+            gxTv_SdtContexto_Autorizacao = value;
+            SetDirty("Autorizacao");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -110,6 +131,7 @@ namespace GeneXus.Programs.sessao
       protected string gxTv_SdtContexto_Tipo ;
       protected bool gxTv_SdtContexto_Carregado ;
       protected GeneXus.Programs.administrativo.SdtSDTUsuario gxTv_SdtContexto_Usuario=null ;
+      protected GeneXus.Programs.sessao.SdtContexto_Autorizacao gxTv_SdtContexto_Autorizacao=null ;
       private static Hashtable mapper;
    }
 }
