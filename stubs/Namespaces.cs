@@ -97,3 +97,4 @@ namespace GeneXus.Mail.Model { }
 namespace GeneXus.Mvc.WebControls { }
 namespace GeneXus.Webhooks { }
 namespace GeneXus.Xml { }
+namespace GeneXus.Core.Web { }

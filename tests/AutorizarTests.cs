@@ -14,7 +14,7 @@ using Xunit;
 // Needs the database with db/schema.sql loaded (cash register 1 is open today).
 public class AutorizarTests
 {
-   const long Transacao = 301, Supervisor = 301;
+   const long Transacao = 301, Supervisor = 301, Operador = 302;
 
    static object Scalar( string sql )
    {
@@ -37,10 +37,12 @@ public class AutorizarTests
    // The page reads the request from the session context, which falls back to the "wwpcontext"
    // cookie that atualizarcontexto also writes; the browser hands it that cookie.
    [Fact]
-   public void AutorizarPage_RefusesAWrongPasswordAndAuthorizesWithTheRightOne( )
+   public void AutorizarPage_RefusesAWrongPasswordOrAMissingPermissionAndAuthorizesTheSupervisor( )
    {
       Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoSituacao, TransacaoTipo) VALUES ({Transacao}, 'A', 1) ON CONFLICT DO NOTHING");
-      Scalar($"INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioApelido, UsuarioMatricula, UsuarioNivel, UsuarioSenha, UsuarioAtivo, UsuarioFilialId) VALUES ({Supervisor}, 'CH301', 'CHEFE301', 'S301', 9, 'segredo', true, 1) ON CONFLICT DO NOTHING");
+      // The supervisor holds permission 10 (the tenth mark of his permissions is "A"); the
+      // operator holds none.
+      Scalar($"INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioApelido, UsuarioMatricula, UsuarioNivel, UsuarioPermissoes, UsuarioSenha, UsuarioAtivo, UsuarioFilialId) VALUES ({Supervisor}, 'CH301', 'CHEFE301', 'S301', 9, 'NNNNNNNNNA', 'segredo', true, 1), ({Operador}, 'CH302', 'OPER302', 'S302', 1, '', 'outro', true, 1) ON CONFLICT DO NOTHING");
       long id = (long)Scalar($"INSERT INTO Autorizacao (AutorizacaoTransacaoId, AutorizacaoSituacao, AutorizacaoTipo, AutorizacaoMensagem, AutorizacaoValor, AutorizacaoAutomatica, AutorizacaoPelaOrigem, AutorizacaoSequencia) VALUES ({Transacao}, '0', 10, 'Venda abaixo do custo', 0, false, false, 0) RETURNING AutorizacaoId");
       var contexto = new SdtContexto(new GxContext());
       contexto.gxTpr_Tipo = "C";
@@ -59,6 +61,13 @@ public class AutorizarTests
          Assert.Contains("Usuário ou senha inválidos.", page);
          Assert.Equal("0", Scalar($"SELECT AutorizacaoSituacao FROM Autorizacao WHERE AutorizacaoId = {id}"));
 
+         form["vUSUARIO"] = "S302";
+         form["vSENHA"] = "outro";
+         page = HttpUtility.HtmlDecode(web.Post(form, "EENTER."));
+         Assert.Contains("Permissão 10 negada.", page);
+         Assert.Equal("0", Scalar($"SELECT AutorizacaoSituacao FROM Autorizacao WHERE AutorizacaoId = {id}"));
+
+         form["vUSUARIO"] = "S301";
          form["vSENHA"] = "segredo";
          page = HttpUtility.HtmlDecode(web.Post(form, "EENTER."));
          Assert.Contains("Autorizado por CHEFE301.", page);

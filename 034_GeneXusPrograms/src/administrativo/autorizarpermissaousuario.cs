@@ -1,7 +1,10 @@
 using System;
 using System.Data.SqlTypes;
+using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Data.Types;
+using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Core.Web;
 using GeneXus.Http.Server;

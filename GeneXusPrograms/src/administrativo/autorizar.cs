@@ -108,9 +108,9 @@ namespace GeneXus.Programs.administrativo {
 		}
 
 		/// <summary>
-		/// Enter (the Autorizar button): the user must exist and the password typed must be his;
-		/// then each pending authorization of the transaction takes him as its supervisor, and the
-		/// result goes to the session context.
+		/// Enter (the Autorizar button): the user must exist, the password typed must be his and he
+		/// must hold the permission of each pending authorization (autorizarpermissaousuario); then
+		/// each of them takes him as its supervisor, and the result goes to the session context.
 		/// </summary>
 		protected void E112( )
 		{
@@ -127,6 +127,20 @@ namespace GeneXus.Programs.administrativo {
 				return  ;
 			}
 			AV22SupervisorNome = AV10SDTUsuario.gxTpr_Usuarioapelido;
+			foreach ( SdtSDTAutorizar_Autorizacao item in AV21SDTAutorizar )
+			{
+				AV27AutorizacaoNecessaria = item;
+				GXt_SdtSDTPermissao9 = AV28SDTPermissao;
+				new GeneXus.Programs.administrativo.autorizarpermissaousuario(context ).execute(  AV27AutorizacaoNecessaria.gxTpr_Permissao,  AV10SDTUsuario, out  GXt_SdtSDTPermissao9) ;
+				AV28SDTPermissao = GXt_SdtSDTPermissao9;
+				AV25StatusPermissao = AV28SDTPermissao.gxTpr_Status;
+				if ( ( StringUtil.StrCmp(AV25StatusPermissao, "A") != 0 ) && ( StringUtil.StrCmp(AV25StatusPermissao, "S") != 0 ) )
+				{
+					GX_msglist.addItem(AV28SDTPermissao.gxTpr_Erro, 1, "vUSUARIO");
+					AV6Senha = "";
+					return  ;
+				}
+			}
 			AV34SDTRetornoTrn = new GeneXus.Programs.SdtSDTRetornoTrn(context);
 			AV34SDTRetornoTrn.gxTpr_Ok = true;
 			foreach ( long autorizacaoId in AV33AutorizacaoIdCollection )

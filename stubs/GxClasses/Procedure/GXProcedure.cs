@@ -10,6 +10,8 @@ namespace GeneXus.Procedure
       protected bool IsMain;
       protected bool _isDisconnected;
       protected bool DisconnectAtCleanup;
+      /// <summary>The error code of the last statement, for the procedures that keep it themselves rather than in context.Gx_err.</summary>
+      protected short Gx_err;
 
       public IGxContext Context => context;
 
