@@ -110,3 +110,10 @@ namespace GeneXus.Mail.Core { }
 namespace GeneXus.Preferences { }
 namespace GeneXus.Programs.Manager { }
 namespace GeneXus.Providers { }
+namespace GeneXus.Export { }
+namespace GeneXus.Code { }
+namespace GeneXus.Servers { }
+namespace GeneXus.SoapServer { }
+namespace GeneXus.Web.Http { }
+namespace GeneXus.Web.ServiceModel { }
+namespace GeneXus.Web.SessionHandling { }

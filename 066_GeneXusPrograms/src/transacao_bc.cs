@@ -358,7 +358,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// pr_default is the data store provider that the cursor buffers below are bound to.
       /// </summary>
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private IGxDataStore dsDefault ;
       private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       /// <summary>
       /// BC003T18 carries the full column set: the base row plus the day, holder, coupon, till,

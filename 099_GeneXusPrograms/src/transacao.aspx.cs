@@ -20,69 +20,6 @@ namespace GeneXus.Programs
 {
 	public partial class transacao : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
-		private short GxWebError ;
-		private short A680TransacaoTipo ;
-		private short gxcookieaux ;
-		private short initialized ;
-		private long A413TransacaoTransacaoAnteriorId ;
-		private long A414TransacaoTransacaoVinculadaId ;
-		private long A421TransacaoDiaId ;
-		private long A420TransacaoPortadorId ;
-		private long A419TransacaoCupomId ;
-		private long A418TransacaoCaixaId ;
-		private long A416TransacaoParticipanteId ;
-		private long A1525TransacaoParticipantePaisId ;
-		private long A3834TransacaoParticipanteFidelizacaoId ;
-		private long A1495TransacaoParticipanteCategoria1Id ;
-		private long A1497TransacaoParticipanteCategoria2Id ;
-		private long A1499TransacaoParticipanteCategoria3Id ;
-		private long A415TransacaoUnidadeNegocioId ;
-		private string gxfirstwebparm ;
-		private string gxfirstwebparm_bkp ;
-		private string GXKey ;
-		private string GX_FocusControl ;
-		private string edtTransacaoId_Internalname ;
-		private bool entryPointCalled ;
-		private bool toggleJsOutput ;
-		private bool A3853TransacaoUnidadeNegocioAtiva ;
-		private bool A1691TransacaoParticipanteAtivo ;
-		private bool A1693TransacaoUsuarioAtivo ;
-		private bool n413TransacaoTransacaoAnteriorId ;
-		private bool n414TransacaoTransacaoVinculadaId ;
-		private bool n421TransacaoDiaId ;
-		private bool n420TransacaoPortadorId ;
-		private bool n419TransacaoCupomId ;
-		private bool n418TransacaoCaixaId ;
-		private bool n416TransacaoParticipanteId ;
-		private bool n1525TransacaoParticipantePaisId ;
-		private bool n3834TransacaoParticipanteFidelizacaoId ;
-		private bool n415TransacaoUnidadeNegocioId ;
-		private bool wbErr ;
-		private string A3852TransacaoUnidadeNegocioNome ;
-		private string A1689TransacaoParticipanteNome ;
-		private string A1695TransacaoUsuarioApelido ;
-		private GXWebForm Form ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
-		private GXCombobox cmbTransacaoDiaSituacao ;
-		private GXCheckbox chkTransacaoECFAtivo ;
-		private GXCombobox cmbTransacaoRegimeFiscal ;
-		private GXCombobox cmbTransacaoCupomTipo ;
-		private GXCombobox cmbTransacaoCaixaSituacao ;
-		private GXCheckbox chkTransacaoUsuarioAtivo ;
-		private GXCheckbox chkTransacaoParticipanteAtivo ;
-		private GXCombobox cmbTransacaoParticipanteTipoPessoa ;
-		private GXCheckbox chkTransacaoParticipanteEstrangeiro ;
-		private GXCombobox cmbTransacaoTipo ;
-		private GXCombobox cmbTransacaoTipoVenda ;
-		private GXCheckbox chkTransacaoDAV ;
-		private GXCombobox cmbTransacaoResumoCaixa ;
-		private GXCombobox cmbTransacaoSituacao ;
-		private GXCombobox cmbTransacaoAberta ;
-		private GXCombobox cmbTransacaoTrasmissaoRetaguarda ;
-		private GXCombobox cmbTransacaoTrasmissaoFisco ;
-		private GXCombobox cmbTransacaoTrasmissaoReplicagem ;
-		private GXCombobox cmbTransacaoMotivoFechamento ;
-		private GXCheckbox chkTransacaoUnidadeNegocioAtiva ;
 
 		protected void INITENV( )
 		{

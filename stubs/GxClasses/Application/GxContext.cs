@@ -165,6 +165,8 @@ namespace GeneXus.Application
       public void PushCurrentUrl( ) { }
       public bool IsLocalStorageSupported( ) => false;
       public string GetRequestMethod( ) => HttpContext?.Request.HttpMethod ?? "GET";
+      /// <summary>The address of the client that sent the request, "" outside a request.</summary>
+      public string GetRemoteAddress( ) => HttpContext?.Request.UserHostAddress ?? "";
       public int GetHttpSecure( ) => HttpContext != null && HttpContext.Request.IsSecureConnection ? 1 : 0;
       public bool ExposeMetadata( ) => false;
       public void DispatchAjaxCommands( ) { }

@@ -46,6 +46,7 @@ namespace GeneXus.Application
       void PushCurrentUrl( );
       bool IsLocalStorageSupported( );
       string GetRequestMethod( );
+      string GetRemoteAddress( );
       int GetHttpSecure( );
       bool ExposeMetadata( );
       void DispatchAjaxCommands( );
