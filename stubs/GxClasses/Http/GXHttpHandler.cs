@@ -75,6 +75,9 @@ namespace GeneXus.Http
          if ( parms == null )
          {
             string query = Request?.Url.Query.TrimStart('?') ?? "";
+            // Named parameters (read by GetPar) follow the positional ones after an '&'.
+            if ( query.IndexOf('&') >= 0 )
+               query = query.Substring(0, query.IndexOf('&'));
             parms = query.Length == 0 ? new string[0] : query.Split(',');
          }
          return nextPar < parms.Length ? HttpUtility.UrlDecode(parms[nextPar++]) : "";
@@ -148,6 +151,8 @@ namespace GeneXus.Http
       protected void AssignProp( string sPrefix, bool sendAjax, string ctrl, string prop, string value, bool sendProp )
       {
       }
+
+      protected static string GetEncryptedHash( string value, string key ) => GeneXus.Utils.GXUtil.GetEncryptedHash(value, key);
 
       protected static string Encrypt64( string value, string key ) => GeneXus.Encryption.Cipher64.Encrypt64(value, key);
 
