@@ -99,4 +99,37 @@ public class TransacaoTests
       context.RollbackDataStores();
       context.CloseConnections();
    }
+
+   // transacao.aspx through the web host: a transaction chosen by its key is shown with its cash
+   // register, a change posted with the form's Confirm button is saved, and a day that does not
+   // exist gives its message and saves nothing.
+   [Fact]
+   public void TransacaoPage_ShowsTransactionAndSavesPostedChange( )
+   {
+      long id = Saved();
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/transacao.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["TRANSACAOID"] = id.ToString();
+         string page = web.Post(form, "ESELECT.");
+         form = Browser.Fields(page);
+         Assert.Equal("99", form["TRANSACAOTIPO"]);
+         Assert.Equal("25,50", form["TRANSACAOVALOR"]);
+         Assert.Equal("A", form["TRANSACAOCAIXASITUACAO"]);
+         Assert.Equal("0001", form["TRANSACAOUSUARIOMATRICULA"]);
+
+         form["TRANSACAOBONUS"] = "7";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal(7, Scalar($"SELECT TransacaoBonus FROM Transacao WHERE TransacaoId = {id}"));
+
+         form = Browser.Fields(page);
+         form["TRANSACAODIAID"] = "98765";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Não existe 'Dia'.", HttpUtility.HtmlDecode(page));
+         Assert.Equal(1L, Scalar($"SELECT TransacaoDiaId FROM Transacao WHERE TransacaoId = {id}"));
+      }
+      Scalar($"DELETE FROM Transacao WHERE TransacaoId = {id}");
+   }
 }
