@@ -47,6 +47,7 @@ namespace GeneXus.Application
       void PushCurrentUrl( );
       bool IsLocalStorageSupported( );
       string GetRequestMethod( );
+      string GetRemoteAddress( );
       int GetHttpSecure( );
       bool ExposeMetadata( );
       void DispatchAjaxCommands( );
