@@ -1194,12 +1194,6 @@ CREATE TABLE ResgateDAV (
    PRIMARY KEY (ResgateDAVId)
 );
 
-CREATE TABLE PendenciaTEF (
-   PendenciaTEFId bigint,
-   TransacaoId    bigint,
-   PRIMARY KEY (PendenciaTEFId)
-);
-
 CREATE TABLE PendenciaCaixa (
    PendenciaCaixaId          bigint,
    PendenciaCaixaTransacaoId bigint,
@@ -1439,10 +1433,11 @@ CREATE TABLE Autorizacao (
 );
 
 -- PendenciaTEF: the pending card (TEF) operations, read by the SQL of
--- administrativo.validarautorizacaosolicitada.
+-- administrativo.validarautorizacaosolicitada; a transaction's delete check looks for its own.
 CREATE TABLE PendenciaTEF (
    PendenciaTEFId       bigint,
    PendenciaTEFSituacao varchar(1),
+   TransacaoId          bigint,
    PRIMARY KEY (PendenciaTEFId)
 );
 
