@@ -147,3 +147,5 @@ namespace GeneXus.SoapServer { }
 namespace GeneXus.Web.Http { }
 namespace GeneXus.Web.ServiceModel { }
 namespace GeneXus.Web.SessionHandling { }
+namespace GeneXus.Cpi { }
+namespace GeneXus.Web.IBusinessComponent { }
