@@ -131,3 +131,10 @@ namespace GeneXus.Mail.Core { }
 namespace GeneXus.Preferences { }
 namespace GeneXus.Programs.Manager { }
 namespace GeneXus.Providers { }
+namespace GeneXus.Application.Notifications { }
+namespace GeneXus.Application.Push { }
+namespace GeneXus.Base { }
+namespace GeneXus.Core.caches { }
+namespace GeneXus.Http.Security { }
+namespace GeneXus.Themes { }
+namespace GxClasses.Helpers { }

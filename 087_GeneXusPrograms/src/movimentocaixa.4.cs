@@ -10,7 +10,7 @@ using System;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
-	public class movimentocaixa : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class movimentocaixa : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
 		private short Z2979MovimentoCaixaUso ;
 		private short A680TransacaoTipo ;

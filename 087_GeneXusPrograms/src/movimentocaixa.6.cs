@@ -169,32 +169,7 @@ namespace GeneXus.Programs
 		}
 
 		private short AnyError ;
-		private short A680TransacaoTipo ;
-		private short A1085SangriaReforcoUso ;
-		private short A2979MovimentoCaixaUso ;
-		private short A3684SangriaReforcoCodigoMenu ;
-		private short A3685SangriaReforcoFuncao ;
-		private long A285SangriaReforcoId ;
-		private long A225MoedaId ;
 		private string GX_FocusControl ;
-		private string cmbSangriaReforcoUso_Internalname ;
-		private string cmbMovimentoCaixaUso_Internalname ;
-		private string edtSangriaReforcoId_Internalname ;
-		private string edtMoedaId_Internalname ;
-		private bool A3687SangriaReforcoPedeHistorico ;
-		private bool n2979MovimentoCaixaUso ;
-		private bool A1090SangriaReforcoAtivo ;
-		private bool A1243MoedaAtiva ;
-		private string A2977MovimentoCaixaDocumento ;
-		private string A1087SangriaReforcoChave ;
-		private string A1091SangriaReforcoNome ;
-		private string A1089SangriaReforcoLista ;
-		private string A751MoedaChave ;
-		private string A753MoedaSimbolo ;
-		private string A1242MoedaLista ;
-		private GXCombobox cmbTransacaoTipo ;
-		private GXCombobox cmbSangriaReforcoUso ;
-		private GXCombobox cmbMovimentoCaixaUso ;
 		private IDataStoreProvider pr_default ;
 		private string[] T002H19_A1089SangriaReforcoLista ;
 		private string[] T002H19_A1087SangriaReforcoChave ;

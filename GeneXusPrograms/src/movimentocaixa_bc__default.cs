@@ -1,0 +1,324 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// SQL helper of the MovimentoCaixa business component (movimentocaixa_bc): one cursor per index
+   /// of the buffers that movimentocaixa_bc.initialize hands to DataStoreProvider, BC002H2 at index 0
+   /// to BC002H16 at index 14. Selects are ForEachCursor; the insert, update and delete (7, 9, 10) are
+   /// UpdateCursor.
+   /// </summary>
+   public class movimentocaixa_bc__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+           new ForEachCursor(def[0])
+          ,new ForEachCursor(def[1])
+          ,new ForEachCursor(def[2])
+          ,new ForEachCursor(def[3])
+          ,new ForEachCursor(def[4])
+          ,new ForEachCursor(def[5])
+          ,new ForEachCursor(def[6])
+          ,new UpdateCursor(def[7])
+          ,new ForEachCursor(def[8])
+          ,new UpdateCursor(def[9])
+          ,new UpdateCursor(def[10])
+          ,new ForEachCursor(def[11])
+          ,new ForEachCursor(def[12])
+          ,new ForEachCursor(def[13])
+          ,new ForEachCursor(def[14])
+         };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmBC002H2;
+            prmBC002H2 = new Object[] {
+            new ParDef("MovimentoCaixaId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H3;
+            prmBC002H3 = new Object[] {
+            new ParDef("MovimentoCaixaId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H4;
+            prmBC002H4 = new Object[] {
+            new ParDef("SangriaReforcoId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H5;
+            prmBC002H5 = new Object[] {
+            new ParDef("MoedaId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H6;
+            prmBC002H6 = new Object[] {
+            new ParDef("TransacaoId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H7;
+            prmBC002H7 = new Object[] {
+            new ParDef("MovimentoCaixaId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H8;
+            prmBC002H8 = new Object[] {
+            new ParDef("MovimentoCaixaId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H9;
+            prmBC002H9 = new Object[] {
+            new ParDef("MovimentoCaixaUso",GXType.Int16,1,0){Nullable=true},
+            new ParDef("MovimentoCaixaDocumento",GXType.VarChar,20,0),
+            new ParDef("MovimentoCaixaIdentificada",GXType.Boolean,4,0),
+            new ParDef("MovimentoCaixaValor",GXType.Number,14,2),
+            new ParDef("MovimentoCaixaValorOriginal",GXType.Number,14,2),
+            new ParDef("MovimentoCaixaIdentificacao",GXType.VarChar,8,0),
+            new ParDef("MovimentoCaixaHistorico",GXType.VarChar,254,0),
+            new ParDef("MovimentoCaixaOffLine",GXType.Boolean,4,0),
+            new ParDef("MovimentoCaixaAssinatura",GXType.VarChar,50,0),
+            new ParDef("SangriaReforcoId",GXType.Int64,18,0),
+            new ParDef("MoedaId",GXType.Int64,18,0),
+            new ParDef("TransacaoId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H10;
+            prmBC002H10 = new Object[] {
+            };
+            Object[] prmBC002H11;
+            prmBC002H11 = new Object[] {
+            new ParDef("MovimentoCaixaUso",GXType.Int16,1,0){Nullable=true},
+            new ParDef("MovimentoCaixaDocumento",GXType.VarChar,20,0),
+            new ParDef("MovimentoCaixaIdentificada",GXType.Boolean,4,0),
+            new ParDef("MovimentoCaixaValor",GXType.Number,14,2),
+            new ParDef("MovimentoCaixaValorOriginal",GXType.Number,14,2),
+            new ParDef("MovimentoCaixaIdentificacao",GXType.VarChar,8,0),
+            new ParDef("MovimentoCaixaHistorico",GXType.VarChar,254,0),
+            new ParDef("MovimentoCaixaOffLine",GXType.Boolean,4,0),
+            new ParDef("MovimentoCaixaAssinatura",GXType.VarChar,50,0),
+            new ParDef("SangriaReforcoId",GXType.Int64,18,0),
+            new ParDef("MoedaId",GXType.Int64,18,0),
+            new ParDef("TransacaoId",GXType.Int64,18,0),
+            new ParDef("MovimentoCaixaId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H12;
+            prmBC002H12 = new Object[] {
+            new ParDef("MovimentoCaixaId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H13;
+            prmBC002H13 = new Object[] {
+            new ParDef("TransacaoId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H14;
+            prmBC002H14 = new Object[] {
+            new ParDef("SangriaReforcoId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H15;
+            prmBC002H15 = new Object[] {
+            new ParDef("MoedaId",GXType.Int64,18,0)
+            };
+            Object[] prmBC002H16;
+            prmBC002H16 = new Object[] {
+            new ParDef("MovimentoCaixaId",GXType.Int64,18,0)
+            };
+            // 0 locks the row (NOWAIT: a lock held by another session is status 103 at once), 1 reads it,
+            // 2, 3 and 4 read its movement type, currency and transaction (again 12, 13 and 11 for a delete),
+            // 5 and 14 read the row with all three, 6 checks the key, 7 inserts without MovimentoCaixaId (the
+            // identity sequence public.MovimentoCaixaId assigns it) and 8 reads it back with currval on the
+            // same connection, 9 updates and 10 deletes.
+            def= new CursorDef[] {
+                new CursorDef("BC002H2", "SELECT MovimentoCaixaId, MovimentoCaixaUso, MovimentoCaixaDocumento, MovimentoCaixaIdentificada, MovimentoCaixaValor, MovimentoCaixaValorOriginal, MovimentoCaixaIdentificacao, MovimentoCaixaHistorico, MovimentoCaixaOffLine, MovimentoCaixaAssinatura, SangriaReforcoId, MoedaId, TransacaoId FROM public.MovimentoCaixa WHERE MovimentoCaixaId = :MovimentoCaixaId  FOR UPDATE OF MovimentoCaixa NOWAIT",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H2,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("BC002H3", "SELECT MovimentoCaixaId, MovimentoCaixaUso, MovimentoCaixaDocumento, MovimentoCaixaIdentificada, MovimentoCaixaValor, MovimentoCaixaValorOriginal, MovimentoCaixaIdentificacao, MovimentoCaixaHistorico, MovimentoCaixaOffLine, MovimentoCaixaAssinatura, SangriaReforcoId, MoedaId, TransacaoId FROM public.MovimentoCaixa WHERE MovimentoCaixaId = :MovimentoCaixaId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H3,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("BC002H4", "SELECT SangriaReforcoLista, SangriaReforcoChave, SangriaReforcoUso, SangriaReforcoCodigoMenu, SangriaReforcoFuncao, SangriaReforcoNome, SangriaReforcoPedeHistorico, SangriaReforcoAtivo FROM public.SangriaReforco WHERE SangriaReforcoId = :SangriaReforcoId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H4,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("BC002H5", "SELECT MoedaLista, MoedaChave, MoedaSimbolo, MoedaAtiva FROM public.Moeda WHERE MoedaId = :MoedaId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H5,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("BC002H6", "SELECT TransacaoInicio, TransacaoSituacao, TransacaoTipo, TransacaoCaixaId FROM public.Transacao WHERE TransacaoId = :TransacaoId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H6,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("BC002H7", "SELECT T2.MoedaLista, T3.SangriaReforcoLista, TM1.MovimentoCaixaId, TM1.MovimentoCaixaUso, TM1.MovimentoCaixaDocumento, T4.TransacaoInicio, T4.TransacaoSituacao, T4.TransacaoTipo, T3.SangriaReforcoChave, T3.SangriaReforcoUso, T3.SangriaReforcoCodigoMenu, T3.SangriaReforcoFuncao, T3.SangriaReforcoNome, T3.SangriaReforcoPedeHistorico, TM1.MovimentoCaixaIdentificada, TM1.MovimentoCaixaValor, TM1.MovimentoCaixaValorOriginal, TM1.MovimentoCaixaIdentificacao, TM1.MovimentoCaixaHistorico, TM1.MovimentoCaixaOffLine, T2.MoedaChave, T2.MoedaSimbolo, TM1.MovimentoCaixaAssinatura, T3.SangriaReforcoAtivo, T2.MoedaAtiva, TM1.SangriaReforcoId, TM1.MoedaId, TM1.TransacaoId, T4.TransacaoCaixaId FROM (((public.MovimentoCaixa TM1 INNER JOIN public.Moeda T2 ON T2.MoedaId = TM1.MoedaId) INNER JOIN public.SangriaReforco T3 ON T3.SangriaReforcoId = TM1.SangriaReforcoId) INNER JOIN public.Transacao T4 ON T4.TransacaoId = TM1.TransacaoId) WHERE TM1.MovimentoCaixaId = :MovimentoCaixaId ORDER BY TM1.MovimentoCaixaId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H7,100, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("BC002H8", "SELECT MovimentoCaixaId FROM public.MovimentoCaixa WHERE MovimentoCaixaId = :MovimentoCaixaId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H8,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("BC002H9", "SAVEPOINT gxupdate;INSERT INTO public.MovimentoCaixa(MovimentoCaixaUso, MovimentoCaixaDocumento, MovimentoCaixaIdentificada, MovimentoCaixaValor, MovimentoCaixaValorOriginal, MovimentoCaixaIdentificacao, MovimentoCaixaHistorico, MovimentoCaixaOffLine, MovimentoCaixaAssinatura, SangriaReforcoId, MoedaId, TransacaoId) VALUES(:MovimentoCaixaUso, :MovimentoCaixaDocumento, :MovimentoCaixaIdentificada, :MovimentoCaixaValor, :MovimentoCaixaValorOriginal, :MovimentoCaixaIdentificacao, :MovimentoCaixaHistorico, :MovimentoCaixaOffLine, :MovimentoCaixaAssinatura, :SangriaReforcoId, :MoedaId, :TransacaoId);RELEASE SAVEPOINT gxupdate", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmBC002H9)
+               ,new CursorDef("BC002H10", "SELECT currval('public.MovimentoCaixaId') ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H10,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("BC002H11", "SAVEPOINT gxupdate;UPDATE public.MovimentoCaixa SET MovimentoCaixaUso=:MovimentoCaixaUso, MovimentoCaixaDocumento=:MovimentoCaixaDocumento, MovimentoCaixaIdentificada=:MovimentoCaixaIdentificada, MovimentoCaixaValor=:MovimentoCaixaValor, MovimentoCaixaValorOriginal=:MovimentoCaixaValorOriginal, MovimentoCaixaIdentificacao=:MovimentoCaixaIdentificacao, MovimentoCaixaHistorico=:MovimentoCaixaHistorico, MovimentoCaixaOffLine=:MovimentoCaixaOffLine, MovimentoCaixaAssinatura=:MovimentoCaixaAssinatura, SangriaReforcoId=:SangriaReforcoId, MoedaId=:MoedaId, TransacaoId=:TransacaoId  WHERE MovimentoCaixaId = :MovimentoCaixaId;RELEASE SAVEPOINT gxupdate", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmBC002H11)
+               ,new CursorDef("BC002H12", "SAVEPOINT gxupdate;DELETE FROM public.MovimentoCaixa  WHERE MovimentoCaixaId = :MovimentoCaixaId;RELEASE SAVEPOINT gxupdate", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmBC002H12)
+               ,new CursorDef("BC002H13", "SELECT TransacaoInicio, TransacaoSituacao, TransacaoTipo, TransacaoCaixaId FROM public.Transacao WHERE TransacaoId = :TransacaoId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H13,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("BC002H14", "SELECT SangriaReforcoLista, SangriaReforcoChave, SangriaReforcoUso, SangriaReforcoCodigoMenu, SangriaReforcoFuncao, SangriaReforcoNome, SangriaReforcoPedeHistorico, SangriaReforcoAtivo FROM public.SangriaReforco WHERE SangriaReforcoId = :SangriaReforcoId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H14,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("BC002H15", "SELECT MoedaLista, MoedaChave, MoedaSimbolo, MoedaAtiva FROM public.Moeda WHERE MoedaId = :MoedaId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H15,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("BC002H16", "SELECT T2.MoedaLista, T3.SangriaReforcoLista, TM1.MovimentoCaixaId, TM1.MovimentoCaixaUso, TM1.MovimentoCaixaDocumento, T4.TransacaoInicio, T4.TransacaoSituacao, T4.TransacaoTipo, T3.SangriaReforcoChave, T3.SangriaReforcoUso, T3.SangriaReforcoCodigoMenu, T3.SangriaReforcoFuncao, T3.SangriaReforcoNome, T3.SangriaReforcoPedeHistorico, TM1.MovimentoCaixaIdentificada, TM1.MovimentoCaixaValor, TM1.MovimentoCaixaValorOriginal, TM1.MovimentoCaixaIdentificacao, TM1.MovimentoCaixaHistorico, TM1.MovimentoCaixaOffLine, T2.MoedaChave, T2.MoedaSimbolo, TM1.MovimentoCaixaAssinatura, T3.SangriaReforcoAtivo, T2.MoedaAtiva, TM1.SangriaReforcoId, TM1.MoedaId, TM1.TransacaoId, T4.TransacaoCaixaId FROM (((public.MovimentoCaixa TM1 INNER JOIN public.Moeda T2 ON T2.MoedaId = TM1.MoedaId) INNER JOIN public.SangriaReforco T3 ON T3.SangriaReforcoId = TM1.SangriaReforcoId) INNER JOIN public.Transacao T4 ON T4.TransacaoId = TM1.TransacaoId) WHERE TM1.MovimentoCaixaId = :MovimentoCaixaId ORDER BY TM1.MovimentoCaixaId ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmBC002H16,100, GxCacheFrequency.OFF ,true,false )
+            };
+         }
+      }
+
+      /// <summary>
+      /// Copies the current row into the buffers of that cursor in SELECT order; a nullable column
+      /// is followed by its null flag.
+      /// </summary>
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  ((string[]) buf[3])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[4])[0] = rslt.getBool(4);
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(5);
+                  ((decimal[]) buf[6])[0] = rslt.getDecimal(6);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(7);
+                  ((string[]) buf[8])[0] = rslt.getVarchar(8);
+                  ((bool[]) buf[9])[0] = rslt.getBool(9);
+                  ((string[]) buf[10])[0] = rslt.getVarchar(10);
+                  ((long[]) buf[11])[0] = rslt.getLong(11);
+                  ((long[]) buf[12])[0] = rslt.getLong(12);
+                  ((long[]) buf[13])[0] = rslt.getLong(13);
+                  return;
+               case 1 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  ((string[]) buf[3])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[4])[0] = rslt.getBool(4);
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(5);
+                  ((decimal[]) buf[6])[0] = rslt.getDecimal(6);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(7);
+                  ((string[]) buf[8])[0] = rslt.getVarchar(8);
+                  ((bool[]) buf[9])[0] = rslt.getBool(9);
+                  ((string[]) buf[10])[0] = rslt.getVarchar(10);
+                  ((long[]) buf[11])[0] = rslt.getLong(11);
+                  ((long[]) buf[12])[0] = rslt.getLong(12);
+                  ((long[]) buf[13])[0] = rslt.getLong(13);
+                  return;
+               case 2 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((short[]) buf[3])[0] = rslt.getShort(4);
+                  ((short[]) buf[4])[0] = rslt.getShort(5);
+                  ((string[]) buf[5])[0] = rslt.getVarchar(6);
+                  ((bool[]) buf[6])[0] = rslt.getBool(7);
+                  ((bool[]) buf[7])[0] = rslt.getBool(8);
+                  return;
+               case 3 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[3])[0] = rslt.getBool(4);
+                  return;
+               case 4 :
+                  ((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((long[]) buf[3])[0] = rslt.getLong(4);
+                  ((bool[]) buf[4])[0] = rslt.wasNull(4);
+                  return;
+               case 5 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((long[]) buf[2])[0] = rslt.getLong(3);
+                  ((short[]) buf[3])[0] = rslt.getShort(4);
+                  ((bool[]) buf[4])[0] = rslt.wasNull(4);
+                  ((string[]) buf[5])[0] = rslt.getVarchar(5);
+                  ((DateTime[]) buf[6])[0] = rslt.getGXDateTime(6);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(7);
+                  ((short[]) buf[8])[0] = rslt.getShort(8);
+                  ((string[]) buf[9])[0] = rslt.getVarchar(9);
+                  ((short[]) buf[10])[0] = rslt.getShort(10);
+                  ((short[]) buf[11])[0] = rslt.getShort(11);
+                  ((short[]) buf[12])[0] = rslt.getShort(12);
+                  ((string[]) buf[13])[0] = rslt.getVarchar(13);
+                  ((bool[]) buf[14])[0] = rslt.getBool(14);
+                  ((bool[]) buf[15])[0] = rslt.getBool(15);
+                  ((decimal[]) buf[16])[0] = rslt.getDecimal(16);
+                  ((decimal[]) buf[17])[0] = rslt.getDecimal(17);
+                  ((string[]) buf[18])[0] = rslt.getVarchar(18);
+                  ((string[]) buf[19])[0] = rslt.getVarchar(19);
+                  ((bool[]) buf[20])[0] = rslt.getBool(20);
+                  ((string[]) buf[21])[0] = rslt.getVarchar(21);
+                  ((string[]) buf[22])[0] = rslt.getVarchar(22);
+                  ((string[]) buf[23])[0] = rslt.getVarchar(23);
+                  ((bool[]) buf[24])[0] = rslt.getBool(24);
+                  ((bool[]) buf[25])[0] = rslt.getBool(25);
+                  ((long[]) buf[26])[0] = rslt.getLong(26);
+                  ((long[]) buf[27])[0] = rslt.getLong(27);
+                  ((long[]) buf[28])[0] = rslt.getLong(28);
+                  ((long[]) buf[29])[0] = rslt.getLong(29);
+                  ((bool[]) buf[30])[0] = rslt.wasNull(29);
+                  return;
+               case 6 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  return;
+               case 8 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
+                  return;
+               case 11 :
+                  ((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((long[]) buf[3])[0] = rslt.getLong(4);
+                  ((bool[]) buf[4])[0] = rslt.wasNull(4);
+                  return;
+               case 12 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((short[]) buf[3])[0] = rslt.getShort(4);
+                  ((short[]) buf[4])[0] = rslt.getShort(5);
+                  ((string[]) buf[5])[0] = rslt.getVarchar(6);
+                  ((bool[]) buf[6])[0] = rslt.getBool(7);
+                  ((bool[]) buf[7])[0] = rslt.getBool(8);
+                  return;
+               case 13 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[3])[0] = rslt.getBool(4);
+                  return;
+               case 14 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((long[]) buf[2])[0] = rslt.getLong(3);
+                  ((short[]) buf[3])[0] = rslt.getShort(4);
+                  ((bool[]) buf[4])[0] = rslt.wasNull(4);
+                  ((string[]) buf[5])[0] = rslt.getVarchar(5);
+                  ((DateTime[]) buf[6])[0] = rslt.getGXDateTime(6);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(7);
+                  ((short[]) buf[8])[0] = rslt.getShort(8);
+                  ((string[]) buf[9])[0] = rslt.getVarchar(9);
+                  ((short[]) buf[10])[0] = rslt.getShort(10);
+                  ((short[]) buf[11])[0] = rslt.getShort(11);
+                  ((short[]) buf[12])[0] = rslt.getShort(12);
+                  ((string[]) buf[13])[0] = rslt.getVarchar(13);
+                  ((bool[]) buf[14])[0] = rslt.getBool(14);
+                  ((bool[]) buf[15])[0] = rslt.getBool(15);
+                  ((decimal[]) buf[16])[0] = rslt.getDecimal(16);
+                  ((decimal[]) buf[17])[0] = rslt.getDecimal(17);
+                  ((string[]) buf[18])[0] = rslt.getVarchar(18);
+                  ((string[]) buf[19])[0] = rslt.getVarchar(19);
+                  ((bool[]) buf[20])[0] = rslt.getBool(20);
+                  ((string[]) buf[21])[0] = rslt.getVarchar(21);
+                  ((string[]) buf[22])[0] = rslt.getVarchar(22);
+                  ((string[]) buf[23])[0] = rslt.getVarchar(23);
+                  ((bool[]) buf[24])[0] = rslt.getBool(24);
+                  ((bool[]) buf[25])[0] = rslt.getBool(25);
+                  ((long[]) buf[26])[0] = rslt.getLong(26);
+                  ((long[]) buf[27])[0] = rslt.getLong(27);
+                  ((long[]) buf[28])[0] = rslt.getLong(28);
+                  ((long[]) buf[29])[0] = rslt.getLong(29);
+                  ((bool[]) buf[30])[0] = rslt.wasNull(29);
+                  return;
+         }
+      }
+
+      /// <summary>
+      /// Values come in the order of each cursor's ParDefs, a Nullable one preceded by its null
+      /// flag.
+      /// </summary>
+      void IDataStoreHelper.setParameters( int cursor ,
+                                           IFieldSetter stmt ,
+                                           Object[] parms )
+      {
+         base.setParameters(cursor, stmt, parms);
+      }
+
+   }
+
+}
