@@ -104,7 +104,10 @@ namespace GeneXus.Mail.Provider.Aws { }
 namespace GeneXus.Messaging.Common { }
 namespace GeneXus.Storage.Azure { }
 namespace GeneXus.Storage.GCP { }
+namespace GeneXus.Themes { }
 namespace GeneXus.Workers { }
+namespace GxClasses.Helpers { }
+namespace GxClasses.Web { }
 namespace GeneXus.Navigation { }
 namespace Artech.Common.Helpers { }
 namespace Artech.Common.Helpers.Debug { }
@@ -136,5 +139,9 @@ namespace GeneXus.Application.Push { }
 namespace GeneXus.Base { }
 namespace GeneXus.Core.caches { }
 namespace GeneXus.Http.Security { }
-namespace GeneXus.Themes { }
-namespace GxClasses.Helpers { }
+namespace Artech.Data.Common { }
+namespace Artech.Data.SQL { }
+namespace GeneXus.Mail.Model { }
+namespace GeneXus.Mvc.WebControls { }
+namespace GeneXus.Webhooks { }
+namespace GeneXus.Core.Web { }

@@ -6,7 +6,7 @@ using GeneXus.Utils;
 using Newtonsoft.Json;
 namespace GeneXus.WebControls
 {
-   public class GXWebListControl
+   public class GXWebListControl : GXWebControl
    {
       readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
