@@ -128,3 +128,17 @@ namespace GeneXus.Mail.Core { }
 namespace GeneXus.Preferences { }
 namespace GeneXus.Programs.Manager { }
 namespace GeneXus.Providers { }
+namespace Artech.Core.Encryption { }
+namespace GeneXus.Data.PalDataAccess { }
+namespace GeneXus.Forms { }
+namespace GeneXus.Html { }
+namespace GeneXus.HTMLTextWriter { }
+namespace GeneXus.Links { }
+namespace GeneXus.mlog { }
+namespace GeneXus.Security.Types { }
+namespace GeneXus.Servicios { }
+namespace GeneXus.Weblib { }
+namespace GeneXus.WebSpeech { }
+namespace GeneXus.XMLSerializable { }
+namespace GeneXus.XMLSerializer { }
+namespace model { }

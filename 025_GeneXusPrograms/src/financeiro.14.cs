@@ -16,6 +16,7 @@ using System.Web;
 using System.Web.SessionState;
 using Microsoft.SqlServer.Server;
 using GeneXus.Programs;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

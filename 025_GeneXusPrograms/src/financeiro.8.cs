@@ -9,51 +9,6 @@ namespace GeneXus.Programs
 
    public partial class financeiro : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      private short AnyError ;
-      private short A2596FinanceiroTipoTroco ;
-      private short A4153FinanceiroComplemento ;
-      private short A2559FinanceiroQuantidadeParcelas ;
-      private short A2608FinanceiroSequencia ;
-      private short RcdFound56 ;
-      private int A2556FinanceiroIntervalo ;
-      private long A209FinanceiroId ;
-      private long A216FinanceiroTransacaoId ;
-      private long A2512FinanceiroTransacaoCaixaId ;
-      private long A215FinanceiroMotivoPrecoId ;
-      private long A214FinanceiroConcorrenteId ;
-      private long A213FinanceiroParticipanteId ;
-      private long A212FinanceiroPlanoId ;
-      private long A211FinanceiroMeioId ;
-      private long A210FinanceiroCupomId ;
-      private decimal A2558FinanceiroValorPrimeira ;
-      private decimal A2560FinanceiroValorParcelas ;
-      private decimal A2561FinanceiroValorDesconto ;
-      private decimal A2562FinanceiroValorDescontoEspecial ;
-      private decimal A2563FinanceiroValorAcrescimo ;
-      private decimal A2564FinanceiroValorSaque ;
-      private decimal A2565FinanceiroValorPremio ;
-      private decimal A2566FinanceiroDescontoPromocao ;
-      private decimal A2578FinanceiroValorEntrada ;
-      private decimal A2597FinanceiroValorTroco ;
-      private decimal A2570FinanceiroValorST ;
-      private decimal A2571FinanceiroValorSTBruto ;
-      private string Gx_mode ;
-      private string endTrnMsgTxt ;
-      private string endTrnMsgCod ;
-      private string sMode56 ;
-      private DateTime A2557FinanceiroDataPrimeira ;
-      private bool n209FinanceiroId ;
-      private bool n2512FinanceiroTransacaoCaixaId ;
-      private bool n215FinanceiroMotivoPrecoId ;
-      private bool n214FinanceiroConcorrenteId ;
-      private bool n210FinanceiroCupomId ;
-      private bool A2567FinanceiroLancamentoCompleto ;
-      private string A2579FinanceiroImpressao ;
-      private string A686FinanceiroSituacao ;
-      private string A2569FinanceiroDebitoCredito ;
-      private string A2598FinanceiroObservacao ;
-      private string A2607FinanceiroAssinatura ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// Each step runs only while AnyError is 0, so the first failure skips the remaining steps.
       /// </summary>

@@ -270,7 +270,7 @@ namespace GeneXus.Programs {
          // Error when there are installments and the first due date is before both the transaction
          // start date and the fiscal date, unless the situation is "C"; dates are compared without
          // time.
-         if ( ! ( ( A2559FinanceiroQuantidadeParcelas > 0 ) && ( DateTimeUtil.ResetTime( A2557FinanceiroDataPrimeira) < DateTimeUtil.ResetTime( DateTimeUtil.ResetTime( A2509FinanceiroTransacaoDataHoraInicio)) ) && ( DateTimeUtil.ResetTime( A2557FinanceiroDataPrimeira) < DateTimeUtil.ResetTime( new GeneXus.Programs.frentecaixa.obterdatafiscal(context ).executeUdp( )) ) || (StringUtil.StrCmp(A686FinanceiroSituacao, "C")==0) ) )
+         if ( ! ( ! ( ( A2559FinanceiroQuantidadeParcelas > 0 ) && ( DateTimeUtil.ResetTime( A2557FinanceiroDataPrimeira) < DateTimeUtil.ResetTime( DateTimeUtil.ResetTime( A2509FinanceiroTransacaoDataHoraInicio)) ) && ( DateTimeUtil.ResetTime( A2557FinanceiroDataPrimeira) < DateTimeUtil.ResetTime( new GeneXus.Programs.frentecaixa.obterdatafiscal(context ).executeUdp( )) ) ) || (StringUtil.StrCmp(A686FinanceiroSituacao, "C")==0) ) )
          {
             GX_msglist.addItem(StringUtil.Format( "Não é permitido incluir uma parcela já vencida ou anterior ao primeiro vencimento. Data Primeira:%1, Data Inicio:%2, Data Fiscal:%3", context.localUtil.DToC( A2557FinanceiroDataPrimeira, 0, "-"), context.localUtil.DToC( A2508FinanceiroTransacaoDataInicio, 0, "-"), context.localUtil.DToC( new GeneXus.Programs.frentecaixa.obterdatafiscal(context ).executeUdp( ), 0, "-"), "", "", "", "", "", ""), 1, "");
             AnyError = 1;

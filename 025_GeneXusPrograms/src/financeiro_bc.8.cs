@@ -33,6 +33,9 @@ namespace GeneXus.Programs
          A2510FinanceiroTransacaoSituacao = obj56.gxTpr_Financeirotransacaosituacao;
          A2511FinanceiroTransacaoTransmissao = obj56.gxTpr_Financeirotransacaotransmissao;
          A2512FinanceiroTransacaoCaixaId = obj56.gxTpr_Financeirotransacaocaixaid;
+         // The n* flags set to false here are temporary. Further down the same flags are
+         // overwritten from the *_N properties, so those properties decide whether each column is
+         // null.
          n2512FinanceiroTransacaoCaixaId = false;
          A2513FinanceiroTransacaoCaixaSituacao = obj56.gxTpr_Financeirotransacaocaixasituacao;
          A2515FinanceiroTransacaoCupomId = obj56.gxTpr_Financeirotransacaocupomid;
@@ -121,10 +124,9 @@ namespace GeneXus.Programs
          A2596FinanceiroTipoTroco = obj56.gxTpr_Financeirotipotroco;
          A209FinanceiroId = obj56.gxTpr_Financeiroid;
          n209FinanceiroId = false;
-         // Z and O take the SDT's _Z snapshot. SaveImpl compares A209FinanceiroId with
-         // Z209FinanceiroId to detect a changed key, so a _Z that does not match the loaded key
-         // makes an update fail. Only 209, 686, 212 and 211 get an O copy, the same ones LoadKey
-         // and Load refresh on a hit.
+         // Z209FinanceiroId and O209FinanceiroId both come from the *_Z value. SaveImpl and Check
+         // use this to detect a key change: for example, a row loaded with key 10 and then edited
+         // to 11 fails the Z/A comparison.
          Z209FinanceiroId = obj56.gxTpr_Financeiroid_Z;
          O209FinanceiroId = obj56.gxTpr_Financeiroid_Z;
          Z686FinanceiroSituacao = obj56.gxTpr_Financeirosituacao_Z;
@@ -221,21 +223,24 @@ namespace GeneXus.Programs
          Z2607FinanceiroAssinatura = obj56.gxTpr_Financeiroassinatura_Z;
          Z2608FinanceiroSequencia = obj56.gxTpr_Financeirosequencia_Z;
          Z4153FinanceiroComplemento = obj56.gxTpr_Financeirocomplemento_Z;
-         // These overwrite the false flags set above with the SDT's _N markers. The SDT therefore
-         // has the last word on which nullable attributes are stored as null.
-         n209FinanceiroId = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeiroid_N));
-         n2512FinanceiroTransacaoCaixaId = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeirotransacaocaixaid_N));
-         n2515FinanceiroTransacaoCupomId = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeirotransacaocupomid_N));
-         n2516FinanceiroTransacaoCupomCRO = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeirotransacaocupomcro_N));
-         n215FinanceiroMotivoPrecoId = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeiromotivoprecoid_N));
-         n214FinanceiroConcorrenteId = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeiroconcorrenteid_N));
-         n210FinanceiroCupomId = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeirocupomid_N));
-         n2599FinanceiroCupomCRO = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeirocupomcro_N));
-         n2600FinanceiroCupomCOO = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeirocupomcoo_N));
-         n2601FinanceiroCupomGNF = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeirocupomgnf_N));
-         n2602FinanceiroCupomCCF = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeirocupomccf_N));
-         n2603FinanceiroCupomGRG = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeirocupomgrg_N));
-         n2613FinanceiroCupomCDC = (bool)(Convert.ToBoolean(obj56.gxTpr_Financeirocupomcdc_N));
+         // The *_N properties are converted with Convert.ToBoolean, so any nonzero value marks the
+         // column as null. These lines must stay after the assignments above, or the nulls would
+         // be lost.
+         n209FinanceiroId = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeiroid_N));
+         n2512FinanceiroTransacaoCaixaId = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeirotransacaocaixaid_N));
+         n2515FinanceiroTransacaoCupomId = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeirotransacaocupomid_N));
+         n2516FinanceiroTransacaoCupomCRO = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeirotransacaocupomcro_N));
+         n215FinanceiroMotivoPrecoId = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeiromotivoprecoid_N));
+         n214FinanceiroConcorrenteId = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeiroconcorrenteid_N));
+         n210FinanceiroCupomId = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeirocupomid_N));
+         n2599FinanceiroCupomCRO = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeirocupomcro_N));
+         n2600FinanceiroCupomCOO = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeirocupomcoo_N));
+         n2601FinanceiroCupomGNF = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeirocupomgnf_N));
+         n2602FinanceiroCupomCCF = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeirocupomccf_N));
+         n2603FinanceiroCupomGRG = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeirocupomgrg_N));
+         n2613FinanceiroCupomCDC = (bool)(System.Convert.ToBoolean(obj56.gxTpr_Financeirocupomcdc_N));
+         // The mode is assigned again at the end of the method, so it holds the value from obj56
+         // whatever the lines above did.
          Gx_mode = obj56.gxTpr_Mode;
       }
 
@@ -541,6 +546,90 @@ namespace GeneXus.Programs
          }
          context.GX_msglist = BackMsgLst;
          return (AnyError==0) ;
+      }
+
+      /// <summary>
+      /// Check runs the same decision tree as SaveImpl but only calls the *_Check validations.
+      /// IsConfirmed is 0 here, where Save, Insert, Update and InsertOrUpdate set it to 1.
+      /// </summary>
+      public void Check( )
+      {
+         BackMsgLst = context.GX_msglist;
+         context.GX_msglist = LclMsgLst;
+         AnyError = 0;
+         context.GX_msglist.removeAllItems();
+         RowToVars56( bcFinanceiro, 0) ;
+         nKeyPressed = 3;
+         IsConfirmed = 0;
+         GetKey1L56( ) ;
+         if ( RcdFound56 == 1 )
+         {
+            // The key already exists, so an insert request is refused as a duplicate, and no
+            // switch to update happens.
+            if ( IsIns( )  )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+               AnyError = 1;
+            }
+            else if ( A209FinanceiroId != Z209FinanceiroId )
+            {
+               A209FinanceiroId = Z209FinanceiroId;
+               n209FinanceiroId = false;
+               GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "DuplicatePrimaryKey", 1, "");
+               AnyError = 1;
+            }
+            else if ( IsDlt( )  )
+            {
+               delete_Check( ) ;
+            }
+            else
+            {
+               Gx_mode = "UPD";
+               update_Check( ) ;
+            }
+         }
+         else
+         {
+            if ( A209FinanceiroId != Z209FinanceiroId )
+            {
+               Gx_mode = "INS";
+               insert_Check( ) ;
+            }
+            else
+            {
+               if ( IsUpd( )  )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "");
+                  AnyError = 1;
+               }
+               else
+               {
+                  Gx_mode = "INS";
+                  insert_Check( ) ;
+               }
+            }
+         }
+         // All work done in the data store during validation is rolled back, so Check never leaves
+         // changes behind, even when every check passes.
+         context.RollbackDataStores("financeiro_bc",pr_default);
+         VarsToRow56( bcFinanceiro) ;
+         context.GX_msglist = BackMsgLst;
+      }
+
+      /// <summary>
+      /// The error state is reduced to 0 or 1, so callers cannot tell one kind of failure from
+      /// another through this method. The specific reason is only in the message list.
+      /// </summary>
+      public int Errors( )
+      {
+         if ( AnyError == 0 )
+         {
+            return (0) ;
+         }
+         else
+         {
+            return (1) ;
+         }
       }
    }
 }

@@ -18,6 +18,7 @@ namespace GeneXus.Utils
       public static string Upper( string s ) => (s ?? "").ToUpperInvariant();
       public static string Lower( string s ) => (s ?? "").ToLowerInvariant();
       public static string NewLine( ) => "\r\n";
+      public static string Space( int n ) => new string(' ', Math.Max(n, 0));
       public static bool StartsWith( string s, string prefix ) => (s ?? "").StartsWith(prefix ?? "", StringComparison.Ordinal);
       public static bool EndsWith( string s, string suffix ) => (s ?? "").EndsWith(suffix ?? "", StringComparison.Ordinal);
       public static bool Contains( string s, string part ) => (s ?? "").Contains(part ?? "");
