@@ -1103,3 +1103,12 @@ INSERT INTO Caixa (CaixaId, CaixaAberto, CaixaDataFiscal, CaixaSituacao, CaixaCe
    VALUES (1, 'A', CURRENT_DATE, 'A', '', false, '', 1, 2, 1);
 -- New registers take their key from the identity after the seeded one.
 ALTER TABLE Caixa ALTER COLUMN CaixaId RESTART WITH 2;
+
+-- The means of payment and the payment plan that a financial entry (financeiro.aspx) needs and no
+-- form of the build writes: the cheque (type H, no change given) and the cash plan. With an open
+-- transaction of register 1, an entry of means 1 and plan 1 takes the cheque of
+-- financeirocheque.aspx.
+INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioAVista, MeioTipoTrocoAceito, MeioExigeComplemento, MeioChave, MeioAtivo)
+   VALUES (1, 'CHEQUE', 'H', 2, true, 0, true, 1, true);
+INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas)
+   VALUES (1, '1', true, 'A VISTA', 30);

@@ -12,7 +12,7 @@ using Xunit;
 // transaction rows are inserted with SQL. Needs the database with db/schema.sql loaded.
 public class FinanceiroTests
 {
-   const long Transacao = 2501, Fechada = 2502, SemCaixa = 2503, Caixa = 2501, CaixaFechado = 2502,
+   const long Transacao = 2501, Fechada = 2502, SemCaixa = 2503, Pagina = 2504, Caixa = 2501, CaixaFechado = 2502,
       Meio = 2501, Plano = 2501, Participante = 2501;
 
    static object Scalar( string sql )
@@ -33,7 +33,7 @@ public class FinanceiroTests
       Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas) VALUES ({Plano}, 'AV', true, 'A VISTA', 30) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Participante (ParticipanteId, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa) VALUES ({Participante}, 'ANA', 'SOUZA', 0) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Caixa (CaixaId, CaixaSituacao) VALUES ({Caixa}, 'A'), ({CaixaFechado}, 'F') ON CONFLICT DO NOTHING");
-      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId) VALUES ({Transacao}, 99, 'A', CURRENT_DATE, {Caixa}), ({Fechada}, 99, 'F', CURRENT_DATE, {Caixa}), ({SemCaixa}, 99, 'A', CURRENT_DATE, {CaixaFechado}) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId) VALUES ({Transacao}, 99, 'A', CURRENT_DATE, {Caixa}), ({Fechada}, 99, 'F', CURRENT_DATE, {Caixa}), ({SemCaixa}, 99, 'A', CURRENT_DATE, {CaixaFechado}), ({Pagina}, 99, 'A', CURRENT_DATE, {Caixa}) ON CONFLICT DO NOTHING");
    }
 
    static SdtFinanceiro NewFinanceiro( IGxContext context, long transacao, decimal valor )
@@ -146,24 +146,33 @@ public class FinanceiroTests
       context.CloseConnections();
    }
 
-   // financeiro.aspx through the web host: an entry chosen by its key is shown, a change posted with
-   // the Confirm button is saved, and an entry without any value gives its message.
+   // financeiro.aspx through the web host: an entry typed into the form is added, chosen again by its
+   // key it is shown, a change posted with the Confirm button is saved, and an entry without any
+   // value gives its message.
    [Fact]
-   public void FinanceiroPage_ShowsEntryAndSavesPostedChange( )
+   public void FinanceiroPage_AddsShowsAndSavesPostedChange( )
    {
       Seed();
-      var context = new GxContext();
-      long id = Save(NewFinanceiro(context, Transacao, 20m), context);
-      context.CloseConnections();
-
+      Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Pagina}");
       using ( var host = new Host() )
       {
          var web = new Browser("http://127.0.0.1:" + host.Port + "/financeiro.aspx");
          Dictionary<string, string> form = Browser.Fields(web.Get());
-         form["FINANCEIROID"] = id.ToString();
-         string page = web.Post(form, "ESELECT.");
+         form["FINANCEIROTRANSACAOID"] = Pagina.ToString();
+         form["FINANCEIROMEIOID"] = Meio.ToString();
+         form["FINANCEIROPLANOID"] = Plano.ToString();
+         form["FINANCEIROPARTICIPANTEID"] = Participante.ToString();
+         form["FINANCEIRODEBITOCREDITO"] = "C";
+         form["FINANCEIROVALORENTRADA"] = "20,00";
+         string page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados adicionados com sucesso", HttpUtility.HtmlDecode(page));
+         long id = Convert.ToInt64(Scalar($"SELECT MAX(FinanceiroId) FROM Financeiro WHERE FinanceiroTransacaoId = {Pagina}"));
+
          form = Browser.Fields(page);
-         Assert.Equal(Transacao.ToString(), form["FINANCEIROTRANSACAOID"]);
+         form["FINANCEIROID"] = id.ToString();
+         page = web.Post(form, "ESELECT.");
+         form = Browser.Fields(page);
+         Assert.Equal(Pagina.ToString(), form["FINANCEIROTRANSACAOID"]);
          Assert.Equal("DINHEIRO", form["FINANCEIROMEIODESCRICAO"]);
          Assert.Equal("A", form["FINANCEIROTRANSACAOSITUACAO"]);
 
