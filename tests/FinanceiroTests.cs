@@ -86,14 +86,16 @@ public class FinanceiroTests
       context.CloseConnections();
    }
 
-   // The change type follows the means: a new entry without one takes the means' accepted type,
-   // and a type outside the means' kinds is refused.
+   // The types follow the means: the payment type is the means' (cash: 01), a new entry without a
+   // change type takes the one the means accepts, and a change type of no means is refused.
    [Fact]
-   public void Financeiro_TipoTroco_FollowsTheMeans( )
+   public void Financeiro_Types_FollowTheMeans( )
    {
       Seed();
       var context = new GxContext();
-      long id = Save(NewFinanceiro(context, Transacao, 10m), context);
+      SdtFinanceiro financeiro = NewFinanceiro(context, Transacao, 10m);
+      long id = Save(financeiro, context);
+      Assert.Equal("01", financeiro.gxTpr_Financeiromeiotipopagamento);
       Assert.Equal(9, Convert.ToInt32(Scalar($"SELECT FinanceiroTipoTroco FROM Financeiro WHERE FinanceiroId = {id}")));
 
       SdtFinanceiro outro = NewFinanceiro(context, Transacao, 10m);
