@@ -28,6 +28,7 @@ namespace GeneXus { }
 namespace GeneXus.Administration { }
 namespace GeneXus.Application { }
 namespace GeneXus.Artech.Mobile.Sanitation { }
+namespace GeneXus.Artech.Procedure.Providers { }
 namespace GeneXus.Artech.Security { }
 namespace GeneXus.Cache { }
 namespace GeneXus.Caching { }
@@ -41,6 +42,7 @@ namespace GeneXus.Data.NGX { }
 namespace GeneXus.Data.NTier { }
 namespace GeneXus.Data.NTier.ADO { }
 namespace GeneXus.Data.Types { }
+namespace GeneXus.Date { }
 namespace GeneXus.Db { }
 namespace GeneXus.Distributed { }
 namespace GeneXus.Encryption { }
@@ -87,6 +89,7 @@ namespace GeneXus.Window { }
 namespace GeneXus.XML { }
 namespace GeneXus.Xml { }
 namespace com.genexus { }
+namespace Jayrock.Json { }
 namespace GeneXus.Messages { }
 namespace GeneXus.Secure { }
 namespace GeneXus.Threading { }
@@ -101,7 +104,10 @@ namespace GeneXus.Mail.Provider.Aws { }
 namespace GeneXus.Messaging.Common { }
 namespace GeneXus.Storage.Azure { }
 namespace GeneXus.Storage.GCP { }
+namespace GeneXus.Themes { }
 namespace GeneXus.Workers { }
+namespace GxClasses.Helpers { }
+namespace GxClasses.Web { }
 namespace GeneXus.Navigation { }
 namespace Artech.Common.Helpers { }
 namespace Artech.Common.Helpers.Debug { }
@@ -128,6 +134,12 @@ namespace GeneXus.Mail.Core { }
 namespace GeneXus.Preferences { }
 namespace GeneXus.Programs.Manager { }
 namespace GeneXus.Providers { }
+namespace Artech.Data.Common { }
+namespace Artech.Data.SQL { }
+namespace GeneXus.Mail.Model { }
+namespace GeneXus.Mvc.WebControls { }
+namespace GeneXus.Webhooks { }
+namespace GeneXus.Core.Web { }
 namespace Artech.Core.Encryption { }
 namespace GeneXus.Data.PalDataAccess { }
 namespace GeneXus.Forms { }

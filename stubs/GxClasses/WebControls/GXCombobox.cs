@@ -5,7 +5,5 @@ namespace GeneXus.WebControls
    {
       public string Name { get; set; } = "";
       public string WebTags { get; set; } = "";
-      public int Visible { get; set; } = 1;
-      public int Enabled { get; set; } = 1;
    }
 }
