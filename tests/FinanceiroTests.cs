@@ -60,7 +60,7 @@ public class FinanceiroTests
    }
 
    [Fact]
-   public void SdtFinanceiro_SavedAndLoaded_GoesThroughFinanceiroBc( )
+   public void SdtFinanceiro_SavedLoadedAndDeleted_GoesThroughFinanceiroBc( )
    {
       Seed();
       var context = new GxContext();
@@ -83,6 +83,11 @@ public class FinanceiroTests
       Assert.True(loaded.Success(), Messages(loaded));
       context.CommitDataStores();
       Assert.Equal("troco em dinheiro", Scalar($"SELECT FinanceiroObservacao FROM Financeiro WHERE FinanceiroId = {id}"));
+
+      loaded.Delete();
+      Assert.True(loaded.Success(), Messages(loaded));
+      context.CommitDataStores();
+      Assert.Equal(0L, Scalar($"SELECT COUNT(*) FROM Financeiro WHERE FinanceiroId = {id}"));
       context.CloseConnections();
    }
 
