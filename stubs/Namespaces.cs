@@ -140,6 +140,13 @@ namespace GeneXus.Mail.Model { }
 namespace GeneXus.Mvc.WebControls { }
 namespace GeneXus.Webhooks { }
 namespace GeneXus.Core.Web { }
+namespace GeneXus.Export { }
+namespace GeneXus.Code { }
+namespace GeneXus.Servers { }
+namespace GeneXus.SoapServer { }
+namespace GeneXus.Web.Http { }
+namespace GeneXus.Web.ServiceModel { }
+namespace GeneXus.Web.SessionHandling { }
 namespace Artech.Core.Encryption { }
 namespace GeneXus.Data.PalDataAccess { }
 namespace GeneXus.Forms { }
