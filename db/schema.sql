@@ -1559,11 +1559,15 @@ INSERT INTO Caixa (CaixaId, CaixaAberto, CaixaDataFiscal, CaixaSituacao, CaixaCe
 -- New registers take their key from the identity after the seeded one.
 ALTER TABLE Caixa ALTER COLUMN CaixaId RESTART WITH 2;
 
--- The means of payment and the payment plan that a financial entry (financeiro.aspx) needs and no
--- form of the build writes: the cheque (type H, no change given) and the cash plan. With an open
--- transaction of register 1, an entry of means 1 and plan 1 takes the cheque of
--- financeirocheque.aspx.
+-- What a financial entry (financeiro.aspx) needs and no form of the build writes: the means of
+-- payment cheque (type H, no change given), the cash plan, and an open sale (type 99) of register 1
+-- by its operator on day 1 (transacao.aspx keeps a transaction's type and situation from being
+-- typed). An entry of sale 1 with means 1 and plan 1 then takes the cheque of financeirocheque.aspx.
 INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioAVista, MeioTipoTrocoAceito, MeioExigeComplemento, MeioChave, MeioAtivo)
    VALUES (1, 'CHEQUE', 'H', 2, true, 0, true, 1, true);
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas)
    VALUES (1, '1', true, 'A VISTA', 30);
+INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoTipoVenda, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoParticipanteId, TransacaoValor)
+   VALUES (1, 99, 1, 'A', LOCALTIMESTAMP(0), 1, 1, 1, 1, 0);
+-- New transactions take their key from the identity after the seeded one.
+ALTER TABLE Transacao ALTER COLUMN TransacaoId RESTART WITH 2;
