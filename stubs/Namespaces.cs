@@ -154,3 +154,17 @@ namespace GeneXus.Web.ServiceModel { }
 namespace GeneXus.Web.SessionHandling { }
 namespace GeneXus.Cpi { }
 namespace GeneXus.Web.IBusinessComponent { }
+namespace Artech.Core.Encryption { }
+namespace GeneXus.Data.PalDataAccess { }
+namespace GeneXus.Forms { }
+namespace GeneXus.Html { }
+namespace GeneXus.HTMLTextWriter { }
+namespace GeneXus.Links { }
+namespace GeneXus.mlog { }
+namespace GeneXus.Security.Types { }
+namespace GeneXus.Servicios { }
+namespace GeneXus.Weblib { }
+namespace GeneXus.WebSpeech { }
+namespace GeneXus.XMLSerializable { }
+namespace GeneXus.XMLSerializer { }
+namespace model { }
