@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 	/// This is the data entry page for documents. It needs session state because the request flow
 	/// reads and writes session values.
 	/// </summary>
-	public class documento : GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class documento : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// This is the entry point for every request to the page. It either sends an Ajax lookup to

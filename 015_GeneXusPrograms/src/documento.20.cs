@@ -11,7 +11,7 @@ using System;
 using System.Web;
 using System.Web.UI;
 namespace GeneXus.Programs {
-   public partial class documento : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class documento : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Prepares a blank record for a new entry: the key is cleared first and then every non-key

@@ -20,7 +20,7 @@ using System.Web;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs {
-	public class documento : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class documento : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Server-side check for the series field: looks up the series by SerieId and refreshes the

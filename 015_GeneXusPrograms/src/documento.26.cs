@@ -272,57 +272,5 @@ namespace GeneXus.Programs
 		{
 			return true ;
 		}
-
-		#region Class data
-
-		/// <summary>
-		/// Set to 1 by any validator that fails. No validator shown here resets it to 0, so an
-		/// error stays set across later checks.
-		/// </summary>
-		short AnyError ;
-		long A141DocumentoEntregaId ;
-		long A132OmnichannelId ;
-		long A140DocumentoOSSituacaoId ;
-		long A139DocumentoOSClasse1Id ;
-		long A138DocumentoOSClasse2Id ;
-		long A143DocumentoOSResponsavelId ;
-		long A137DocumentoImpostosValidadeId ;
-		private string GX_FocusControl ;
-		private string cmbDocumentoEntregaTipoEntrega_Internalname ;
-		private string edtDocumentoEntregaId_Internalname ;
-		private string edtOmnichannelId_Internalname ;
-		private string edtDocumentoOSSituacaoId_Internalname ;
-		private string edtDocumentoOSClasse1Id_Internalname ;
-		private string edtDocumentoOSClasse2Id_Internalname ;
-		private string edtDocumentoOSResponsavelId_Internalname ;
-		private string edtDocumentoImpostosValidadeId_Internalname ;
-		/// <summary>
-		/// Null flags for the optional references. True sends the matching id to the database as
-		/// null, which happens whenever the id is zero.
-		/// </summary>
-		private bool n141DocumentoEntregaId ;
-		private bool n132OmnichannelId ;
-		private bool n140DocumentoOSSituacaoId ;
-		private bool n139DocumentoOSClasse1Id ;
-		private bool n138DocumentoOSClasse2Id ;
-		private bool n143DocumentoOSResponsavelId ;
-		private bool n137DocumentoImpostosValidadeId ;
-		private bool A1594DocumentoFinanceiro ;
-		private bool A2993NaturezaLancaFinanceiros ;
-		private string A1626DocumentoEntregaTipoEntrega ;
-		private string A1628DocumentoEntregaChave ;
-		private string A3027OmnichannelChave ;
-		private string A1643DocumentoImpostosValidadeFonte ;
-		private string A1644DocumentoImpostosValidadeVersao ;
-		private string A1645DocumentoImpostosValidadeChave ;
-		private GXCombobox cmbDocumentoEntregaTipoEntrega ;
-		private IDataStoreProvider pr_default ;
-		private string[] T0016128_A1626DocumentoEntregaTipoEntrega ;
-		private string[] T0016128_A1628DocumentoEntregaChave ;
-		private string[] T0016129_A3027OmnichannelChave ;
-		private string[] T0016130_A1643DocumentoImpostosValidadeFonte ;
-		private string[] T0016130_A1644DocumentoImpostosValidadeVersao ;
-		private string[] T0016130_A1645DocumentoImpostosValidadeChave ;
-		#endregion
 	}
 }

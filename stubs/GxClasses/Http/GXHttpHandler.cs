@@ -151,6 +151,8 @@ namespace GeneXus.Http
 
       protected static string Encrypt64( string value, string key ) => GeneXus.Encryption.Cipher64.Encrypt64(value, key);
 
+      protected static string GetEncryptedHash( string value, string key ) => GeneXus.Utils.GXUtil.GetEncryptedHash(value, key);
+
       protected static string Decrypt64( string value, string key ) => GeneXus.Encryption.Cipher64.Decrypt64(value, key);
    }
 }

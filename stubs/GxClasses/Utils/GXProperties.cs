@@ -17,5 +17,31 @@ namespace GeneXus.Utils
       }
 
       public int Count => items.Count;
+
+      public void Add( string name, string value )
+      {
+         items[name] = value;
+      }
+
+      /// <summary>The values as name=value pairs, in order, one a line: the text a form's integrity hash covers.</summary>
+      public override string ToString( )
+      {
+         System.Text.StringBuilder sb = new System.Text.StringBuilder();
+         foreach ( System.Collections.DictionaryEntry e in items )
+            sb.Append(e.Key).Append('=').Append(e.Value).Append('\n');
+         return sb.ToString();
+      }
+
+      public string ToJSonString( )
+      {
+         System.Text.StringBuilder sb = new System.Text.StringBuilder("{");
+         foreach ( System.Collections.DictionaryEntry e in items )
+         {
+            if ( sb.Length > 1 )
+               sb.Append(',');
+            sb.Append('"').Append(GXUtil.EncodeJSConstant((string)e.Key)).Append("\":\"").Append(GXUtil.EncodeJSConstant((string)e.Value)).Append('"');
+         }
+         return sb.Append('}').ToString();
+      }
    }
 }

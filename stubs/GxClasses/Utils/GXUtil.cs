@@ -33,6 +33,29 @@ namespace GeneXus.Utils
          Console.Error.WriteLine(message);
       }
 
+      public static void WriteLogInfo( string message )
+      {
+         Console.Error.WriteLine(message);
+      }
+
+      public static void WriteLogError( string message )
+      {
+         Console.Error.WriteLine(message);
+      }
+
+      /// <summary>The integrity hash of a form's protected values: HMAC-SHA256 of the text under the key, in base64.</summary>
+      internal static string GetEncryptedHash( string value, string key )
+      {
+         using ( var hmac = new System.Security.Cryptography.HMACSHA256(Encoding.UTF8.GetBytes(key ?? "")) )
+            return Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(value ?? "")));
+      }
+
+      /// <summary>True when hash is the integrity hash of value under key.</summary>
+      public static bool CheckEncryptedHash( string value, string hash, string key )
+      {
+         return string.Equals(GetEncryptedHash(value, key), hash ?? "", StringComparison.Ordinal);
+      }
+
       /// <summary>Writes a caption and a value to the program's debug log (standard error).</summary>
       public static void WriteLogRaw( string caption, Object value )
       {

@@ -12,8 +12,6 @@ namespace GeneXus.WebControls
 
       public string Name { get; set; } = "";
       public string WebTags { get; set; } = "";
-      public int Visible { get; set; } = 1;
-      public int Enabled { get; set; } = 1;
       public int ItemCount => items.Count;
       public IEnumerable<KeyValuePair<string, string>> Items => items;
 

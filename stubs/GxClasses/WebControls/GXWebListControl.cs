@@ -2,7 +2,7 @@
 // value chosen.
 namespace GeneXus.WebControls
 {
-   public class GXWebListControl
+   public class GXWebListControl : GXWebControl
    {
       public string CurrentValue { get; set; } = "";
    }

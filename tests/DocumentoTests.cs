@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using Npgsql;
+using Xunit;
+
+// The document: its business component documento_bc through SdtDocumento, and its form
+// documento.aspx served through the web host. Needs the database with db/schema.sql loaded.
+public class DocumentoTests
+{
+   const long Transacao = 1501, Serie = 1501, Plano = 1501, Natureza = 1501, TabelaPreco = 1501, Referencia = 1501;
+
+   static object Scalar( string sql )
+   {
+      using ( var c = new NpgsqlConnection(GxDataStore.ConnectionString) )
+      {
+         c.Open();
+         using ( var cmd = new NpgsqlCommand(sql, c) )
+            return cmd.ExecuteScalar();
+      }
+   }
+
+   // The rows a document refers to: its transaction, series, plan, nature and price table, and
+   // the business unit, categories, state and branch of the price table.
+   static void Seed( )
+   {
+      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoSituacao, TransacaoInicio, TransacaoTipo) VALUES ({Transacao}, 'A', '2024-05-02 10:00', 1) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Serie (SerieId, SerieChave, SerieCodigo, SerieModelo, SerieAtiva) VALUES ({Serie}, 'S1', '1', 65, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoApelido, PlanoAtivo) VALUES ({Plano}, 'AV', 'A vista', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Natureza (NaturezaId, NaturezaChave, NaturezaDescricao, NaturezaTipo, NaturezaVenda, NaturezaLancaFinanceiros, NaturezaAtiva) VALUES ({Natureza}, 'V', 'Venda', 'S', true, true, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO UnidadeNegocio (UnidadeNegocioId, UnidadeNegocioNome, UnidadeNegocioAtiva) VALUES ({Referencia}, 'Loja', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Categoria1 (Categoria1Id, Categoria1Nome, Categoria1Ativa) VALUES ({Referencia}, 'C1', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Categoria2 (Categoria2Id, Categoria2Nome, Categoria2Ativa) VALUES ({Referencia}, 'C2', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Categoria3 (Categoria3Id, Categoria3Nome, Categoria3Ativa) VALUES ({Referencia}, 'C3', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO UnidadeFederativa (UnidadeFederativaId, UnidadeFederativaSigla) VALUES ({Referencia}, 'SP') ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO TabelaPreco (TabelaPrecoId, TabelaPrecoChave, TabelaPrecoNome, TabelaPrecoAtiva, TabelaPrecoUnidadeNegocioId, TabelaPrecoCategoria1Id, TabelaPrecoCategoria2Id, TabelaPrecoCategoria3Id, TabelaPrecoUnidadeFederativaId, TabelaPrecoFilialId) VALUES ({TabelaPreco}, 'T1', 'Varejo', true, {Referencia}, {Referencia}, {Referencia}, {Referencia}, {Referencia}, 1) ON CONFLICT DO NOTHING");
+   }
+
+   static SdtDocumento NewDocumento( IGxContext context, decimal total )
+   {
+      var documento = new SdtDocumento(context);
+      documento.gxTpr_Documentotransacaoid = Transacao;
+      documento.gxTpr_Serieid = Serie;
+      documento.gxTpr_Planoid = Plano;
+      documento.gxTpr_Naturezaid = Natureza;
+      documento.gxTpr_Tabelaprecoid = TabelaPreco;
+      documento.gxTpr_Documentototal = total;
+      documento.gxTpr_Documentoobservacao = "Entregar pela manhã";
+      return documento;
+   }
+
+   static string Messages( SdtDocumento documento ) => string.Join("; ", Array.ConvertAll(documento.GetMessages().ToArray(), m => m.gxTpr_Description));
+
+   [Fact]
+   public void SdtDocumento_SavedAndLoaded_GoesThroughDocumentoBc( )
+   {
+      Seed();
+      var context = new GxContext();
+      SdtDocumento documento = NewDocumento(context, 150.25m);
+      Assert.True(documento.Insert(), Messages(documento));
+      context.CommitDataStores();
+      long id = documento.gxTpr_Documentoid;
+      Assert.Equal(150.25m, Convert.ToDecimal(Scalar($"SELECT DocumentoTotal FROM Documento WHERE DocumentoId = {id}")));
+
+      var loaded = new SdtDocumento(context);
+      loaded.Load(id);
+      Assert.False(loaded.Fail(), Messages(loaded));
+      Assert.Equal("Entregar pela manhã", loaded.gxTpr_Documentoobservacao);
+      Assert.Equal("Varejo", loaded.gxTpr_Tabelapreconome);
+      Assert.Equal("-", loaded.gxTpr_Documentotipooperacao);
+      loaded.gxTpr_Documentototal = 99.5m;
+      Assert.True(loaded.Update(), Messages(loaded));
+      context.CommitDataStores();
+      Assert.Equal(99.5m, Convert.ToDecimal(Scalar($"SELECT DocumentoTotal FROM Documento WHERE DocumentoId = {id}")));
+      context.CloseConnections();
+      Scalar($"DELETE FROM Documento WHERE DocumentoId = {id}");
+   }
+}
