@@ -78,4 +78,35 @@ public class DocumentoTests
       context.CloseConnections();
       Scalar($"DELETE FROM Documento WHERE DocumentoId = {id}");
    }
+
+   // documento.aspx through the web host: a document chosen by its key is shown, and a change
+   // posted with the form's Confirm button is saved.
+   [Fact]
+   public void DocumentoPage_ShowsDocumentAndSavesPostedChange( )
+   {
+      Seed();
+      var context = new GxContext();
+      SdtDocumento documento = NewDocumento(context, 80m);
+      Assert.True(documento.Insert(), Messages(documento));
+      context.CommitDataStores();
+      context.CloseConnections();
+      long id = documento.gxTpr_Documentoid;
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/documento.aspx");
+         string page = web.Get();
+         Dictionary<string, string> form = Browser.Fields(page);
+         form["DOCUMENTOID"] = id.ToString();
+         page = web.Post(form, "ESELECT.");
+         form = Browser.Fields(page);
+         Assert.Equal("Entregar pela manhã", form["DOCUMENTOOBSERVACAO"]);
+         Assert.Equal("80,0000", form["DOCUMENTOTOTAL"]);
+
+         form["DOCUMENTOTOTAL"] = "95,40";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal(95.40m, Convert.ToDecimal(Scalar($"SELECT DocumentoTotal FROM Documento WHERE DocumentoId = {id}")));
+      }
+      Scalar($"DELETE FROM Documento WHERE DocumentoId = {id}");
+   }
 }

@@ -118,7 +118,12 @@ namespace GeneXus.Application
       public string GetCookie( string name )
       {
          if ( HttpContext != null )
+         {
+            // A cookie set while answering this request is read as the browser will send it back.
+            if ( Array.IndexOf(HttpContext.Response.Cookies.AllKeys, name) >= 0 )
+               return HttpContext.Response.Cookies[name].Value ?? "";
             return HttpContext.Request.Cookies[name]?.Value ?? "";
+         }
          return processCookies.TryGetValue(name, out string v) ? v : "";
       }
 
