@@ -79,8 +79,40 @@ public class DocumentoTests
       Scalar($"DELETE FROM Documento WHERE DocumentoId = {id}");
    }
 
-   // documento.aspx through the web host: a document chosen by its key is shown, and a change
-   // posted with the form's Confirm button is saved.
+   // The rules of a document: its operation is "+" or "-", its series must exist, and a document
+   // that has items cannot be deleted.
+   [Fact]
+   public void SdtDocumento_BadOperationUnknownSeriesOrDeleteWithItems_IsRefused( )
+   {
+      Seed();
+      var context = new GxContext();
+      SdtDocumento documento = NewDocumento(context, 10m);
+      documento.gxTpr_Documentotipooperacao = "*";
+      documento.gxTpr_Serieid = 1599;
+      Assert.False(documento.Insert());
+      Assert.Contains(documento.GetMessages().ToArray(), m => m.gxTpr_Description == "Campo Tipo de operação fora do intervalo");
+      Assert.Contains(documento.GetMessages().ToArray(), m => m.gxTpr_Description == "Não existe 'Série'.");
+      context.RollbackDataStores();
+
+      documento = NewDocumento(context, 10m);
+      Assert.True(documento.Insert(), Messages(documento));
+      context.CommitDataStores();
+      long id = documento.gxTpr_Documentoid;
+      Scalar($"INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemValorTotal) VALUES ({id}, 1, 10)");
+      documento = new SdtDocumento(context);
+      documento.Load(id);
+      documento.Delete();
+      Assert.True(documento.Fail());
+      Assert.Contains(documento.GetMessages().ToArray(), m => m.gxTpr_Description == "Não é possível eliminar: existe 'Item do documento' relacionado");
+      context.RollbackDataStores();
+      context.CloseConnections();
+      Assert.Equal(1L, Scalar($"SELECT COUNT(*) FROM Documento WHERE DocumentoId = {id}"));
+      Scalar($"DELETE FROM DocumentoItem WHERE DocumentoId = {id}");
+      Scalar($"DELETE FROM Documento WHERE DocumentoId = {id}");
+   }
+
+   // documento.aspx through the web host: a document chosen by its key is shown, a change posted
+   // with the form's Confirm button is saved, and a total beyond its digits gives its message.
    [Fact]
    public void DocumentoPage_ShowsDocumentAndSavesPostedChange( )
    {
@@ -100,11 +132,17 @@ public class DocumentoTests
          page = web.Post(form, "ESELECT.");
          form = Browser.Fields(page);
          Assert.Equal("Entregar pela manhã", form["DOCUMENTOOBSERVACAO"]);
-         Assert.Equal("80,0000", form["DOCUMENTOTOTAL"]);
+         Assert.Equal("80,00", form["DOCUMENTOTOTAL"]);
 
          form["DOCUMENTOTOTAL"] = "95,40";
          page = web.Post(form, "EENTER.");
          Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal(95.40m, Convert.ToDecimal(Scalar($"SELECT DocumentoTotal FROM Documento WHERE DocumentoId = {id}")));
+
+         form = Browser.Fields(page);
+         form["DOCUMENTOTOTAL"] = "123456789012345";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Número inválido", HttpUtility.HtmlDecode(page));
          Assert.Equal(95.40m, Convert.ToDecimal(Scalar($"SELECT DocumentoTotal FROM Documento WHERE DocumentoId = {id}")));
       }
       Scalar($"DELETE FROM Documento WHERE DocumentoId = {id}");
