@@ -250,12 +250,153 @@ CREATE TABLE Adicional (
    PRIMARY KEY (AdicionalId)
 );
 
--- Ambiente: read by the SQL of dpobterecfatual, obtercnpjfilial, obterinstalacao,
--- obternumeroseriecriptografado.
+-- Ambiente: the terminal's environment (record 1), written by the ambiente form (ambiente.aspx) and
+-- by ambiente_bc (administrativo.atualizarambiente), read by the SQL of dpobterambiente,
+-- dpobterecfatual, obtercnpjfilial, obterinstalacao, obternumeroseriecriptografado. Its last pinpad
+-- load and its accesses are rows of Transacao.
 CREATE TABLE Ambiente (
-   AmbienteId          bigint,
-   AmbienteNumeroSerie varchar(30),
-   AmbienteInstalacao  smallint,
+   AmbienteId                            bigint,
+   AmbienteLaboratorioCargaResumida      boolean,
+   AmbienteConfiguracaoDataHoraAlteracao timestamp,
+   AmbienteBlocosProdutos                integer,
+   AmbienteBlocosParticipantes           integer,
+   AmbienteBlocosDemais                  integer,
+   AmbienteGaveta                        smallint,
+   AmbienteCargaParticipante             smallint,
+   AmbienteCNPJInstalacao                varchar,
+   AmbienteVerificadoPDV                 boolean,
+   AmbienteNovoPDV                       boolean,
+   AmbienteRFID                          smallint,
+   AmbientePortaRFID                     smallint,
+   AmbienteHostRFID                      varchar,
+   AmbientePortaSAT                      smallint,
+   AmbienteHostSAT                       varchar,
+   AmbienteDataMaximaTrace               timestamp,
+   AmbienteViasNotaManual                smallint,
+   AmbienteChaveBanco                    varchar,
+   AmbienteIdCSRT                        bigint,
+   AmbienteCSRT                          varchar,
+   AmbienteBaseForcadaLaboratorio        boolean,
+   AmbienteMinutosDelayCarga             smallint,
+   AmbienteHorasRetroagirCarga           smallint,
+   AmbienteAutoAtendimento               boolean,
+   AmbienteAssinatura                    varchar,
+   AmbientePortaPinPad                   smallint,
+   AmbienteEmpresaResponsavel            smallint,
+   AmbienteSinaleiraUtiliza              boolean,
+   AmbienteSinaleiraPorta                smallint,
+   AmbienteSinaleiraVelocidade           smallint,
+   AmbienteSinaleiraBitDados             smallint,
+   AmbienteSinaleiraBitParidade          smallint,
+   AmbienteSinaleiraStop                 smallint,
+   AmbienteSinaleiraTimeout              smallint,
+   AmbienteSerialUtiliza                 boolean,
+   AmbienteSerialPorta                   smallint,
+   AmbienteSerialVelocidade              smallint,
+   AmbienteSerialBitDados                smallint,
+   AmbienteSerialBitParidade             smallint,
+   AmbienteSerialStop                    smallint,
+   AmbienteSerialTimeout                 smallint,
+   AmbienteSerialSufixo                  varchar,
+   AmbienteSerialUtilizaFila             boolean,
+   AmbienteImpressoraA4Utiliza           boolean,
+   AmbienteImpressoraA4Nome              varchar,
+   AmbienteImpressoraA4NumeroCopias      smallint,
+   AmbienteUltimaCargaIncremental        timestamp,
+   AmbienteUltimaCargaPinPadId           bigint,
+   AmbienteUltimoAcessoId                bigint,
+   AmbienteAcessoAtualId                 bigint,
+   AmbienteInstalacao                    smallint,
+   AmbienteUltimoCOO                     integer,
+   AmbienteUltimaOS                      integer,
+   AmbienteUltimaDAV                     integer,
+   AmbienteVersaoBase                    smallint,
+   AmbienteVersaoAtual                   smallint,
+   AmbienteUltimaVerificacaoVersao       timestamp,
+   AmbienteUltimoUpgrade                 timestamp,
+   AmbienteChaveUpgrade                  varchar,
+   AmbientePrimeiraCarga                 timestamp,
+   AmbienteUltimaCarga                   timestamp,
+   AmbienteUltimaCargaFim                timestamp,
+   AmbienteUltimaTabelaAtualizada        smallint,
+   AmbienteUltimaCargaProdutos           smallint,
+   AmbienteUltimaCargaPrecos             smallint,
+   AmbienteUltimaCargaLotes              smallint,
+   AmbienteUltimaCargaParticipantes      smallint,
+   AmbienteUltimaCargaConfiguracao       smallint,
+   AmbienteUltimaCargaSaldos             timestamp,
+   AmbienteIntervaloSincronia            smallint,
+   AmbienteOnline                        boolean,
+   AmbienteAcessoAtualCommit             timestamp,
+   AmbienteAcessoInicialCommit           timestamp,
+   AmbienteMaximoCaracteresTitulo        smallint,
+   AmbienteMaximoCaracteresSubTitulo     varchar,
+   AmbienteTouch                         boolean,
+   AmbienteTecladoVirtual                boolean,
+   AmbientePrincipal                     smallint,
+   AmbienteLinhasGridDuplo               smallint,
+   AmbienteLinhasGridSimples             smallint,
+   AmbienteRegimeFiscal                  smallint,
+   AmbienteTipoVendaIdeal                smallint,
+   AmbienteTipoVendaSecundario           smallint,
+   AmbienteImpressoraModelo              smallint,
+   AmbienteImpressoraPorta               smallint,
+   AmbienteImpressoraVelocidade          smallint,
+   AmbienteImpressoraTimeOut             smallint,
+   AmbienteNumeroSerie                   varchar(30),
+   AmbienteNumeroSerieOrigem             varchar,
+   AmbienteTerminalOrigem                varchar,
+   AmbienteCMC7Modelo                    smallint,
+   AmbienteCMC7Porta                     smallint,
+   AmbienteCMC7Velocidade                smallint,
+   AmbienteCMC7BitDados                  smallint,
+   AmbienteCMC7BitParidade               smallint,
+   AmbienteCMC7BitStop                   smallint,
+   AmbienteCMC7TimeOut                   smallint,
+   AmbienteChequeModelo                  smallint,
+   AmbienteChequePorta                   smallint,
+   AmbienteChequeVelocidade              smallint,
+   AmbienteChequeBitDados                smallint,
+   AmbienteChequeBitParidade             smallint,
+   AmbienteChequeBitStop                 smallint,
+   AmbienteChequeTimeOut                 smallint,
+   AmbienteBalancaModelo                 smallint,
+   AmbienteBalancaPorta                  smallint,
+   AmbienteBalancaVelocidade             smallint,
+   AmbienteBalancaBitDados               smallint,
+   AmbienteBalancaBitParidade            smallint,
+   AmbienteBalancaBitStop                smallint,
+   AmbienteBalancaTimeOut                smallint,
+   AmbienteBalancaSacolaModelo           smallint,
+   AmbienteBalancaSacolaPorta            smallint,
+   AmbienteBalancaSacolaVelocidade       smallint,
+   AmbienteBalancaSacolaBitDados         smallint,
+   AmbienteBalancaSacolaBitParidade      smallint,
+   AmbienteBalancaSacolaBitStop          smallint,
+   AmbienteBalancaSacolaTimeOut          smallint,
+   AmbienteConsoleAbrir                  boolean,
+   AmbienteServidorNome                  varchar,
+   AmbienteServidorPorta                 smallint,
+   AmbienteServidorTimeoutCarga          smallint,
+   AmbienteServidorTimeoutConsultas      smallint,
+   AmbienteECF                           varchar,
+   AmbienteEnvioAlertas                  smallint,
+   AmbienteUltimoEnvioAlertas            timestamp,
+   AmbienteCortarPapel                   boolean,
+   AmbienteConsultaDataSefaz             timestamp,
+   AmbienteDiferencaDataSefaz            bigint,
+   AmbienteToken                         varchar,
+   AmbienteTokenId                       varchar,
+   AmbienteSenhaCertificado              varchar,
+   AmbienteTabelasImportadas             varchar,
+   AmbienteRotaFiscal                    smallint,
+   AmbienteMiddleIdBanco                 bigint,
+   AmbienteMiddleIdFiscal                bigint,
+   AmbienteMiddleIdSAT                   bigint,
+   AmbienteMiddleErrosBanco              varchar,
+   AmbienteMiddleErrosFiscal             varchar,
+   AmbienteWsLocalPorta                  smallint,
+   AmbienteLaboratorioCidadeId           smallint,
    PRIMARY KEY (AmbienteId)
 );
 
@@ -410,6 +551,7 @@ CREATE TABLE DocumentoItem (
    DocumentoItemCSTICMS             varchar(14),
    DocumentoItemProdutoId           bigint,
    DocumentoItemValorST             numeric(14,2),
+   DocumentoItemKitProdutoId        bigint,
    DocumentoItemDescontoIdealCalculado numeric(18,4),
    PRIMARY KEY (DocumentoId, DocumentoItemId)
 );
@@ -449,7 +591,7 @@ CREATE TABLE ECF (
    PRIMARY KEY (ECFId)
 );
 
--- Endereco: read by the SQL of dplandatecdereco, dpobterdocumento, dpobterfilial.
+-- Endereco: read by the SQL of cancelamento_bc, dplandatecdereco, dpobterdocumento, dpobterfilial.
 CREATE TABLE Endereco (
    ParticipanteId         bigint,
    EnderecoId             smallint,
@@ -467,8 +609,8 @@ CREATE TABLE Endereco (
    EnderecoTipoEnderecoId bigint,
    EnderecoLogradouro     varchar(20),
    EnderecoCodigoIBGE     bigint,
-   EnderecoChave          varchar(200),
-   EnderecoLocalInclusao  varchar(200),
+   EnderecoChave          varchar(20),
+   EnderecoLocalInclusao  varchar(20),
    PRIMARY KEY (ParticipanteId, EnderecoId)
 );
 
@@ -755,9 +897,267 @@ CREATE TABLE Plano (
    PRIMARY KEY (PlanoId)
 );
 
+-- Produto: read and written by the SQL of cadastro.produto, read by cancelamentoitem. New products
+-- take their key from the identity (currval('public.ProdutoId')).
+CREATE TABLE Produto (
+   ProdutoId                                  bigint GENERATED BY DEFAULT AS IDENTITY (SEQUENCE NAME ProdutoId),
+   ProdutoLista                               varchar(80),
+   ProdutoInclusaoDataHora                    timestamp,
+   ProdutoAlteracaoDataHora                   timestamp,
+   ProdutoChave                               varchar(20),
+   ProdutoNome                                varchar(120),
+   ProdutoDescricao                           varchar(64),
+   ProdutoEspecificacao                       varchar(64),
+   ProdutoDivisao                             varchar(20),
+   ProdutoSubDivisao                          varchar(20),
+   ProdutoNomeDivisao                         varchar(20),
+   ProdutoNomeSubDivisao                      varchar(20),
+   ProdutoComplemento                         text,
+   ProdutoDescricaoDetalhada                  text,
+   ProdutoNomeECF                             varchar(15),
+   ProdutoChaveAlternativa                    varchar(20),
+   ProdutoUnidade                             char(2),
+   ProdutoUnidadeEmbalagem                    char(2),
+   ProdutoQuantidadeEmbalagem                 numeric(14,4),
+   ProdutoComissao                            numeric(8,4),
+   ProdutoReferenciaBasica                    varchar(20),
+   ProdutoReferencia                          varchar(20),
+   ProdutoReferenciaEmbalagem                 varchar(20),
+   ProdutoAceitaDecimais                      boolean,
+   ProdutoQuantidadeMultipla                  numeric(14,4),
+   ProdutoCustoReposicao                      numeric(16,4),
+   ProdutoCustoCompra                         numeric(16,4),
+   ProdutoDescontoMaximo                      numeric(8,4),
+   ProdutoObservacao                          text,
+   ProdutoSolicitaNumeroExterno               boolean,
+   ProdutoFatorConversao                      numeric(14,4),
+   ProdutoOrigem                              smallint,
+   ProdutoControleEstoque                     smallint,
+   ProdutoManufatura                          char(1),
+   ProdutoChaveSaldo                          varchar(20),
+   ProdutoUsaBalanca                          boolean,
+   ProdutoTara                                numeric(14,4),
+   ProdutoUsoControlado                       boolean,
+   ProdutoTipoDocumento                       char(1),
+   ProdutoEnquadramentoIPI                    smallint,
+   ProdutoAliquotaIPI                         numeric(8,4),
+   ProdutoAliquotaIR                          numeric(8,4),
+   ProdutoCOFINSRetem                         boolean,
+   ProdutoCOFINSCodigoSituacaoTributaria      char(2),
+   ProdutoUltimaCompraSituacaoTributariaBase  numeric(16,4),
+   ProdutoUltimaCompraSituacaoTributariaValor numeric(16,4),
+   ProdutoUltimaCompraIPIBase                 numeric(16,4),
+   ProdutoUltimaCompraIPIValor                numeric(16,4),
+   ProdutoUltimaCompraFreteValor              numeric(16,4),
+   ProdutoUltimaCompraFCPBase                 numeric(16,4),
+   ProdutoUltimaCompraFCPValor                numeric(16,4),
+   ProdutoUltimaCompraFCPPercentual           numeric(8,4),
+   ProdutoPISValor                            numeric(16,4),
+   ProdutoPISAliquota                         numeric(8,4),
+   ProdutoCOFINSValor                         numeric(16,4),
+   ProdutoCOFINSAliquota                      numeric(8,4),
+   ProdutoPISCOFINSIsento                     boolean,
+   ProdutoSubstituidoNacionalmente            boolean,
+   ProdutoTipoMPdoBem                         varchar(1),
+   ProdutoPISCodigoSituacaoTributaria         char(2),
+   ProdutoIPICodigoSituacaoTributaria         varchar(2),
+   ProdutoIPICodigoExcecao                    smallint,
+   ProdutoServicoCodigo                       bigint,
+   ProdutoServicoDescricao                    text,
+   ProdutoServicoAtivo                        boolean,
+   ProdutoServicoNivel                        smallint,
+   ProdutoCodigoFinalidade                    char(2),
+   ProdutoSubstituicaoTributariaFederal       boolean,
+   ProdutoArredondaOuTrunca                   char(1),
+   ProdutoCodigoTributacao                    char(3),
+   ProdutoCodigoANP                           bigint,
+   ProdutoCodigoNCM                           varchar(8),
+   ProdutoTipoProduto                         varchar(1),
+   ProdutoLinkImagem                          varchar(254),
+   ProdutoPesoLiquido                         numeric(16,4),
+   ProdutoPesoBruto                           numeric(16,4),
+   ProdutoPreco                               numeric(16,4),
+   ProdutoKit                                 boolean,
+   ProdutoLote                                boolean,
+   ProdutoLotePorUnidade                      boolean,
+   ProdutoTermos                              text,
+   ProdutoLinkImagemGrupo                     varchar(254),
+   ProdutoCustoAquisicao                      numeric(16,4),
+   ProdutoValorCustoMarkup                    numeric(16,4),
+   ProdutoLocalizacao                         varchar(40),
+   ProdutoCEST                                varchar(7),
+   ProdutoAtivoFilial                         boolean,
+   ProdutoAtivo                               boolean,
+   ProdutoBusca                               text,
+   ProdutoSaldoDataHoraUltimaCarga            timestamp,
+   ProdutoSaldo                               numeric(14,4),
+   ProdutoCodigoFiscal                        varchar(20),
+   ProdutoForcaSubstituto                     boolean,
+   ProdutoUsaBonus                            boolean,
+   ProdutoQuantidadeBonus                     numeric(14,4),
+   ProdutoMaximoParcelas                      smallint,
+   ProdutoGradeDescricao                      varchar(120),
+   ProdutoAssinatura                          varchar(50),
+   ProdutoValidacao                           boolean,
+   ProdutoUltimaCompraICMSValor               numeric(16,4),
+   ProdutoExcluido                            boolean,
+   ProdutoDescontoAcrescimoIdeal              numeric(8,4),
+   ProdutoMarcaId                             bigint,
+   ProdutoClasse1Id                           bigint,
+   ProdutoClasse2Id                           bigint,
+   ProdutoClasse3Id                           bigint,
+   ProdutoClasse4Id                           bigint,
+   ProdutoDepartamentoId                      bigint,
+   ProdutoMoedaId                             bigint,
+   ProdutoGrupoImagemId                       bigint,
+   ProdutoTipoEntregaId                       bigint,
+   PRIMARY KEY (ProdutoId)
+);
+
+-- Marca, Classe1 to Classe4, Departamento, GrupoImagem, TipoEntrega: the brand, classes,
+-- department, image group and delivery type that cadastro.produto looks a product's up in.
+CREATE TABLE Marca (
+   MarcaId    bigint,
+   MarcaChave varchar(20),
+   MarcaNome  varchar(60),
+   PRIMARY KEY (MarcaId)
+);
+
+CREATE TABLE Classe1 (
+   Classe1Id    bigint,
+   Classe1Chave varchar(20),
+   Classe1Nome  varchar(60),
+   Classe1Ativa boolean,
+   PRIMARY KEY (Classe1Id)
+);
+
+CREATE TABLE Classe2 (
+   Classe2Id    bigint,
+   Classe2Chave varchar(20),
+   Classe2Nome  varchar(60),
+   Classe2Ativa boolean,
+   PRIMARY KEY (Classe2Id)
+);
+
+CREATE TABLE Classe3 (
+   Classe3Id    bigint,
+   Classe3Chave varchar(20),
+   Classe3Nome  varchar(60),
+   Classe3Ativa boolean,
+   PRIMARY KEY (Classe3Id)
+);
+
+CREATE TABLE Classe4 (
+   Classe4Id    bigint,
+   Classe4Chave varchar(20),
+   Classe4Nome  varchar(60),
+   Classe4Ativa boolean,
+   PRIMARY KEY (Classe4Id)
+);
+
+CREATE TABLE Departamento (
+   DepartamentoId    bigint,
+   DepartamentoChave varchar(20),
+   DepartamentoNome  varchar(60),
+   DepartamentoAtivo boolean,
+   PRIMARY KEY (DepartamentoId)
+);
+
+CREATE TABLE GrupoImagem (
+   GrupoImagemId        bigint,
+   GrupoImagemLetra     varchar(1),
+   GrupoImagemChave     varchar(20),
+   GrupoImagemDescricao varchar(60),
+   GrupoImagemAtivo     boolean,
+   PRIMARY KEY (GrupoImagemId)
+);
+
+CREATE TABLE TipoEntrega (
+   TipoEntregaId    bigint,
+   TipoEntregaChave varchar(20),
+   PRIMARY KEY (TipoEntregaId)
+);
+
+-- VendaItem, Saldo, Promocao, Preco, Kit, ImpostoUF, ImpostoCidade, GatilhoProduto,
+-- GatilhoAplicacao, EAN, Configuracao, AdicionalProduto: the rows that name a product, which
+-- cadastro.produto looks for before it deletes one.
+CREATE TABLE VendaItem (
+   VendaItemId        bigint,
+   VendaItemProdutoId bigint,
+   PRIMARY KEY (VendaItemId)
+);
+
+CREATE TABLE Saldo (
+   SaldoId        bigint,
+   SaldoProdutoId bigint,
+   PRIMARY KEY (SaldoId)
+);
+
+CREATE TABLE Promocao (
+   PromocaoId        bigint,
+   PromocaoProdutoId bigint,
+   PRIMARY KEY (PromocaoId)
+);
+
+CREATE TABLE Preco (
+   PrecoId        bigint,
+   PrecoProdutoId bigint,
+   PRIMARY KEY (PrecoId)
+);
+
+CREATE TABLE Kit (
+   KitId        bigint,
+   KitProdutoId bigint,
+   KitItemId    bigint,
+   PRIMARY KEY (KitId)
+);
+
+CREATE TABLE ImpostoUF (
+   ImpostoUFId        bigint,
+   ImpostoUFProdutoId bigint,
+   PRIMARY KEY (ImpostoUFId)
+);
+
+CREATE TABLE ImpostoCidade (
+   ImpostoCidadeId        bigint,
+   ImpostoCidadeProdutoId bigint,
+   PRIMARY KEY (ImpostoCidadeId)
+);
+
+CREATE TABLE GatilhoProduto (
+   GatilhoProdutoId        bigint,
+   GatilhoProdutoProdutoId bigint,
+   PRIMARY KEY (GatilhoProdutoId)
+);
+
+CREATE TABLE GatilhoAplicacao (
+   GatilhoAplicacaoId        bigint,
+   GatilhoAplicacaoProdutoId bigint,
+   PRIMARY KEY (GatilhoAplicacaoId)
+);
+
+CREATE TABLE EAN (
+   EANId        bigint,
+   EANProdutoId bigint,
+   PRIMARY KEY (EANId)
+);
+
+CREATE TABLE Configuracao (
+   ConfiguracaoId             bigint,
+   ConfiguracaoProdutoFreteId bigint,
+   PRIMARY KEY (ConfiguracaoId)
+);
+
+CREATE TABLE AdicionalProduto (
+   AdicionalProdutoId        bigint,
+   AdicionalProdutoProdutoId bigint,
+   PRIMARY KEY (AdicionalProdutoId)
+);
+
 -- Cupom: the printed receipts of the transactions (counters of the fiscal printer, print
--- attempts, protocol and signature), read and written by the SQL of cupom and cupom_bc; Transacao
--- (TransacaoCupomId) and Financeiro (FinanceiroCupomId) point at them.
+-- attempts, protocol and signature), read and written by the SQL of cupom and cupom_bc, read by
+-- cancelamento and cancelamento_bc; Transacao (TransacaoCupomId) and Financeiro
+-- (FinanceiroCupomId) point at them.
 CREATE TABLE Cupom (
    CupomId               bigint GENERATED BY DEFAULT AS IDENTITY (SEQUENCE NAME CupomId),
    CupomImpressoes       smallint,
@@ -797,6 +1197,144 @@ CREATE TABLE Totalizador (
    PRIMARY KEY (TotalizadorId)
 );
 
+-- Cancelamento: written by cancelamento_bc and the form cancelamento.aspx (a cancellation or
+-- return of a sale: the cancelling transaction CancelamentoTransacao2Id, the cancelled one
+-- CancelamentoTransacaoId, the return reason and the customer's address); its key is an identity.
+CREATE TABLE Cancelamento (
+   CancelamentoId                    bigint GENERATED BY DEFAULT AS IDENTITY (SEQUENCE NAME CancelamentoId),
+   CancelamentoNumero                bigint,
+   CancelamentoBonus                 integer,
+   CancelamentoTransacaoTipo         smallint,
+   CancelamentoMulta                 numeric(14,2),
+   CancelamentoValor                 numeric(14,2),
+   CancelamentoObservacao            text,
+   CancelamentoEmail                 varchar(100),
+   CancelamentoDDD                   varchar(3),
+   CancelamentoTelefone              varchar(10),
+   CancelamentoSituacao              varchar(1),
+   CancelamentoSefaz                 varchar(1),
+   CancelamentoParticipanteDocumento varchar(14),
+   CancelamentoParticipanteNome      varchar(64),
+   CancelamentoChaveAcesso           varchar(44),
+   CancelamentoNumeroCFSAT           integer,
+   CancelamentoAssinatura            varchar(50),
+   MotivoDevolucaoId                 bigint,
+   CancelamentoTransacao2Id          bigint,
+   CancelamentoTransacaoId           bigint,
+   CancelamentoParticipanteId        bigint,
+   CancelamentoEnderecoId            smallint,
+   PRIMARY KEY (CancelamentoId)
+);
+
+-- CancelamentoItem: written by the form cancelamentoitem.aspx, read by cancelamento_bc (a
+-- cancellation with items is not deleted).
+CREATE TABLE CancelamentoItem (
+   CancelamentoId                  bigint,
+   CancelamentoItemId              smallint,
+   CancelamentoItemDocumentoChave  varchar(20),
+   CancelamentoItemDocumento       integer,
+   CancelamentoItemDocumentoItemId smallint,
+   CancelamentoItemSituacao        varchar(1),
+   CancelamentoItemQuantidade      numeric(14,4),
+   CancelamentoItemValor           numeric(14,2),
+   CancelamentoItemAssinatura      varchar(50),
+   CancelamentoItemProdutoId       bigint,
+   CancelamentoItemLoteId          bigint,
+   PRIMARY KEY (CancelamentoId, CancelamentoItemId)
+);
+
+-- MotivoDevolucao: the return reasons, read by the SQL of cancelamento_bc.
+CREATE TABLE MotivoDevolucao (
+   MotivoDevolucaoId         bigint,
+   MotivoDevolucaoChave      varchar(20),
+   MotivoDevolucaoDescricao  varchar(64),
+   MotivoDevolucaoLista      varchar(20),
+   MotivoDevolucaoAtivo      boolean,
+   MotivoDevolucaoEstoqueId  bigint,
+   PRIMARY KEY (MotivoDevolucaoId)
+);
+
+-- Lote: read by the SQL of cancelamentoitem, and by cadastro.produto before it deletes a product.
+CREATE TABLE Lote (
+   LoteId        bigint,
+   LoteCodigo    varchar(20),
+   LoteChave     varchar(20),
+   LoteProdutoId bigint,
+   PRIMARY KEY (LoteId)
+);
+
+-- CupomDesconto: the discount coupons, read and written by the SQL of cupomdesconto and
+-- cupomdesconto_bc, each of a promotion campaign (CampanhaPromocao) and, when a sale generated it,
+-- of a transaction.
+CREATE TABLE CupomDesconto (
+   CupomDescontoId                        bigint GENERATED BY DEFAULT AS IDENTITY (SEQUENCE NAME CupomDescontoId),
+   CupomDescontoAlteracaoDataHora         timestamp,
+   CupomDescontoChave                     varchar(20),
+   CupomDescontoNumeroCupom               varchar(20),
+   CupomDescontoTipoImpressao             varchar(1),
+   CupomDescontoDescricao                 varchar(254),
+   CupomDescontoInclusaoDataHora          timestamp,
+   CupomDescontoDataInicio                timestamp,
+   CupomDescontoDataFim                   timestamp,
+   CupomDescontoNumeroMaximoUso           smallint,
+   CupomDescontoNumeroMaximoUsoPorCliente smallint,
+   CupomDescontoAtivo                     boolean,
+   CupomDescontoCampanhaPromocaoId        bigint,
+   CupomDescontoTransacaoId               bigint,
+   PRIMARY KEY (CupomDescontoId)
+);
+
+-- CampanhaPromocao: read by the SQL of cupomdesconto, cupomdesconto_bc, cupomdescontouso and
+-- cupomdescontouso_bc.
+CREATE TABLE CampanhaPromocao (
+   CampanhaPromocaoId                bigint,
+   CampanhaPromocaoDescricao         varchar(254),
+   CampanhaPromocaoChave             varchar(20),
+   CampanhaPromocaoAtivo             boolean,
+   CampanhaPromocaoDataInicio        timestamp,
+   CampanhaPromocaoDataFim           timestamp,
+   CampanhaPromocaoValorMinimo       numeric(14,2),
+   CampanhaPromocaoCanalAplicacao    varchar(1),
+   CampanhaPromocaoFilialAplicacaoId bigint,
+   CampanhaPromocaoTabelaPrecoId     bigint,
+   PRIMARY KEY (CampanhaPromocaoId)
+);
+
+-- CupomDescontoUso: the uses of the coupons by the sales, read and written by the SQL of
+-- cupomdescontouso and cupomdescontouso_bc; cupomdesconto refuses to delete a used coupon.
+CREATE TABLE CupomDescontoUso (
+   CupomDescontoUsoId                 bigint GENERATED BY DEFAULT AS IDENTITY (SEQUENCE NAME CupomDescontoUsoId),
+   CupomDescontoUsoAlteracaoDataHora  timestamp,
+   CupomDescontoUsoInclusaoDataHora   timestamp,
+   CupomDescontoUsoChave              varchar(20),
+   CupomDescontoUsoVendaChave         varchar(40),
+   CupomDescontoUsoAtivo              boolean,
+   CupomDescontoUsoParticipanteId     bigint,
+   CupomDescontoUsoCupomDescontoId    bigint,
+   CupomDescontoUsoTransacaoId        bigint,
+   CupomDescontoUsoCampanhaPromocaoId bigint,
+   CupomDescontoUsoDocumentoId        bigint,
+   CupomDescontoUsoDocumentoItemId    smallint,
+   PRIMARY KEY (CupomDescontoUsoId)
+);
+
+-- DocumentoCupomDesconto, DocumentoItemCampanha: read by the SQL of cupomdesconto and
+-- cupomdesconto_bc, which refuse to delete a coupon that a document or document item names.
+CREATE TABLE DocumentoCupomDesconto (
+   DocumentoCupomDescontoId bigint,
+   DocumentoId              bigint,
+   CupomDescontoId          bigint,
+   PRIMARY KEY (DocumentoCupomDescontoId)
+);
+
+CREATE TABLE DocumentoItemCampanha (
+   DocumentoItemCampanhaId bigint,
+   DocumentoId             bigint,
+   DocumentoItemId         smallint,
+   CupomDescontoId         bigint,
+   CampanhaPromocaoId      bigint,
+   PRIMARY KEY (DocumentoItemCampanhaId)
+
 -- Categoria1: read by the SQL of documento and documento_bc.
 CREATE TABLE Categoria1 (
    Categoria1Id    bigint,
@@ -831,25 +1369,11 @@ CREATE TABLE Contrato (
    PRIMARY KEY (ContratoId)
 );
 
--- CupomDescontoUso: read by the SQL of documento and documento_bc.
-CREATE TABLE CupomDescontoUso (
-   CupomDescontoUsoId          bigint,
-   CupomDescontoUsoDocumentoId bigint,
-   PRIMARY KEY (CupomDescontoUsoId)
-);
-
 -- CupomTroca: read by the SQL of documento and documento_bc.
 CREATE TABLE CupomTroca (
    CupomTrocaId          bigint,
    CupomTrocaDocumentoId bigint,
    PRIMARY KEY (CupomTrocaId)
-);
-
--- DocumentoCupomDesconto: read by the SQL of documento and documento_bc.
-CREATE TABLE DocumentoCupomDesconto (
-   DocumentoId              bigint,
-   DocumentoCupomDescontoId bigint,
-   PRIMARY KEY (DocumentoId, DocumentoCupomDescontoId)
 );
 
 -- DocumentoEntrega: read by the SQL of documento and documento_bc.
@@ -894,16 +1418,6 @@ CREATE TABLE MaximoParcelas (
    PRIMARY KEY (MaximoParcelasDocumentoId, MaximoParcelasParcela)
 );
 
--- MotivoDevolucao: read by the SQL of documento and documento_bc.
-CREATE TABLE MotivoDevolucao (
-   MotivoDevolucaoId        bigint,
-   MotivoDevolucaoAtivo     boolean,
-   MotivoDevolucaoDescricao varchar(200),
-   MotivoDevolucaoLista     varchar(200),
-   MotivoDevolucaoChave     varchar(200),
-   PRIMARY KEY (MotivoDevolucaoId)
-);
-
 -- Omnichannel: read by the SQL of documento and documento_bc.
 CREATE TABLE Omnichannel (
    OmnichannelId    bigint,
@@ -927,13 +1441,6 @@ CREATE TABLE TabelaPreco (
    PRIMARY KEY (TabelaPrecoId)
 );
 
--- UnidadeNegocio: read by the SQL of documento and documento_bc.
-CREATE TABLE UnidadeNegocio (
-   UnidadeNegocioId    bigint,
-   UnidadeNegocioAtiva boolean,
-   UnidadeNegocioNome  varchar(200),
-   UnidadeNegocioChave varchar(200),
-   PRIMARY KEY (UnidadeNegocioId)
 );
 
 -- Seed rows that the start needs. caixa.aspx (and caixa_bc) read the cash register together with

@@ -23,7 +23,7 @@ namespace GeneXus.Utils
          items[name] = value;
       }
 
-      /// <summary>The values as name=value pairs, in order, one a line: the text a form's integrity hash covers.</summary>
+      /// <summary>The values in the order first set, each as name=value on its own line.</summary>
       public override string ToString( )
       {
          System.Text.StringBuilder sb = new System.Text.StringBuilder();
@@ -34,14 +34,7 @@ namespace GeneXus.Utils
 
       public string ToJSonString( )
       {
-         System.Text.StringBuilder sb = new System.Text.StringBuilder("{");
-         foreach ( System.Collections.DictionaryEntry e in items )
-         {
-            if ( sb.Length > 1 )
-               sb.Append(',');
-            sb.Append('"').Append(GXUtil.EncodeJSConstant((string)e.Key)).Append("\":\"").Append(GXUtil.EncodeJSConstant((string)e.Value)).Append('"');
-         }
-         return sb.Append('}').ToString();
+         return Newtonsoft.Json.JsonConvert.SerializeObject(items);
       }
    }
 }

@@ -33,27 +33,27 @@ namespace GeneXus.Utils
          Console.Error.WriteLine(message);
       }
 
-      public static void WriteLogInfo( string message )
-      {
-         Console.Error.WriteLine(message);
-      }
-
       public static void WriteLogError( string message )
       {
          Console.Error.WriteLine(message);
       }
 
-      /// <summary>The integrity hash of a form's protected values: HMAC-SHA256 of the text under the key, in base64.</summary>
-      internal static string GetEncryptedHash( string value, string key )
+      public static void WriteLogInfo( string message )
       {
-         using ( var hmac = new System.Security.Cryptography.HMACSHA256(Encoding.UTF8.GetBytes(key ?? "")) )
-            return Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(value ?? "")));
+         Console.Error.WriteLine(message);
       }
 
-      /// <summary>True when hash is the integrity hash of value under key.</summary>
+      /// <summary>The keyed hash (HMAC-SHA256, hex) with which a page signs the hidden values that the browser must send back unchanged.</summary>
+      public static string GetEncryptedHash( string value, string key )
+      {
+         using ( var h = new System.Security.Cryptography.HMACSHA256(Encoding.UTF8.GetBytes(key ?? "")) )
+            return BitConverter.ToString(h.ComputeHash(Encoding.UTF8.GetBytes(value ?? ""))).Replace("-", "");
+      }
+
+      /// <summary>True when hash is the keyed hash of value: the signed hidden values came back unchanged.</summary>
       public static bool CheckEncryptedHash( string value, string hash, string key )
       {
-         return string.Equals(GetEncryptedHash(value, key), hash ?? "", StringComparison.Ordinal);
+         return string.Equals(GetEncryptedHash(value, key), hash, StringComparison.OrdinalIgnoreCase);
       }
 
       /// <summary>Writes a caption and a value to the program's debug log (standard error).</summary>

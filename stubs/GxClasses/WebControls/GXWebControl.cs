@@ -1,8 +1,8 @@
-// Stand-in for the generator's runtime: the common base of the web controls: whether the control
-// shows and whether it takes input (1 or 0).
+// Stand-in for the generator's runtime: what the web controls (combo box, check box) have in
+// common: whether they are shown and whether they can be edited.
 namespace GeneXus.WebControls
 {
-   public class GXWebControl
+   public abstract class GXWebControl
    {
       public int Visible { get; set; } = 1;
       public int Enabled { get; set; } = 1;
