@@ -134,6 +134,12 @@ namespace GeneXus.Mail.Core { }
 namespace GeneXus.Preferences { }
 namespace GeneXus.Programs.Manager { }
 namespace GeneXus.Providers { }
+namespace Artech.Data.Common { }
+namespace Artech.Data.SQL { }
+namespace GeneXus.Mail.Model { }
+namespace GeneXus.Mvc.WebControls { }
+namespace GeneXus.Webhooks { }
+namespace GeneXus.Core.Web { }
 namespace GeneXus.Mock { }
 namespace com.genexus.db.web { }
 namespace GeneXus.Html { }
