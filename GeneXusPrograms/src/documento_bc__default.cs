@@ -6,7 +6,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// SQL helper of the Documento business component (documento_bc): one cursor per index of the
    /// buffers that documento_bc.initialize hands to DataStoreProvider. 0 locks the row, 1 reads it,
-   /// 2-40 and 48-82 look up the rows it refers to (series, nature, plan, price table, transaction,
+   /// 2-40 and 49-82 look up the rows it refers to (series, nature, plan, price table, transaction,
    /// addresses, seller, ...), 41 and 48 sum its items, 43 checks the key, 44-47 insert, read back the
    /// identity, update and delete, 83-89 find the rows that refer to it, and 42 and 90 read it with
    /// its lookups.
