@@ -140,11 +140,17 @@ namespace GeneXus.Mail.Model { }
 namespace GeneXus.Mvc.WebControls { }
 namespace GeneXus.Webhooks { }
 namespace GeneXus.Core.Web { }
+namespace GeneXus.Export { }
+namespace GeneXus.Code { }
+namespace GeneXus.Servers { }
+namespace GeneXus.SoapServer { }
+namespace GeneXus.Web.Http { }
+namespace GeneXus.Web.ServiceModel { }
+namespace GeneXus.Web.SessionHandling { }
 namespace GeneXus.Mock { }
 namespace com.genexus.db.web { }
 namespace GeneXus.Html { }
 namespace GeneXus.Web.Distributed { }
-namespace GeneXus.Web.SessionHandling { }
 namespace GeneXus.M4.Preferences { }
 namespace GeneXus.Secutity { }
 namespace GeneXus.Security.Preferences { }
@@ -160,7 +166,6 @@ namespace GeneXus.Db.DynConstraints { }
 namespace GeneXus.Init { }
 namespace GeneXus.Image { }
 namespace GeneXus.Details { }
-namespace GeneXus.Export { }
 namespace GeneXus.Society { }
 namespace GeneXus.IntegrationAuth { }
 namespace GeneXus.Images.Svg { }
