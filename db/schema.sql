@@ -462,6 +462,8 @@ CREATE TABLE Documento (
    IndicadorId                               bigint,
    TabelaPrecoId                             bigint,
    DocumentoModalidadeFrete                  smallint,
+   DocumentoInternoEstado boolean,
+   DocumentoVinculoFuturoComTributacao boolean,
    PRIMARY KEY (DocumentoId)
 );
 
@@ -492,6 +494,158 @@ CREATE TABLE DocumentoItem (
    DocumentoItemCSTICMS             varchar(14),
    DocumentoItemProdutoId           bigint,
    DocumentoItemValorST             numeric(14,2),
+   DocumentoItemAnteriorId                          smallint,
+   DocumentoItemItemFiscalId                        smallint,
+   DocumentoItemTipoEntrega                         varchar(40),
+   DocumentoItemProdutoChaveAlternativa             varchar(40),
+   DocumentoItemExigibilidadeISSQN                  smallint,
+   DocumentoItemMVA                                 numeric(14,4),
+   DocumentoItemKit                                 smallint,
+   DocumentoItemKitQuantidade                       numeric(14,4),
+   DocumentoItemTipoICMS                            varchar(40),
+   DocumentoItemCalculoST                           varchar(40),
+   DocumentoItemChaveReceita                        varchar(40),
+   DocumentoItemUnidadeEmbalagem                    varchar(40),
+   DocumentoItemQuantidadeEmbalagem                 numeric(14,4),
+   DocumentoItemQuantidadePrescrita                 numeric(14,4),
+   DocumentoItemCodigoExterno                       varchar(40),
+   DocumentoItemImpressao                           varchar(40),
+   DocumentoItemNumeroOrigem                        varchar(40),
+   DocumentoItemChaveOrigem                         varchar(40),
+   DocumentoItemItemOrigem                          smallint,
+   DocumentoItemAliquotaReducao                     numeric(14,4),
+   DocumentoItemNaturezaFiscal                      varchar(40),
+   DocumentoItemDevolveVinculo                      boolean,
+   DocumentoItemBaseICMS                            numeric(14,4),
+   DocumentoItemAliquotaICMS                        numeric(14,4),
+   DocumentoItemValorICMS                           numeric(14,4),
+   DocumentoItemOrigemProduto                       smallint,
+   DocumentoItemEnquadramentoIPI                    smallint,
+   DocumentoItemBaseIPI                             numeric(14,4),
+   DocumentoItemAliquotaIPI                         numeric(14,4),
+   DocumentoItemValorIPI                            numeric(14,4),
+   DocumentoItemBaseIPICalculado                    numeric(14,4),
+   DocumentoItemAliquotaIPICalculado                numeric(14,4),
+   DocumentoItemValorIPICalculado                   numeric(14,4),
+   DocumentoItemCSTIPI                              varchar(40),
+   DocumentoItemBaseISS                             numeric(14,4),
+   DocumentoItemAliquotaISS                         numeric(14,4),
+   DocumentoItemValorISS                            numeric(14,4),
+   DocumentoItemSituacaoISS                         varchar(40),
+   DocumentoItemAliquotaIRRF                        numeric(14,4),
+   DocumentoItemValorIRRF                           numeric(14,4),
+   DocumentoItemBasePIS                             numeric(14,4),
+   DocumentoItemAliquotaPIS                         numeric(14,4),
+   DocumentoItemValorPIS                            numeric(14,4),
+   DocumentoItemCSTPIS                              varchar(40),
+   DocumentoItemBaseCOFINS                          numeric(14,4),
+   DocumentoItemAliquotaCOFINS                      numeric(14,4),
+   DocumentoItemValorCOFINS                         numeric(14,4),
+   DocumentoItemCSTCOFINS                           varchar(40),
+   DocumentoItemQuantidadeIsentoPISCOFINS           numeric(14,4),
+   DocumentoItemAliquotaReducaoBaseST               numeric(14,4),
+   DocumentoItemAliquotaICMSUFDestino               numeric(14,4),
+   DocumentoItemBaseST                              numeric(14,4),
+   DocumentoItemAliquotaCreditoSimples              numeric(14,4),
+   DocumentoItemValorCreditoSimples                 numeric(14,4),
+   DocumentoItemBaseSTCompra                        numeric(14,4),
+   DocumentoItemValorSTCompra                       numeric(14,4),
+   DocumentoItemBaseIPICompra                       numeric(14,4),
+   DocumentoItemValorIPICompra                      numeric(14,4),
+   DocumentoItemValorFreteCompra                    numeric(14,4),
+   DocumentoItemValorOutrasTaxas                    numeric(14,4),
+   DocumentoItemEntregaFutura                       varchar(40),
+   DocumentoItemRepasseSTInterestadual              boolean,
+   DocumentoItemDocumentoDescontoRateado            numeric(14,4),
+   DocumentoItemDocumentoAcrescimoRateado           numeric(14,4),
+   DocumentoItemValorFrete                          numeric(14,4),
+   DocumentoItemValorSeguro                         numeric(14,4),
+   DocumentoItemReferenciaVenda                     varchar(40),
+   DocumentoItemCancelamentoId                      smallint,
+   DocumentoItemDescontoId                          smallint,
+   DocumentoItemImpostosFederais                    numeric(14,4),
+   DocumentoItemImpostosEstaduais                   numeric(14,4),
+   DocumentoItemImpostosMunicipais                  numeric(14,4),
+   DocumentoItemAliquotaFederal                     numeric(14,4),
+   DocumentoItemAliquotaEstadual                    numeric(14,4),
+   DocumentoItemAliquotaMunicipal                   numeric(14,4),
+   DocumentoItemMontagem                            varchar(40),
+   DocumentoItemDescontoIdealCalculado              numeric(14,4),
+   DocumentoItemSubsidioFrete                       numeric(14,4),
+   DocumentoItemObservacaoFiscal                    text,
+   DocumentoItemDescontoImpresso                    boolean,
+   DocumentoItemCodigoExcecaoIPI                    smallint,
+   DocumentoItemRetencaoCOFINS                      boolean,
+   DocumentoItemValorCOFINSProduto                  numeric(14,4),
+   DocumentoItemValorPISProduto                     numeric(14,4),
+   DocumentoItemIsentoPISCOFINS                     boolean,
+   DocumentoItemSubstituidoNacionalmente            boolean,
+   DocumentoItemTipoMPBem                           varchar(40),
+   DocumentoItemCustoAquisicao                      numeric(14,4),
+   DocumentoItemValorCustoMarkup                    numeric(14,4),
+   DocumentoItemValorContribuicaoSocial             numeric(14,4),
+   DocumentoItemPercentualLucro                     numeric(14,4),
+   DocumentoItemValorLucro                          numeric(14,4),
+   DocumentoItemValorComissao                       numeric(14,4),
+   DocumentoItemDespesaOperacional                  numeric(14,4),
+   DocumentoItemDespesaOperacionalFixa              numeric(14,4),
+   DocumentoItemLocalizacao                         varchar(40),
+   DocumentoItemCEST                                varchar(40),
+   DocumentoItemProdutoSugerido                     boolean,
+   DocumentoItemValorComissaoSugeridos              numeric(14,4),
+   DocumentoItemMaximoParcelas                      smallint,
+   DocumentoItemModalidadeBC                        smallint,
+   DocumentoItemModalidadeBCST                      smallint,
+   DocumentoItemAliquotaICMSDiferimento             numeric(14,4),
+   DocumentoItemValorICMSDiferido                   numeric(14,4),
+   DocumentoItemValorICMSSemDiferimento             numeric(14,4),
+   DocumentoItemBaseICMSDestino                     numeric(14,4),
+   DocumentoItemPercentualPartilhaICMSDestino       numeric(14,4),
+   DocumentoItemAliquotaPartilhaICMSDestino         numeric(14,4),
+   DocumentoItemAliquotaPartilhaICMSInterestadual   numeric(14,4),
+   DocumentoItemValorICMSDestino                    numeric(14,4),
+   DocumentoItemValorICMSOrigem                     numeric(14,4),
+   DocumentoItemBaseFCPDestino                      numeric(14,4),
+   DocumentoItemPercentualFundoPobrezaDestino       numeric(14,4),
+   DocumentoItemValorICMSFundoPobrezaDestino        numeric(14,4),
+   DocumentoItemBaseFCPOrigem                       numeric(14,4),
+   DocumentoItemValorFCPOrigem                      numeric(14,4),
+   DocumentoItemPercentualFCPOrigem                 numeric(14,4),
+   DocumentoItemBaseFCPST                           numeric(14,4),
+   DocumentoItemValorFCPST                          numeric(14,4),
+   DocumentoItemPercentualFCPST                     numeric(14,4),
+   DocumentoItemBaseFCPRetido                       numeric(14,4),
+   DocumentoItemPercentualFCPRetido                 numeric(14,4),
+   DocumentoItemValorFCPRetido                      numeric(14,4),
+   DocumentoItemAliquotaConsumidorFinal             numeric(14,4),
+   DocumentoItemBaseRetencao                        numeric(14,4),
+   DocumentoItemAliquotaPISRetido                   numeric(14,4),
+   DocumentoItemAliquotaCOFINSRetido                numeric(14,4),
+   DocumentoItemAliquotaCSLLRetido                  numeric(14,4),
+   DocumentoItemValorPISRetido                      numeric(14,4),
+   DocumentoItemValorCOFINSRetido                   numeric(14,4),
+   DocumentoItemValorCSLLRetido                     numeric(14,4),
+   DocumentoItemReducaoICMSEfetivo                  numeric(14,4),
+   DocumentoItemBaseICMSEfetivo                     numeric(14,4),
+   DocumentoItemAliquotaICMSEfetivo                 numeric(14,4),
+   DocumentoItemValorICMSEfetivo                    numeric(14,4),
+   DocumentoItemEntregaData                         date,
+   DocumentoItemValorICMSUltimaCompra               numeric(14,4),
+   DocumentoItemCodigoBeneficioFiscal               varchar(40),
+   DocumentoItemValorICMSDesonerado                 numeric(14,4),
+   DocumentoItemMotivoDesoneracao                   smallint,
+   DocumentoItemAssinatura                          varchar(40),
+   DocumentoItemPesoLido                            numeric(14,4),
+   DocumentoItemKitProdutoId                        bigint,
+   DocumentoItemFilialReservaId                     bigint,
+   DocumentoItemAliquotaId                          bigint,
+   DocumentoItemMedicoId                            bigint,
+   DocumentoItemMotivoPrecoId                       bigint,
+   DocumentoItemConcorrenteId                       bigint,
+   DocumentoItemTipoEntregaId                       bigint,
+   DocumentoItemPeriodoId                           bigint,
+   ImpostoDestinoId                                 bigint,
+   ImpostoOrigemId                                  bigint,
    PRIMARY KEY (DocumentoId, DocumentoItemId)
 );
 
@@ -553,10 +707,11 @@ CREATE TABLE Endereco (
    PRIMARY KEY (ParticipanteId, EnderecoId)
 );
 
--- Estoque: read by the SQL of dpobterdocumento, dpobterecfatual.
+-- Estoque: read by the SQL of dpobterdocumento, dpobterecfatual, obterestoque.
 CREATE TABLE Estoque (
    EstoqueId    bigint,
    EstoqueChave varchar(20),
+   EstoqueAtivo boolean,
    PRIMARY KEY (EstoqueId)
 );
 
@@ -923,22 +1078,256 @@ CREATE TABLE MotivoDevolucao (
    PRIMARY KEY (MotivoDevolucaoId)
 );
 
--- Produto: read by the SQL of cancelamentoitem.
+-- Produto: read and written by the SQL of cadastro.produto, read by cancelamentoitem. New products
+-- take their key from the identity (currval('public.ProdutoId')).
 CREATE TABLE Produto (
-   ProdutoId         bigint,
-   ProdutoChave      varchar(20),
-   ProdutoNome       varchar(100),
-   ProdutoUnidade    varchar(6),
-   ProdutoReferencia varchar(20),
+   ProdutoId                                  bigint GENERATED BY DEFAULT AS IDENTITY (SEQUENCE NAME ProdutoId),
+   ProdutoLista                               varchar(80),
+   ProdutoInclusaoDataHora                    timestamp,
+   ProdutoAlteracaoDataHora                   timestamp,
+   ProdutoChave                               varchar(20),
+   ProdutoNome                                varchar(120),
+   ProdutoDescricao                           varchar(64),
+   ProdutoEspecificacao                       varchar(64),
+   ProdutoDivisao                             varchar(20),
+   ProdutoSubDivisao                          varchar(20),
+   ProdutoNomeDivisao                         varchar(20),
+   ProdutoNomeSubDivisao                      varchar(20),
+   ProdutoComplemento                         text,
+   ProdutoDescricaoDetalhada                  text,
+   ProdutoNomeECF                             varchar(15),
+   ProdutoChaveAlternativa                    varchar(20),
+   ProdutoUnidade                             char(2),
+   ProdutoUnidadeEmbalagem                    char(2),
+   ProdutoQuantidadeEmbalagem                 numeric(14,4),
+   ProdutoComissao                            numeric(8,4),
+   ProdutoReferenciaBasica                    varchar(20),
+   ProdutoReferencia                          varchar(20),
+   ProdutoReferenciaEmbalagem                 varchar(20),
+   ProdutoAceitaDecimais                      boolean,
+   ProdutoQuantidadeMultipla                  numeric(14,4),
+   ProdutoCustoReposicao                      numeric(16,4),
+   ProdutoCustoCompra                         numeric(16,4),
+   ProdutoDescontoMaximo                      numeric(8,4),
+   ProdutoObservacao                          text,
+   ProdutoSolicitaNumeroExterno               boolean,
+   ProdutoFatorConversao                      numeric(14,4),
+   ProdutoOrigem                              smallint,
+   ProdutoControleEstoque                     smallint,
+   ProdutoManufatura                          char(1),
+   ProdutoChaveSaldo                          varchar(20),
+   ProdutoUsaBalanca                          boolean,
+   ProdutoTara                                numeric(14,4),
+   ProdutoUsoControlado                       boolean,
+   ProdutoTipoDocumento                       char(1),
+   ProdutoEnquadramentoIPI                    smallint,
+   ProdutoAliquotaIPI                         numeric(8,4),
+   ProdutoAliquotaIR                          numeric(8,4),
+   ProdutoCOFINSRetem                         boolean,
+   ProdutoCOFINSCodigoSituacaoTributaria      char(2),
+   ProdutoUltimaCompraSituacaoTributariaBase  numeric(16,4),
+   ProdutoUltimaCompraSituacaoTributariaValor numeric(16,4),
+   ProdutoUltimaCompraIPIBase                 numeric(16,4),
+   ProdutoUltimaCompraIPIValor                numeric(16,4),
+   ProdutoUltimaCompraFreteValor              numeric(16,4),
+   ProdutoUltimaCompraFCPBase                 numeric(16,4),
+   ProdutoUltimaCompraFCPValor                numeric(16,4),
+   ProdutoUltimaCompraFCPPercentual           numeric(8,4),
+   ProdutoPISValor                            numeric(16,4),
+   ProdutoPISAliquota                         numeric(8,4),
+   ProdutoCOFINSValor                         numeric(16,4),
+   ProdutoCOFINSAliquota                      numeric(8,4),
+   ProdutoPISCOFINSIsento                     boolean,
+   ProdutoSubstituidoNacionalmente            boolean,
+   ProdutoTipoMPdoBem                         varchar(1),
+   ProdutoPISCodigoSituacaoTributaria         char(2),
+   ProdutoIPICodigoSituacaoTributaria         varchar(2),
+   ProdutoIPICodigoExcecao                    smallint,
+   ProdutoServicoCodigo                       bigint,
+   ProdutoServicoDescricao                    text,
+   ProdutoServicoAtivo                        boolean,
+   ProdutoServicoNivel                        smallint,
+   ProdutoCodigoFinalidade                    char(2),
+   ProdutoSubstituicaoTributariaFederal       boolean,
+   ProdutoArredondaOuTrunca                   char(1),
+   ProdutoCodigoTributacao                    char(3),
+   ProdutoCodigoANP                           bigint,
+   ProdutoCodigoNCM                           varchar(8),
+   ProdutoTipoProduto                         varchar(1),
+   ProdutoLinkImagem                          varchar(254),
+   ProdutoPesoLiquido                         numeric(16,4),
+   ProdutoPesoBruto                           numeric(16,4),
+   ProdutoPreco                               numeric(16,4),
+   ProdutoKit                                 boolean,
+   ProdutoLote                                boolean,
+   ProdutoLotePorUnidade                      boolean,
+   ProdutoTermos                              text,
+   ProdutoLinkImagemGrupo                     varchar(254),
+   ProdutoCustoAquisicao                      numeric(16,4),
+   ProdutoValorCustoMarkup                    numeric(16,4),
+   ProdutoLocalizacao                         varchar(40),
+   ProdutoCEST                                varchar(7),
+   ProdutoAtivoFilial                         boolean,
+   ProdutoAtivo                               boolean,
+   ProdutoBusca                               text,
+   ProdutoSaldoDataHoraUltimaCarga            timestamp,
+   ProdutoSaldo                               numeric(14,4),
+   ProdutoCodigoFiscal                        varchar(20),
+   ProdutoForcaSubstituto                     boolean,
+   ProdutoUsaBonus                            boolean,
+   ProdutoQuantidadeBonus                     numeric(14,4),
+   ProdutoMaximoParcelas                      smallint,
+   ProdutoGradeDescricao                      varchar(120),
+   ProdutoAssinatura                          varchar(50),
+   ProdutoValidacao                           boolean,
+   ProdutoUltimaCompraICMSValor               numeric(16,4),
+   ProdutoExcluido                            boolean,
+   ProdutoDescontoAcrescimoIdeal              numeric(8,4),
+   ProdutoMarcaId                             bigint,
+   ProdutoClasse1Id                           bigint,
+   ProdutoClasse2Id                           bigint,
+   ProdutoClasse3Id                           bigint,
+   ProdutoClasse4Id                           bigint,
+   ProdutoDepartamentoId                      bigint,
+   ProdutoMoedaId                             bigint,
+   ProdutoGrupoImagemId                       bigint,
+   ProdutoTipoEntregaId                       bigint,
    PRIMARY KEY (ProdutoId)
 );
 
--- Lote: read by the SQL of cancelamentoitem.
+-- Lote: read by the SQL of cancelamentoitem, and by cadastro.produto before it deletes a product.
 CREATE TABLE Lote (
-   LoteId     bigint,
-   LoteCodigo varchar(20),
-   LoteChave  varchar(20),
+   LoteId        bigint,
+   LoteCodigo    varchar(20),
+   LoteChave     varchar(20),
+   LoteProdutoId bigint,
+   LoteEstoque   numeric(14,4),
+   LoteReserva   numeric(14,4),
+   LoteAtivo     boolean,
+   LoteRFID      varchar(40),
    PRIMARY KEY (LoteId)
+);
+
+-- Tables that the SQL of documentoitem_bc and documentoitem reads: the product's brand, classes
+-- and department, the item's rate, promotion, doctor, price reason, competitor, delivery type and
+-- period, the state tax rows of its origin and destination, and the rows that keep an item from
+-- being deleted (exchange coupons, contracts, fiscal items, campaigns).
+CREATE TABLE Marca (
+   MarcaId    bigint,
+   MarcaChave varchar(20),
+   PRIMARY KEY (MarcaId)
+);
+
+CREATE TABLE Classe1 (
+   Classe1Id    bigint,
+   Classe1Chave varchar(20),
+   PRIMARY KEY (Classe1Id)
+);
+
+CREATE TABLE Classe2 (
+   Classe2Id    bigint,
+   Classe2Chave varchar(20),
+   PRIMARY KEY (Classe2Id)
+);
+
+CREATE TABLE Classe3 (
+   Classe3Id    bigint,
+   Classe3Chave varchar(20),
+   PRIMARY KEY (Classe3Id)
+);
+
+CREATE TABLE Classe4 (
+   Classe4Id    bigint,
+   Classe4Chave varchar(20),
+   PRIMARY KEY (Classe4Id)
+);
+
+CREATE TABLE Departamento (
+   DepartamentoId    bigint,
+   DepartamentoChave varchar(20),
+   PRIMARY KEY (DepartamentoId)
+);
+
+CREATE TABLE Aliquota (
+   AliquotaId    bigint,
+   AliquotaChave varchar(20),
+   AliquotaValidadeId bigint,
+   PRIMARY KEY (AliquotaId)
+);
+
+CREATE TABLE Promocao (
+   PromocaoId    bigint,
+   PromocaoChave varchar(20),
+   PRIMARY KEY (PromocaoId)
+);
+
+CREATE TABLE Medico (
+   MedicoId    bigint,
+   MedicoChave varchar(20),
+   MedicoCRM varchar(20),
+   PRIMARY KEY (MedicoId)
+);
+
+CREATE TABLE MotivoPreco (
+   MotivoPrecoId    bigint,
+   MotivoPrecoChave varchar(20),
+   PRIMARY KEY (MotivoPrecoId)
+);
+
+CREATE TABLE Concorrente (
+   ConcorrenteId    bigint,
+   ConcorrenteChave varchar(20),
+   PRIMARY KEY (ConcorrenteId)
+);
+
+CREATE TABLE TipoEntrega (
+   TipoEntregaId    bigint,
+   TipoEntregaChave varchar(20),
+   PRIMARY KEY (TipoEntregaId)
+);
+
+CREATE TABLE Periodo (
+   PeriodoId    bigint,
+   PeriodoChave varchar(20),
+   PeriodoAtivo boolean,
+   PeriodoNome varchar(40),
+   PeriodoCodigo varchar(20),
+   PRIMARY KEY (PeriodoId)
+);
+
+CREATE TABLE ImpostoUF (
+   ImpostoUFId                  bigint,
+   ImpostoUFUnidadeFederativaId bigint,
+   PRIMARY KEY (ImpostoUFId)
+);
+
+CREATE TABLE CupomTroca (
+   CupomTrocaId    bigint,
+   DocumentoId     bigint,
+   DocumentoItemId smallint,
+   PRIMARY KEY (CupomTrocaId)
+);
+
+CREATE TABLE Contrato (
+   ContratoId      bigint,
+   DocumentoId     bigint,
+   DocumentoItemId smallint,
+   PRIMARY KEY (ContratoId)
+);
+
+CREATE TABLE DocumentoItemFiscal (
+   DocumentoItemFiscalId     bigint,
+   DocumentoItemFiscalItemId bigint,
+   DocumentoId               bigint,
+   DocumentoItemId           smallint,
+   PRIMARY KEY (DocumentoItemFiscalId, DocumentoItemFiscalItemId)
+);
+
+CREATE TABLE DocumentoItemCampanha (
+   DocumentoItemCampanhaId bigint,
+   DocumentoId             bigint,
+   DocumentoItemId         smallint,
+   PRIMARY KEY (DocumentoItemCampanhaId)
 );
 
 -- Seed rows that the start needs. caixa.aspx (and caixa_bc) read the cash register together with

@@ -833,7 +833,7 @@ namespace GeneXus.Programs {
       /// dsDefault and pr_default are the two data-store members. All BC buffer arrays below are
       /// filled through reads on them.
       /// </summary>
-      GeneXus.Data.IGxDataStore dsDefault ;
+      GeneXus.Data.NTier.IGxDataStore dsDefault ;
       GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       /// <summary>
       /// BC001712_ and BC001753_ each hold only EstoqueChave. They are single-column groups like

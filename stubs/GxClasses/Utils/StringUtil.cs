@@ -22,6 +22,7 @@ namespace GeneXus.Utils
       public static bool EndsWith( string s, string suffix ) => (s ?? "").EndsWith(suffix ?? "", StringComparison.Ordinal);
       public static bool Contains( string s, string part ) => (s ?? "").Contains(part ?? "");
       public static int Asc( string s ) => string.IsNullOrEmpty(s) ? 0 : s[0];
+      public static string Chr( int code ) => ((char)code).ToString();
       public static string BoolToStr( bool b ) => b ? "true" : "false";
       public static bool StrToBool( string s ) => string.Equals(Trim(s), "true", StringComparison.OrdinalIgnoreCase) || Trim(s) == "1";
 
