@@ -46,11 +46,11 @@ public class DocumentoItemTests
    }
 
    // An item as criaritemvenda fills it: 3 units at 10.00, taxed by ICMS at 18% reduced by a third.
-   static SdtDocumentoItem NewItem( IGxContext context, short itemId )
+   // Its number is the one after the document's last item.
+   static SdtDocumentoItem NewItem( IGxContext context )
    {
       var item = new SdtDocumentoItem(context);
       item.gxTpr_Documentoid = Documento;
-      item.gxTpr_Documentoitemid = itemId;
       item.gxTpr_Documentoitemprodutoid = Produto;
       item.gxTpr_Impostoorigemid = 1701;
       item.gxTpr_Documentoitemproduto = "Caneta";
@@ -82,9 +82,10 @@ public class DocumentoItemTests
    {
       Documents("A");
       var context = new GxContext();
-      SdtDocumentoItem item = NewItem(context, 1);
+      SdtDocumentoItem item = NewItem(context);
       item.Save();
       Assert.True(item.Success(), Messages(item));
+      Assert.Equal((short)1, item.gxTpr_Documentoitemid);
       context.CommitDataStores();
       context.CloseConnections();
 
@@ -105,5 +106,74 @@ public class DocumentoItemTests
       context.CommitDataStores();
       context.CloseConnections();
       Assert.Equal(40m, Scalar($"SELECT DocumentoItemValorTotal FROM DocumentoItem WHERE DocumentoId = {Documento} AND DocumentoItemId = 1"));
+   }
+
+   // The totals an item computes when it is saved and loaded: the final value adds freight and
+   // insurance to the total, the net value also adds the document's apportioned surcharge and takes
+   // off its apportioned discount and the promotional discount, and the fiscal printer's rate text
+   // is the ICMS rate after its reduction (18% less a third: 12) followed by the rate type (T).
+   [Fact]
+   public void DocumentoItem_Totals_AsTheItemComputesThem( )
+   {
+      Documents("A");
+      var context = new GxContext();
+      Scalar($"INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId) VALUES ({Documento}, 1)");
+      SdtDocumentoItem item = NewItem(context);
+      item.gxTpr_Documentoitemimpostosfederais = 1.5m;
+      item.gxTpr_Documentoitemimpostosestaduais = 2.25m;
+      item.gxTpr_Documentoitemimpostosmunicipais = 0.25m;
+      item.Save();
+      Assert.True(item.Success(), Messages(item));
+      context.CommitDataStores();
+      context.CloseConnections();
+
+      context = new GxContext();
+      item = new SdtDocumentoItem(context);
+      item.Load(Documento, 2);
+      Assert.Equal((short)1, item.gxTpr_Documentoitemanteriorid);
+      Assert.True(item.Success(), Messages(item));
+      Assert.Equal(37m, item.gxTpr_Documentoitemvalorfinal);
+      Assert.Equal(7m, item.gxTpr_Documentoitemvaloresextras);
+      Assert.Equal(30m, item.gxTpr_Documentoitemvalorliquido);
+      Assert.Equal(4m, item.gxTpr_Documentoitemimpostostotais);
+      Assert.Equal("T", item.gxTpr_Documentoitemtipoaliquota);
+      Assert.Equal("12T", item.gxTpr_Documentoitemaliquotaecf);
+      context.CloseConnections();
+
+      // A service (product type 1) is taxed by ISS: a fractional rate keeps four decimals.
+      string aliquota;
+      new GeneXus.Programs.funcoes.obteraliquotaecf(new GxContext()).execute("S", 0, 7.5m, 0, out aliquota);
+      Assert.Equal("7.5000S", aliquota);
+      // Substitution (F) carries no rate.
+      new GeneXus.Programs.funcoes.obteraliquotaecf(new GxContext()).execute("F", 18, 0, 0, out aliquota);
+      Assert.Equal("F", aliquota);
+   }
+
+   // An item of a transaction that is already finished is refused, and nothing is written.
+   [Fact]
+   public void SdtDocumentoItem_OfFinishedTransaction_IsRefused( )
+   {
+      Documents("F");
+      var context = new GxContext();
+      SdtDocumentoItem item = NewItem(context);
+      item.Save();
+      Assert.True(item.Fail());
+      Assert.Contains(item.GetMessages().ToArray(), m => m.gxTpr_Description == "Transação já finalizada.");
+      context.RollbackDataStores();
+      context.CloseConnections();
+      Assert.Equal(0L, Scalar($"SELECT COUNT(*) FROM DocumentoItem WHERE DocumentoId = {Documento}"));
+   }
+
+   // The stock of an item: the one configured on the till's ECF, else the first active stock
+   // after stock 1.
+   [Fact]
+   public void ObterEstoque_TakesTheFirstActiveStockAfterTheFirst( )
+   {
+      Scalar("DELETE FROM Estoque WHERE EstoqueId IN (1, 1701, 1702)");
+      Scalar("INSERT INTO Estoque (EstoqueId, EstoqueChave, EstoqueAtivo) VALUES (1, '1', true), (1701, 'A', false), (1702, 'B', true)");
+      long estoque;
+      new GeneXus.Programs.frentecaixa.obterestoque(new GxContext()).execute(out estoque);
+      Assert.Equal(1702L, estoque);
+      Scalar("DELETE FROM Estoque WHERE EstoqueId IN (1, 1701, 1702)");
    }
 }
