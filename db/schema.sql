@@ -467,7 +467,9 @@ CREATE TABLE Documento (
    PRIMARY KEY (DocumentoId)
 );
 
--- DocumentoItem: read by the SQL of dpobterdocumento, dpobterdocumentoitemvaletrocalocal.
+-- DocumentoItem: read by the SQL of dpobterdocumento, dpobterdocumentoitemvaletrocalocal; read and
+-- written by documentoitem (documentoitem.aspx) and documentoitem_bc. An item's number is the one
+-- after the document's last item (obterultimodocumentoitem).
 CREATE TABLE DocumentoItem (
    DocumentoId                      bigint,
    DocumentoItemId                  smallint,

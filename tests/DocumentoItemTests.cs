@@ -176,4 +176,42 @@ public class DocumentoItemTests
       Assert.Equal(1702L, estoque);
       Scalar("DELETE FROM Estoque WHERE EstoqueId IN (1, 1701, 1702)");
    }
+
+   // documentoitem.aspx through the web host: an item chosen by its keys is shown, a change posted
+   // with the form's Confirm button is saved, and a total that is not quantity times unit price
+   // (less discount, plus surcharge) is refused with its message.
+   [Fact]
+   public void DocumentoItemPage_ShowsItemAndSavesPostedChange( )
+   {
+      Documents("A");
+      var context = new GxContext();
+      SdtDocumentoItem item = NewItem(context);
+      item.Save();
+      Assert.True(item.Success(), Messages(item));
+      context.CommitDataStores();
+      context.CloseConnections();
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/documentoitem.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["DOCUMENTOID"] = Documento.ToString();
+         form["DOCUMENTOITEMID"] = "1";
+         string page = web.Post(form, "ESELECT.");
+         form = Browser.Fields(page);
+         Assert.Equal("Caneta", form["DOCUMENTOITEMPRODUTO"]);
+         Assert.Equal("P1701", form["DOCUMENTOITEMPRODUTOCHAVE"]);
+
+         form["DOCUMENTOITEMQUANTIDADE"] = "5";
+         form["DOCUMENTOITEMVALORTOTAL"] = "50,00";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal(5m, Scalar($"SELECT DocumentoItemQuantidade FROM DocumentoItem WHERE DocumentoId = {Documento} AND DocumentoItemId = 1"));
+
+         form = Browser.Fields(page);
+         form["DOCUMENTOITEMQUANTIDADE"] = "6";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Valor final discrepante.", HttpUtility.HtmlDecode(page));
+         Assert.Equal(5m, Scalar($"SELECT DocumentoItemQuantidade FROM DocumentoItem WHERE DocumentoId = {Documento} AND DocumentoItemId = 1"));
+      }
+   }
 }

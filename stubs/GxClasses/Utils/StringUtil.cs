@@ -77,6 +77,7 @@ namespace GeneXus.Utils
 
       public static string LTrimStr( decimal value, int len, int dec ) => LTrim(Str(value, len, dec));
       public static string LTrimStr( double value, int len, int dec ) => LTrimStr((decimal)value, len, dec);
+      public static string LTrimStr( long value, int len, int dec ) => LTrimStr((decimal)value, len, dec);
 
       public static string NToC( decimal value, int len, int dec, string decSep, string thousandSep )
       {
