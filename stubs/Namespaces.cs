@@ -28,6 +28,7 @@ namespace GeneXus { }
 namespace GeneXus.Administration { }
 namespace GeneXus.Application { }
 namespace GeneXus.Artech.Mobile.Sanitation { }
+namespace GeneXus.Artech.Procedure.Providers { }
 namespace GeneXus.Artech.Security { }
 namespace GeneXus.Cache { }
 namespace GeneXus.Caching { }
@@ -41,6 +42,7 @@ namespace GeneXus.Data.NGX { }
 namespace GeneXus.Data.NTier { }
 namespace GeneXus.Data.NTier.ADO { }
 namespace GeneXus.Data.Types { }
+namespace GeneXus.Date { }
 namespace GeneXus.Db { }
 namespace GeneXus.Distributed { }
 namespace GeneXus.Encryption { }
@@ -79,12 +81,15 @@ namespace GeneXus.Web { }
 namespace GeneXus.Web.Notifications { }
 namespace GeneXus.Web.Security { }
 namespace GeneXus.Web.Session { }
+namespace GeneXus.Web.Usercontrols { }
 namespace GeneXus.WebControls { }
+namespace GeneXus.Webpanels { }
 namespace GeneXus.WebServices { }
 namespace GeneXus.Window { }
 namespace GeneXus.XML { }
 namespace GeneXus.Xml { }
 namespace com.genexus { }
+namespace Jayrock.Json { }
 namespace GeneXus.Messages { }
 namespace GeneXus.Secure { }
 namespace GeneXus.Threading { }
@@ -99,7 +104,10 @@ namespace GeneXus.Mail.Provider.Aws { }
 namespace GeneXus.Messaging.Common { }
 namespace GeneXus.Storage.Azure { }
 namespace GeneXus.Storage.GCP { }
+namespace GeneXus.Themes { }
 namespace GeneXus.Workers { }
+namespace GxClasses.Helpers { }
+namespace GxClasses.Web { }
 namespace GeneXus.Navigation { }
 namespace Artech.Common.Helpers { }
 namespace Artech.Common.Helpers.Debug { }
@@ -137,7 +145,6 @@ namespace GeneXus.Art.ServiceHandler { }
 namespace GeneXus.WebSockets { }
 namespace GeneXus.VisualWebParts { }
 namespace Wwp.MasterPage { }
-namespace GeneXus.Webpanels { }
 namespace GeneXus.Http.GXValueUtils { }
 namespace GeneXus.Application.Attributes { }
 namespace GeneXus.Data.Events { }
@@ -151,3 +158,16 @@ namespace GeneXus.Http.Util { }
 namespace GeneXus.Commands { }
 namespace GeneXus.Secframework { }
 namespace GeneXus.Service { }
+namespace Artech.Data.Common { }
+namespace Artech.Data.SQL { }
+namespace GeneXus.Mail.Model { }
+namespace GeneXus.Mvc.WebControls { }
+namespace GeneXus.Webhooks { }
+namespace GeneXus.Core.Web { }
+namespace GeneXus.Export { }
+namespace GeneXus.Code { }
+namespace GeneXus.Servers { }
+namespace GeneXus.SoapServer { }
+namespace GeneXus.Web.Http { }
+namespace GeneXus.Web.ServiceModel { }
+namespace GeneXus.Web.SessionHandling { }
