@@ -106,6 +106,15 @@ public class DocumentoItemTests
       context.CommitDataStores();
       context.CloseConnections();
       Assert.Equal(40m, Scalar($"SELECT DocumentoItemValorTotal FROM DocumentoItem WHERE DocumentoId = {Documento} AND DocumentoItemId = 1"));
+
+      context = new GxContext();
+      item = new SdtDocumentoItem(context);
+      item.Load(Documento, 1);
+      item.Delete();
+      Assert.True(item.Success(), Messages(item));
+      context.CommitDataStores();
+      context.CloseConnections();
+      Assert.Equal(0L, Scalar($"SELECT COUNT(*) FROM DocumentoItem WHERE DocumentoId = {Documento}"));
    }
 
    // The totals an item computes when it is saved and loaded: the final value adds freight and
