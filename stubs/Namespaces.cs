@@ -158,6 +158,11 @@ namespace GeneXus.Http.Util { }
 namespace GeneXus.Commands { }
 namespace GeneXus.Secframework { }
 namespace GeneXus.Service { }
+namespace GeneXus.Application.Notifications { }
+namespace GeneXus.Application.Push { }
+namespace GeneXus.Base { }
+namespace GeneXus.Core.caches { }
+namespace GeneXus.Http.Security { }
 namespace Artech.Data.Common { }
 namespace Artech.Data.SQL { }
 namespace GeneXus.Mail.Model { }
