@@ -529,7 +529,9 @@ CREATE TABLE Documento (
    PRIMARY KEY (DocumentoId)
 );
 
--- DocumentoItem: read by the SQL of dpobterdocumento, dpobterdocumentoitemvaletrocalocal.
+-- DocumentoItem: read by the SQL of dpobterdocumento, dpobterdocumentoitemvaletrocalocal; read and
+-- written by documentoitem (documentoitem.aspx) and documentoitem_bc. An item's number is the one
+-- after the document's last item (obterultimodocumentoitem).
 CREATE TABLE DocumentoItem (
    DocumentoId                      bigint,
    DocumentoItemId                  smallint,
@@ -558,6 +560,156 @@ CREATE TABLE DocumentoItem (
    DocumentoItemValorST             numeric(14,2),
    DocumentoItemKitProdutoId        bigint,
    DocumentoItemDescontoIdealCalculado numeric(18,4),
+   DocumentoItemAnteriorId                          smallint,
+   DocumentoItemItemFiscalId                        smallint,
+   DocumentoItemTipoEntrega                         varchar,
+   DocumentoItemProdutoChaveAlternativa             varchar,
+   DocumentoItemExigibilidadeISSQN                  smallint,
+   DocumentoItemMVA                                 numeric(14,4),
+   DocumentoItemKit                                 smallint,
+   DocumentoItemKitQuantidade                       numeric(14,4),
+   DocumentoItemTipoICMS                            varchar,
+   DocumentoItemCalculoST                           varchar,
+   DocumentoItemChaveReceita                        varchar,
+   DocumentoItemUnidadeEmbalagem                    varchar,
+   DocumentoItemQuantidadeEmbalagem                 numeric(14,4),
+   DocumentoItemQuantidadePrescrita                 numeric(14,4),
+   DocumentoItemCodigoExterno                       varchar,
+   DocumentoItemImpressao                           varchar,
+   DocumentoItemNumeroOrigem                        varchar,
+   DocumentoItemChaveOrigem                         varchar,
+   DocumentoItemItemOrigem                          smallint,
+   DocumentoItemAliquotaReducao                     numeric(14,4),
+   DocumentoItemNaturezaFiscal                      varchar,
+   DocumentoItemDevolveVinculo                      boolean,
+   DocumentoItemBaseICMS                            numeric(14,4),
+   DocumentoItemAliquotaICMS                        numeric(14,4),
+   DocumentoItemValorICMS                           numeric(14,4),
+   DocumentoItemOrigemProduto                       smallint,
+   DocumentoItemEnquadramentoIPI                    smallint,
+   DocumentoItemBaseIPI                             numeric(14,4),
+   DocumentoItemAliquotaIPI                         numeric(14,4),
+   DocumentoItemValorIPI                            numeric(14,4),
+   DocumentoItemBaseIPICalculado                    numeric(14,4),
+   DocumentoItemAliquotaIPICalculado                numeric(14,4),
+   DocumentoItemValorIPICalculado                   numeric(14,4),
+   DocumentoItemCSTIPI                              varchar,
+   DocumentoItemBaseISS                             numeric(14,4),
+   DocumentoItemAliquotaISS                         numeric(14,4),
+   DocumentoItemValorISS                            numeric(14,4),
+   DocumentoItemSituacaoISS                         varchar,
+   DocumentoItemAliquotaIRRF                        numeric(14,4),
+   DocumentoItemValorIRRF                           numeric(14,4),
+   DocumentoItemBasePIS                             numeric(14,4),
+   DocumentoItemAliquotaPIS                         numeric(14,4),
+   DocumentoItemValorPIS                            numeric(14,4),
+   DocumentoItemCSTPIS                              varchar,
+   DocumentoItemBaseCOFINS                          numeric(14,4),
+   DocumentoItemAliquotaCOFINS                      numeric(14,4),
+   DocumentoItemValorCOFINS                         numeric(14,4),
+   DocumentoItemCSTCOFINS                           varchar,
+   DocumentoItemQuantidadeIsentoPISCOFINS           numeric(14,4),
+   DocumentoItemAliquotaReducaoBaseST               numeric(14,4),
+   DocumentoItemAliquotaICMSUFDestino               numeric(14,4),
+   DocumentoItemBaseST                              numeric(14,4),
+   DocumentoItemAliquotaCreditoSimples              numeric(14,4),
+   DocumentoItemValorCreditoSimples                 numeric(14,4),
+   DocumentoItemBaseSTCompra                        numeric(14,4),
+   DocumentoItemValorSTCompra                       numeric(14,4),
+   DocumentoItemBaseIPICompra                       numeric(14,4),
+   DocumentoItemValorIPICompra                      numeric(14,4),
+   DocumentoItemValorFreteCompra                    numeric(14,4),
+   DocumentoItemValorOutrasTaxas                    numeric(14,4),
+   DocumentoItemEntregaFutura                       varchar,
+   DocumentoItemRepasseSTInterestadual              boolean,
+   DocumentoItemDocumentoDescontoRateado            numeric(14,4),
+   DocumentoItemDocumentoAcrescimoRateado           numeric(14,4),
+   DocumentoItemValorFrete                          numeric(14,4),
+   DocumentoItemValorSeguro                         numeric(14,4),
+   DocumentoItemReferenciaVenda                     varchar,
+   DocumentoItemCancelamentoId                      smallint,
+   DocumentoItemDescontoId                          smallint,
+   DocumentoItemImpostosFederais                    numeric(14,4),
+   DocumentoItemImpostosEstaduais                   numeric(14,4),
+   DocumentoItemImpostosMunicipais                  numeric(14,4),
+   DocumentoItemAliquotaFederal                     numeric(14,4),
+   DocumentoItemAliquotaEstadual                    numeric(14,4),
+   DocumentoItemAliquotaMunicipal                   numeric(14,4),
+   DocumentoItemMontagem                            varchar,
+   DocumentoItemSubsidioFrete                       numeric(14,4),
+   DocumentoItemObservacaoFiscal                    text,
+   DocumentoItemDescontoImpresso                    boolean,
+   DocumentoItemCodigoExcecaoIPI                    smallint,
+   DocumentoItemRetencaoCOFINS                      boolean,
+   DocumentoItemValorCOFINSProduto                  numeric(14,4),
+   DocumentoItemValorPISProduto                     numeric(14,4),
+   DocumentoItemIsentoPISCOFINS                     boolean,
+   DocumentoItemSubstituidoNacionalmente            boolean,
+   DocumentoItemTipoMPBem                           varchar,
+   DocumentoItemCustoAquisicao                      numeric(14,4),
+   DocumentoItemValorCustoMarkup                    numeric(14,4),
+   DocumentoItemValorContribuicaoSocial             numeric(14,4),
+   DocumentoItemPercentualLucro                     numeric(14,4),
+   DocumentoItemValorLucro                          numeric(14,4),
+   DocumentoItemValorComissao                       numeric(14,4),
+   DocumentoItemDespesaOperacional                  numeric(14,4),
+   DocumentoItemDespesaOperacionalFixa              numeric(14,4),
+   DocumentoItemLocalizacao                         varchar,
+   DocumentoItemCEST                                varchar,
+   DocumentoItemProdutoSugerido                     boolean,
+   DocumentoItemValorComissaoSugeridos              numeric(14,4),
+   DocumentoItemMaximoParcelas                      smallint,
+   DocumentoItemModalidadeBC                        smallint,
+   DocumentoItemModalidadeBCST                      smallint,
+   DocumentoItemAliquotaICMSDiferimento             numeric(14,4),
+   DocumentoItemValorICMSDiferido                   numeric(14,4),
+   DocumentoItemValorICMSSemDiferimento             numeric(14,4),
+   DocumentoItemBaseICMSDestino                     numeric(14,4),
+   DocumentoItemPercentualPartilhaICMSDestino       numeric(14,4),
+   DocumentoItemAliquotaPartilhaICMSDestino         numeric(14,4),
+   DocumentoItemAliquotaPartilhaICMSInterestadual   numeric(14,4),
+   DocumentoItemValorICMSDestino                    numeric(14,4),
+   DocumentoItemValorICMSOrigem                     numeric(14,4),
+   DocumentoItemBaseFCPDestino                      numeric(14,4),
+   DocumentoItemPercentualFundoPobrezaDestino       numeric(14,4),
+   DocumentoItemValorICMSFundoPobrezaDestino        numeric(14,4),
+   DocumentoItemBaseFCPOrigem                       numeric(14,4),
+   DocumentoItemValorFCPOrigem                      numeric(14,4),
+   DocumentoItemPercentualFCPOrigem                 numeric(14,4),
+   DocumentoItemBaseFCPST                           numeric(14,4),
+   DocumentoItemValorFCPST                          numeric(14,4),
+   DocumentoItemPercentualFCPST                     numeric(14,4),
+   DocumentoItemBaseFCPRetido                       numeric(14,4),
+   DocumentoItemPercentualFCPRetido                 numeric(14,4),
+   DocumentoItemValorFCPRetido                      numeric(14,4),
+   DocumentoItemAliquotaConsumidorFinal             numeric(14,4),
+   DocumentoItemBaseRetencao                        numeric(14,4),
+   DocumentoItemAliquotaPISRetido                   numeric(14,4),
+   DocumentoItemAliquotaCOFINSRetido                numeric(14,4),
+   DocumentoItemAliquotaCSLLRetido                  numeric(14,4),
+   DocumentoItemValorPISRetido                      numeric(14,4),
+   DocumentoItemValorCOFINSRetido                   numeric(14,4),
+   DocumentoItemValorCSLLRetido                     numeric(14,4),
+   DocumentoItemReducaoICMSEfetivo                  numeric(14,4),
+   DocumentoItemBaseICMSEfetivo                     numeric(14,4),
+   DocumentoItemAliquotaICMSEfetivo                 numeric(14,4),
+   DocumentoItemValorICMSEfetivo                    numeric(14,4),
+   DocumentoItemEntregaData                         date,
+   DocumentoItemValorICMSUltimaCompra               numeric(14,4),
+   DocumentoItemCodigoBeneficioFiscal               varchar,
+   DocumentoItemValorICMSDesonerado                 numeric(14,4),
+   DocumentoItemMotivoDesoneracao                   smallint,
+   DocumentoItemAssinatura                          varchar,
+   DocumentoItemPesoLido                            numeric(14,4),
+   DocumentoItemFilialReservaId                     bigint,
+   DocumentoItemAliquotaId                          bigint,
+   DocumentoItemMedicoId                            bigint,
+   DocumentoItemMotivoPrecoId                       bigint,
+   DocumentoItemConcorrenteId                       bigint,
+   DocumentoItemTipoEntregaId                       bigint,
+   DocumentoItemPeriodoId                           bigint,
+   ImpostoDestinoId                                 bigint,
+   ImpostoOrigemId                                  bigint,
    PRIMARY KEY (DocumentoId, DocumentoItemId)
 );
 
@@ -619,10 +771,11 @@ CREATE TABLE Endereco (
    PRIMARY KEY (ParticipanteId, EnderecoId)
 );
 
--- Estoque: read by the SQL of dpobterdocumento, dpobterecfatual.
+-- Estoque: read by the SQL of dpobterdocumento, dpobterecfatual, obterestoque.
 CREATE TABLE Estoque (
    EstoqueId    bigint,
    EstoqueChave varchar(20),
+   EstoqueAtivo boolean,
    PRIMARY KEY (EstoqueId)
 );
 
@@ -1129,6 +1282,7 @@ CREATE TABLE Saldo (
 CREATE TABLE Promocao (
    PromocaoId        bigint,
    PromocaoProdutoId bigint,
+   PromocaoChave varchar(20),
    PRIMARY KEY (PromocaoId)
 );
 
@@ -1148,6 +1302,7 @@ CREATE TABLE Kit (
 CREATE TABLE ImpostoUF (
    ImpostoUFId        bigint,
    ImpostoUFProdutoId bigint,
+   ImpostoUFUnidadeFederativaId bigint,
    PRIMARY KEY (ImpostoUFId)
 );
 
@@ -1382,6 +1537,8 @@ CREATE TABLE CupomTroca (
    CupomTrocaId          bigint,
    CupomTrocaTransacaoId bigint,
    CupomTrocaDocumentoId bigint,
+   DocumentoId bigint,
+   DocumentoItemId smallint,
    PRIMARY KEY (CupomTrocaId)
 );
 
@@ -1395,6 +1552,8 @@ CREATE TABLE Contrato (
    ContratoId  bigint,
    TransacaoId bigint,
    ContratoDocumentoId bigint,
+   DocumentoId bigint,
+   DocumentoItemId smallint,
    PRIMARY KEY (ContratoId)
 );
 
@@ -1468,6 +1627,10 @@ CREATE TABLE Lote (
    LoteCodigo    varchar(20),
    LoteChave     varchar(20),
    LoteProdutoId bigint,
+   LoteEstoque   numeric(14,4),
+   LoteReserva   numeric(14,4),
+   LoteAtivo     boolean,
+   LoteRFID      varchar(40),
    PRIMARY KEY (LoteId)
 );
 
@@ -1755,6 +1918,40 @@ CREATE TABLE Cartao (
    CartaoId         bigint,
    CartaoPortadorId bigint,
    PRIMARY KEY (CartaoId)
+);
+
+-- Tables that the SQL of documentoitem_bc and documentoitem reads and no other part holds yet: the
+-- item's rate, doctor, price reason, competitor and period, and its fiscal items (which keep it
+-- from being deleted).
+CREATE TABLE Aliquota (
+   AliquotaId    bigint,
+   AliquotaChave varchar(20),
+   AliquotaValidadeId bigint,
+   PRIMARY KEY (AliquotaId)
+);
+
+CREATE TABLE Medico (
+   MedicoId    bigint,
+   MedicoChave varchar(20),
+   MedicoCRM varchar(20),
+   PRIMARY KEY (MedicoId)
+);
+
+CREATE TABLE Periodo (
+   PeriodoId    bigint,
+   PeriodoChave varchar(20),
+   PeriodoAtivo boolean,
+   PeriodoNome varchar(40),
+   PeriodoCodigo varchar(20),
+   PRIMARY KEY (PeriodoId)
+);
+
+CREATE TABLE DocumentoItemFiscal (
+   DocumentoItemFiscalId     bigint,
+   DocumentoItemFiscalItemId bigint,
+   DocumentoId               bigint,
+   DocumentoItemId           smallint,
+   PRIMARY KEY (DocumentoItemFiscalId, DocumentoItemFiscalItemId)
 );
 
 -- Seed rows that the start needs. caixa.aspx (and caixa_bc) read the cash register together with
