@@ -131,3 +131,9 @@ namespace GeneXus.Mail.Core { }
 namespace GeneXus.Preferences { }
 namespace GeneXus.Programs.Manager { }
 namespace GeneXus.Providers { }
+namespace GeneXus.SD.Application { }
+namespace GeneXus.Properties { }
+namespace GeneXusMail { }
+namespace GeneXus.Applications { }
+namespace GeneXus.Http.Services { }
+namespace GeneXus.WebSockets { }

@@ -44,16 +44,10 @@ namespace GeneXus.Programs
 		/// instance per request, so they start at zero each time and do not carry over between
 		/// requests.
 		/// </summary>
-		private short IsConfirmed ;
 		private short IsModified ;
 		private short AnyError ;
 		private short nKeyPressed ;
 		private short initialized ;
-		private short A1050ParticipanteTipoPessoa ;
-		private short A3131ParticipanteEstadoCivil ;
-		private short A3132ParticipanteSexo ;
-		private short A3160ParticipanteVinculadoParticipanteTipoPessoa ;
-		private short A3169ParticipanteCNPJSefaz ;
 		private short A3162ParticipanteTotalDiasAtrasados ;
 		private short A3163ParticipanteMaiorAtraso ;
 		private short A3164ParticipanteTotalParcelas ;
@@ -366,8 +360,6 @@ namespace GeneXus.Programs
 		private string GXKey ;
 		private string PreviousTooltip ;
 		private string PreviousCaption ;
-		private string GX_FocusControl ;
-		private string edtParticipanteRazaoSocial_Internalname ;
 		private string cmbParticipanteTipoPessoa_Internalname ;
 		private string cmbParticipanteEstadoCivil_Internalname ;
 		private string cmbParticipanteSexo_Internalname ;
@@ -377,7 +369,6 @@ namespace GeneXus.Programs
 		/// FaturamentoGlobal is a string code behind a combo, while CNPJSefaz is a short code
 		/// behind one. Their i twins follow the same split: i3161 is a string and i3169 is a short.
 		/// </summary>
-		private string A3161ParticipanteFaturamentoGlobal ;
 		private string cmbParticipanteFaturamentoGlobal_Internalname ;
 		private string cmbParticipanteCNPJSefaz_Internalname ;
 		private string divMaintable_Internalname ;
@@ -410,7 +401,6 @@ namespace GeneXus.Programs
 		private string edtParticipanteNome_Jsonclick ;
 		private string edtParticipanteLista_Internalname ;
 		private string edtParticipanteLista_Jsonclick ;
-		private string chkParticipanteEstrangeiro_Internalname ;
 		private string edtParticipanteDocumento_Internalname ;
 		private string edtParticipanteDocumento_Jsonclick ;
 		private string edtParticipanteDocumentoFiscal_Internalname ;
@@ -440,7 +430,6 @@ namespace GeneXus.Programs
 		private string edtParticipanteCelular_Jsonclick ;
 		private string edtParticipanteIndicadorId_Internalname ;
 		private string edtParticipanteIndicadorId_Jsonclick ;
-		private string chkParticipanteIndicadorAtivo_Internalname ;
 		private string edtParticipantePlanoId_Internalname ;
 		private string edtParticipantePlanoId_Jsonclick ;
 		private string edtParticipantePlanoChave_Internalname ;
@@ -449,7 +438,6 @@ namespace GeneXus.Programs
 		private string edtParticipantePlanoLista_Jsonclick ;
 		private string edtParticipantePlanoApelido_Internalname ;
 		private string edtParticipantePlanoApelido_Jsonclick ;
-		private string chkParticipantePlanoAtivo_Internalname ;
 		private string edtParticipanteMatricula_Internalname ;
 		private string edtParticipanteMatricula_Jsonclick ;
 		private string edtParticipanteObservacao_Internalname ;
@@ -461,7 +449,6 @@ namespace GeneXus.Programs
 		private string edtParticipanteValidadeLimiteCredito_Jsonclick ;
 		private string edtParticipanteLimiteCheque_Internalname ;
 		private string edtParticipanteLimiteCheque_Jsonclick ;
-		private string chkParticipanteTrocaChequeSemTaxa_Internalname ;
 		private string cmbParticipanteTipoPessoa_Jsonclick ;
 		private string cmbParticipanteEstadoCivil_Jsonclick ;
 		private string cmbParticipanteSexo_Jsonclick ;
@@ -485,7 +472,6 @@ namespace GeneXus.Programs
 		private string edtParticipantePaisCodigoIBGE_Jsonclick ;
 		private string edtParticipantePaisApelido_Internalname ;
 		private string edtParticipantePaisApelido_Jsonclick ;
-		private string chkParticipantePaisAtivo_Internalname ;
 		private string edtParticipanteFidelizacaoId_Internalname ;
 		private string edtParticipanteFidelizacaoId_Jsonclick ;
 		private string edtParticipanteFidelizacaoChave_Internalname ;
@@ -506,7 +492,6 @@ namespace GeneXus.Programs
 		private string edtParticipanteContaCorrentePreferencialLista_Jsonclick ;
 		private string edtParticipanteContaCorrentePreferencialNome_Internalname ;
 		private string edtParticipanteContaCorrentePreferencialNome_Jsonclick ;
-		private string chkParticipanteContaCorrentePreferencialAtiva_Internalname ;
 		private string edtParticipanteCategoria1Id_Internalname ;
 		private string edtParticipanteCategoria1Id_Jsonclick ;
 		private string edtParticipanteCategoria1Chave_Internalname ;
@@ -515,7 +500,6 @@ namespace GeneXus.Programs
 		private string edtParticipanteCategoria1Lista_Jsonclick ;
 		private string edtParticipanteCategoria1Nome_Internalname ;
 		private string edtParticipanteCategoria1Nome_Jsonclick ;
-		private string chkParticipanteCategoria1Ativa_Internalname ;
 		private string edtParticipanteCategoria2Id_Internalname ;
 		private string edtParticipanteCategoria2Id_Jsonclick ;
 		private string edtParticipanteCategoria2Chave_Internalname ;
@@ -524,7 +508,6 @@ namespace GeneXus.Programs
 		private string edtParticipanteCategoria2Lista_Jsonclick ;
 		private string edtParticipanteCategoria2Nome_Internalname ;
 		private string edtParticipanteCategoria2Nome_Jsonclick ;
-		private string chkParticipanteCategoria2Ativa_Internalname ;
 		private string edtParticipanteCategoria3Id_Internalname ;
 		private string edtParticipanteCategoria3Id_Jsonclick ;
 		private string edtParticipanteCategoria3Chave_Internalname ;
@@ -533,15 +516,10 @@ namespace GeneXus.Programs
 		private string edtParticipanteCategoria3Lista_Jsonclick ;
 		private string edtParticipanteCategoria3Nome_Internalname ;
 		private string edtParticipanteCategoria3Nome_Jsonclick ;
-		private string chkParticipanteCategoria3Ativa_Internalname ;
-		private string chkParticipanteSimplesNacional_Internalname ;
 		private string edtParticipanteEmail_Internalname ;
 		private string edtParticipanteEmail_Jsonclick ;
-		private string chkParticipanteImuneRestricoes_Internalname ;
 		private string edtParticipanteUltimaAnaliseCredito_Internalname ;
 		private string edtParticipanteUltimaAnaliseCredito_Jsonclick ;
-		private string chkParticipanteIsentoImpostos_Internalname ;
-		private string chkParticipanteConsumidorFinal_Internalname ;
 		private string cmbParticipanteEsferaGoverno_Jsonclick ;
 		private string edtParticipanteVinculadoParticipanteId_Internalname ;
 		private string edtParticipanteVinculadoParticipanteId_Jsonclick ;
@@ -570,9 +548,7 @@ namespace GeneXus.Programs
 		private string edtParticipanteInclusaoId_Internalname ;
 		private string edtParticipanteInclusaoId_Jsonclick ;
 		private string edtParticipantePlacas_Internalname ;
-		private string chkParticipanteAtivo_Internalname ;
 		private string edtParticipanteBusca_Internalname ;
-		private string chkParticipanteDuplicidade_Internalname ;
 		private string cmbParticipanteCNPJSefaz_Jsonclick ;
 		private string edtParticipanteInclusaoDataHora_Internalname ;
 		private string edtParticipanteInclusaoDataHora_Jsonclick ;
@@ -621,14 +597,12 @@ namespace GeneXus.Programs
 		private string edtParticipanteTotalDevolucao_Jsonclick ;
 		private string edtParticipanteTemSPC_Internalname ;
 		private string edtParticipanteTemSPC_Jsonclick ;
-		private string chkParticipanteOptanteMEI_Internalname ;
 		private string bttBtn_enter_Internalname ;
 		private string bttBtn_enter_Jsonclick ;
 		private string bttBtn_cancel_Internalname ;
 		private string bttBtn_cancel_Jsonclick ;
 		private string bttBtn_delete_Internalname ;
 		private string bttBtn_delete_Jsonclick ;
-		private string Gx_mode ;
 		private string hsh ;
 		private string sEvt ;
 		private string EvtGridId ;
@@ -701,13 +675,6 @@ namespace GeneXus.Programs
 		private bool Z4085ParticipanteOptanteMEI ;
 		private bool entryPointCalled ;
 		private bool toggleJsOutput ;
-		private bool A3184ParticipanteCategoria3Ativa ;
-		private bool A3182ParticipanteCategoria2Ativa ;
-		private bool A3180ParticipanteCategoria1Ativa ;
-		private bool A3178ParticipanteContaCorrentePreferencialAtiva ;
-		private bool A3176ParticipantePaisAtivo ;
-		private bool A3174ParticipantePlanoAtivo ;
-		private bool A1048ParticipanteAtivo ;
 		/// <summary>
 		/// Each n-prefixed flag sits beside the A field of the same number. The fetch buffers carry
 		/// a bool[] of the same name next to that column, one per nullable column.
@@ -717,15 +684,6 @@ namespace GeneXus.Programs
 		private bool n306ParticipanteFidelizacaoId ;
 		private bool n301ParticipanteVinculadoParticipanteId ;
 		private bool wbErr ;
-		private bool A1507ParticipanteEstrangeiro ;
-		private bool A3121ParticipanteIndicadorAtivo ;
-		private bool A3130ParticipanteTrocaChequeSemTaxa ;
-		private bool A3151ParticipanteSimplesNacional ;
-		private bool A3152ParticipanteImuneRestricoes ;
-		private bool A3154ParticipanteIsentoImpostos ;
-		private bool A3155ParticipanteConsumidorFinal ;
-		private bool A3168ParticipanteDuplicidade ;
-		private bool A4085ParticipanteOptanteMEI ;
 		private bool A4084ParticipanteTemSPC ;
 		/// <summary>
 		/// n1047ParticipanteLista gives the string Lista its own flag, so a null Lista can be told
@@ -815,7 +773,6 @@ namespace GeneXus.Programs
 		/// ParticipanteLista, which T002U2, T002U3 and T002U13 read together with its null flag.
 		/// </summary>
 		private string A1049ParticipanteNome ;
-		private string A3156ParticipanteEsferaGoverno ;
 		private string A1045ParticipanteChave ;
 		private string A725ParticipanteRazaoSocial ;
 		private string A726ParticipanteNomeFantasia ;
@@ -943,34 +900,11 @@ namespace GeneXus.Programs
 		/// has an _Enabled edit field and a _Jsonclick string instead of a checkbox, so it is not
 		/// handled like the other bool columns.
 		/// </summary>
-		private GXCheckbox chkParticipanteEstrangeiro ;
-		private GXCheckbox chkParticipanteIndicadorAtivo ;
-		private GXCheckbox chkParticipantePlanoAtivo ;
-		private GXCheckbox chkParticipanteTrocaChequeSemTaxa ;
 		/// <summary>
 		/// The combos cover TipoPessoa, EstadoCivil, Sexo, VinculadoParticipanteTipoPessoa and
 		/// CNPJSefaz, which are short codes, and EsferaGoverno and FaturamentoGlobal, which are
 		/// string codes. The two kinds of combo do not share one value type.
 		/// </summary>
-		private GXCombobox cmbParticipanteTipoPessoa ;
-		private GXCombobox cmbParticipanteEstadoCivil ;
-		private GXCombobox cmbParticipanteSexo ;
-		private GXCheckbox chkParticipantePaisAtivo ;
-		private GXCheckbox chkParticipanteContaCorrentePreferencialAtiva ;
-		private GXCheckbox chkParticipanteCategoria1Ativa ;
-		private GXCheckbox chkParticipanteCategoria2Ativa ;
-		private GXCheckbox chkParticipanteCategoria3Ativa ;
-		private GXCheckbox chkParticipanteSimplesNacional ;
-		private GXCheckbox chkParticipanteImuneRestricoes ;
-		private GXCheckbox chkParticipanteIsentoImpostos ;
-		private GXCheckbox chkParticipanteConsumidorFinal ;
-		private GXCombobox cmbParticipanteEsferaGoverno ;
-		private GXCombobox cmbParticipanteVinculadoParticipanteTipoPessoa ;
-		private GXCombobox cmbParticipanteFaturamentoGlobal ;
-		private GXCheckbox chkParticipanteAtivo ;
-		private GXCheckbox chkParticipanteDuplicidade ;
-		private GXCombobox cmbParticipanteCNPJSefaz ;
-		private GXCheckbox chkParticipanteOptanteMEI ;
 		private IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Every lookup has three buffers that read the same columns. For plan they are T002U5,

@@ -127,31 +127,6 @@ namespace GeneXus.Programs
          }
       }
 
-      private short A1050ParticipanteTipoPessoa ;
-      private short A3131ParticipanteEstadoCivil ;
-      private short A3132ParticipanteSexo ;
-      private short A3169ParticipanteCNPJSefaz ;
-      private short Gx_BScreen ;
-      private int bttBtn_enter_Enabled ;
-      private int bttBtn_delete_Enabled ;
-      private long A308ParticipantePlanoId ;
-      private string A3161ParticipanteFaturamentoGlobal ;
-      private string bttBtn_enter_Internalname ;
-      private string bttBtn_delete_Internalname ;
-      private string Gx_mode ;
-      private string GXt_char1 ;
-      private DateTime A2856ParticipanteInclusaoDataHora ;
-      private DateTime A2858ParticipanteAlteracaoDataHora ;
-      private bool A3174ParticipantePlanoAtivo ;
-      private bool A1048ParticipanteAtivo ;
-      private string A3173ParticipantePlanoApelido ;
-      private string A3156ParticipanteEsferaGoverno ;
-      private string A3122ParticipantePlanoChave ;
-      private string A3123ParticipantePlanoLista ;
-      private IDataStoreProvider pr_default ;
-      private string[] T002U5_A3122ParticipantePlanoChave ;
-      private string[] T002U5_A3173ParticipantePlanoApelido ;
-      private bool[] T002U5_A3174ParticipantePlanoAtivo ;
    }
 
 }

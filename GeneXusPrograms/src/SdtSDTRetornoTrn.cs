@@ -45,6 +45,7 @@ namespace GeneXus.Programs
          AddObjectProperty("Ok", gxTpr_Ok, false);
          AddObjectProperty("TransacaoId", gxTpr_Transacaoid, false);
          AddObjectProperty("CupomId", gxTpr_Cupomid, false);
+         AddObjectProperty("ParticipanteId", gxTpr_Participanteid, false);
          if ( gxTv_SdtSDTRetornoTrn_Erros != null )
          {
             AddObjectProperty("Erros", gxTv_SdtSDTRetornoTrn_Erros, false);
@@ -91,6 +92,19 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName = "ParticipanteId")]
+      [XmlElement(ElementName = "ParticipanteId")]
+      public long gxTpr_Participanteid
+      {
+         get {
+            return gxTv_SdtSDTRetornoTrn_Participanteid ;
+         }
+         set {
+            gxTv_SdtSDTRetornoTrn_Participanteid = value;
+            SetDirty("Participanteid");
+         }
+      }
+
       [SoapElement(ElementName = "Erros")]
       [XmlArray(ElementName = "Erros")]
       [XmlArrayItem(ElementName = "Item", IsNullable=false )]
@@ -123,6 +137,7 @@ namespace GeneXus.Programs
       protected bool gxTv_SdtSDTRetornoTrn_Ok ;
       protected long gxTv_SdtSDTRetornoTrn_Transacaoid ;
       protected long gxTv_SdtSDTRetornoTrn_Cupomid ;
+      protected long gxTv_SdtSDTRetornoTrn_Participanteid ;
       protected GxSimpleCollection<string> gxTv_SdtSDTRetornoTrn_Erros=null ;
       private static Hashtable mapper;
    }

@@ -28,6 +28,11 @@ namespace GeneXus.Application
          addItem(msg, "", type, att);
       }
 
+      public void addItem( string msg, string id, int type )
+      {
+         addItem(msg, id, type, "");
+      }
+
       public void addItem( string msg, string id, int type, string att )
       {
          items.Add(Tuple.Create(msg, id, type, att));

@@ -1,0 +1,437 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using System.ServiceModel;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// A participant's data as the point of sale hands it to frentecaixa.gravarparticipante (a new
+   /// customer's registration): the members that the procedure copies into SdtParticipante.
+   /// </summary>
+   [XmlSerializerFormat]
+   [XmlRoot(ElementName = "SDTParticipante")]
+   [XmlType(TypeName =  "SDTParticipante", Namespace = "GardaRex")]
+   [Serializable]
+   public class SdtSDTParticipante : GxUserType
+   {
+      public SdtSDTParticipante( )
+      {
+      }
+
+      public SdtSDTParticipante( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)(mapper[value]) ;
+      }
+
+      public override void ToJSON()
+      {
+         ToJSON( true) ;
+         return  ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("ParticipanteBusca", gxTpr_Participantebusca, false);
+         AddObjectProperty("ParticipanteCelular", gxTpr_Participantecelular, false);
+         AddObjectProperty("ParticipanteCelularDDD", gxTpr_Participantecelularddd, false);
+         AddObjectProperty("ParticipanteDataNascimento", gxTpr_Participantedatanascimento, false);
+         AddObjectProperty("ParticipanteDocumento", gxTpr_Participantedocumento, false);
+         AddObjectProperty("ParticipanteDocumento2", gxTpr_Participantedocumento2, false);
+         AddObjectProperty("ParticipanteDocumento2Emissao", gxTpr_Participantedocumento2emissao, false);
+         AddObjectProperty("ParticipanteDocumento2Nome", gxTpr_Participantedocumento2nome, false);
+         AddObjectProperty("ParticipanteDocumento2Orgao", gxTpr_Participantedocumento2orgao, false);
+         AddObjectProperty("ParticipanteDocumento2Tipo", gxTpr_Participantedocumento2tipo, false);
+         AddObjectProperty("ParticipanteDocumento2UF", gxTpr_Participantedocumento2uf, false);
+         AddObjectProperty("ParticipanteEmail", gxTpr_Participanteemail, false);
+         AddObjectProperty("ParticipanteEstadoCivil", gxTpr_Participanteestadocivil, false);
+         AddObjectProperty("ParticipanteEstrangeiro", gxTpr_Participanteestrangeiro, false);
+         AddObjectProperty("ParticipanteFidelizacaoId", gxTpr_Participantefidelizacaoid, false);
+         AddObjectProperty("ParticipanteId", gxTpr_Participanteid, false);
+         AddObjectProperty("ParticipanteLimiteCredito", gxTpr_Participantelimitecredito, false);
+         AddObjectProperty("ParticipanteNomeFantasia", gxTpr_Participantenomefantasia, false);
+         AddObjectProperty("ParticipanteObservacao", gxTpr_Participanteobservacao, false);
+         AddObjectProperty("ParticipanteOptanteMEI", gxTpr_Participanteoptantemei, false);
+         AddObjectProperty("ParticipantePaisId", gxTpr_Participantepaisid, false);
+         AddObjectProperty("ParticipanteRazaoSocial", gxTpr_Participanterazaosocial, false);
+         AddObjectProperty("ParticipanteSexo", gxTpr_Participantesexo, false);
+         AddObjectProperty("ParticipanteSimplesNacional", gxTpr_Participantesimplesnacional, false);
+         AddObjectProperty("ParticipanteSuframa", gxTpr_Participantesuframa, false);
+         return  ;
+      }
+
+      [SoapElement(ElementName = "ParticipanteBusca")]
+      [XmlElement(ElementName = "ParticipanteBusca")]
+      public string gxTpr_Participantebusca
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantebusca ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantebusca = value;
+            SetDirty("Participantebusca");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteCelular")]
+      [XmlElement(ElementName = "ParticipanteCelular")]
+      public string gxTpr_Participantecelular
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantecelular ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantecelular = value;
+            SetDirty("Participantecelular");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteCelularDDD")]
+      [XmlElement(ElementName = "ParticipanteCelularDDD")]
+      public string gxTpr_Participantecelularddd
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantecelularddd ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantecelularddd = value;
+            SetDirty("Participantecelularddd");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteDataNascimento")]
+      [XmlElement(ElementName = "ParticipanteDataNascimento")]
+      public DateTime gxTpr_Participantedatanascimento
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantedatanascimento ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantedatanascimento = value;
+            SetDirty("Participantedatanascimento");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteDocumento")]
+      [XmlElement(ElementName = "ParticipanteDocumento")]
+      public string gxTpr_Participantedocumento
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantedocumento ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantedocumento = value;
+            SetDirty("Participantedocumento");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteDocumento2")]
+      [XmlElement(ElementName = "ParticipanteDocumento2")]
+      public string gxTpr_Participantedocumento2
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantedocumento2 ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantedocumento2 = value;
+            SetDirty("Participantedocumento2");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteDocumento2Emissao")]
+      [XmlElement(ElementName = "ParticipanteDocumento2Emissao")]
+      public DateTime gxTpr_Participantedocumento2emissao
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantedocumento2emissao ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantedocumento2emissao = value;
+            SetDirty("Participantedocumento2emissao");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteDocumento2Nome")]
+      [XmlElement(ElementName = "ParticipanteDocumento2Nome")]
+      public string gxTpr_Participantedocumento2nome
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantedocumento2nome ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantedocumento2nome = value;
+            SetDirty("Participantedocumento2nome");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteDocumento2Orgao")]
+      [XmlElement(ElementName = "ParticipanteDocumento2Orgao")]
+      public string gxTpr_Participantedocumento2orgao
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantedocumento2orgao ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantedocumento2orgao = value;
+            SetDirty("Participantedocumento2orgao");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteDocumento2Tipo")]
+      [XmlElement(ElementName = "ParticipanteDocumento2Tipo")]
+      public string gxTpr_Participantedocumento2tipo
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantedocumento2tipo ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantedocumento2tipo = value;
+            SetDirty("Participantedocumento2tipo");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteDocumento2UF")]
+      [XmlElement(ElementName = "ParticipanteDocumento2UF")]
+      public string gxTpr_Participantedocumento2uf
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantedocumento2uf ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantedocumento2uf = value;
+            SetDirty("Participantedocumento2uf");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteEmail")]
+      [XmlElement(ElementName = "ParticipanteEmail")]
+      public string gxTpr_Participanteemail
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteemail ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteemail = value;
+            SetDirty("Participanteemail");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteEstadoCivil")]
+      [XmlElement(ElementName = "ParticipanteEstadoCivil")]
+      public short gxTpr_Participanteestadocivil
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteestadocivil ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteestadocivil = value;
+            SetDirty("Participanteestadocivil");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteEstrangeiro")]
+      [XmlElement(ElementName = "ParticipanteEstrangeiro")]
+      public bool gxTpr_Participanteestrangeiro
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteestrangeiro ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteestrangeiro = value;
+            SetDirty("Participanteestrangeiro");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteFidelizacaoId")]
+      [XmlElement(ElementName = "ParticipanteFidelizacaoId")]
+      public long gxTpr_Participantefidelizacaoid
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantefidelizacaoid ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantefidelizacaoid = value;
+            SetDirty("Participantefidelizacaoid");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteId")]
+      [XmlElement(ElementName = "ParticipanteId")]
+      public long gxTpr_Participanteid
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteid ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteid = value;
+            SetDirty("Participanteid");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteLimiteCredito")]
+      [XmlElement(ElementName = "ParticipanteLimiteCredito")]
+      public decimal gxTpr_Participantelimitecredito
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantelimitecredito ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantelimitecredito = value;
+            SetDirty("Participantelimitecredito");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteNomeFantasia")]
+      [XmlElement(ElementName = "ParticipanteNomeFantasia")]
+      public string gxTpr_Participantenomefantasia
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantenomefantasia ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantenomefantasia = value;
+            SetDirty("Participantenomefantasia");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteObservacao")]
+      [XmlElement(ElementName = "ParticipanteObservacao")]
+      public string gxTpr_Participanteobservacao
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteobservacao ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteobservacao = value;
+            SetDirty("Participanteobservacao");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteOptanteMEI")]
+      [XmlElement(ElementName = "ParticipanteOptanteMEI")]
+      public bool gxTpr_Participanteoptantemei
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteoptantemei ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteoptantemei = value;
+            SetDirty("Participanteoptantemei");
+         }
+      }
+      [SoapElement(ElementName = "ParticipantePaisId")]
+      [XmlElement(ElementName = "ParticipantePaisId")]
+      public long gxTpr_Participantepaisid
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantepaisid ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantepaisid = value;
+            SetDirty("Participantepaisid");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteRazaoSocial")]
+      [XmlElement(ElementName = "ParticipanteRazaoSocial")]
+      public string gxTpr_Participanterazaosocial
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanterazaosocial ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanterazaosocial = value;
+            SetDirty("Participanterazaosocial");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteSexo")]
+      [XmlElement(ElementName = "ParticipanteSexo")]
+      public short gxTpr_Participantesexo
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantesexo ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantesexo = value;
+            SetDirty("Participantesexo");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteSimplesNacional")]
+      [XmlElement(ElementName = "ParticipanteSimplesNacional")]
+      public bool gxTpr_Participantesimplesnacional
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantesimplesnacional ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantesimplesnacional = value;
+            SetDirty("Participantesimplesnacional");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteSuframa")]
+      [XmlElement(ElementName = "ParticipanteSuframa")]
+      public int gxTpr_Participantesuframa
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantesuframa ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantesuframa = value;
+            SetDirty("Participantesuframa");
+         }
+      }
+
+      public override bool ShouldSerializeSdtJson( )
+      {
+         return true ;
+      }
+
+      public void initialize( )
+      {
+         gxTv_SdtSDTParticipante_Participantebusca = "";
+         gxTv_SdtSDTParticipante_Participantecelular = "";
+         gxTv_SdtSDTParticipante_Participantecelularddd = "";
+         gxTv_SdtSDTParticipante_Participantedatanascimento = DateTime.MinValue;
+         gxTv_SdtSDTParticipante_Participantedocumento = "";
+         gxTv_SdtSDTParticipante_Participantedocumento2 = "";
+         gxTv_SdtSDTParticipante_Participantedocumento2emissao = DateTime.MinValue;
+         gxTv_SdtSDTParticipante_Participantedocumento2nome = "";
+         gxTv_SdtSDTParticipante_Participantedocumento2orgao = "";
+         gxTv_SdtSDTParticipante_Participantedocumento2tipo = "";
+         gxTv_SdtSDTParticipante_Participantedocumento2uf = "";
+         gxTv_SdtSDTParticipante_Participanteemail = "";
+         gxTv_SdtSDTParticipante_Participanteestadocivil = 0;
+         gxTv_SdtSDTParticipante_Participanteestrangeiro = false;
+         gxTv_SdtSDTParticipante_Participantefidelizacaoid = 0;
+         gxTv_SdtSDTParticipante_Participanteid = 0;
+         gxTv_SdtSDTParticipante_Participantelimitecredito = 0;
+         gxTv_SdtSDTParticipante_Participantenomefantasia = "";
+         gxTv_SdtSDTParticipante_Participanteobservacao = "";
+         gxTv_SdtSDTParticipante_Participanteoptantemei = false;
+         gxTv_SdtSDTParticipante_Participantepaisid = 0;
+         gxTv_SdtSDTParticipante_Participanterazaosocial = "";
+         gxTv_SdtSDTParticipante_Participantesexo = 0;
+         gxTv_SdtSDTParticipante_Participantesimplesnacional = false;
+         gxTv_SdtSDTParticipante_Participantesuframa = 0;
+         return  ;
+      }
+
+      protected string gxTv_SdtSDTParticipante_Participantebusca ;
+      protected string gxTv_SdtSDTParticipante_Participantecelular ;
+      protected string gxTv_SdtSDTParticipante_Participantecelularddd ;
+      protected DateTime gxTv_SdtSDTParticipante_Participantedatanascimento ;
+      protected string gxTv_SdtSDTParticipante_Participantedocumento ;
+      protected string gxTv_SdtSDTParticipante_Participantedocumento2 ;
+      protected DateTime gxTv_SdtSDTParticipante_Participantedocumento2emissao ;
+      protected string gxTv_SdtSDTParticipante_Participantedocumento2nome ;
+      protected string gxTv_SdtSDTParticipante_Participantedocumento2orgao ;
+      protected string gxTv_SdtSDTParticipante_Participantedocumento2tipo ;
+      protected string gxTv_SdtSDTParticipante_Participantedocumento2uf ;
+      protected string gxTv_SdtSDTParticipante_Participanteemail ;
+      protected short gxTv_SdtSDTParticipante_Participanteestadocivil ;
+      protected bool gxTv_SdtSDTParticipante_Participanteestrangeiro ;
+      protected long gxTv_SdtSDTParticipante_Participantefidelizacaoid ;
+      protected long gxTv_SdtSDTParticipante_Participanteid ;
+      protected decimal gxTv_SdtSDTParticipante_Participantelimitecredito ;
+      protected string gxTv_SdtSDTParticipante_Participantenomefantasia ;
+      protected string gxTv_SdtSDTParticipante_Participanteobservacao ;
+      protected bool gxTv_SdtSDTParticipante_Participanteoptantemei ;
+      protected long gxTv_SdtSDTParticipante_Participantepaisid ;
+      protected string gxTv_SdtSDTParticipante_Participanterazaosocial ;
+      protected short gxTv_SdtSDTParticipante_Participantesexo ;
+      protected bool gxTv_SdtSDTParticipante_Participantesimplesnacional ;
+      protected int gxTv_SdtSDTParticipante_Participantesuframa ;
+      private static Hashtable mapper;
+   }
+}

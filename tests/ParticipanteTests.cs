@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using Npgsql;
+using Xunit;
+
+// The participant (Participante: customer, supplier, any party): its business component
+// participante_bc through SdtParticipante, and its form participante.aspx served through the web
+// host, with the checks that the form and the component make. Needs the database with
+// db/schema.sql loaded (the default plan, current account and categories of a new participant).
+public class ParticipanteTests
+{
+   static object Scalar( string sql )
+   {
+      using ( var c = new NpgsqlConnection(GxDataStore.ConnectionString) )
+      {
+         c.Open();
+         using ( var cmd = new NpgsqlCommand(sql, c) )
+            return cmd.ExecuteScalar();
+      }
+   }
+
+   static string Messages( SdtParticipante participante )
+   {
+      return string.Join("; ", Array.ConvertAll(participante.GetMessages().ToArray(), m => m.gxTpr_Description));
+   }
+
+   static SdtParticipante NewParticipante( IGxContext context, string chave, string razaoSocial )
+   {
+      var participante = new SdtParticipante(context);
+      participante.gxTpr_Participantechave = chave;
+      participante.gxTpr_Participanterazaosocial = razaoSocial;
+      participante.gxTpr_Participantenomefantasia = "SILVA";
+      participante.gxTpr_Participantetipopessoa = 0;
+      participante.gxTpr_Participantedocumento = "52998224725";
+      return participante;
+   }
+
+   static long Save( SdtParticipante participante, IGxContext context )
+   {
+      participante.Save();
+      Assert.True(participante.Success(), Messages(participante));
+      context.CommitDataStores();
+      return participante.gxTpr_Participanteid;
+   }
+
+   [Fact]
+   public void SdtParticipante_SaveLoadDelete_GoThroughParticipanteBc( )
+   {
+      var context = new GxContext();
+      long id = Save(NewParticipante(context, "P9201", "MARIA"), context);
+      Assert.True(id > 1);
+
+      var loaded = new SdtParticipante(context);
+      loaded.Load(id);
+      Assert.True(loaded.Success(), Messages(loaded));
+      Assert.Equal("MARIA SILVA", loaded.gxTpr_Participantenome);
+      // A new participant takes the default plan, current account and categories (key 1).
+      Assert.Equal(1L, loaded.gxTpr_Participanteplanoid);
+      Assert.Equal("PADRAO", loaded.gxTpr_Participanteplanoapelido);
+      Assert.True(loaded.gxTpr_Participanteativo);
+      loaded.gxTpr_Participanteemail = "maria@exemplo.com.br";
+      Save(loaded, context);
+      Assert.Equal("maria@exemplo.com.br", Scalar($"SELECT ParticipanteEmail FROM Participante WHERE ParticipanteId = {id}"));
+
+      loaded.Delete();
+      Assert.True(loaded.Success(), Messages(loaded));
+      context.CommitDataStores();
+      Assert.Equal(0L, Scalar($"SELECT COUNT(*) FROM Participante WHERE ParticipanteId = {id}"));
+      context.CloseConnections();
+   }
+
+   // The component's own checks: a participant needs a name, a valid email, and is not deleted
+   // while a user points at it.
+   [Fact]
+   public void SdtParticipante_RefusesMissingNameBadEmailAndReferencedDelete( )
+   {
+      var context = new GxContext();
+      SdtParticipante semNome = NewParticipante(context, "P9202", "");
+      semNome.gxTpr_Participanteemail = "sem arroba";
+      semNome.Save();
+      Assert.True(semNome.Fail());
+      Assert.Contains("Dado obrigatório para participante não informado: Nome/Razão Social.", Messages(semNome));
+      Assert.Contains("Dado obrigatório para participante não informado: Email.", Messages(semNome));
+      context.RollbackDataStores();
+
+      long id = Save(NewParticipante(context, "P9202", "PEDRO"), context);
+      Scalar($"INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioParticipanteId) VALUES (9201, 'U9201', {id})");
+      var usado = new SdtParticipante(context);
+      usado.Load(id);
+      usado.Delete();
+      Assert.True(usado.Fail());
+      Assert.Contains(usado.GetMessages().ToArray(), m => m.gxTpr_Id == "CannotDeleteReferencedRecord");
+      context.RollbackDataStores();
+      Assert.Equal(1L, Scalar($"SELECT COUNT(*) FROM Participante WHERE ParticipanteId = {id}"));
+      Scalar("DELETE FROM Usuario WHERE UsuarioId = 9201");
+      Scalar($"DELETE FROM Participante WHERE ParticipanteId = {id}");
+      context.CloseConnections();
+   }
+
+   // The store's settings (Configuracao, read by dpobterconfiguracao) can require a second
+   // document; without a configuration row nothing is required.
+   [Fact]
+   public void SdtParticipante_SecondDocument_IsRequiredWhenTheSettingSaysSo( )
+   {
+      Scalar("INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoExigeSegundoDocumento) VALUES (9201, 'T')");
+      try
+      {
+         var context = new GxContext();
+         SdtParticipante participante = NewParticipante(context, "P9203", "JOANA");
+         participante.Save();
+         Assert.True(participante.Fail());
+         Assert.Contains("Dado obrigatório para participante não informado: Documento 2.", Messages(participante));
+         context.RollbackDataStores();
+
+         participante.gxTpr_Participantedocumento2 = "123456789";
+         long id = Save(participante, context);
+         Scalar($"DELETE FROM Participante WHERE ParticipanteId = {id}");
+         context.CloseConnections();
+      }
+      finally
+      {
+         Scalar("DELETE FROM Configuracao WHERE ConfiguracaoId = 9201");
+      }
+   }
+}
