@@ -126,4 +126,84 @@ public class ParticipanteTests
          Scalar("DELETE FROM Configuracao WHERE ConfiguracaoId = 9201");
       }
    }
+
+   // A participant with a key above the others, so that the form's Last button reaches it (the
+   // form's key is read-only: a record is reached with the navigation buttons).
+   static long NewLast( long id, string razaoSocial )
+   {
+      Scalar($"DELETE FROM Participante WHERE ParticipanteId = {id}");
+      Scalar("INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteDocumento, ParticipanteAtivo, ParticipantePlanoId, ParticipanteContaCorrentePreferencialId, ParticipanteCategoria1Id, ParticipanteCategoria2Id, ParticipanteCategoria3Id, ParticipanteEsferaGoverno, ParticipanteFaturamentoGlobal, ParticipanteCNPJSefaz, ParticipanteEstrangeiro) " +
+         $"VALUES ({id}, 'P{id}', '{razaoSocial}', 'SILVA', 0, '52998224725', true, 1, 1, 1, 1, 1, 'O', 'I', 1, false)");
+      return id;
+   }
+
+   static Dictionary<string, string> OpenLast( Browser web )
+   {
+      Dictionary<string, string> form = Browser.Fields(web.Get());
+      return Browser.Fields(web.Post(form, "ELAST."));
+   }
+
+   static string Text( string page ) => HttpUtility.HtmlDecode(page);
+
+   // participante.aspx through the web host: a participant chosen by its key is shown, and a
+   // change posted with the form's Confirm button is saved.
+   [Fact]
+   public void ParticipantePage_ShowsRecordAndSavesPostedChange( )
+   {
+      long id = NewLast(920000001, "CARLOS");
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/participante.aspx");
+         Dictionary<string, string> form = OpenLast(web);
+         Assert.Equal(id.ToString(), form["PARTICIPANTEID"]);
+         Assert.Equal("CARLOS", form["PARTICIPANTERAZAOSOCIAL"]);
+         Assert.Equal("CARLOS SILVA", form["PARTICIPANTENOME"]);
+         Assert.Equal("52998224725", form["PARTICIPANTEDOCUMENTO"]);
+
+         form["PARTICIPANTERAZAOSOCIAL"] = "CARLOS ALBERTO";
+         string page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", Text(page));
+         Assert.Equal("CARLOS ALBERTO", Scalar($"SELECT ParticipanteRazaoSocial FROM Participante WHERE ParticipanteId = {id}"));
+      }
+      Scalar($"DELETE FROM Participante WHERE ParticipanteId = {id}");
+   }
+
+   // The form checks the document as the person type says: a CPF for a person (type 0), a CNPJ
+   // for any other type; and it refuses a participant without a name.
+   [Fact]
+   public void ParticipantePage_ChecksCpfOrCnpjAndRefusesMissingName( )
+   {
+      long id = NewLast(920000002, "LUCIA");
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/participante.aspx");
+         Dictionary<string, string> form = OpenLast(web);
+         Assert.Equal(id.ToString(), form["PARTICIPANTEID"]);
+
+         form["PARTICIPANTEDOCUMENTO"] = "52998224724";
+         string page = web.Post(form, "EENTER.");
+         Assert.Contains("O documento deste cliente não é um CPF válido.", Text(page));
+
+         form = Browser.Fields(page);
+         form["PARTICIPANTETIPOPESSOA"] = "1";
+         form["PARTICIPANTEDOCUMENTO"] = "52998224725";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("O documento deste cliente não é um CNPJ válido.", Text(page));
+
+         form = Browser.Fields(page);
+         form["PARTICIPANTERAZAOSOCIAL"] = "";
+         form["PARTICIPANTEDOCUMENTO"] = "11222333000181";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dado obrigatório para participante não informado: Nome/Razão Social.", Text(page));
+         Assert.DoesNotContain("CNPJ válido", Text(page));
+
+         form = Browser.Fields(page);
+         form["PARTICIPANTERAZAOSOCIAL"] = "LUCIA COMERCIO";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", Text(page));
+         Assert.Equal("11222333000181", Scalar($"SELECT ParticipanteDocumento FROM Participante WHERE ParticipanteId = {id}"));
+         Assert.Equal((short)1, Scalar($"SELECT ParticipanteTipoPessoa FROM Participante WHERE ParticipanteId = {id}"));
+      }
+      Scalar($"DELETE FROM Participante WHERE ParticipanteId = {id}");
+   }
 }

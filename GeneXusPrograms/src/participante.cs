@@ -399,7 +399,6 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
 			GxWebStd.gx_hidden_field( context, "vGXBSCREEN", StringUtil.LTrim( StringUtil.NToC( (decimal)(Gx_BScreen), 18, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "vTODAY", context.localUtil.Format(Gx_date, "99/99/9999"));
-			GxWebStd.gx_hidden_field( context, "hsh", StringUtil.RTrim( hsh));
 			GxWebStd.gx_hidden_field( context, "vMODE", StringUtil.RTrim( Gx_mode));
 		}
 
