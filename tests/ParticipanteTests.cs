@@ -106,6 +106,7 @@ public class ParticipanteTests
    [Fact]
    public void SdtParticipante_SecondDocument_IsRequiredWhenTheSettingSaysSo( )
    {
+      Scalar("DELETE FROM Configuracao WHERE ConfiguracaoId = 9201");
       Scalar("INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoExigeSegundoDocumento) VALUES (9201, 'T')");
       try
       {
@@ -131,7 +132,7 @@ public class ParticipanteTests
    // form's key is read-only: a record is reached with the navigation buttons).
    static long NewLast( long id, string razaoSocial )
    {
-      Scalar($"DELETE FROM Participante WHERE ParticipanteId = {id}");
+      Scalar("DELETE FROM Participante WHERE ParticipanteId >= 920000000");
       Scalar("INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteDocumento, ParticipanteAtivo, ParticipantePlanoId, ParticipanteContaCorrentePreferencialId, ParticipanteCategoria1Id, ParticipanteCategoria2Id, ParticipanteCategoria3Id, ParticipanteEsferaGoverno, ParticipanteFaturamentoGlobal, ParticipanteCNPJSefaz, ParticipanteEstrangeiro) " +
          $"VALUES ({id}, 'P{id}', '{razaoSocial}', 'SILVA', 0, '52998224725', true, 1, 1, 1, 1, 1, 'O', 'I', 1, false)");
       return id;

@@ -38,6 +38,7 @@ namespace GeneXus.Application
       readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>();
       string theme = "";
       GxHttpResponse response;
+      HttpAjaxContext ajaxContext;
 
       public GxContext( )
       {
@@ -51,6 +52,7 @@ namespace GeneXus.Application
       public LocalUtil localUtil { get; }
       public HttpContext HttpContext { get; set; }
       public GxHttpResponse GX_webresponse => response ?? (response = new GxHttpResponse(this));
+      public HttpAjaxContext httpAjaxContext => ajaxContext ?? (ajaxContext = new HttpAjaxContext(this));
       public string wjLoc { get; set; } = "";
       public int wbHandled { get; set; }
       public int nUserReturn { get; set; }
@@ -170,6 +172,8 @@ namespace GeneXus.Application
       public void PushCurrentUrl( ) { }
       public bool IsLocalStorageSupported( ) => false;
       public string GetRequestMethod( ) => HttpContext?.Request.HttpMethod ?? "GET";
+      /// <summary>The address of the client that sent the request, "" outside a request.</summary>
+      public string GetRemoteAddress( ) => HttpContext?.Request.UserHostAddress ?? "";
       public int GetHttpSecure( ) => HttpContext != null && HttpContext.Request.IsSecureConnection ? 1 : 0;
       public bool ExposeMetadata( ) => false;
       public void DispatchAjaxCommands( ) { }
