@@ -1696,10 +1696,9 @@ CREATE TABLE DocumentoItemCampanha (
    PRIMARY KEY (DocumentoItemCampanhaId)
 );
 
--- Read by the participant's form and business component (participante, participante_bc: the
--- looked-up categories, loyalty programme and linked records, and the rows that keep a participant
--- from being deleted) and by the configuration data provider dpobterconfiguracao (the names of the
--- records that the configuration points at).
+-- Read by the participant's form and business component (participante, participante_bc: the rows
+-- that keep a participant from being deleted) and by the configuration data provider
+-- dpobterconfiguracao (the names of the records that the configuration points at).
 CREATE TABLE Conta (
    ContaId          bigint,
    ContaAtiva       boolean,
