@@ -60,7 +60,7 @@ public class ParticipanteTests
       Assert.Equal("MARIA SILVA", loaded.gxTpr_Participantenome);
       // A new participant takes the default plan, current account and categories (key 1).
       Assert.Equal(1L, loaded.gxTpr_Participanteplanoid);
-      Assert.Equal("PADRAO", loaded.gxTpr_Participanteplanoapelido);
+      Assert.Equal("A VISTA", loaded.gxTpr_Participanteplanoapelido);
       Assert.True(loaded.gxTpr_Participanteativo);
       loaded.gxTpr_Participanteemail = "maria@exemplo.com.br";
       Save(loaded, context);
