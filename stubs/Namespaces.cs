@@ -214,3 +214,8 @@ namespace GeneXus.Society { }
 namespace GeneXus.IntegrationAuth { }
 namespace GeneXus.Images.Svg { }
 namespace GeneXus.BackgroundTask { }
+namespace GeneXus.SD.Application { }
+namespace GeneXus.Properties { }
+namespace GeneXusMail { }
+namespace GeneXus.Applications { }
+namespace GeneXus.Http.Services { }
