@@ -14,7 +14,7 @@ using GxClasses.Domain;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
-	public partial class plano : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class plano : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Closes the cursors opened to check the plan's related tables. The numbers must stay in
