@@ -148,8 +148,9 @@ public class PlanoTests
       Scalar($"DELETE FROM Plano WHERE PlanoId = {id}");
    }
 
-   // plano.aspx through the web host: a plan chosen by its key is shown, a change posted with the
-   // form's Confirm button is saved, and a fine type outside its list gives its message.
+   // plano.aspx through the web host: the form opens on the first plan (its key is read-only until
+   // a plan is shown), a plan chosen by its key is shown, a change posted with the form's Confirm
+   // button is saved, and a fine type outside its list gives its message.
    [Fact]
    public void PlanoPage_ShowsPlanAndSavesPostedChange( )
    {
@@ -158,8 +159,10 @@ public class PlanoTests
       {
          var web = new Browser("http://127.0.0.1:" + host.Port + "/plano.aspx");
          Dictionary<string, string> form = Browser.Fields(web.Get());
+         string page = web.Post(form, "EFIRST.");
+         form = Browser.Fields(page);
          form["PLANOID"] = id.ToString();
-         string page = web.Post(form, "EGET.");
+         page = web.Post(form, "ELSCR.");
          form = Browser.Fields(page);
          Assert.Equal("3X", form["PLANOCHAVE"]);
          Assert.Equal("TRES VEZES", form["PLANOAPELIDO"]);
