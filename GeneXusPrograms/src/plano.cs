@@ -341,7 +341,7 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoMoedaSimbolo_Internalname, "Moeda simbolo", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoMoedaSimbolo_Internalname, "Moeda símbolo", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoMoedaSimbolo_Internalname, A3347PlanoMoedaSimbolo, StringUtil.RTrim( context.localUtil.Format( A3347PlanoMoedaSimbolo, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoMoedaSimbolo_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoMoedaSimbolo_Enabled, 0, "text", "", 80, "chr", 1, "row", 80, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -355,14 +355,14 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoDias1RecebimentoMinimo_Internalname, "Dias 1 recebimento minimo", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoDias1RecebimentoMinimo_Internalname, "Dias 1 recebimento mínimo", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoDias1RecebimentoMinimo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3274PlanoDias1RecebimentoMinimo), 9, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A3274PlanoDias1RecebimentoMinimo), "ZZZZZZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoDias1RecebimentoMinimo_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoDias1RecebimentoMinimo_Enabled, 0, "text", "1", 9, "chr", 1, "row", 9, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoDias1RecebimentoMaximo_Internalname, "Dias 1 recebimento maximo", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoDias1RecebimentoMaximo_Internalname, "Dias 1 recebimento máximo", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoDias1RecebimentoMaximo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3275PlanoDias1RecebimentoMaximo), 9, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A3275PlanoDias1RecebimentoMaximo), "ZZZZZZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoDias1RecebimentoMaximo_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoDias1RecebimentoMaximo_Enabled, 0, "text", "1", 9, "chr", 1, "row", 9, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -425,35 +425,35 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoVendaMinima_Internalname, "Venda minima", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoVendaMinima_Internalname, "Venda mínima", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoVendaMinima_Internalname, StringUtil.LTrim( StringUtil.NToC( A3284PlanoVendaMinima, 14, 2, ",", "")), StringUtil.LTrim( context.localUtil.Format( A3284PlanoVendaMinima, "ZZZZZZZZZZ9.99")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoVendaMinima_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoVendaMinima_Enabled, 0, "text", "1", 14, "chr", 1, "row", 14, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoVendaMaxima_Internalname, "Venda maxima", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoVendaMaxima_Internalname, "Venda máxima", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoVendaMaxima_Internalname, StringUtil.LTrim( StringUtil.NToC( A3285PlanoVendaMaxima, 14, 2, ",", "")), StringUtil.LTrim( context.localUtil.Format( A3285PlanoVendaMaxima, "ZZZZZZZZZZ9.99")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoVendaMaxima_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoVendaMaxima_Enabled, 0, "text", "1", 14, "chr", 1, "row", 14, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoPrazoMedioMinimo_Internalname, "Prazo medio minimo", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoPrazoMedioMinimo_Internalname, "Prazo médio mínimo", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoPrazoMedioMinimo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3286PlanoPrazoMedioMinimo), 9, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A3286PlanoPrazoMedioMinimo), "ZZZZZZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoPrazoMedioMinimo_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoPrazoMedioMinimo_Enabled, 0, "text", "1", 9, "chr", 1, "row", 9, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoPrazoMedioMaximo_Internalname, "Prazo medio maximo", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoPrazoMedioMaximo_Internalname, "Prazo médio máximo", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoPrazoMedioMaximo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3287PlanoPrazoMedioMaximo), 9, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A3287PlanoPrazoMedioMaximo), "ZZZZZZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoPrazoMedioMaximo_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoPrazoMedioMaximo_Enabled, 0, "text", "1", 9, "chr", 1, "row", 9, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoPrazoMedioIdeal_Internalname, "Prazo medio ideal", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoPrazoMedioIdeal_Internalname, "Prazo médio ideal", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoPrazoMedioIdeal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3288PlanoPrazoMedioIdeal), 9, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A3288PlanoPrazoMedioIdeal), "ZZZZZZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoPrazoMedioIdeal_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoPrazoMedioIdeal_Enabled, 0, "text", "1", 9, "chr", 1, "row", 9, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -467,28 +467,28 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoArredondamentoMinimo_Internalname, "Arredondamento minimo", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoArredondamentoMinimo_Internalname, "Arredondamento mínimo", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoArredondamentoMinimo_Internalname, StringUtil.LTrim( StringUtil.NToC( A3289PlanoArredondamentoMinimo, 14, 2, ",", "")), StringUtil.LTrim( context.localUtil.Format( A3289PlanoArredondamentoMinimo, "ZZZZZZZZZZ9.99")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoArredondamentoMinimo_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoArredondamentoMinimo_Enabled, 0, "text", "1", 14, "chr", 1, "row", 14, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoArredondamentoMaximo_Internalname, "Arredondamento maximo", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoArredondamentoMaximo_Internalname, "Arredondamento máximo", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoArredondamentoMaximo_Internalname, StringUtil.LTrim( StringUtil.NToC( A3290PlanoArredondamentoMaximo, 14, 2, ",", "")), StringUtil.LTrim( context.localUtil.Format( A3290PlanoArredondamentoMaximo, "ZZZZZZZZZZ9.99")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoArredondamentoMaximo_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoArredondamentoMaximo_Enabled, 0, "text", "1", 14, "chr", 1, "row", 14, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoBonusPagamentoAntecipado_Internalname, "Bonus pagamento antecipado", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoBonusPagamentoAntecipado_Internalname, "Bônus pagamento antecipado", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoBonusPagamentoAntecipado_Internalname, StringUtil.LTrim( StringUtil.NToC( A2551PlanoBonusPagamentoAntecipado, 14, 2, ",", "")), StringUtil.LTrim( context.localUtil.Format( A2551PlanoBonusPagamentoAntecipado, "ZZZZZZZZZZ9.99")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoBonusPagamentoAntecipado_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoBonusPagamentoAntecipado_Enabled, 0, "text", "1", 14, "chr", 1, "row", 14, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, chkPlanoCarneOnline_Internalname, "Carne online", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, chkPlanoCarneOnline_Internalname, "Carnê online", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Check box */
 			GxWebStd.gx_checkbox_ctrl( context, chkPlanoCarneOnline_Internalname, StringUtil.BoolToStr( A3291PlanoCarneOnline), "", "", 1, chkPlanoCarneOnline.Enabled, "true", "", StyleString, ClassString, "", "", TempTags);
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -530,7 +530,7 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoCarenciaMaxima_Internalname, "Carencia maxima", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoCarenciaMaxima_Internalname, "Carência máxima", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoCarenciaMaxima_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2541PlanoCarenciaMaxima), 9, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A2541PlanoCarenciaMaxima), "ZZZZZZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoCarenciaMaxima_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoCarenciaMaxima_Enabled, 0, "text", "1", 9, "chr", 1, "row", 9, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -630,7 +630,7 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, chkPlanoPortadorParcelasGeraTituloBancario_Internalname, "Portador parcelas gera titulo bancario", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, chkPlanoPortadorParcelasGeraTituloBancario_Internalname, "Portador parcelas gera título bancário", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Check box */
 			GxWebStd.gx_checkbox_ctrl( context, chkPlanoPortadorParcelasGeraTituloBancario_Internalname, StringUtil.BoolToStr( A3304PlanoPortadorParcelasGeraTituloBancario), "", "", 1, chkPlanoPortadorParcelasGeraTituloBancario.Enabled, "true", "", StyleString, ClassString, "", "", TempTags);
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -749,21 +749,21 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, chkPlanoUsaCambio_Internalname, "Usa cambio", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, chkPlanoUsaCambio_Internalname, "Usa câmbio", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Check box */
 			GxWebStd.gx_checkbox_ctrl( context, chkPlanoUsaCambio_Internalname, StringUtil.BoolToStr( A3313PlanoUsaCambio), "", "", 1, chkPlanoUsaCambio.Enabled, "true", "", StyleString, ClassString, "", "", TempTags);
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, chkPlanoUsaCartaoCredito_Internalname, "Usa cartao credito", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, chkPlanoUsaCartaoCredito_Internalname, "Usa cartão crédito", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Check box */
 			GxWebStd.gx_checkbox_ctrl( context, chkPlanoUsaCartaoCredito_Internalname, StringUtil.BoolToStr( A3314PlanoUsaCartaoCredito), "", "", 1, chkPlanoUsaCartaoCredito.Enabled, "true", "", StyleString, ClassString, "", "", TempTags);
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, chkPlanoUsaDebitoEmConta_Internalname, "Usa debito em conta", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, chkPlanoUsaDebitoEmConta_Internalname, "Usa débito em conta", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Check box */
 			GxWebStd.gx_checkbox_ctrl( context, chkPlanoUsaDebitoEmConta_Internalname, StringUtil.BoolToStr( A3315PlanoUsaDebitoEmConta), "", "", 1, chkPlanoUsaDebitoEmConta.Enabled, "true", "", StyleString, ClassString, "", "", TempTags);
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -777,14 +777,14 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, chkPlanoUsaCartaoProprio_Internalname, "Usa cartao proprio", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, chkPlanoUsaCartaoProprio_Internalname, "Usa cartão próprio", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Check box */
 			GxWebStd.gx_checkbox_ctrl( context, chkPlanoUsaCartaoProprio_Internalname, StringUtil.BoolToStr( A3317PlanoUsaCartaoProprio), "", "", 1, chkPlanoUsaCartaoProprio.Enabled, "true", "", StyleString, ClassString, "", "", TempTags);
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, chkPlanoUsaTEF_Internalname, "Usa t e f", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, chkPlanoUsaTEF_Internalname, "Usa TEF", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Check box */
 			GxWebStd.gx_checkbox_ctrl( context, chkPlanoUsaTEF_Internalname, StringUtil.BoolToStr( A3318PlanoUsaTEF), "", "", 1, chkPlanoUsaTEF.Enabled, "true", "", StyleString, ClassString, "", "", TempTags);
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -875,14 +875,14 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoQuantidadeParcelasMinimo_Internalname, "Quantidade parcelas minimo", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoQuantidadeParcelasMinimo_Internalname, "Quantidade parcelas mínimo", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoQuantidadeParcelasMinimo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3325PlanoQuantidadeParcelasMinimo), 4, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A3325PlanoQuantidadeParcelasMinimo), "ZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoQuantidadeParcelasMinimo_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoQuantidadeParcelasMinimo_Enabled, 0, "text", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoQuantidadeParcelasMaximo_Internalname, "Quantidade parcelas maximo", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoQuantidadeParcelasMaximo_Internalname, "Quantidade parcelas máximo", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoQuantidadeParcelasMaximo_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3326PlanoQuantidadeParcelasMaximo), 4, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A3326PlanoQuantidadeParcelasMaximo), "ZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoQuantidadeParcelasMaximo_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoQuantidadeParcelasMaximo_Enabled, 0, "text", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -947,7 +947,7 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoDiasMaximoChequePredatado_Internalname, "Dias maximo cheque predatado", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoDiasMaximoChequePredatado_Internalname, "Dias máximo cheque pré-datado", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoDiasMaximoChequePredatado_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3330PlanoDiasMaximoChequePredatado), 9, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A3330PlanoDiasMaximoChequePredatado), "ZZZZZZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoDiasMaximoChequePredatado_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoDiasMaximoChequePredatado_Enabled, 0, "text", "1", 9, "chr", 1, "row", 9, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -976,21 +976,21 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, chkPlanoValidoNaFilial_Internalname, "Valido na filial", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, chkPlanoValidoNaFilial_Internalname, "Válido na filial", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Check box */
 			GxWebStd.gx_checkbox_ctrl( context, chkPlanoValidoNaFilial_Internalname, StringUtil.BoolToStr( A3332PlanoValidoNaFilial), "", "", 1, chkPlanoValidoNaFilial.Enabled, "true", "", StyleString, ClassString, "", "", TempTags);
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoDiasDescontoTitulos_Internalname, "Dias desconto titulos", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoDiasDescontoTitulos_Internalname, "Dias desconto títulos", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoDiasDescontoTitulos_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2543PlanoDiasDescontoTitulos), 4, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A2543PlanoDiasDescontoTitulos), "ZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoDiasDescontoTitulos_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoDiasDescontoTitulos_Enabled, 0, "text", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoDiasProtestosTitulos_Internalname, "Dias protestos titulos", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoDiasProtestosTitulos_Internalname, "Dias protestos títulos", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoDiasProtestosTitulos_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2545PlanoDiasProtestosTitulos), 4, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A2545PlanoDiasProtestosTitulos), "ZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoDiasProtestosTitulos_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoDiasProtestosTitulos_Enabled, 0, "text", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -1061,7 +1061,7 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoNaturezaDescricao_Internalname, "Natureza descricao", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoNaturezaDescricao_Internalname, "Natureza descrição", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoNaturezaDescricao_Internalname, A3365PlanoNaturezaDescricao, StringUtil.RTrim( context.localUtil.Format( A3365PlanoNaturezaDescricao, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoNaturezaDescricao_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoNaturezaDescricao_Enabled, 0, "text", "", 80, "chr", 1, "row", 80, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -1083,21 +1083,21 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, chkPlanoNegociacao_Internalname, "Negociacao", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, chkPlanoNegociacao_Internalname, "Negociação", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Check box */
 			GxWebStd.gx_checkbox_ctrl( context, chkPlanoNegociacao_Internalname, StringUtil.BoolToStr( A3338PlanoNegociacao), "", "", 1, chkPlanoNegociacao.Enabled, "true", "", StyleString, ClassString, "", "", TempTags);
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoParcelaMinima_Internalname, "Parcela minima", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoParcelaMinima_Internalname, "Parcela mínima", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoParcelaMinima_Internalname, StringUtil.LTrim( StringUtil.NToC( A3339PlanoParcelaMinima, 14, 2, ",", "")), StringUtil.LTrim( context.localUtil.Format( A3339PlanoParcelaMinima, "ZZZZZZZZZZ9.99")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoParcelaMinima_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoParcelaMinima_Enabled, 0, "text", "1", 14, "chr", 1, "row", 14, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, chkPlanoDescontoSobrePromocao_Internalname, "Desconto sobre promocao", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, chkPlanoDescontoSobrePromocao_Internalname, "Desconto sobre promoção", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Check box */
 			GxWebStd.gx_checkbox_ctrl( context, chkPlanoDescontoSobrePromocao_Internalname, StringUtil.BoolToStr( A3340PlanoDescontoSobrePromocao), "", "", 1, chkPlanoDescontoSobrePromocao.Enabled, "true", "", StyleString, ClassString, "", "", TempTags);
 			GxWebStd.gx_div_end( context, "start", "top", "div");
@@ -1111,14 +1111,14 @@ namespace GeneXus.Programs {
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoInclusaoDataHora_Internalname, "Inclusao data hora", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoInclusaoDataHora_Internalname, "Inclusão data hora", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoInclusaoDataHora_Internalname, context.localUtil.TToC( A3341PlanoInclusaoDataHora, 10, 8, 0, 3, "/", ":", " "), context.localUtil.TToC( A3341PlanoInclusaoDataHora, 10, 8, 0, 3, "/", ":", " "), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoInclusaoDataHora_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoInclusaoDataHora_Enabled, 0, "text", "", 19, "chr", 1, "row", 19, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			/* Attribute/Variable Label */
-			GxWebStd.gx_label_element( context, edtPlanoAlteracaoDataHora_Internalname, "Alteracao data hora", "col-sm-3 AttributeLabel", 1, true, "");
+			GxWebStd.gx_label_element( context, edtPlanoAlteracaoDataHora_Internalname, "Alteração data hora", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPlanoAlteracaoDataHora_Internalname, context.localUtil.TToC( A3342PlanoAlteracaoDataHora, 10, 8, 0, 3, "/", ":", " "), context.localUtil.TToC( A3342PlanoAlteracaoDataHora, 10, 8, 0, 3, "/", ":", " "), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPlanoAlteracaoDataHora_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPlanoAlteracaoDataHora_Enabled, 0, "text", "", 19, "chr", 1, "row", 19, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_Plano.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
