@@ -234,3 +234,5 @@ namespace GeneXus.SecurityAPI.Authentication { }
 namespace GeneXus.Text { }
 namespace GeneXus.WebServiceClient { }
 namespace GxClasses.Domain { }
+namespace GeneXus.Programs.wwpbaseobjects { }
+namespace GeneXus.Web.GxModel { }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Web;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
@@ -6,7 +8,7 @@ using Npgsql;
 using Xunit;
 
 // The current-account line of a financial entry: its business component financeiroccc_bc through
-// SdtFinanceiroCCC. Needs the database with db/schema.sql loaded.
+// SdtFinanceiroCCC, and its form financeiroccc.aspx served through the web host. Needs the database with db/schema.sql loaded.
 public class FinanceiroCCCTests
 {
    const long Meio = 2701, Transacao = 2701, Fechada = 2702, Conta = 2701, Cliente = 2701;
@@ -95,5 +97,44 @@ public class FinanceiroCCCTests
       context.RollbackDataStores();
       context.CloseConnections();
       Assert.Equal(0L, Convert.ToInt64(Scalar($"SELECT count(*) FROM FinanceiroCCC WHERE FinanceiroId IN ({dinheiro}, {fechada}, {semValor})")));
+   }
+
+   // financeiroccc.aspx through the web host: a line chosen by its keys is shown with the entry,
+   // account and customer it names; a posted change is saved, and a value of zero is refused with
+   // the form's message.
+   [Fact]
+   public void FinanceiroCCCPage_ShowsLineSavesPostedChangeAndRefusesZero( )
+   {
+      const long financeiro = 2705;
+      Seed(financeiro, Transacao, "F");
+      var context = new GxContext();
+      Assert.True(NewLinha(context, financeiro, 80.40m).Insert());
+      context.CommitDataStores();
+      context.CloseConnections();
+
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/financeiroccc.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["FINANCEIROID"] = financeiro.ToString();
+         form["FINANCEIROCCCID"] = "1";
+         string page = web.Post(form, "ESELECT.");
+         form = Browser.Fields(page);
+         Assert.Equal("80,40", form["FINANCEIROCCCVALOR"]);
+         Assert.Equal("Ana Souza", form["FINANCEIROCCCPARTICIPANTENOME"]);
+         Assert.Equal("2701", form["CONTACORRENTECHAVE"]);
+         Assert.Contains("\"Mode\":\"UPD\"", form["GXState"]);
+
+         form["FINANCEIROCCCVALOR"] = "0,00";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Tentativa de incluir um lançamento financeiro sem valor em conta corrente.", HttpUtility.HtmlDecode(page));
+         Assert.Equal(80.40m, Convert.ToDecimal(Scalar($"SELECT FinanceiroCCCValor FROM FinanceiroCCC WHERE FinanceiroId = {financeiro} AND FinanceiroCCCId = 1")));
+
+         form = Browser.Fields(page);
+         form["FINANCEIROCCCVALOR"] = "25,75";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal(25.75m, Convert.ToDecimal(Scalar($"SELECT FinanceiroCCCValor FROM FinanceiroCCC WHERE FinanceiroId = {financeiro} AND FinanceiroCCCId = 1")));
+      }
    }
 }

@@ -333,7 +333,7 @@ namespace GeneXus.Programs {
       private string ZZ2641FinanceiroCCCParticipanteSobrenome ;
       private string ZZ2642FinanceiroCCCParticipanteDocumento ;
       private string ZZ2634FinanceiroCCCParticipanteNome ;
-      private IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private GeneXus.WebControls.GXCombobox cmbFinanceiroTransacaoSituacao ;
       private GeneXus.WebControls.GXCombobox cmbFinanceiroTransacaoTransmissao ;
       private GeneXus.WebControls.GXCombobox cmbFinanceiroSituacao ;

@@ -104,33 +104,5 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A2634FinanceiroCCCParticipanteNome", A2634FinanceiroCCCParticipanteNome);
       }
 
-      private short AnyError ;
-      private short A2639FinanceiroCCCParticipanteTipoPessoa ;
-      private short A2636FinanceiroCCCParticipanteInclusaoId ;
-      private long A101ContaCorrenteId ;
-      private long A221FinanceiroCCCParticipanteId ;
-      private long A213FinanceiroParticipanteId ;
-      private long AV7ObterConfiguracaoDevolucaoId ;
-      private long AV8ObterConsumidorFinal ;
-      private string GX_FocusControl ;
-      private string cmbFinanceiroCCCParticipanteTipoPessoa_Internalname ;
-      private string edtFinanceiroCCCParticipanteId_Internalname ;
-      private bool A2640FinanceiroCCCParticipanteEstrangeiro ;
-      private string A2633FinanceiroCCCParticipanteChave ;
-      private string A2634FinanceiroCCCParticipanteNome ;
-      private string A2635FinanceiroCCCParticipanteInclusaoLocal ;
-      private string A2638FinanceiroCCCParticipanteRazaoSocial ;
-      private string A2641FinanceiroCCCParticipanteSobrenome ;
-      private string A2642FinanceiroCCCParticipanteDocumento ;
-      private GXCombobox cmbFinanceiroCCCParticipanteTipoPessoa ;
-      private IDataStoreProvider pr_default ;
-      private string[] T001O25_A2633FinanceiroCCCParticipanteChave ;
-      private string[] T001O25_A2635FinanceiroCCCParticipanteInclusaoLocal ;
-      private short[] T001O25_A2636FinanceiroCCCParticipanteInclusaoId ;
-      private string[] T001O25_A2638FinanceiroCCCParticipanteRazaoSocial ;
-      private short[] T001O25_A2639FinanceiroCCCParticipanteTipoPessoa ;
-      private bool[] T001O25_A2640FinanceiroCCCParticipanteEstrangeiro ;
-      private string[] T001O25_A2641FinanceiroCCCParticipanteSobrenome ;
-      private string[] T001O25_A2642FinanceiroCCCParticipanteDocumento ;
    }
 }
