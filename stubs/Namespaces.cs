@@ -236,3 +236,6 @@ namespace GeneXus.WebServiceClient { }
 namespace GxClasses.Domain { }
 namespace GeneXus.Programs.wwpbaseobjects { }
 namespace GeneXus.Web.GxModel { }
+namespace GeneXus.Controllers { }
+namespace GeneXus.Validation { }
+namespace GeneXus.Grids { }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Web;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
@@ -6,7 +8,8 @@ using Npgsql;
 using Xunit;
 
 // The manually typed card of a financial entry: its business component financeirocartaomanual_bc
-// through SdtFinanceiroCartaoManual. Needs the database with db/schema.sql loaded.
+// through SdtFinanceiroCartaoManual, and its form financeirocartaomanual.aspx served through the
+// web host. Needs the database with db/schema.sql loaded.
 public class FinanceiroCartaoManualTests
 {
    const long Meio = 2601, Transacao = 2601, Cartao = 2601, Inativo = 2602, Portador = 2601;
@@ -42,7 +45,7 @@ public class FinanceiroCartaoManualTests
       linha.gxTpr_Financeirocartaomanualvalor = valor;
       linha.gxTpr_Financeirocartaomanualautorizacao = "A1B2C3";
       linha.gxTpr_Financeirocartaomanualmesvalidade = 12;
-      linha.gxTpr_Financeirocartaomanualanovalidade = 2030;
+      linha.gxTpr_Financeirocartaomanualanovalidade = 30;
       return linha;
    }
 
@@ -89,5 +92,45 @@ public class FinanceiroCartaoManualTests
       context.RollbackDataStores();
       context.CloseConnections();
       Assert.Equal(0L, Convert.ToInt64(Scalar($"SELECT count(*) FROM FinanceiroCartaoManual WHERE FinanceiroId IN ({inativo}, {semValor})")));
+   }
+
+   // financeirocartaomanual.aspx through the web host: a card chosen by its keys is shown with the
+   // entry's plan and the brand; a posted change is saved, and an inactive brand is refused with
+   // the form's message.
+   [Fact]
+   public void FinanceiroCartaoManualPage_ShowsCardSavesPostedChangeAndRefusesInactiveBrand( )
+   {
+      const long financeiro = 2604;
+      Seed(financeiro);
+      var context = new GxContext();
+      Assert.True(NewCartao(context, financeiro, Cartao, 120m).Insert());
+      context.CommitDataStores();
+      context.CloseConnections();
+
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/financeirocartaomanual.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["FINANCEIROID"] = financeiro.ToString();
+         form["FINANCEIROCARTAOMANUALID"] = "1";
+         string page = web.Post(form, "ESELECT.");
+         form = Browser.Fields(page);
+         Assert.Equal("A1B2C3", form["FINANCEIROCARTAOMANUALAUTORIZACAO"]);
+         Assert.Equal("VISA", form["CARTAONOME"]);
+         Assert.Equal("120,00", form["FINANCEIROVALORLANCAMENTO"]);
+         Assert.Contains("\"Mode\":\"UPD\"", form["GXState"]);
+
+         form["CARTAOID"] = Inativo.ToString();
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("O pagamento com cartão ELO não está ativo em cartão manual.", HttpUtility.HtmlDecode(page));
+         Assert.Equal(Cartao, Convert.ToInt64(Scalar($"SELECT CartaoId FROM FinanceiroCartaoManual WHERE FinanceiroId = {financeiro} AND FinanceiroCartaoManualId = 1")));
+
+         form = Browser.Fields(page);
+         form["CARTAOID"] = Cartao.ToString();
+         form["FINANCEIROCARTAOMANUALNSU"] = "000456";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal("000456", Scalar($"SELECT FinanceiroCartaoManualNSU FROM FinanceiroCartaoManual WHERE FinanceiroId = {financeiro} AND FinanceiroCartaoManualId = 1"));
+      }
    }
 }

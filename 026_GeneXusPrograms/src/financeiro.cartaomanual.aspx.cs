@@ -23,61 +23,6 @@ using GeneXus.Programs.funcoes;
 
 namespace GeneXus.Programs {
 	public partial class financeirocartaomanual : GXDataArea , System.Web.SessionState.IRequiresSessionState {
-      private short AnyError;
-      private short A2507FinanceiroTransacaoTipo ;
-      private short A2559FinanceiroQuantidadeParcelas ;
-      private int A2556FinanceiroIntervalo ;
-      private long A209FinanceiroId ;
-      private long A216FinanceiroTransacaoId ;
-      private long A212FinanceiroPlanoId ;
-      private long A211FinanceiroMeioId ;
-      private decimal A2558FinanceiroValorPrimeira ;
-      private decimal A2560FinanceiroValorParcelas ;
-      private decimal A2561FinanceiroValorDesconto ;
-      private decimal A2563FinanceiroValorAcrescimo ;
-      private decimal A2577FinanceiroValorNominal ;
-      private decimal A2573FinanceiroValorLancamento ;
-      private decimal A2578FinanceiroValorEntrada ;
-      private string GX_FocusControl ;
-      private string edtFinanceiroId_Internalname ;
-      private string cmbFinanceiroTransacaoTipo_Internalname ;
-      private string cmbFinanceiroTransacaoSituacao_Internalname ;
-      private string cmbFinanceiroSituacao_Internalname ;
-      private string A2576FinanceiroMeioTipo ;
-      private string cmbFinanceiroMeioTipo_Internalname ;
-      private string Gx_mode ;
-      private string GXt_char1 ;
-      private DateTime A2509FinanceiroTransacaoDataHoraInicio ;
-      private DateTime A2557FinanceiroDataPrimeira ;
-      private bool A2609FinanceiroPlanoAtivo ;
-      private string A2621FinanceiroCartaoManualDadosAssinados ;
-      private string A2610FinanceiroPlanoApelido ;
-      private string A2510FinanceiroTransacaoSituacao ;
-      private string A686FinanceiroSituacao ;
-      private string A2528FinanceiroPlanoLista ;
-      private GXCombobox cmbFinanceiroTransacaoTipo ;
-      private GXCombobox cmbFinanceiroTransacaoSituacao ;
-      private GXCombobox cmbFinanceiroSituacao ;
-      private GXCombobox cmbFinanceiroMeioTipo ;
-      private IDataStoreProvider pr_default ;
-      private string[] T001M23_A686FinanceiroSituacao ;
-      private DateTime[] T001M23_A2557FinanceiroDataPrimeira ;
-      private decimal[] T001M23_A2558FinanceiroValorPrimeira ;
-      private decimal[] T001M23_A2560FinanceiroValorParcelas ;
-      private int[] T001M23_A2556FinanceiroIntervalo ;
-      private short[] T001M23_A2559FinanceiroQuantidadeParcelas ;
-      private decimal[] T001M23_A2561FinanceiroValorDesconto ;
-      private decimal[] T001M23_A2563FinanceiroValorAcrescimo ;
-      private decimal[] T001M23_A2578FinanceiroValorEntrada ;
-      private long[] T001M23_A216FinanceiroTransacaoId ;
-      private long[] T001M23_A212FinanceiroPlanoId ;
-      private long[] T001M23_A211FinanceiroMeioId ;
-      private DateTime[] T001M24_A2509FinanceiroTransacaoDataHoraInicio ;
-      private short[] T001M24_A2507FinanceiroTransacaoTipo ;
-      private string[] T001M24_A2510FinanceiroTransacaoSituacao ;
-      private bool[] T001M25_A2609FinanceiroPlanoAtivo ;
-      private string[] T001M25_A2610FinanceiroPlanoApelido ;
-      private string[] T001M26_A2576FinanceiroMeioTipo ;
       /// <summary>
       /// Reports true only when Gx_mode is exactly "UPD".
       /// </summary>
