@@ -234,3 +234,6 @@ namespace GeneXus.SecurityAPI.Authentication { }
 namespace GeneXus.Text { }
 namespace GeneXus.WebServiceClient { }
 namespace GxClasses.Domain { }
+namespace GeneXus.WebComponents { }
+namespace GeneXus.EMail { }
+namespace GeneXus.Database { }
