@@ -234,3 +234,8 @@ namespace GeneXus.SecurityAPI.Authentication { }
 namespace GeneXus.Text { }
 namespace GeneXus.WebServiceClient { }
 namespace GxClasses.Domain { }
+namespace GeneXus.PDF { }
+namespace GeneXus.Windows.Wrapper { }
+namespace GeneXus.Webx.Application { }
+namespace GeneXus.WrapperWebInterface { }
+namespace GeneXus.XMLSerialize.Exceptions { }
