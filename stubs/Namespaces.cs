@@ -152,3 +152,5 @@ namespace GeneXus.SoapServer { }
 namespace GeneXus.Web.Http { }
 namespace GeneXus.Web.ServiceModel { }
 namespace GeneXus.Web.SessionHandling { }
+namespace GeneXus.XMLSerializer { }
+namespace GeneXus.Web.UI { }
