@@ -18,10 +18,13 @@ namespace GeneXus.Utils
       public static string Upper( string s ) => (s ?? "").ToUpperInvariant();
       public static string Lower( string s ) => (s ?? "").ToLowerInvariant();
       public static string NewLine( ) => "\r\n";
+      public static string Space( int n ) => new string(' ', Math.Max(n, 0));
       public static bool StartsWith( string s, string prefix ) => (s ?? "").StartsWith(prefix ?? "", StringComparison.Ordinal);
       public static bool EndsWith( string s, string suffix ) => (s ?? "").EndsWith(suffix ?? "", StringComparison.Ordinal);
       public static bool Contains( string s, string part ) => (s ?? "").Contains(part ?? "");
       public static int Asc( string s ) => string.IsNullOrEmpty(s) ? 0 : s[0];
+      public static string IntToStr( long value ) => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+      public static string Chr( int code ) => ((char)code).ToString();
       public static string BoolToStr( bool b ) => b ? "true" : "false";
       public static bool StrToBool( string s ) => string.Equals(Trim(s), "true", StringComparison.OrdinalIgnoreCase) || Trim(s) == "1";
 
@@ -82,6 +85,7 @@ namespace GeneXus.Utils
 
       public static string LTrimStr( decimal value, int len, int dec ) => LTrim(Str(value, len, dec));
       public static string LTrimStr( double value, int len, int dec ) => LTrimStr((decimal)value, len, dec);
+      public static string LTrimStr( long value, int len, int dec ) => LTrimStr((decimal)value, len, dec);
 
       public static string NToC( decimal value, int len, int dec, string decSep, string thousandSep )
       {
