@@ -120,7 +120,7 @@ public class DocumentoFreteTests
    }
 
    // documentofrete.aspx through the web host: a document chosen by its key is shown with its
-   // transaction's situation, a carrier and freight value posted with Confirm are saved and the
+   // transaction's situation, a carrier, freight value and policy posted with Confirm are saved and the
    // carrier's name shown, and an unknown carrier gives its message and changes nothing.
    [Fact]
    public void DocumentoFretePage_ShowsFreightAndSavesPostedChange( )
@@ -140,10 +140,12 @@ public class DocumentoFreteTests
          form["TRANSPORTADORAID"] = Transportadora.ToString();
          form["DOCUMENTOVALORFRETE"] = "48,75";
          form["DOCUMENTOMODALIDADEFRETE"] = "2";
+         form["DOCUMENTOUSAPOLITICAFRETE"] = "true";
          page = web.Post(form, "EENTER.");
          Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
          Assert.Equal(48.75m, Scalar("SELECT DocumentoValorFrete FROM Documento WHERE DocumentoId = 1602"));
          Assert.Equal((short)2, Scalar("SELECT DocumentoModalidadeFrete FROM Documento WHERE DocumentoId = 1602"));
+         Assert.Equal(true, Scalar("SELECT DocumentoUsaPoliticaFrete FROM Documento WHERE DocumentoId = 1602"));
          form = Browser.Fields(page);
          Assert.Equal("TRANSPORTES RAPIDOS LTDA", form["TRANSPORTADORANOME"]);
 

@@ -1310,7 +1310,7 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, chkDocumentoUsaPoliticaFrete_Internalname, "Usa política de frete", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_checkbox_ctrl( context, chkDocumentoUsaPoliticaFrete_Internalname, StringUtil.BoolToStr( A1609DocumentoUsaPoliticaFrete), "", "", 1, chkDocumentoUsaPoliticaFrete.Enabled, chkDocumentoUsaPoliticaFrete.CheckedValue, "", StyleString, ClassString, "", "", TempTags);
+			GxWebStd.gx_checkbox_ctrl( context, chkDocumentoUsaPoliticaFrete_Internalname, StringUtil.BoolToStr( A1609DocumentoUsaPoliticaFrete), "", "", 1, chkDocumentoUsaPoliticaFrete.Enabled, "true", "", StyleString, ClassString, "", "", TempTags);
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtDocumentoDadosAssinadosFrete_Internalname, "Dados assinados", "col-sm-3 AttributeLabel", 1, true, "");
