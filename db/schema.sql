@@ -1134,7 +1134,10 @@ CREATE TABLE ParcelasAReceber (
    PRIMARY KEY (ParcelasAReceberId)
 );
 
--- Plano: read by the SQL of parcelasareceber_bc.
+-- Plano: the payment plans, read and written by the SQL of the form plano and of plano_bc, which
+-- look up its currency (Moeda), bearers of the down payment and of the installments (Portador),
+-- categories, current account, other means, finance company (optional) and nature; read by the
+-- SQL of parcelasareceber_bc. New plans take their key from the identity.
 CREATE TABLE Plano (
    PlanoId                 bigint,
    PlanoChave              varchar(20),
@@ -1156,6 +1159,66 @@ CREATE TABLE Plano (
    PlanoInstrucaoProtesto        smallint,
    PlanoTipoMulta                varchar(1),
    PlanoLista            varchar(200),
+   PlanoIndiceDescontoAcrescimo      numeric(14,4),
+   PlanoMoedaId                      bigint,
+   PlanoCategoria1Id                 bigint,
+   PlanoCategoria2Id                 bigint,
+   PlanoCategoria3Id                 bigint,
+   PlanoContaCorrenteId              bigint,
+   PlanoOutroMeioId                  bigint,
+   PlanoFinanceiraId                 bigint,
+   PlanoNaturezaId                   bigint,
+   PlanoInclusaoDataHora             timestamp,
+   PlanoAlteracaoDataHora            timestamp,
+   PlanoAplicabilidade               smallint,
+   PlanoDias1RecebimentoMinimo       integer,
+   PlanoDias1RecebimentoMaximo       integer,
+   PlanoDias1RecebimentoIdeal        integer,
+   PlanoPercentual1RecebimentoIdeal  numeric(14,4),
+   PlanoPercentual1RecebimentoMinimo numeric(14,4),
+   PlanoPercentual1RecebimentoMaximo numeric(14,4),
+   PlanoDescontoAcrescimentoMinimo   numeric(14,4),
+   PlanoDescontoAcrescimentoMaximo   numeric(14,4),
+   PlanoDescontoAcrescimentoIdeal    numeric(14,4),
+   PlanoDescontoEspecialMaximo       numeric(14,4),
+   PlanoVendaMinima                  numeric(14,2),
+   PlanoVendaMaxima                  numeric(14,2),
+   PlanoPrazoMedioMinimo             integer,
+   PlanoPrazoMedioMaximo             integer,
+   PlanoPrazoMedioIdeal              integer,
+   PlanoJurosTotalVenda              boolean,
+   PlanoArredondamentoMinimo         numeric(14,2),
+   PlanoArredondamentoMaximo         numeric(14,2),
+   PlanoCarneOnline                  boolean,
+   PlanoMaiorAtraso                  integer,
+   PlanoParcelasLivres               boolean,
+   PlanoDescontoProporcional         boolean,
+   PlanoValidadeMinima               date,
+   PlanoValidadeMaxima               date,
+   PlanoJuros                        smallint,
+   PlanoUsaDinheiro                  boolean,
+   PlanoUsaCambio                    boolean,
+   PlanoUsaCartaoCredito             boolean,
+   PlanoUsaDebitoEmConta             boolean,
+   PlanoUsaCheque                    boolean,
+   PlanoUsaCartaoProprio             boolean,
+   PlanoUsaTEF                       boolean,
+   PlanoUsaContaCorrente             boolean,
+   PlanoUsaOutros                    boolean,
+   PlanoQuantidadeParcelasMinimo     smallint,
+   PlanoQuantidadeParcelasMaximo     smallint,
+   PlanoQuantidadeParcelasIdeal      smallint,
+   PlanoComissaoFormula              smallint,
+   PlanoDiasDescontoAntecipado       integer,
+   PlanoPercentualDescontoAntecipado numeric(14,4),
+   PlanoDiasMaximoChequePredatado    integer,
+   PlanoAceitaDescontoAntecipado     boolean,
+   PlanoValidoNaFilial               boolean,
+   PlanoNivelUsuario                 smallint,
+   PlanoNegociacao                   boolean,
+   PlanoParcelaMinima                numeric(14,2),
+   PlanoDescontoSobrePromocao        boolean,
+   PlanoAssinatura                   varchar(100),
    PRIMARY KEY (PlanoId)
 );
 
@@ -1359,6 +1422,7 @@ CREATE TABLE Promocao (
    PromocaoId        bigint,
    PromocaoProdutoId bigint,
    PromocaoChave varchar(20),
+   PromocaoPlanoId   bigint,
    PRIMARY KEY (PromocaoId)
 );
 
@@ -1811,6 +1875,7 @@ CREATE TABLE RecebimentoTerceiro (
 CREATE TABLE Recebimento (
    RecebimentoId bigint,
    TransacaoId   bigint,
+   RecebimentoPlanoId bigint,
    PRIMARY KEY (RecebimentoId)
 );
 
@@ -2090,13 +2155,6 @@ CREATE TABLE GatilhoCliente (
    PRIMARY KEY (GatilhoClienteId)
 );
 
-CREATE TABLE OutroMeio (
-   OutroMeioId    bigint,
-   OutroMeioAtivo boolean,
-   OutroMeioNome  varchar(100),
-   PRIMARY KEY (OutroMeioId)
-);
-
 CREATE TABLE ParticipanteContaCorrente (
    ParticipanteContaCorrenteId             bigint,
    ParticipanteContaCorrenteParticipanteId bigint,
@@ -2237,6 +2295,55 @@ CREATE TABLE PendenciaTEF (
    PRIMARY KEY (PendenciaTEFId)
 );
 
+-- OutroMeio and Financeira: the other means of payment and the finance companies that a plan
+-- names (PlanoOutroMeioId, PlanoFinanceiraId), looked up by the SQL of plano and plano_bc (and
+-- OutroMeio by participante's).
+CREATE TABLE OutroMeio (
+   OutroMeioId    bigint,
+   OutroMeioChave varchar(20),
+   OutroMeioNome  varchar(40),
+   OutroMeioAtivo boolean,
+   PRIMARY KEY (OutroMeioId)
+);
+
+CREATE TABLE Financeira (
+   FinanceiraId    bigint,
+   FinanceiraChave varchar(20),
+   FinanceiraNome  varchar(40),
+   FinanceiraAtiva boolean,
+   PRIMARY KEY (FinanceiraId)
+);
+
+-- The levels of a plan (branches, factors, cards) and its installments (ParcelaPlano, parcelaplano_bc):
+-- a plan that has any of them is not deleted.
+CREATE TABLE PlanoFilial (
+   PlanoId       bigint,
+   PlanoFilialId bigint,
+   PRIMARY KEY (PlanoId, PlanoFilialId)
+);
+
+CREATE TABLE PlanoFator (
+   PlanoId      bigint,
+   PlanoFatorId bigint,
+   PRIMARY KEY (PlanoId, PlanoFatorId)
+);
+
+CREATE TABLE PlanoCartao (
+   PlanoId       bigint,
+   PlanoCartaoId bigint,
+   PRIMARY KEY (PlanoId, PlanoCartaoId)
+);
+
+CREATE TABLE ParcelaPlano (
+   ParcelaPlanoId       bigint,
+   PlanoId              bigint,
+   ParcelaPlanoParcelas smallint,
+   ParcelaPlanoFatorId  smallint,
+   ParcelaPlanoFator    numeric(14,6),
+   ParcelaPlanoDAV      boolean,
+   PRIMARY KEY (ParcelaPlanoId)
+);
+
 -- NossoNumero, FinanceiroTitulo, FinanceiroCarteira, Cartao: the bank slip numbers, the entries'
 -- bank titles and wallet installments and the cards, whose carrier portador and portador_bc look
 -- for before a carrier is deleted.
@@ -2330,6 +2437,8 @@ INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioAVista, MeioT
    VALUES (1, 'CHEQUE', 'H', 2, true, 0, true, 1, true);
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas)
    VALUES (1, '1', true, 'A VISTA', 30);
+-- New plans take their key from the identity after the seeded one.
+ALTER TABLE Plano ALTER COLUMN PlanoId RESTART WITH 2;
 INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoTipoVenda, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoParticipanteId, TransacaoValor)
    VALUES (1, 99, 1, 'A', LOCALTIMESTAMP(0), 1, 1, 1, 1, 0);
 -- New transactions take their key from the identity after the seeded one.
