@@ -602,6 +602,12 @@ CREATE TABLE Documento (
    DocumentoSefazDataHora                    timestamp,
    DocumentoTransacaoParticipanteValido      boolean,
    DocumentoDescontoPromocoesPlanos          numeric(18,4),
+   DocumentoConhecimentoFrete                varchar(44),
+   DocumentoEspecieVolume                    varchar(20),
+   DocumentoPlacaTransportador               varchar(8),
+   DocumentoPlacaUF                          char(2),
+   DocumentoTipoFrete                        varchar(20),
+   DocumentoAssinaturaFrete                  varchar(50),
    PRIMARY KEY (DocumentoId)
 );
 

@@ -239,3 +239,4 @@ namespace GeneXus.Windows.Wrapper { }
 namespace GeneXus.Webx.Application { }
 namespace GeneXus.WrapperWebInterface { }
 namespace GeneXus.XMLSerialize.Exceptions { }
+namespace GeneXus.Web.UI { }
