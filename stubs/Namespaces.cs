@@ -234,6 +234,12 @@ namespace GeneXus.SecurityAPI.Authentication { }
 namespace GeneXus.Text { }
 namespace GeneXus.WebServiceClient { }
 namespace GxClasses.Domain { }
+namespace GeneXus.PDF { }
+namespace GeneXus.Windows.Wrapper { }
+namespace GeneXus.Webx.Application { }
+namespace GeneXus.WrapperWebInterface { }
+namespace GeneXus.XMLSerialize.Exceptions { }
+namespace GeneXus.Web.UI { }
 namespace GeneXus.WebComponents { }
 namespace GeneXus.EMail { }
 namespace GeneXus.Database { }
