@@ -240,3 +240,6 @@ namespace GeneXus.Webx.Application { }
 namespace GeneXus.WrapperWebInterface { }
 namespace GeneXus.XMLSerialize.Exceptions { }
 namespace GeneXus.Web.UI { }
+namespace Jayrock.JsonRpc { }
+namespace Jayrock.JsonRpc.Web { }
+namespace GeneXus.Artech.Numbering { }

@@ -194,6 +194,8 @@ namespace GeneXus.Application
          GxWebOutput.Write(this, "<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(file + query) + "\"></script>\n");
       }
 
+      public void AddJavascriptSource( string file, string query ) => AddJavascriptSource(file, query, false, false);
+
       /// <summary>The build number the generated code passes, as the query text of its script links.</summary>
       public string GetBuildNumber( int buildNumber ) => buildNumber.ToString();
 

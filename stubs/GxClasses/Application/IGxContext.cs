@@ -58,6 +58,7 @@ namespace GeneXus.Application
       void CloseHtmlHeader( );
       string GetButtonType( );
       void AddJavascriptSource( string file, string query, bool userDefined, bool isInlined );
+      void AddJavascriptSource( string file, string query );
       string GetBuildNumber( int buildNumber );
       int GetBrowserType( );
       string GetBrowserVersion( );
