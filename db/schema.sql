@@ -1837,6 +1837,7 @@ CREATE TABLE PendenciaCaixa (
    PendenciaCaixaId           bigint,
    PendenciaCaixaTransacaoId  bigint,
    PendenciaCaixaFinanceiroId bigint,
+   PendenciaCaixaFinanceiroPendenciaId smallint,
    PRIMARY KEY (PendenciaCaixaId)
 );
 
@@ -2248,9 +2249,11 @@ CREATE TABLE FinanceiroTitulo (
    PRIMARY KEY (FinanceiroId, FinanceiroTituloId)
 );
 CREATE TABLE FinanceiroPendencia (
-   FinanceiroId             bigint,
-   FinanceiroPendenciaId    smallint,
-   FinanceiroPendenciaValor numeric(14,2),
+   FinanceiroId                  bigint,
+   FinanceiroPendenciaId         smallint,
+   FinanceiroPendenciaValor      numeric(14,2),
+   FinanceiroPendenciaResolvido  boolean,
+   FinanceiroPendenciaAssinatura varchar(50),
    PRIMARY KEY (FinanceiroId, FinanceiroPendenciaId)
 );
 CREATE TABLE FinanceiroOutros (

@@ -234,3 +234,11 @@ namespace GeneXus.SecurityAPI.Authentication { }
 namespace GeneXus.Text { }
 namespace GeneXus.WebServiceClient { }
 namespace GxClasses.Domain { }
+namespace GeneXus.Model { }
+namespace GeneXus.Theme { }
+namespace GeneXus.WebComponents { }
+namespace GeneXus.Description { }
+namespace GeneXus.Grid { }
+namespace GeneXus.Data.NTier.Logging { }
+namespace GeneXus.Random { }
+namespace GeneXus.Sockets { }

@@ -3,7 +3,5 @@ namespace GeneXus.WebControls
 {
    public class GXCombobox : GXWebListControl
    {
-      public string Name { get; set; } = "";
-      public string WebTags { get; set; } = "";
    }
 }

@@ -28,7 +28,7 @@ namespace GeneXus.WebControls
          return items.Count > 0 ? items[0].Key : value;
       }
 
-      public string ToJavascriptSource( )
+      public override string ToJavascriptSource( )
       {
          return JsonConvert.SerializeObject(items.Select(i => new[] { i.Key, i.Value }));
       }
