@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Web;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
@@ -8,7 +10,8 @@ using Xunit;
 
 // The foreign-currency line of a payment: frentecaixa.gravarfinanceiromoeda writes it through the
 // business component financeiromoeda_bc (SdtFinanceiroMoeda); frentecaixa.arredondavalor rounds the
-// amount it checks. Needs the database with db/schema.sql loaded.
+// amount it checks; the form financeiromoeda.aspx is served through the web host. Needs the
+// database with db/schema.sql loaded.
 public class FinanceiroMoedaTests
 {
    const long Transacao = 90661, Meio = 90661, Moeda = 906;
@@ -115,5 +118,69 @@ public class FinanceiroMoedaTests
       Assert.Equal(2.35m, v);
       new arredondavalor(context).execute(1.999m, 2, out v);
       Assert.Equal(2.00m, v);
+   }
+
+   // financeiromoeda.aspx through the web host: the currency line of an entry chosen by its key is
+   // shown with the currency and means it names, a zero amount is refused with the form's message,
+   // and a change posted with Confirm is saved.
+   [Fact]
+   public void FinanceiroMoedaPage_ShowsLineAndSavesPostedChange( )
+   {
+      const long financeiro = 2901;
+      Seed(financeiro);
+      var context = new GxContext();
+      SdtSDTRetornoTrn retorno = Gravar(context, financeiro, 10.00m, 5.25m, 52.50m);
+      Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros.ToArray()));
+      context.CommitDataStores();
+      context.CloseConnections();
+
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/financeiromoeda.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["FINANCEIROID"] = financeiro.ToString();
+         string page = web.Post(form, "ESELECT.");
+         form = Browser.Fields(page);
+         Assert.Equal("52,50", form["FINANCEIROMOEDAVALOR"]);
+         Assert.Equal("USD", form["MOEDACHAVE"]);
+         Assert.Equal("R", form["FINANCEIROMEIOTIPO"]);
+         Assert.Contains("\"Mode\":\"UPD\"", form["GXState"]);
+
+         form["FINANCEIROMOEDAVALOR"] = "0,00";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Tentativa de incluir um lançamento financeiro sem valor", HttpUtility.HtmlDecode(page));
+         Assert.Equal(52.50m, Scalar($"SELECT FinanceiroMoedaValor FROM FinanceiroMoeda WHERE FinanceiroId = {financeiro}"));
+
+         form = Browser.Fields(page);
+         form["FINANCEIROMOEDAVALOR"] = "60,00";
+         page = web.Post(form, "EENTER.");
+         Assert.Contains("Dados alterados com sucesso", HttpUtility.HtmlDecode(page));
+         Assert.Equal(60.00m, Scalar($"SELECT FinanceiroMoedaValor FROM FinanceiroMoeda WHERE FinanceiroId = {financeiro}"));
+      }
+      Scalar($"DELETE FROM FinanceiroMoeda WHERE FinanceiroId = {financeiro}");
+   }
+
+   // A currency line belongs to an entry paid in cash or foreign currency (means R or E): the form
+   // refuses one for an entry paid by cheque.
+   [Fact]
+   public void FinanceiroMoedaPage_ForAChequeEntry_RefusesTheLine( )
+   {
+      const long financeiro = 2902, cheque = 2902;
+      Seed(financeiro);
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo) VALUES ({cheque}, 'CHEQUE', 'H') ON CONFLICT DO NOTHING");
+      Scalar($"UPDATE Financeiro SET FinanceiroMeioId = {cheque} WHERE FinanceiroId = {financeiro}");
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/financeiromoeda.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["FINANCEIROID"] = financeiro.ToString();
+         form["MOEDAID"] = Moeda.ToString();
+         form["FINANCEIROMOEDAVALORORIGINAL"] = "10,00";
+         form["FINANCEIROMOEDACOTACAO"] = "5,25";
+         form["FINANCEIROMOEDAVALOR"] = "52,50";
+         string page = web.Post(form, "EENTER.");
+         Assert.Contains("Tentativa de gravar um lançamento financeiro com tipo inconsistente", HttpUtility.HtmlDecode(page));
+      }
+      Assert.Equal(0L, Scalar($"SELECT COUNT(*) FROM FinanceiroMoeda WHERE FinanceiroId = {financeiro}"));
    }
 }
