@@ -248,3 +248,4 @@ namespace GeneXus.Web.UI { }
 namespace GeneXus.WebComponents { }
 namespace GeneXus.EMail { }
 namespace GeneXus.Database { }
+namespace GeneXus.Serialization { }

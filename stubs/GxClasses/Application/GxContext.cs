@@ -104,7 +104,13 @@ namespace GeneXus.Application
       public void SetSubmitInitialConfig( IGxContext context )
       {
          theme = context.GetTheme();
+         clientId = (context as GxContext)?.ClientId;
       }
+
+      string clientId;
+
+      /// <summary>The client that notifications go to: the session of the request (a submitted run keeps its submitter's).</summary>
+      public string ClientId => clientId ?? HttpContext?.Session?.SessionID ?? "";
 
       public string GetMessage( string id ) => GetMessage(id, new Object[0]);
       public string GetMessage( string id, string arg ) => GetMessage(id, new Object[] { arg });
