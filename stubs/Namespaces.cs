@@ -258,3 +258,4 @@ namespace GeneXus.Grid { }
 namespace GeneXus.Data.NTier.Logging { }
 namespace GeneXus.Random { }
 namespace GeneXus.Sockets { }
+namespace GeneXus.Serialization { }
