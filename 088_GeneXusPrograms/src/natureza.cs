@@ -442,7 +442,7 @@ namespace GeneXus.Programs {
       private GeneXus.WebControls.GXUserControl ucDvpanel_tableattributes ;
       private GeneXus.WebControls.GXUserControl ucCombo_naturezareversaid ;
       private GeneXus.WebControls.GXUserControl ucCombo_naturezaserievinculadaid ;
-      private IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private GeneXus.WebControls.GXCheckbox chkNaturezaAtiva ;
       private GeneXus.WebControls.GXCombobox cmbNaturezaCFOP ;
       private GeneXus.WebControls.GXCheckbox chkNaturezaCalculaTributos ;
