@@ -1,12 +1,75 @@
+using System.Collections.Generic;
+using System.Web;
 using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using Npgsql;
 using Xunit;
 
-// The natures of operation (Natureza): the conversion of a fiscal operation code into the
-// nature's CFOP (funcoes.convertecfop), which the form natureza, the list naturezaww and its export
-// make from the state CFOP of each nature.
+// The natures of operation (Natureza): the form natureza.aspx served through the web host, with
+// the checks it makes, and the conversion of a fiscal operation code into the nature's CFOP
+// (funcoes.convertecfop), which the form, the list naturezaww and its export make from the state
+// CFOP of each nature. Needs the database with db/schema.sql loaded.
 public class NaturezaTests
 {
+   const long Serie = 8801, Venda = 8801, Devolucao = 8802;
+
+   static object Scalar( string sql )
+   {
+      using ( var c = new NpgsqlConnection(GxDataStore.ConnectionString) )
+      {
+         c.Open();
+         using ( var cmd = new NpgsqlCommand(sql, c) )
+            return cmd.ExecuteScalar();
+      }
+   }
+
+   // A series and two natures, each the other's reverse (a nature needs both).
+   static void Seed( )
+   {
+      Clean();
+      Scalar($"INSERT INTO Serie (SerieId, SerieChave, SerieCodigo, SerieAtiva, SerieModelo) VALUES ({Serie}, 'S8801', '881', true, 65)");
+      Scalar($"INSERT INTO Natureza (NaturezaId, NaturezaChave, NaturezaDescricao, NaturezaLista, NaturezaAtiva, NaturezaEstadualCFOP, NaturezaInterestadualCFOP, NaturezaTipo, NaturezaPreco, NaturezaCSTPIS, NaturezaCSTCOFINS, NaturezaSerieVinculadaId) VALUES ({Venda}, 'N8801', 'VENDA DE TESTE', 'VENDA DE TESTE', true, '5102', '6102', 'V', 'T', '01', '01', {Serie}), ({Devolucao}, 'N8802', 'DEVOLUCAO DE TESTE', 'DEVOLUCAO DE TESTE', true, '1202', '2202', 'D', 'T', '01', '01', {Serie})");
+      Scalar($"UPDATE Natureza SET NaturezaReversaId = {Devolucao} WHERE NaturezaId = {Venda}");
+      Scalar($"UPDATE Natureza SET NaturezaReversaId = {Venda} WHERE NaturezaId = {Devolucao}");
+   }
+
+   static void Clean( )
+   {
+      Scalar($"DELETE FROM Natureza WHERE NaturezaId IN ({Venda}, {Devolucao})");
+      Scalar($"DELETE FROM Serie WHERE SerieId = {Serie}");
+   }
+
+   // natureza.aspx?UPD,8801 through the web host: the nature is shown with its CFOP converted, a
+   // change posted with Confirm is saved, and a nature without a description is refused with the
+   // form's message and left as it was.
+   [Fact]
+   public void NaturezaPage_ShowsNatureSavesChangeAndRefusesEmptyDescription( )
+   {
+      Seed();
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/natureza.aspx?UPD," + Venda);
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         Assert.Equal("VENDA DE TESTE", form["NATUREZADESCRICAO"]);
+         Assert.Equal("102", form["NATUREZACFOP"]);
+         Assert.Equal(Devolucao.ToString(), form["vCOMBONATUREZAREVERSAID"]);
+
+         form["NATUREZADESCRICAO"] = "venda ao consumidor";
+         form["NATUREZAINTERESTADUALCFOP"] = "6108";
+         web.Post(form, "EENTER.");
+         Assert.Equal("VENDA AO CONSUMIDOR", Scalar($"SELECT NaturezaDescricao FROM Natureza WHERE NaturezaId = {Venda}"));
+         Assert.Equal("6108", ((string)Scalar($"SELECT NaturezaInterestadualCFOP FROM Natureza WHERE NaturezaId = {Venda}")).Trim());
+
+         form = Browser.Fields(web.Get());
+         form["NATUREZADESCRICAO"] = "";
+         string page = web.Post(form, "EENTER.");
+         Assert.Contains("Descrição é obrigatório(a).", HttpUtility.HtmlDecode(page));
+         Assert.Equal("VENDA AO CONSUMIDOR", Scalar($"SELECT NaturezaDescricao FROM Natureza WHERE NaturezaId = {Venda}"));
+      }
+      Clean();
+   }
+
    static string Cfop( string estadualCfop )
    {
       string cfop;

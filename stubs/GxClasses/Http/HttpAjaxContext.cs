@@ -22,5 +22,14 @@ namespace GeneXus.Http
       {
          GxWebOutput.Write(context, "</div>\n");
       }
+
+      /// <summary>Structured values reach the browser through the drawn page, as AssignAttri's do.</summary>
+      public void ajax_rsp_assign_sdt_attri( string cmpCtx, bool sendAjax, string name, object value )
+      {
+      }
+
+      public void ajax_rsp_assign_hidden_sdt( string name, object value )
+      {
+      }
    }
 }
