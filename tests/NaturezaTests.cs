@@ -70,6 +70,39 @@ public class NaturezaTests
       Clean();
    }
 
+   // The nature list's export (naturezawwexport), run as the list runs it, with the list's state in
+   // the session filtering on a text: the sheet it writes holds the titles and the matching nature
+   // only, and the session hands its path and name on to wwpbaseobjects.wwp_downloadreport.aspx.
+   [Fact]
+   public void NaturezaExport_WritesFilteredNaturesToSheet( )
+   {
+      Seed();
+      var context = new GxContext();
+      var state = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState(context);
+      var filter = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue(context);
+      filter.gxTpr_Name = "FILTERFULLTEXT";
+      filter.gxTpr_Value = "VENDA DE";
+      state.gxTpr_Filtervalues.Add(filter, 0);
+      context.GetSession().Set("NaturezaWWGridState", state.ToXml(false, true, "WWPGridState", ""));
+      context.GetSession().Set("NaturezaWWColumnsSelector", "");
+
+      string link, error;
+      new GeneXus.Programs.naturezawwexport(context).execute(out link, out error);
+      Assert.Equal("", error);
+      Assert.Equal("wwpbaseobjects.wwp_downloadreport.aspx", link);
+      Assert.Equal("NaturezaWWExport.xlsx", context.GetSession().Get("WWPExportFileName"));
+      string sheet;
+      using ( var zip = new System.IO.Compression.ZipArchive(System.IO.File.OpenRead(context.GetSession().Get("WWPExportFilePath"))) )
+      using ( var r = new System.IO.StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()) )
+         sheet = r.ReadToEnd();
+      Assert.Contains("<t>Filtro principal</t>", sheet);
+      Assert.Contains("<t>Descrição</t>", sheet);
+      Assert.Contains("<t>VENDA DE TESTE</t>", sheet);
+      Assert.Contains("<t>Venda</t>", sheet);
+      Assert.DoesNotContain("DEVOLUCAO DE TESTE", sheet);
+      Clean();
+   }
+
    static string Cfop( string estadualCfop )
    {
       string cfop;

@@ -18,6 +18,7 @@ namespace GeneXus.Data.NTier
       readonly ICursor[] cursors;
       readonly List<Object[]>[] rows;
       readonly int[] position;
+      readonly Object[][] dynConstraints;
 
       public DataStoreProvider( IGxContext context, IDataStoreHelper helper, Object[][] buffers )
       {
@@ -29,6 +30,7 @@ namespace GeneXus.Data.NTier
             hb.cursors = cursors;
          rows = new List<Object[]>[cursors.Length];
          position = new int[cursors.Length];
+         dynConstraints = new Object[cursors.Length][];
          SmartCacheProvider = new SmartCacheProvider();
       }
 
@@ -44,11 +46,17 @@ namespace GeneXus.Data.NTier
          execute(cursor, null);
       }
 
+      /// <summary>The values that a dynamic cursor's statement is built from (its helper's getDynamicStatement).</summary>
+      public void dynParam( int cursor, Object[] parms )
+      {
+         dynConstraints[cursor] = (Object[])parms[0];
+      }
+
       public void execute( int cursor, Object[] parms )
       {
          ICursor c = cursors[cursor];
          IGxDataStore ds = getDataStore();
-         string sql = c.Definition.Stmt;
+         string sql = dynConstraints[cursor] != null ? (string)helper.getDynamicStatement(cursor, context, dynConstraints[cursor])[0] : c.Definition.Stmt;
          bool locks = sql.IndexOf(" FOR UPDATE", StringComparison.OrdinalIgnoreCase) >= 0;
          bool reads = (c as Cursor)?.ReadsRows ?? true;
          if ( !reads || locks )

@@ -5,6 +5,15 @@ namespace GeneXus.Utils
 {
    public class NumberUtil
    {
+      static readonly Random random = new Random();
+
+      /// <summary>A random number from 0 up to, not including, 1.</summary>
+      public static double Random( )
+      {
+         lock ( random )
+            return random.NextDouble();
+      }
+
       /// <summary>The leading number of s, with decPoint as its decimal separator; 0 when there is none.</summary>
       public static decimal Val( string s, string decPoint )
       {

@@ -46,6 +46,26 @@ namespace GeneXus.Utils
       public static string Right( string s, int n ) => Substring(s, Math.Max(Len(s) - n, 0) + 1, n);
 
       /// <summary>1-based position of sub in s from position start, 0 when absent.</summary>
+      /// <summary>SQL's LIKE: % stands for any text, _ for one character, a character after escape for itself.</summary>
+      public static bool Like( string value, string pattern, char escape )
+      {
+         var re = new System.Text.StringBuilder("^");
+         pattern = pattern ?? "";
+         for ( int i = 0; i < pattern.Length; i++ )
+         {
+            char c = pattern[i];
+            if ( c == escape && escape != ' ' && i + 1 < pattern.Length )
+               re.Append(System.Text.RegularExpressions.Regex.Escape(pattern[++i].ToString()));
+            else if ( c == '%' )
+               re.Append(".*");
+            else if ( c == '_' )
+               re.Append('.');
+            else
+               re.Append(System.Text.RegularExpressions.Regex.Escape(c.ToString()));
+         }
+         return System.Text.RegularExpressions.Regex.IsMatch(value ?? "", re.Append('$').ToString(), System.Text.RegularExpressions.RegexOptions.Singleline);
+      }
+
       public static int StringSearch( string s, string sub, int start )
       {
          s = s ?? "";
