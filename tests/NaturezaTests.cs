@@ -70,6 +70,28 @@ public class NaturezaTests
       Clean();
    }
 
+   // serie.aspx?UPD,8801 through the web host (the series a nature links to): the series is shown
+   // and a change posted with Confirm is saved, its list name following its code.
+   [Fact]
+   public void SeriePage_ShowsSeriesAndSavesChange( )
+   {
+      Seed();
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/serie.aspx?UPD," + Serie);
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         Assert.Equal("S8801", form["SERIECHAVE"]);
+         Assert.Equal("881", form["SERIECODIGO"]);
+         form["SERIECODIGO"] = "882";
+         form["SERIENOME"] = "série de teste";
+         web.Post(form, "EENTER.");
+         Assert.Equal("882", Scalar($"SELECT SerieCodigo FROM Serie WHERE SerieId = {Serie}"));
+         Assert.Equal("SÉRIE DE TESTE", Scalar($"SELECT SerieNome FROM Serie WHERE SerieId = {Serie}"));
+         Assert.Equal("882", Scalar($"SELECT SerieLista FROM Serie WHERE SerieId = {Serie}"));
+      }
+      Clean();
+   }
+
    // The nature list's export (naturezawwexport), run as the list runs it, with the list's state in
    // the session filtering on a text: the sheet it writes holds the titles and the matching nature
    // only, and the session hands its path and name on to wwpbaseobjects.wwp_downloadreport.aspx.
