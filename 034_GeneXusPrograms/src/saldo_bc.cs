@@ -1732,7 +1732,7 @@ namespace GeneXus.Programs {
       private string A3675SaldoEstoqueChave ;
       private GeneXus.Http.IGxSession AV10WebSession ;
       private SdtSaldo bcSaldo ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private long[] BC003E7_A389SaldoId ;
       private DateTime[] BC003E7_A3681SaldoAlteracaoDataHora ;

@@ -411,7 +411,7 @@ namespace GeneXus.Programs
 		private GeneXus.WebControls.GXUserControl ucCombo_saldoprodutoid ;
 		private GeneXus.WebControls.GXUserControl ucCombo_saldofilialid ;
 		private GeneXus.WebControls.GXUserControl ucCombo_saldoestoqueid ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
+		private GeneXus.Data.NTier.IGxDataStore dsDefault ;
 		private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Element types mirror the A fields these buffers fill: long for ids, decimal for

@@ -13,7 +13,7 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class saldoww__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		protected  object[] conditional_H00282(GeneXus.Application.IGxContext context, string AV37Saldowwds_1_filterfulltext ,
 											   long A389SaldoId ,
 											   long A392SaldoProdutoId ,
@@ -224,8 +224,8 @@ namespace GeneXus.Programs
 		{
 			cursorDefinitions();
 			return new GeneXus.Data.NTier.ICursor[] {
-				new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+				new GeneXus.Data.NTier.ForEachCursor(def[0])
+				,new GeneXus.Data.NTier.ForEachCursor(def[1])
 			};
 		}
 
@@ -264,9 +264,9 @@ namespace GeneXus.Programs
 				new ParDef("lV37Saldowwds_1_filterfulltext",GXType.VarChar,100,0) ,
 				new ParDef("lV37Saldowwds_1_filterfulltext",GXType.VarChar,100,0)
 				};
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("H00282", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00282, 11,GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("H00283", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00283, 1,GxCacheFrequency.OFF ,true,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("H00282", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00282, 11,GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.CursorDef("H00283", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00283, 1,GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -30,6 +30,12 @@ namespace GeneXus.Data.NTier
          }
       }
 
+      /// <summary>Adds a condition to a dynamic statement's WHERE clause (the first opens it, the rest join with and).</summary>
+      protected void AddWhere( System.Text.StringBuilder whereString, string condition )
+      {
+         whereString.Append(whereString.Length == 0 ? " WHERE " : " and ").Append(condition);
+      }
+
       public virtual Object[] getDynamicStatement( int cursor, GeneXus.Application.IGxContext context, Object[] dynConstraints )
       {
          return null;

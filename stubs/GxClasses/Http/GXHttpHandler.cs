@@ -157,5 +157,23 @@ namespace GeneXus.Http
       protected static string Encrypt64( string value, string key ) => GeneXus.Encryption.Cipher64.Encrypt64(value, key);
 
       protected static string Decrypt64( string value, string key ) => GeneXus.Encryption.Cipher64.Decrypt64(value, key);
+
+      protected static string UrlEncode( string s ) => GeneXus.Utils.GXUtil.UrlEncode(s);
+
+      /// <summary>Encrypt64 made safe to stand in a URL's query.</summary>
+      protected static string UriEncrypt64( string value, string key ) => System.Uri.EscapeDataString(Encrypt64(value, key));
+
+      /// <summary>The signed token of a protected value (its hash keyed by the session's cookie).</summary>
+      protected static string GetSecureSignedToken( string cmpCtx, string value, IGxContext context ) => GetEncryptedHash(cmpCtx + value, context.GetCookie("GX_SESSION_ID"));
+
+      protected static string GetSecureSignedToken( string cmpCtx, GeneXus.Utils.GxUserType value, IGxContext context ) => GetSecureSignedToken(cmpCtx, value.ToJSonString(), context);
+
+      /// <summary>Reads a structured value posted in a hidden field (none is posted when it was not drawn).</summary>
+      protected void ajax_req_read_hidden_sdt( string json, object sdt )
+      {
+         if ( string.IsNullOrEmpty(json) )
+            return;
+         sdt.GetType().GetMethod("FromJSonString", new[] { typeof(string) }).Invoke(sdt, new object[] { json });
+      }
    }
 }
