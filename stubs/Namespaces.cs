@@ -234,9 +234,17 @@ namespace GeneXus.SecurityAPI.Authentication { }
 namespace GeneXus.Text { }
 namespace GeneXus.WebServiceClient { }
 namespace GxClasses.Domain { }
+namespace GeneXus.Programs.wwpbaseobjects { }
+namespace GeneXus.Web.GxModel { }
+namespace GeneXus.Controllers { }
+namespace GeneXus.Validation { }
+namespace GeneXus.Grids { }
 namespace GeneXus.PDF { }
 namespace GeneXus.Windows.Wrapper { }
 namespace GeneXus.Webx.Application { }
 namespace GeneXus.WrapperWebInterface { }
 namespace GeneXus.XMLSerialize.Exceptions { }
 namespace GeneXus.Web.UI { }
+namespace GeneXus.WebComponents { }
+namespace GeneXus.EMail { }
+namespace GeneXus.Database { }
