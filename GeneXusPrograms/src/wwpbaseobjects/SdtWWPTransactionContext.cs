@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.wwpbaseobjects
 {
    /// <summary>
-   /// The context that a list hands to the transaction it opens (the transaction holds it; nothing of it is read).
+   /// The context that a list hands to the transaction it opens (saldo reads its transaction name and attributes).
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "WWPTransactionContext")]
@@ -42,7 +42,43 @@ namespace GeneXus.Programs.wwpbaseobjects
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("TransactionName", gxTpr_Transactionname, false);
+         if ( gxTv_SdtWWPTransactionContext_Attributes != null )
+         {
+            AddObjectProperty("Attributes", gxTv_SdtWWPTransactionContext_Attributes, false);
+         }
          return  ;
+      }
+
+      [SoapElement(ElementName = "TransactionName")]
+      [XmlElement(ElementName = "TransactionName")]
+      public string gxTpr_Transactionname
+      {
+         get {
+            return gxTv_SdtWWPTransactionContext_Transactionname ;
+         }
+         set {
+            gxTv_SdtWWPTransactionContext_Transactionname = value;
+            SetDirty("Transactionname");
+         }
+      }
+
+      [SoapElement(ElementName = "Attributes")]
+      [XmlArray(ElementName = "Attributes")]
+      [XmlArrayItem(ElementName = "Attribute", IsNullable=false )]
+      public GXBaseCollection<SdtWWPTransactionContext_Attribute> gxTpr_Attributes
+      {
+         get {
+            if ( gxTv_SdtWWPTransactionContext_Attributes == null )
+            {
+               gxTv_SdtWWPTransactionContext_Attributes = new GXBaseCollection<SdtWWPTransactionContext_Attribute>(context, "Attribute", "GeneXusPrograms");
+            }
+            return gxTv_SdtWWPTransactionContext_Attributes ;
+         }
+         set {
+            gxTv_SdtWWPTransactionContext_Attributes = value;
+            SetDirty("Attributes");
+         }
       }
 
       public override bool ShouldSerializeSdtJson( )
@@ -52,9 +88,12 @@ namespace GeneXus.Programs.wwpbaseobjects
 
       public void initialize( )
       {
+         gxTv_SdtWWPTransactionContext_Transactionname = "";
          return  ;
       }
 
+      protected string gxTv_SdtWWPTransactionContext_Transactionname ;
+      protected GXBaseCollection<SdtWWPTransactionContext_Attribute> gxTv_SdtWWPTransactionContext_Attributes=null ;
       private static Hashtable mapper;
    }
 }

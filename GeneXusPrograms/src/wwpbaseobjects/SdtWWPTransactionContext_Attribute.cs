@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.wwpbaseobjects
 {
    /// <summary>
-   /// One attribute of a transaction context (the transaction holds it; nothing of it is read).
+   /// One attribute of a transaction context (its name and value).
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "WWPTransactionContext_Attribute")]
@@ -42,7 +42,35 @@ namespace GeneXus.Programs.wwpbaseobjects
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("AttributeName", gxTpr_Attributename, false);
+         AddObjectProperty("AttributeValue", gxTpr_Attributevalue, false);
          return  ;
+      }
+
+      [SoapElement(ElementName = "AttributeName")]
+      [XmlElement(ElementName = "AttributeName")]
+      public string gxTpr_Attributename
+      {
+         get {
+            return gxTv_SdtWWPTransactionContext_Attribute_Attributename ;
+         }
+         set {
+            gxTv_SdtWWPTransactionContext_Attribute_Attributename = value;
+            SetDirty("Attributename");
+         }
+      }
+
+      [SoapElement(ElementName = "AttributeValue")]
+      [XmlElement(ElementName = "AttributeValue")]
+      public string gxTpr_Attributevalue
+      {
+         get {
+            return gxTv_SdtWWPTransactionContext_Attribute_Attributevalue ;
+         }
+         set {
+            gxTv_SdtWWPTransactionContext_Attribute_Attributevalue = value;
+            SetDirty("Attributevalue");
+         }
       }
 
       public override bool ShouldSerializeSdtJson( )
@@ -52,9 +80,13 @@ namespace GeneXus.Programs.wwpbaseobjects
 
       public void initialize( )
       {
+         gxTv_SdtWWPTransactionContext_Attribute_Attributename = "";
+         gxTv_SdtWWPTransactionContext_Attribute_Attributevalue = "";
          return  ;
       }
 
+      protected string gxTv_SdtWWPTransactionContext_Attribute_Attributename ;
+      protected string gxTv_SdtWWPTransactionContext_Attribute_Attributevalue ;
       private static Hashtable mapper;
    }
 }
