@@ -68,6 +68,8 @@ namespace GeneXus.Programs
          AddObjectProperty("ParticipanteSexo", gxTpr_Participantesexo, false);
          AddObjectProperty("ParticipanteSimplesNacional", gxTpr_Participantesimplesnacional, false);
          AddObjectProperty("ParticipanteSuframa", gxTpr_Participantesuframa, false);
+         AddObjectProperty("ParticipanteNome", gxTpr_Participantenome, false);
+         AddObjectProperty("ParticipanteChave", gxTpr_Participantechave, false);
          return  ;
       }
 
@@ -372,6 +374,32 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName = "ParticipanteNome")]
+      [XmlElement(ElementName = "ParticipanteNome")]
+      public string gxTpr_Participantenome
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantenome ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantenome = value;
+            SetDirty("Participantenome");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteChave")]
+      [XmlElement(ElementName = "ParticipanteChave")]
+      public string gxTpr_Participantechave
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantechave ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantechave = value;
+            SetDirty("Participantechave");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -379,6 +407,8 @@ namespace GeneXus.Programs
 
       public void initialize( )
       {
+         gxTv_SdtSDTParticipante_Participantechave = "";
+         gxTv_SdtSDTParticipante_Participantenome = "";
          gxTv_SdtSDTParticipante_Participantebusca = "";
          gxTv_SdtSDTParticipante_Participantecelular = "";
          gxTv_SdtSDTParticipante_Participantecelularddd = "";
@@ -432,6 +462,8 @@ namespace GeneXus.Programs
       protected short gxTv_SdtSDTParticipante_Participantesexo ;
       protected bool gxTv_SdtSDTParticipante_Participantesimplesnacional ;
       protected int gxTv_SdtSDTParticipante_Participantesuframa ;
+      protected string gxTv_SdtSDTParticipante_Participantenome ;
+      protected string gxTv_SdtSDTParticipante_Participantechave ;
       private static Hashtable mapper;
    }
 }

@@ -209,7 +209,7 @@ namespace GeneXus.Programs.frentecaixa
 		}
 
 		public void getResults( int cursor ,
-                                GeneXus.Data.NTier.IFieldGetter rslt ,
+                                GeneXus.Data.IFieldGetter rslt ,
                                 Object[] buf )
 		{
 			switch ( cursor )

@@ -43,6 +43,7 @@ namespace GeneXus.Programs.frentecaixa
       public override void ToJSON( bool includeState)
       {
          AddObjectProperty("ProdutoTipoProduto", gxTpr_Produtotipoproduto, false);
+         AddObjectProperty("ProdutoChave", gxTpr_Produtochave, false);
          return  ;
       }
 
@@ -59,6 +60,19 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "ProdutoChave")]
+      [XmlElement(ElementName = "ProdutoChave")]
+      public string gxTpr_Produtochave
+      {
+         get {
+            return gxTv_SdtSDTProduto_Produtochave ;
+         }
+         set {
+            gxTv_SdtSDTProduto_Produtochave = value;
+            SetDirty("Produtochave");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -66,11 +80,13 @@ namespace GeneXus.Programs.frentecaixa
 
       public void initialize( )
       {
+         gxTv_SdtSDTProduto_Produtochave = "";
          gxTv_SdtSDTProduto_Produtotipoproduto = "";
          return  ;
       }
 
       protected string gxTv_SdtSDTProduto_Produtotipoproduto ;
+      protected string gxTv_SdtSDTProduto_Produtochave ;
       private static Hashtable mapper;
    }
 }

@@ -2,7 +2,8 @@
 // A select reads all its rows at once, so that cursors can nest on one connection; status 0 means
 // a row is in the buffers, 101 that no row is left, 1 a duplicate key, 103 a row locked by another.
 // Updates run inside the context's transaction, each behind a savepoint so that a refused one
-// leaves the transaction usable.
+// leaves the transaction usable. A cursor given constraint values by dynParam runs the statement
+// that the helper's getDynamicStatement builds from them.
 using System;
 using System.Collections.Generic;
 using GeneXus.Application;
@@ -18,6 +19,7 @@ namespace GeneXus.Data.NTier
       readonly ICursor[] cursors;
       readonly List<Object[]>[] rows;
       readonly int[] position;
+      readonly Object[][] dynConstraints;
 
       public DataStoreProvider( IGxContext context, IDataStoreHelper helper, Object[][] buffers )
       {
@@ -29,6 +31,7 @@ namespace GeneXus.Data.NTier
             hb.cursors = cursors;
          rows = new List<Object[]>[cursors.Length];
          position = new int[cursors.Length];
+         dynConstraints = new Object[cursors.Length][];
          SmartCacheProvider = new SmartCacheProvider();
       }
 
@@ -37,6 +40,12 @@ namespace GeneXus.Data.NTier
       public IGxDataStore getDataStore( )
       {
          return context.GetDataStore("Default");
+      }
+
+      public void dynParam( int cursor, Object[] dynConstraints )
+      {
+         // The generated code hands the constraint values first, then their kinds.
+         this.dynConstraints[cursor] = (Object[])dynConstraints[0];
       }
 
       public void execute( int cursor )
@@ -49,6 +58,8 @@ namespace GeneXus.Data.NTier
          ICursor c = cursors[cursor];
          IGxDataStore ds = getDataStore();
          string sql = c.Definition.Stmt;
+         if ( dynConstraints[cursor] != null )
+            sql = (string)helper.getDynamicStatement(cursor, context, dynConstraints[cursor])[0];
          bool locks = sql.IndexOf(" FOR UPDATE", StringComparison.OrdinalIgnoreCase) >= 0;
          bool reads = (c as Cursor)?.ReadsRows ?? true;
          if ( !reads || locks )

@@ -6,6 +6,7 @@ namespace GeneXus.Data.NTier
    {
       void execute( int cursor );
       void execute( int cursor, Object[] parms );
+      void dynParam( int cursor, Object[] dynConstraints );
       void readNext( int cursor );
       int getStatus( int cursor );
       void close( int cursor );

@@ -56,6 +56,8 @@ namespace GeneXus.Utils
          return s.IndexOf(sub, start - 1, StringComparison.Ordinal) + 1;
       }
 
+      public static string Concat( string s1, string s2, string separator ) => RTrim(s1) + (separator ?? "") + (s2 ?? "");
+
       public static string StringReplace( string s, string from, string to )
       {
          return string.IsNullOrEmpty(from) ? s ?? "" : (s ?? "").Replace(from, to ?? "");

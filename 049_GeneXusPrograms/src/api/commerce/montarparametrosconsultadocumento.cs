@@ -4,6 +4,7 @@ namespace GeneXus.Programs.api.commerce {
    using GeneXus.Utils;
    using GeneXus.Resources;
    using GeneXus.Procedure;
+   using GeneXus.Data.NTier;
    using System.Xml.Serialization;
    /// <summary>
    /// Builds the filter list for a document lookup from the request. Only fields that carry a value
@@ -123,7 +124,7 @@ namespace GeneXus.Programs.api.commerce {
             AV24GXV1 = 1;
             while ( AV24GXV1 <= AV13ParticipantesChaves.Count )
             {
-               AV15ParticipanteChave = ((GeneXus.Programs.frentecaixa.SdtSDTParticipante)AV13ParticipantesChaves.Item(AV24GXV1));
+               AV15ParticipanteChave = ((GeneXus.Programs.SdtSDTParticipante)AV13ParticipantesChaves.Item(AV24GXV1));
                // If the pattern does not match, Replace returns the key unchanged, so unmatched
                // keys are still appended as they are.
                AV18Complemento = GxRegex.Replace(AV15ParticipanteChave.gxTpr_Participantechave,AV21Chave.gxTpr_Chavepattern,AV21Chave.gxTpr_Chaveformato);
@@ -181,9 +182,9 @@ namespace GeneXus.Programs.api.commerce {
          AV9Parametros = new GXBaseCollection<GeneXus.Programs.frentecaixa.SdtSDTParametro>( context, "SDTParametro", "MivinoPoS");
          AV10StrDataInicio = "";
          AV11StrDataFinal = "";
-         AV13ParticipantesChaves = new GXBaseCollection<GeneXus.Programs.frentecaixa.SdtSDTParticipante>( context, "SDTParticipante", "MivinoPoS");
+         AV13ParticipantesChaves = new GXBaseCollection<GeneXus.Programs.SdtSDTParticipante>( context, "SDTParticipante", "MivinoPoS");
          AV21Chave = new GeneXus.Programs.frentecaixa.SdtSDTChave(context);
-         AV15ParticipanteChave = new GeneXus.Programs.frentecaixa.SdtSDTParticipante(context);
+         AV15ParticipanteChave = new GeneXus.Programs.SdtSDTParticipante(context);
          AV18Complemento = "";
          AV16SetParticipantesChaves = "";
          AV12ProdutosChaves = new GXBaseCollection<GeneXus.Programs.frentecaixa.SdtSDTProduto>( context, "SDTProduto", "MivinoPoS");
@@ -202,10 +203,10 @@ namespace GeneXus.Programs.api.commerce {
       private GXBaseCollection<GeneXus.Programs.frentecaixa.SdtSDTParametro> aP1_Parametros ;
       private GXBaseCollection<GeneXus.Programs.frentecaixa.SdtSDTParametro> AV9Parametros ;
       private GXBaseCollection<GeneXus.Programs.frentecaixa.SdtSDTProduto> AV12ProdutosChaves ;
-      private GXBaseCollection<GeneXus.Programs.frentecaixa.SdtSDTParticipante> AV13ParticipantesChaves ;
+      private GXBaseCollection<GeneXus.Programs.SdtSDTParticipante> AV13ParticipantesChaves ;
       private SdtSDTParametrosConsultaDocumento AV8SDTParametrosConsultaDocumento ;
       private GeneXus.Programs.frentecaixa.SdtSDTProduto AV14ProdutoChave ;
-      private GeneXus.Programs.frentecaixa.SdtSDTParticipante AV15ParticipanteChave ;
+      private GeneXus.Programs.SdtSDTParticipante AV15ParticipanteChave ;
       private GeneXus.Programs.frentecaixa.SdtSDTChave AV21Chave ;
    }
 
