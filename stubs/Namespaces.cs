@@ -245,6 +245,17 @@ namespace GeneXus.Webx.Application { }
 namespace GeneXus.WrapperWebInterface { }
 namespace GeneXus.XMLSerialize.Exceptions { }
 namespace GeneXus.Web.UI { }
+namespace Jayrock.JsonRpc { }
+namespace Jayrock.JsonRpc.Web { }
+namespace GeneXus.Artech.Numbering { }
 namespace GeneXus.WebComponents { }
 namespace GeneXus.EMail { }
 namespace GeneXus.Database { }
+namespace GeneXus.Model { }
+namespace GeneXus.Theme { }
+namespace GeneXus.Description { }
+namespace GeneXus.Grid { }
+namespace GeneXus.Data.NTier.Logging { }
+namespace GeneXus.Random { }
+namespace GeneXus.Sockets { }
+namespace GeneXus.Serialization { }
