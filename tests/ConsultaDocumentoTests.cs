@@ -24,14 +24,19 @@ public class ConsultaDocumentoTests
       }
    }
 
-   static void Seed( )
+   static void Limpar( )
    {
       Scalar("DELETE FROM Chave WHERE ChaveId IN (4901, 4902)");
+      Scalar("DELETE FROM Participante WHERE ParticipanteId IN (4901, 4902, 4903)");
+      Scalar("DELETE FROM Produto WHERE ProdutoId IN (4901, 4902)");
+   }
+
+   static void Seed( )
+   {
+      Limpar();
       Scalar("INSERT INTO Chave (ChaveId, ChaveOperacao, ChaveTabela, ChavePattern, ChaveFormato) VALUES (4901, 34, 'Participante', '^(.*)$', 'CHR37$1CHR37;')");
       Scalar("INSERT INTO Chave (ChaveId, ChaveOperacao, ChaveTabela, ChavePattern, ChaveFormato) VALUES (4902, 41, 'Produto', '^P(.*)$', '$1;')");
-      Scalar("DELETE FROM Participante WHERE ParticipanteId IN (4901, 4902, 4903)");
       Scalar("INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteBusca, ParticipanteDuplicidade) VALUES (4901, 'C4901', 'CLIENTE 4901 A', 'CLIENTE 4901 A', false), (4902, 'C4902', 'CLIENTE 4901 B', 'CLIENTE 4901 B', NULL), (4903, 'C4903', 'CLIENTE 4901 C', 'CLIENTE 4901 C', true)");
-      Scalar("DELETE FROM Produto WHERE ProdutoId IN (4901, 4902)");
       Scalar("INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoNome, ProdutoBusca) VALUES (4901, 'P4901', 'VINHO 4901', 'VINHO 4901'), (4902, 'P4902', 'QUEIJO 4901', 'QUEIJO 4901')");
    }
 
@@ -57,6 +62,7 @@ public class ConsultaDocumentoTests
       // the pattern of setting 41 and the customer's by setting 34, whose "CHR37" stands for "%".
       Assert.Equal(new[] { "str_Filial=1", "str_Numero=1234", "dateHour_Inicio=05/03/2024-14:30",
                            "set_Clientes=%C4901%;%C4902%;", "set_Produtos=4901;", "str_Extra=D" }, Montar(requisicao));
+      Limpar();
    }
 
    [Fact]
