@@ -21,6 +21,11 @@ CREATE TABLE Participante (
    ParticipanteTipoPessoa     smallint,
    ParticipanteSuframa        integer,
    ParticipanteEstrangeiro    boolean,
+   ParticipanteLista          varchar(80),
+   ParticipanteCelular        varchar(10),
+   ParticipanteDocumento2     varchar(15),
+   ParticipanteAtivo          boolean,
+   ParticipanteVinculadoParticipanteId bigint,
    PRIMARY KEY (ParticipanteId)
 );
 
@@ -397,6 +402,9 @@ CREATE TABLE Cidade (
    CidadeId                  bigint,
    CidadeUnidadeFederativaId bigint,
    CidadeCodigoIBGE          bigint,
+   CidadeChave               varchar(20),
+   CidadeNome                varchar(60),
+   CidadeAtiva               boolean,
    PRIMARY KEY (CidadeId)
 );
 
@@ -419,6 +427,10 @@ CREATE TABLE Documento (
    DocumentoTransacaoId                      bigint,
    DocumentoEnderecoFaturaParticipanteId     bigint,
    DocumentoEnderecoFaturaId                 smallint,
+   DocumentoEnderecoCobrancaParticipanteId   bigint,
+   DocumentoEnderecoCobrancaId               smallint,
+   DocumentoEnderecoEntregaParticipanteId    bigint,
+   DocumentoEnderecoEntregaId                smallint,
    DocumentoTributado                        boolean,
    DocumentoFinanceiro                       boolean,
    DocumentoLancaComoVenda                   boolean,
@@ -532,26 +544,38 @@ CREATE TABLE ECF (
    PRIMARY KEY (ECFId)
 );
 
--- Endereco: read by the SQL of cancelamento_bc, dplandatecdereco, dpobterdocumento, dpobterfilial.
+-- Endereco: the addresses of a participant, written by endereco_bc and the form endereco; read by
+-- the SQL of cancelamento_bc, dplandatecdereco, dpobterdocumento, dpobterfilial.
 CREATE TABLE Endereco (
-   ParticipanteId         bigint,
-   EnderecoId             smallint,
-   EnderecoNomeRecebedor  varchar(64),
-   EnderecoDocumento      varchar(14),
-   EnderecoDocumento2     varchar(15),
-   EnderecoEndereco       varchar(100),
-   EnderecoNumero         varchar(10),
-   EnderecoComplemento    varchar(60),
-   EnderecoBairro         varchar(60),
-   EnderecoCidadeId       bigint,
-   EnderecoCEP            varchar(8),
-   EnderecoDDD            varchar(3),
-   EnderecoTelefone       varchar(10),
-   EnderecoTipoEnderecoId bigint,
-   EnderecoLogradouro     varchar(20),
-   EnderecoCodigoIBGE     bigint,
-   EnderecoChave          varchar(20),
-   EnderecoLocalInclusao  varchar(20),
+   ParticipanteId             bigint,
+   EnderecoId                 smallint,
+   EnderecoInclusaoDataHora   timestamp,
+   EnderecoAlteracaoDataHora  timestamp,
+   EnderecoNomeRecebedor      varchar(64),
+   EnderecoDocumento          varchar(14),
+   EnderecoDocumento2         varchar(15),
+   EnderecoEstrangeiro        boolean,
+   EnderecoTipoLogradouro     varchar(20),
+   EnderecoEndereco           varchar(100),
+   EnderecoNumero             varchar(10),
+   EnderecoComplemento        varchar(60),
+   EnderecoBairro             varchar(60),
+   EnderecoCidadeId           bigint,
+   EnderecoCEP                varchar(8),
+   EnderecoDDD                varchar(3),
+   EnderecoTelefone           varchar(10),
+   EnderecoTipoEnderecoId     bigint,
+   EnderecoLogradouro         varchar(20),
+   EnderecoCodigoIBGE         bigint,
+   EnderecoChave              varchar(20),
+   EnderecoCobranca           boolean,
+   EnderecoCorrespondencia    boolean,
+   EnderecoNotaFiscal         boolean,
+   EnderecoInscricaoMunicipal varchar(20),
+   EnderecoInclusaoLocal      varchar(20),
+   EnderecoInclusaoId         smallint,
+   EnderecoAtivo              boolean,
+   EnderecoAssinatura         varchar(50),
    PRIMARY KEY (ParticipanteId, EnderecoId)
 );
 
@@ -729,6 +753,9 @@ CREATE TABLE PalavraImpropria (
 CREATE TABLE Pais (
    PaisId      bigint,
    PaisApelido varchar(40),
+   PaisChave   varchar(20),
+   PaisAtivo   boolean,
+   PaisCodigoIBGE bigint,
    PRIMARY KEY (PaisId)
 );
 
@@ -778,6 +805,7 @@ CREATE TABLE UnidadeFederativa (
    UnidadeFederativaICMSNormalSeInterno           boolean,
    UnidadeFederativaPercentualFundoCombatePobreza numeric(14,4),
    UnidadeFederativaICMSMajorarBaseDestinoDIFAL   boolean,
+   UnidadeFederativaAtiva                         boolean,
    PRIMARY KEY (UnidadeFederativaId)
 );
 
@@ -1075,6 +1103,8 @@ CREATE TABLE EAN (
 CREATE TABLE Configuracao (
    ConfiguracaoId             bigint,
    ConfiguracaoProdutoFreteId bigint,
+   ConfiguracaoExigeTelefone  varchar(1),
+   ConfiguracaoPermiteRevendaSemIE boolean,
    PRIMARY KEY (ConfiguracaoId)
 );
 
@@ -1262,6 +1292,24 @@ CREATE TABLE DocumentoItemCampanha (
    CupomDescontoId         bigint,
    CampanhaPromocaoId      bigint,
    PRIMARY KEY (DocumentoItemCampanhaId)
+);
+
+-- TipoEndereco: the address types (EnderecoTipoEnderecoId), read by endereco_bc and endereco.
+CREATE TABLE TipoEndereco (
+   TipoEnderecoId                bigint,
+   TipoEnderecoChave             varchar(20),
+   TipoEnderecoNome              varchar(40),
+   TipoEnderecoAtivo             boolean,
+   TipoEnderecoAceitaDuplicidade boolean,
+   PRIMARY KEY (TipoEnderecoId)
+);
+
+-- Contrato: a contract refers to an address of its participant; endereco_bc refuses to delete it.
+CREATE TABLE Contrato (
+   ContratoId             bigint,
+   ContratoParticipanteId bigint,
+   ContratoEnderecoId     smallint,
+   PRIMARY KEY (ContratoId)
 );
 
 -- Seed rows that the start needs. caixa.aspx (and caixa_bc) read the cash register together with

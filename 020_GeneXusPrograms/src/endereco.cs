@@ -23,7 +23,7 @@ using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.HttpSpecific;
 namespace GeneXus.Programs {
-   public class endereco : GXDataArea, IRequiresSessionState
+   public partial class endereco : GXDataArea, IRequiresSessionState
    {
       /// <summary>
       /// Prepares the form state for one request. One branch rebuilds the record from the submitted
@@ -37,9 +37,10 @@ namespace GeneXus.Programs {
          // the 403 path below leaves it set too.
          context.wbGlbDoneStart = 1;
          assign_properties_default( ) ;
-         // The branch is chosen by this method comparison alone; each branch prepares the screen
-         // through standaloneNotModal in its own way.
-         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
+         // The branch is chosen by this method comparison alone: a post reads the form back, any
+         // other request opens it; each branch prepares the screen through standaloneNotModal in
+         // its own way.
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
             // The Z-prefixed fields hold the values the record had when the page was rendered,
             // taken from hidden fields. They are compared with the A-prefixed key fields before

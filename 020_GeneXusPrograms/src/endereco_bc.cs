@@ -351,7 +351,7 @@ namespace GeneXus.Programs {
 		string Z1554EnderecoCidadePaisApelido ;
 		string A1554EnderecoCidadePaisApelido ;
 		SdtEndereco bcEndereco ;
-		GeneXus.Data.IGxDataStore dsDefault ;
+		GeneXus.Data.NTier.IGxDataStore dsDefault ;
 		GeneXus.Data.NTier.IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Each array holds one column read by a data-store statement; arrays sharing a BC001E
