@@ -95,14 +95,16 @@ public class EnderecoTests
       context.CloseConnections();
    }
 
-   // The checks of an address: a phone (DDD and number) when the setting requires it ("T"), an id
-   // above 1, and no change to the addresses of the company's own branches (participant type 5).
+   // The checks of an address: a phone (DDD and number) when the setting requires it ("T"), no
+   // delete while a branch refers to it, an id above 1, and no change to the addresses of the
+   // company's own branches (participant type 5).
    [Fact]
    public void SdtEndereco_WithoutRequiredPhoneOrOfABranch_IsRefused( )
    {
       Seed();
       Scalar($"DELETE FROM Endereco WHERE ParticipanteId IN ({Participante}, {Loja})");
       Scalar($"DELETE FROM Configuracao WHERE ConfiguracaoId = {Configuracao}");
+      Scalar($"DELETE FROM Filial WHERE FilialId = {Participante}");
       Scalar($"INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoExigeTelefone) VALUES ({Configuracao}, 'T')");
       Scalar($"INSERT INTO Endereco (ParticipanteId, EnderecoId, EnderecoChave, EnderecoTipoEnderecoId, EnderecoLogradouro, EnderecoEndereco, EnderecoNumero, EnderecoComplemento, EnderecoBairro, EnderecoCidadeId, EnderecoCEP, EnderecoDDD, EnderecoTelefone, EnderecoAtivo) VALUES ({Loja}, 2, 'L2002', {Tipo}, 'Avenida', 'Paulista', '1000', '', 'Bela Vista', {Cidade}, '01310100', '11', '30303030', true)");
       try
@@ -120,6 +122,14 @@ public class EnderecoTests
          comTelefone.Save();
          Assert.True(comTelefone.Success(), string.Join("; ", Messages(comTelefone)));
          context.CommitDataStores();
+
+         // An address that a branch refers to is not deleted.
+         Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialEnderecoParticipanteId, FilialEnderecoId) VALUES ({Participante}, 'F2001', {Participante}, 3)");
+         comTelefone.Delete();
+         Assert.True(comTelefone.Fail());
+         Assert.Contains("Não é possível eliminar: existe 'Filial' relacionado", Messages(comTelefone));
+         context.RollbackDataStores();
+         Assert.Equal(1L, Scalar($"SELECT COUNT(*) FROM Endereco WHERE ParticipanteId = {Participante} AND EnderecoId = 3"));
 
          SdtEndereco idUm = NewEndereco(context, Participante, 1);
          idUm.gxTpr_Enderecoddd = "11";
@@ -140,6 +150,7 @@ public class EnderecoTests
       finally
       {
          Scalar($"DELETE FROM Configuracao WHERE ConfiguracaoId = {Configuracao}");
+         Scalar($"DELETE FROM Filial WHERE FilialId = {Participante}");
       }
    }
 

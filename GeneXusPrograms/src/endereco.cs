@@ -917,7 +917,7 @@ GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "PARTICIPANTE
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoChave_Internalname, "Endereço Chave", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoChave_Internalname, A829EnderecoChave, StringUtil.RTrim( context.localUtil.Format( A829EnderecoChave, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoChave_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoChave_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoChave_Internalname, A829EnderecoChave, StringUtil.RTrim( context.localUtil.Format( A829EnderecoChave, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoChave_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoChave_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
@@ -1038,12 +1038,12 @@ GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "PARTICIPANTE
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoDocumento_Internalname, "Endereço Documento", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoDocumento_Internalname, A2296EnderecoDocumento, StringUtil.RTrim( context.localUtil.Format( A2296EnderecoDocumento, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoDocumento_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoDocumento_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoDocumento_Internalname, A2296EnderecoDocumento, StringUtil.RTrim( context.localUtil.Format( A2296EnderecoDocumento, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoDocumento_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoDocumento_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoDocumento2_Internalname, "Endereço Documento2", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoDocumento2_Internalname, A2300EnderecoDocumento2, StringUtil.RTrim( context.localUtil.Format( A2300EnderecoDocumento2, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoDocumento2_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoDocumento2_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoDocumento2_Internalname, A2300EnderecoDocumento2, StringUtil.RTrim( context.localUtil.Format( A2300EnderecoDocumento2, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoDocumento2_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoDocumento2_Enabled, 0, "text", "", 15, "chr", 1, "row", 15, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
@@ -1053,12 +1053,12 @@ GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "PARTICIPANTE
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoTipoLogradouro_Internalname, "Endereço Tipo Logradouro", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoTipoLogradouro_Internalname, A2313EnderecoTipoLogradouro, StringUtil.RTrim( context.localUtil.Format( A2313EnderecoTipoLogradouro, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoTipoLogradouro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoTipoLogradouro_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoTipoLogradouro_Internalname, A2313EnderecoTipoLogradouro, StringUtil.RTrim( context.localUtil.Format( A2313EnderecoTipoLogradouro, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoTipoLogradouro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoTipoLogradouro_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoEndereco_Internalname, "Endereço Endereço", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoEndereco_Internalname, A2314EnderecoEndereco, StringUtil.RTrim( context.localUtil.Format( A2314EnderecoEndereco, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoEndereco_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoEndereco_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoEndereco_Internalname, A2314EnderecoEndereco, StringUtil.RTrim( context.localUtil.Format( A2314EnderecoEndereco, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoEndereco_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoEndereco_Enabled, 0, "text", "", 100, "chr", 1, "row", 100, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
@@ -1068,12 +1068,12 @@ GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "PARTICIPANTE
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoComplemento_Internalname, "Endereço Complemento", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoComplemento_Internalname, A2316EnderecoComplemento, StringUtil.RTrim( context.localUtil.Format( A2316EnderecoComplemento, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoComplemento_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoComplemento_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoComplemento_Internalname, A2316EnderecoComplemento, StringUtil.RTrim( context.localUtil.Format( A2316EnderecoComplemento, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoComplemento_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoComplemento_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoBairro_Internalname, "Endereço Bairro", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoBairro_Internalname, A2317EnderecoBairro, StringUtil.RTrim( context.localUtil.Format( A2317EnderecoBairro, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoBairro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoBairro_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoBairro_Internalname, A2317EnderecoBairro, StringUtil.RTrim( context.localUtil.Format( A2317EnderecoBairro, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoBairro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoBairro_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
@@ -1168,22 +1168,22 @@ GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "PARTICIPANTE
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoCEP_Internalname, "Endereço C E P", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoCEP_Internalname, A2327EnderecoCEP, StringUtil.RTrim( context.localUtil.Format( A2327EnderecoCEP, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoCEP_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoCEP_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoCEP_Internalname, A2327EnderecoCEP, StringUtil.RTrim( context.localUtil.Format( A2327EnderecoCEP, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoCEP_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoCEP_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoLogradouro_Internalname, "Endereço Logradouro", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoLogradouro_Internalname, A2328EnderecoLogradouro, StringUtil.RTrim( context.localUtil.Format( A2328EnderecoLogradouro, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoLogradouro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoLogradouro_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoLogradouro_Internalname, A2328EnderecoLogradouro, StringUtil.RTrim( context.localUtil.Format( A2328EnderecoLogradouro, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoLogradouro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoLogradouro_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoDDD_Internalname, "Endereço D D D", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoDDD_Internalname, A2329EnderecoDDD, StringUtil.RTrim( context.localUtil.Format( A2329EnderecoDDD, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoDDD_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoDDD_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoDDD_Internalname, A2329EnderecoDDD, StringUtil.RTrim( context.localUtil.Format( A2329EnderecoDDD, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoDDD_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoDDD_Enabled, 0, "text", "", 3, "chr", 1, "row", 3, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoTelefone_Internalname, "Endereço Telefone", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoTelefone_Internalname, A2330EnderecoTelefone, StringUtil.RTrim( context.localUtil.Format( A2330EnderecoTelefone, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoTelefone_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoTelefone_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoTelefone_Internalname, A2330EnderecoTelefone, StringUtil.RTrim( context.localUtil.Format( A2330EnderecoTelefone, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoTelefone_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoTelefone_Enabled, 0, "text", "", 10, "chr", 1, "row", 10, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
@@ -1203,12 +1203,12 @@ GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "PARTICIPANTE
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoInscricaoMunicipal_Internalname, "Endereço Inscrição Municipal", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoInscricaoMunicipal_Internalname, A2334EnderecoInscricaoMunicipal, StringUtil.RTrim( context.localUtil.Format( A2334EnderecoInscricaoMunicipal, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoInscricaoMunicipal_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoInscricaoMunicipal_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoInscricaoMunicipal_Internalname, A2334EnderecoInscricaoMunicipal, StringUtil.RTrim( context.localUtil.Format( A2334EnderecoInscricaoMunicipal, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoInscricaoMunicipal_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoInscricaoMunicipal_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoInclusaoLocal_Internalname, "Endereço Inclusão Local", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoInclusaoLocal_Internalname, A831EnderecoInclusaoLocal, StringUtil.RTrim( context.localUtil.Format( A831EnderecoInclusaoLocal, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoInclusaoLocal_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoInclusaoLocal_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoInclusaoLocal_Internalname, A831EnderecoInclusaoLocal, StringUtil.RTrim( context.localUtil.Format( A831EnderecoInclusaoLocal, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoInclusaoLocal_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoInclusaoLocal_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
@@ -1218,7 +1218,7 @@ GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "PARTICIPANTE
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoNomeRecebedor_Internalname, "Endereço Nome Recebedor", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoNomeRecebedor_Internalname, A2336EnderecoNomeRecebedor, StringUtil.RTrim( context.localUtil.Format( A2336EnderecoNomeRecebedor, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoNomeRecebedor_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoNomeRecebedor_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoNomeRecebedor_Internalname, A2336EnderecoNomeRecebedor, StringUtil.RTrim( context.localUtil.Format( A2336EnderecoNomeRecebedor, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoNomeRecebedor_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoNomeRecebedor_Enabled, 0, "text", "", 64, "chr", 1, "row", 64, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
@@ -1243,7 +1243,7 @@ GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "PARTICIPANTE
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
 			GxWebStd.gx_label_element( context, edtEnderecoAssinatura_Internalname, "Endereço Assinatura", "col-sm-3 AttributeLabel", 1, true, "");
-			GxWebStd.gx_single_line_edit( context, edtEnderecoAssinatura_Internalname, A2341EnderecoAssinatura, StringUtil.RTrim( context.localUtil.Format( A2341EnderecoAssinatura, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoAssinatura_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoAssinatura_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
+			GxWebStd.gx_single_line_edit( context, edtEnderecoAssinatura_Internalname, A2341EnderecoAssinatura, StringUtil.RTrim( context.localUtil.Format( A2341EnderecoAssinatura, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEnderecoAssinatura_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEnderecoAssinatura_Enabled, 0, "text", "", 50, "chr", 1, "row", 50, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_Endereco.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Actions Group */
 			ClassString = "BtnEnter";
