@@ -24,6 +24,7 @@ namespace GeneXus.Utils
       public static bool Contains( string s, string part ) => (s ?? "").Contains(part ?? "");
       public static int Asc( string s ) => string.IsNullOrEmpty(s) ? 0 : s[0];
       public static string IntToStr( long value ) => value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+      public static string Chr( int code ) => ((char)code).ToString();
       public static string BoolToStr( bool b ) => b ? "true" : "false";
       public static bool StrToBool( string s ) => string.Equals(Trim(s), "true", StringComparison.OrdinalIgnoreCase) || Trim(s) == "1";
 
@@ -84,6 +85,7 @@ namespace GeneXus.Utils
 
       public static string LTrimStr( decimal value, int len, int dec ) => LTrim(Str(value, len, dec));
       public static string LTrimStr( double value, int len, int dec ) => LTrimStr((decimal)value, len, dec);
+      public static string LTrimStr( long value, int len, int dec ) => LTrimStr((decimal)value, len, dec);
 
       public static string NToC( decimal value, int len, int dec, string decSep, string thousandSep )
       {
