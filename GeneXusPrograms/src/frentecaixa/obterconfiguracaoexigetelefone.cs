@@ -6,16 +6,12 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs.frentecaixa {
    /// <summary>
-   /// Reads the store setting for whether a phone (DDD and number) is required at registration.
-   /// The value is passed through as a string, unchanged from the configuration; the callers
-   /// (endereco, participante) require the phone when it is "T".
+   /// Reads the store setting for whether a telephone (area code and number) is required at registration, as
+   /// the other obterconfiguracaoexige* procedures do: the value is passed through as a string,
+   /// unchanged from the configuration.
    /// </summary>
    public class obterconfiguracaoexigetelefone : GXProcedure
    {
-      /// <summary>
-      /// Standalone use: this constructor builds its own context and data stores. As a result,
-      /// cleanup closes those connections when the run ends.
-      /// </summary>
       public obterconfiguracaoexigetelefone( )
       {
          context = new GxContext( );
@@ -24,10 +20,6 @@ namespace GeneXus.Programs.frentecaixa {
          context.SetDefaultTheme("BackOfficeDS", true);
       }
 
-      /// <summary>
-      /// Nested use: this constructor borrows the caller's context. IsMain stays false, so cleanup
-      /// leaves the caller's connections open.
-      /// </summary>
       public obterconfiguracaoexigetelefone( IGxContext context )
       {
          this.context = context;
@@ -48,38 +40,8 @@ namespace GeneXus.Programs.frentecaixa {
          return AV8ExigeTelefone ;
       }
 
-      public void executeSubmit( out string aP0_ExigeTelefone )
-      {
-         obterconfiguracaoexigetelefone objobterconfiguracaoexigetelefone;
-         objobterconfiguracaoexigetelefone = new obterconfiguracaoexigetelefone();
-         objobterconfiguracaoexigetelefone.AV8ExigeTelefone = "" ;
-         objobterconfiguracaoexigetelefone.context.SetSubmitInitialConfig(context);
-         objobterconfiguracaoexigetelefone.initialize();
-         Submit( executePrivateCatch,objobterconfiguracaoexigetelefone);
-         aP0_ExigeTelefone=this.AV8ExigeTelefone;
-      }
-
-      /// <summary>
-      /// Errors are written to the event log and then rethrown. The caller still sees the failure;
-      /// logging does not swallow it.
-      /// </summary>
-      void executePrivateCatch( object stateInfo )
-      {
-         try
-         {
-            ((obterconfiguracaoexigetelefone)stateInfo).executePrivate();
-         }
-         catch ( Exception e )
-         {
-            GXUtil.SaveToEventLog("Design", e);
-            throw ;
-         }
-      }
-
       void executePrivate( )
       {
-         // The whole configuration is fetched on every call and only one field is kept. Nothing is
-         // cached between calls.
          GXt_SdtSDTConfiguracao1 = AV9SDTConfiguracao;
          new GeneXus.Programs.dpobterconfiguracao(context ).execute( out  GXt_SdtSDTConfiguracao1) ;
          AV9SDTConfiguracao = GXt_SdtSDTConfiguracao1;
@@ -87,10 +49,6 @@ namespace GeneXus.Programs.frentecaixa {
          cleanup();
       }
 
-      /// <summary>
-      /// Connections are closed only when this procedure owns the context. A borrowed context is
-      /// left open for the caller.
-      /// </summary>
       public override void cleanup( )
       {
          CloseOpenCursors();
@@ -110,8 +68,6 @@ namespace GeneXus.Programs.frentecaixa {
          AV8ExigeTelefone = "";
          AV9SDTConfiguracao = new GeneXus.Programs.SdtSDTConfiguracao(context);
          GXt_SdtSDTConfiguracao1 = new GeneXus.Programs.SdtSDTConfiguracao(context);
-         // Clears the context's error code before each run, so a code left by an earlier call does
-         // not show up as this run's error.
          context.Gx_err = 0;
       }
 
