@@ -1910,13 +1910,13 @@ CREATE TABLE Credito (
 );
 
 CREATE TABLE Contrato (
-   ContratoId             bigint,
-   TransacaoId            bigint,
-   ContratoDocumentoId    bigint,
-   DocumentoId            bigint,
-   DocumentoItemId        smallint,
+   ContratoId  bigint,
+   TransacaoId bigint,
+   ContratoDocumentoId bigint,
+   DocumentoId bigint,
+   DocumentoItemId smallint,
    ContratoParticipanteId bigint,
-   ContratoEnderecoId     smallint,
+   ContratoEnderecoId smallint,
    PRIMARY KEY (ContratoId)
 );
 
