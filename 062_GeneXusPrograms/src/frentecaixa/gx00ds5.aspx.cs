@@ -275,7 +275,7 @@ namespace GeneXus.Programs.frentecaixa {
          {
             Object[] prmP005U2;
             prmP005U2 = new Object[] {
-            new GeneXus.Data.ADO.ParDef("AV9CaixaId",GXType.Int64,18,0)
+            new GeneXus.Data.NTier.ParDef("AV9CaixaId",GXType.Int64,18,0)
             } ;
             // "scmdbuf" stands in for the SQL text, which getDynamicStatement supplies at run
             // time.

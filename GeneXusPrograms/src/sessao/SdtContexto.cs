@@ -53,6 +53,10 @@ namespace GeneXus.Programs.sessao
          {
             AddObjectProperty("Autorizacao", gxTv_SdtContexto_Autorizacao, false);
          }
+         if ( gxTv_SdtContexto_Vendapendente != null )
+         {
+            AddObjectProperty("VendaPendente", gxTv_SdtContexto_Vendapendente, false);
+         }
          return  ;
       }
 
@@ -116,6 +120,23 @@ namespace GeneXus.Programs.sessao
          }
       }
 
+      [SoapElement(ElementName = "VendaPendente")]
+      [XmlElement(ElementName = "VendaPendente")]
+      public GeneXus.Programs.sessao.SdtContexto_VendaPendente gxTpr_Vendapendente
+      {
+         get {
+            if ( gxTv_SdtContexto_Vendapendente == null )
+            {
+               gxTv_SdtContexto_Vendapendente = new GeneXus.Programs.sessao.SdtContexto_VendaPendente(context);
+            }
+            return gxTv_SdtContexto_Vendapendente ;
+         }
+         set {
+            gxTv_SdtContexto_Vendapendente = value;
+            SetDirty("Vendapendente");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -132,6 +153,7 @@ namespace GeneXus.Programs.sessao
       protected bool gxTv_SdtContexto_Carregado ;
       protected GeneXus.Programs.administrativo.SdtSDTUsuario gxTv_SdtContexto_Usuario=null ;
       protected GeneXus.Programs.sessao.SdtContexto_Autorizacao gxTv_SdtContexto_Autorizacao=null ;
+      protected GeneXus.Programs.sessao.SdtContexto_VendaPendente gxTv_SdtContexto_Vendapendente=null ;
       private static Hashtable mapper;
    }
 }

@@ -1,21 +1,29 @@
 // Stand-in for the generator's runtime: binds a cursor's parameters in the order of its ParDefs.
-// A nullable parameter comes as two values: its null flag, then the value.
+// A nullable parameter comes as two values: its null flag, then the value. A dynamic cursor's
+// SQL is built at run time by the helper, which also flags the parameters its SQL leaves out.
 using System;
 namespace GeneXus.Data.NTier
 {
    public class DataStoreHelperBase
    {
       internal ICursor[] cursors;
+      internal short[][] skipped;
 
       public virtual void setParameters( int cursor, GeneXus.Data.IFieldSetter stmt, Object[] parms )
       {
          if ( parms == null )
             return;
          Object[] defs = cursors[cursor].Definition.ParmBinds;
+         short[] skip = skipped?[cursor];
          int p = 0;
          for ( int i = 0; i < defs.Length && p < parms.Length; i++ )
          {
             ParDef def = defs[i] as ParDef;
+            if ( skip != null && i < skip.Length && skip[i] == 1 )
+            {
+               p += def != null && def.Nullable ? 2 : 1;
+               continue;
+            }
             if ( def != null && def.Nullable )
             {
                bool isNull = (bool)parms[p++];
@@ -28,6 +36,12 @@ namespace GeneXus.Data.NTier
             }
             stmt.SetParameter(i + 1, parms[p++]);
          }
+      }
+
+      /// <summary>Adds a condition to the WHERE clause of a dynamic cursor's SQL.</summary>
+      protected void AddWhere( System.Text.StringBuilder whereString, string condition )
+      {
+         whereString.Append(whereString.Length == 0 ? " WHERE " : " and ").Append(condition);
       }
 
       public virtual Object[] getDynamicStatement( int cursor, GeneXus.Application.IGxContext context, Object[] dynConstraints )

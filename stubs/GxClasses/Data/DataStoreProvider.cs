@@ -18,6 +18,7 @@ namespace GeneXus.Data.NTier
       readonly ICursor[] cursors;
       readonly List<Object[]>[] rows;
       readonly int[] position;
+      readonly Object[][] dynConstraints;
 
       public DataStoreProvider( IGxContext context, IDataStoreHelper helper, Object[][] buffers )
       {
@@ -29,6 +30,7 @@ namespace GeneXus.Data.NTier
             hb.cursors = cursors;
          rows = new List<Object[]>[cursors.Length];
          position = new int[cursors.Length];
+         dynConstraints = new Object[cursors.Length][];
          SmartCacheProvider = new SmartCacheProvider();
       }
 
@@ -37,6 +39,12 @@ namespace GeneXus.Data.NTier
       public IGxDataStore getDataStore( )
       {
          return context.GetDataStore("Default");
+      }
+
+      /// <summary>Keeps the values that a dynamic cursor's SQL is built from at its next execute.</summary>
+      public void dynParam( int cursor, Object[] dynConstraints )
+      {
+         this.dynConstraints[cursor] = (Object[])dynConstraints[0];
       }
 
       public void execute( int cursor )
@@ -49,6 +57,14 @@ namespace GeneXus.Data.NTier
          ICursor c = cursors[cursor];
          IGxDataStore ds = getDataStore();
          string sql = c.Definition.Stmt;
+         if ( dynConstraints[cursor] != null && helper is DataStoreHelperBase dynamic )
+         {
+            Object[] statement = helper.getDynamicStatement(cursor, context, dynConstraints[cursor]);
+            sql = (string)statement[0];
+            if ( dynamic.skipped == null )
+               dynamic.skipped = new short[cursors.Length][];
+            dynamic.skipped[cursor] = statement[1] as short[];
+         }
          bool locks = sql.IndexOf(" FOR UPDATE", StringComparison.OrdinalIgnoreCase) >= 0;
          bool reads = (c as Cursor)?.ReadsRows ?? true;
          if ( !reads || locks )

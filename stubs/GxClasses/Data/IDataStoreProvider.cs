@@ -4,6 +4,7 @@ namespace GeneXus.Data.NTier
 {
    public interface IDataStoreProvider
    {
+      void dynParam( int cursor, Object[] dynConstraints );
       void execute( int cursor );
       void execute( int cursor, Object[] parms );
       void readNext( int cursor );

@@ -1,0 +1,91 @@
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using System.ServiceModel;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs.sessao
+{
+   /// <summary>
+   /// The sale pending in the session context, before its document is opened: the customer chosen
+   /// in frentecaixa.selecionarcliente and the salesperson chosen in frentecaixa.selecionarvendedor.
+   /// </summary>
+   [XmlSerializerFormat]
+   [XmlRoot(ElementName = "Contexto.VendaPendente")]
+   [XmlType(TypeName =  "Contexto.VendaPendente", Namespace = "GardaRex")]
+   [Serializable]
+   public class SdtContexto_VendaPendente : GxUserType
+   {
+      public SdtContexto_VendaPendente( )
+      {
+      }
+
+      public SdtContexto_VendaPendente( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      public override string JsonMap( string value )
+      {
+         if ( mapper == null )
+         {
+            mapper = new Hashtable();
+         }
+         return (string)(mapper[value]) ;
+      }
+
+      public override void ToJSON()
+      {
+         ToJSON( true) ;
+         return  ;
+      }
+
+      public override void ToJSON( bool includeState)
+      {
+         AddObjectProperty("ParticipanteId", gxTpr_Participanteid, false);
+         AddObjectProperty("UsuarioId", gxTpr_Usuarioid, false);
+         return  ;
+      }
+
+      [SoapElement(ElementName = "ParticipanteId")]
+      [XmlElement(ElementName = "ParticipanteId")]
+      public long gxTpr_Participanteid
+      {
+         get {
+            return gxTv_SdtContexto_VendaPendente_Participanteid ;
+         }
+         set {
+            gxTv_SdtContexto_VendaPendente_Participanteid = value;
+            SetDirty("Participanteid");
+         }
+      }
+
+      [SoapElement(ElementName = "UsuarioId")]
+      [XmlElement(ElementName = "UsuarioId")]
+      public long gxTpr_Usuarioid
+      {
+         get {
+            return gxTv_SdtContexto_VendaPendente_Usuarioid ;
+         }
+         set {
+            gxTv_SdtContexto_VendaPendente_Usuarioid = value;
+            SetDirty("Usuarioid");
+         }
+      }
+
+      public override bool ShouldSerializeSdtJson( )
+      {
+         return true ;
+      }
+
+      public void initialize( )
+      {
+         return  ;
+      }
+
+      protected long gxTv_SdtContexto_VendaPendente_Participanteid ;
+      protected long gxTv_SdtContexto_VendaPendente_Usuarioid ;
+      private static Hashtable mapper;
+   }
+}
