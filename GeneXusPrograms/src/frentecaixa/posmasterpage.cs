@@ -67,8 +67,8 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// Events of the page it draws (none when the access is refused); then, unless a redirect is
-      /// pending, the head of the page and the opening of its form.
+      /// Events of the page it draws; then, unless a redirect is pending, the head of the page and
+      /// the opening of its form. A refused access runs none of the page and draws a plain head.
       /// </summary>
       protected void WS142( )
       {
@@ -79,8 +79,16 @@ namespace GeneXus.Programs.frentecaixa {
          if ( ! context.WillRedirect( ) )
          {
             E12142 ();
-            getDataAreaObject().RenderHtmlHeaders();
-            getDataAreaObject().RenderHtmlOpenForm();
+            if ( AV12SDTAutorizado.gxTpr_Autorizado )
+            {
+               getDataAreaObject().RenderHtmlHeaders();
+               getDataAreaObject().RenderHtmlOpenForm();
+            }
+            else
+            {
+               context.WriteHtmlTextNl( "<!DOCTYPE html>") ;
+               context.WriteHtmlTextNl( "<html><head><meta charset=\"utf-8\"/><title>"+System.Web.HttpUtility.HtmlEncode( getDataAreaObject().GetPgmdesc())+"</title></head><body>") ;
+            }
          }
       }
 
@@ -97,7 +105,7 @@ namespace GeneXus.Programs.frentecaixa {
          }
          GxWebStd.gx_div_start( context, divMaintable_Internalname, 1, 0, "px", 0, "px", "MasterTable", "start", "top", "", "", "div");
          GxWebStd.gx_div_start( context, divHeader_Internalname, 1, 0, "px", 0, "px", "MasterHeader", "start", "top", "", "", "div");
-         GxWebStd.gx_label_ctrl( context, lblApplicationheader_Internalname, getDataAreaObject().GetForm().Caption, "", "", lblApplicationheader_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "ApplicationHeader", 0, "", 1, 1, 0, 0, "HLP_FrenteCaixa\\POSMasterPage.htm");
+         GxWebStd.gx_label_ctrl( context, lblApplicationheader_Internalname, (AV12SDTAutorizado.gxTpr_Autorizado ? getDataAreaObject().GetForm().Caption : getDataAreaObject().GetPgmdesc()), "", "", lblApplicationheader_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "ApplicationHeader", 0, "", 1, 1, 0, 0, "HLP_FrenteCaixa\\POSMasterPage.htm");
          GxWebStd.gx_label_ctrl( context, lblFilial_Internalname, AV25FilialApelido, "", "", lblFilial_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_FrenteCaixa\\POSMasterPage.htm");
          GxWebStd.gx_label_ctrl( context, lblCliente_Internalname, AV26ClienteNome, "", "", lblCliente_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_FrenteCaixa\\POSMasterPage.htm");
          GxWebStd.gx_label_ctrl( context, lblVendedor_Internalname, AV27VendedorNome, "", "", lblVendedor_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_FrenteCaixa\\POSMasterPage.htm");
@@ -113,7 +121,10 @@ namespace GeneXus.Programs.frentecaixa {
          }
          GxWebStd.gx_div_end( context, "start", "top", "div");
          GxWebStd.gx_div_end( context, "start", "top", "div");
-         getDataAreaObject().RenderHtmlCloseForm();
+         if ( AV12SDTAutorizado.gxTpr_Autorizado )
+         {
+            getDataAreaObject().RenderHtmlCloseForm();
+         }
          context.WriteHtmlTextNl( "</body>") ;
          context.WriteHtmlTextNl( "</html>") ;
       }
