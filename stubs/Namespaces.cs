@@ -234,6 +234,11 @@ namespace GeneXus.SecurityAPI.Authentication { }
 namespace GeneXus.Text { }
 namespace GeneXus.WebServiceClient { }
 namespace GxClasses.Domain { }
+namespace GeneXus.Programs.wwpbaseobjects { }
+namespace GeneXus.Web.GxModel { }
+namespace GeneXus.Controllers { }
+namespace GeneXus.Validation { }
+namespace GeneXus.Grids { }
 namespace GeneXus.PDF { }
 namespace GeneXus.Windows.Wrapper { }
 namespace GeneXus.Webx.Application { }
