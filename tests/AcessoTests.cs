@@ -30,19 +30,24 @@ public class AcessoTests : IDisposable
    }
 
    readonly long filial;
+   readonly GxContext context = new GxContext();
 
    public AcessoTests( )
    {
       Dispose();
       Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES ({Filial}, 'F6201', 'LOJA 6201')");
-      new obterfilialatual(new GxContext()).execute(out filial);
+      new obterfilialatual(context).execute(out filial);
       Scalar($"INSERT INTO Participante (ParticipanteId, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa) VALUES ({Participante}, 'JOAO SILVA', 'SANTOS', 0)");
       Scalar($"INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioApelido, UsuarioMatricula, UsuarioNivel, UsuarioAtivo, UsuarioFilialId, UsuarioContaDiferencaId) VALUES ({Usuario}, 'CH6201', 'VENDEDOR62', 'M6201', 1, true, {filial}, 1)");
    }
 
    public void Dispose( )
    {
+      // The session context these tests write is the process's: leave none behind for others.
+      context.GetSession().Remove("wwpcontext");
+      context.SetCookie("wwpcontext", "", "", DateTime.MinValue, "", 0);
       Scalar($"DELETE FROM Documento WHERE DocumentoId = {Documento}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}; DELETE FROM Usuario WHERE UsuarioId = {Usuario}; DELETE FROM Participante WHERE ParticipanteId = {Participante}; DELETE FROM Filial WHERE FilialId = {Filial}");
+      context.CloseConnections();
    }
 
    /// <summary>A sale of the back office (type 50, read in an "O" context from any till), open, with
@@ -53,19 +58,19 @@ public class AcessoTests : IDisposable
       Scalar($"INSERT INTO Documento (DocumentoId, DocumentoTransacaoId, DocumentoSituacao, DocumentoVendedorId) VALUES ({Documento}, {Transacao}, 0, {Usuario})");
    }
 
-   static void Contexto( string tipo, SdtSDTUsuario usuario, long participantePendente = 0, long vendedorPendente = 0 )
+   void Contexto( string tipo, SdtSDTUsuario usuario, long participantePendente = 0, long vendedorPendente = 0 )
    {
-      var contexto = new SdtContexto(new GxContext());
+      var contexto = new SdtContexto(context);
       contexto.gxTpr_Tipo = tipo;
       contexto.gxTpr_Usuario = usuario;
       contexto.gxTpr_Vendapendente.gxTpr_Participanteid = participantePendente;
       contexto.gxTpr_Vendapendente.gxTpr_Usuarioid = vendedorPendente;
-      new atualizarcontexto(new GxContext()).execute(contexto);
+      new atualizarcontexto(context).execute(contexto);
    }
 
    SdtSDTUsuario Usuario1( long filialId, long contaDiferenca = 2, short nivel = 1, bool ativo = true )
    {
-      var usuario = new SdtSDTUsuario(new GxContext());
+      var usuario = new SdtSDTUsuario(context);
       usuario.gxTpr_Usuarioid = 1;
       usuario.gxTpr_Usuarioapelido = "OPERADOR";
       usuario.gxTpr_Usuarionivel = nivel;
@@ -75,11 +80,11 @@ public class AcessoTests : IDisposable
       return usuario;
    }
 
-   static string Nomes( )
+   string Nomes( )
    {
       string cliente, vendedor;
-      new obternomeclientevenda(new GxContext()).execute(out cliente);
-      new obternomevendedorvenda(new GxContext()).execute(out vendedor);
+      new obternomeclientevenda(context).execute(out cliente);
+      new obternomevendedorvenda(context).execute(out vendedor);
       return cliente + "|" + vendedor;
    }
 
@@ -89,7 +94,7 @@ public class AcessoTests : IDisposable
       AbrirVendaRetaguarda();
       Contexto("O", Usuario1(filial));
       long documentoId;
-      new obterdocumentovendaaberto(new GxContext()).execute(out documentoId);
+      new obterdocumentovendaaberto(context).execute(out documentoId);
       Assert.Equal(Documento, documentoId);
       Assert.Equal("JOAO S. S.|VENDEDOR62", Nomes());
    }
@@ -100,14 +105,14 @@ public class AcessoTests : IDisposable
       Contexto("O", Usuario1(filial), Participante, Usuario);
       Assert.Equal("JOAO S. S.|VENDEDOR62", Nomes());
       // No one signed in: no names.
-      Contexto("O", new SdtSDTUsuario(new GxContext()), Participante, Usuario);
+      Contexto("O", new SdtSDTUsuario(context), Participante, Usuario);
       Assert.Equal("|", Nomes());
    }
 
    SdtSDTAutorizado Autorizar( short modulo, string tela, string funcao, SdtSDTUsuario usuario )
    {
       SdtSDTAutorizado autorizado;
-      new autorizaacesso(new GxContext()).execute(modulo, tela, funcao, usuario, out autorizado);
+      new autorizaacesso(context).execute(modulo, tela, funcao, usuario, out autorizado);
       return autorizado;
    }
 
@@ -150,15 +155,15 @@ public class AcessoTests : IDisposable
 
    /// <summary>Draws a screen through the point-of-sale master page, in a request made in this
    /// process, and returns the HTML.</summary>
-   static string Desenhar( )
+   string Desenhar( )
    {
       var html = new StringWriter();
-      var context = new GxContext();
       context.HttpContext = new HttpContext(new HttpRequest("frentecaixa.selecionarcupom.aspx", "http://127.0.0.1/frentecaixa.selecionarcupom.aspx", ""), new HttpResponse(html));
       var master = new posmasterpage(context);
       master.setDataArea(new Tela(context), false);
       master.webExecute();
       context.HttpContext.Response.Flush();
+      context.HttpContext = null;
       return HttpUtility.HtmlDecode(html.ToString());
    }
 
@@ -188,7 +193,6 @@ public class AcessoTests : IDisposable
    [Fact]
    public void EnfaseEnvolveOElementoEmEm( )
    {
-      GxContext context = new GxContext();
       GeneXus.Programs.html.SdtElementoHTML texto, enfatizado;
       new GeneXus.Programs.html.texto(context).execute("Ana & Cia", out texto);
       new GeneXus.Programs.html.enfase(context).execute(texto, out enfatizado);
