@@ -104,7 +104,13 @@ namespace GeneXus.Application
       public void SetSubmitInitialConfig( IGxContext context )
       {
          theme = context.GetTheme();
+         clientId = (context as GxContext)?.ClientId;
       }
+
+      string clientId;
+
+      /// <summary>The client that notifications go to: the session of the request (a submitted run keeps its submitter's).</summary>
+      public string ClientId => clientId ?? HttpContext?.Session?.SessionID ?? "";
 
       public string GetMessage( string id ) => GetMessage(id, new Object[0]);
       public string GetMessage( string id, string arg ) => GetMessage(id, new Object[] { arg });
@@ -193,6 +199,8 @@ namespace GeneXus.Application
          HttpContext.Items["gxjs:" + file] = true;
          GxWebOutput.Write(this, "<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(file + query) + "\"></script>\n");
       }
+
+      public void AddJavascriptSource( string file, string query ) => AddJavascriptSource(file, query, false, false);
 
       /// <summary>The build number the generated code passes, as the query text of its script links.</summary>
       public string GetBuildNumber( int buildNumber ) => buildNumber.ToString();

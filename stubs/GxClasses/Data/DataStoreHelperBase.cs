@@ -38,7 +38,7 @@ namespace GeneXus.Data.NTier
          }
       }
 
-      /// <summary>Adds a condition to the WHERE clause of a dynamic cursor's SQL.</summary>
+      /// <summary>Adds a condition to a dynamic statement's WHERE clause (the first opens it, the rest join with and).</summary>
       protected void AddWhere( System.Text.StringBuilder whereString, string condition )
       {
          whereString.Append(whereString.Length == 0 ? " WHERE " : " and ").Append(condition);

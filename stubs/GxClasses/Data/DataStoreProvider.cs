@@ -41,15 +41,15 @@ namespace GeneXus.Data.NTier
          return context.GetDataStore("Default");
       }
 
-      /// <summary>Keeps the values that a dynamic cursor's SQL is built from at its next execute.</summary>
-      public void dynParam( int cursor, Object[] dynConstraints )
-      {
-         this.dynConstraints[cursor] = (Object[])dynConstraints[0];
-      }
-
       public void execute( int cursor )
       {
          execute(cursor, null);
+      }
+
+      /// <summary>The values that a dynamic cursor's statement is built from (its helper's getDynamicStatement).</summary>
+      public void dynParam( int cursor, Object[] parms )
+      {
+         dynConstraints[cursor] = (Object[])parms[0];
       }
 
       public void execute( int cursor, Object[] parms )

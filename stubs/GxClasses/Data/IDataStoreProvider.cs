@@ -4,9 +4,9 @@ namespace GeneXus.Data.NTier
 {
    public interface IDataStoreProvider
    {
-      void dynParam( int cursor, Object[] dynConstraints );
       void execute( int cursor );
       void execute( int cursor, Object[] parms );
+      void dynParam( int cursor, Object[] parms );
       void readNext( int cursor );
       int getStatus( int cursor );
       void close( int cursor );
