@@ -56,7 +56,15 @@ namespace GeneXus.Data.NTier
       {
          ICursor c = cursors[cursor];
          IGxDataStore ds = getDataStore();
-         string sql = dynConstraints[cursor] != null ? (string)helper.getDynamicStatement(cursor, context, dynConstraints[cursor])[0] : c.Definition.Stmt;
+         string sql = c.Definition.Stmt;
+         if ( dynConstraints[cursor] != null && helper is DataStoreHelperBase dynamic )
+         {
+            Object[] statement = helper.getDynamicStatement(cursor, context, dynConstraints[cursor]);
+            sql = (string)statement[0];
+            if ( dynamic.skipped == null )
+               dynamic.skipped = new short[cursors.Length][];
+            dynamic.skipped[cursor] = statement[1] as short[];
+         }
          bool locks = sql.IndexOf(" FOR UPDATE", StringComparison.OrdinalIgnoreCase) >= 0;
          bool reads = (c as Cursor)?.ReadsRows ?? true;
          if ( !reads || locks )
