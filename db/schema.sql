@@ -224,8 +224,12 @@ CREATE TABLE Caixa (
 
 -- CaixaContagem: read by the SQL of caixa, caixa_bc.
 CREATE TABLE CaixaContagem (
-   CaixaId bigint,
-   MeioId  bigint,
+   CaixaId                            bigint,
+   MeioId                             bigint,
+   CaixaContagemValorContado          numeric(14,2),
+   CaixaContagemValorApurado          numeric(14,2),
+   CaixaContagemValorCancelado        numeric(14,2),
+   CaixaContagemQuantidadeLancamentos smallint,
    PRIMARY KEY (CaixaId, MeioId)
 );
 

@@ -165,7 +165,7 @@ namespace GeneXus.Programs.frentecaixa {
 						}
 						// Inactive methods are still counted when they have entries or are of type
 						// R, so their figures are not lost.
-						if ( AV27SDTMeiosItem.gxTpr_Meioativo || ( AV41Qtdlancamentos > Convert.ToDecimal( 0 ) ) || ( StringUtil.StrCmp(AV27SDTMeiosItem.gxTpr_Meiotipo, "R") == 0 ) )
+						if ( AV27SDTMeiosItem.gxTpr_Meioativo || ( AV18QtdTotalMeio > Convert.ToDecimal( 0 ) ) || ( StringUtil.StrCmp(AV27SDTMeiosItem.gxTpr_Meiotipo, "R") == 0 ) )
 						{
 							// Methods of type 1 and 2 are folded into their grouping method when
 							// one exists, so several methods can add into the same count row; with
@@ -203,9 +203,9 @@ namespace GeneXus.Programs.frentecaixa {
 							{
 								AV8CaixaContagem.gxTpr_Caixacontagemvalorcontado = (decimal)(AV8CaixaContagem.gxTpr_Caixacontagemvalorcontado+(AV34ValorTotalMeio-AV35ValorTotalMeioCancelado));
 							}
-							AV8CaixaContagem.gxTpr_Caixacontagemvalorapurado = (decimal)(AV8CaixaContagem.gxTpr_Caixacontagemvalorapurado+AV42Valorapurado);
-							AV8CaixaContagem.gxTpr_Caixacontagemvalorcancelado = (decimal)(AV8CaixaContagem.gxTpr_Caixacontagemvalorcancelado+AV43Valorcancelado);
-							AV8CaixaContagem.gxTpr_Caixacontagemquantidadelancamentos = (short)(AV8CaixaContagem.gxTpr_Caixacontagemquantidadelancamentos+AV41Qtdlancamentos);
+							AV8CaixaContagem.gxTpr_Caixacontagemvalorapurado = (decimal)(AV8CaixaContagem.gxTpr_Caixacontagemvalorapurado+AV34ValorTotalMeio);
+							AV8CaixaContagem.gxTpr_Caixacontagemvalorcancelado = (decimal)(AV8CaixaContagem.gxTpr_Caixacontagemvalorcancelado+AV35ValorTotalMeioCancelado);
+							AV8CaixaContagem.gxTpr_Caixacontagemquantidadelancamentos = (short)(AV8CaixaContagem.gxTpr_Caixacontagemquantidadelancamentos+AV18QtdTotalMeio);
 							AV8CaixaContagem.Save();
 							if ( AV8CaixaContagem.Fail() )
 							{

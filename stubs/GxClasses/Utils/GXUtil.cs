@@ -15,6 +15,13 @@ namespace GeneXus.Utils
          Console.Error.WriteLine(source + ": " + message);
       }
 
+      /// <summary>Pauses the calling thread for the given seconds; returns 0.</summary>
+      public static int Sleep( int seconds )
+      {
+         System.Threading.Thread.Sleep(seconds * 1000);
+         return 0;
+      }
+
       public static string UrlEncode( string s ) => System.Web.HttpUtility.UrlEncode(s ?? "");
 
       /// <summary>The text with its accents taken off ("Ação" gives "Acao"); case is kept.</summary>
