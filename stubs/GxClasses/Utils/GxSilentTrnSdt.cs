@@ -69,6 +69,11 @@ namespace GeneXus.Utils
          t.Save();
       }
 
+      public string GetMode( )
+      {
+         return Transaction.GetMode();
+      }
+
       public bool Success( )
       {
          return Transaction.Errors() == 0;

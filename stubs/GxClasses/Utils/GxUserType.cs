@@ -223,8 +223,11 @@ namespace GeneXus.Utils
          FromJSONObject(source.GetJSONObject(true));
       }
 
+      /// <summary>With no name given, the element takes the SDT's own name.</summary>
       public virtual string ToXml( bool includeHeader, bool includeState, string name, string sNameSpace )
       {
+         if ( string.IsNullOrEmpty(name) )
+            name = GetType().Name.StartsWith("Sdt") ? GetType().Name.Substring(3) : GetType().Name;
          return GxXml.Write(this, name, sNameSpace, includeHeader);
       }
 
