@@ -2535,8 +2535,9 @@ INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioApelido, UsuarioMatricula, 
 -- New users take their key from the identity after the seeded ones.
 ALTER TABLE Usuario ALTER COLUMN UsuarioId RESTART WITH 3;
 
--- The business day of the register (CaixaDiaId), dated the day the schema is loaded.
-INSERT INTO Dia (DiaId, DiaData) VALUES (1, CURRENT_DATE);
+-- The business day of the register (CaixaDiaId), dated the day the schema is loaded, and open
+-- (situation 'A'): frentecaixa.abrircaixa opens a till on the latest open day.
+INSERT INTO Dia (DiaId, DiaData, DiaSituacao, DiaAberto) VALUES (1, CURRENT_DATE, 'A', 'A');
 -- New days take their key from the identity after the seeded one.
 ALTER TABLE Dia ALTER COLUMN DiaId RESTART WITH 2;
 

@@ -25,7 +25,7 @@ namespace GeneXus.Programs.administrativo {
       public obterresultadoautorizacao( )
       {
          context = new GxContext( ) ;
-         DataStoreUtil.LoadDataStores( context);
+         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
          IsMain = true;
          context.SetDefaultTheme("BackOfficeDS", true);
       }
