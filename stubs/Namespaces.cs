@@ -245,6 +245,9 @@ namespace GeneXus.Webx.Application { }
 namespace GeneXus.WrapperWebInterface { }
 namespace GeneXus.XMLSerialize.Exceptions { }
 namespace GeneXus.Web.UI { }
+namespace Jayrock.JsonRpc { }
+namespace Jayrock.JsonRpc.Web { }
+namespace GeneXus.Artech.Numbering { }
 namespace GeneXus.WebComponents { }
 namespace GeneXus.EMail { }
 namespace GeneXus.Database { }
