@@ -19,12 +19,12 @@ public class CaixaAbertoCollection
 }
 
 [Collection("Caixa aberto")]
-public class CheckoutTests : IDisposable
+public partial class CheckoutTests : IDisposable
 {
    const long Usuario = 3201, Reforco = 3201, Configuracao = 3201, MovimentoCaixa = 3201;
    readonly List<long> abertos = new List<long>();
 
-   static object Scalar( string sql )
+   internal static object Scalar( string sql )
    {
       using ( var c = new NpgsqlConnection(GxDataStore.ConnectionString) )
       {
@@ -62,7 +62,7 @@ public class CheckoutTests : IDisposable
          Scalar($"UPDATE Caixa SET CaixaSituacao = 'A', CaixaAberto = 'A' WHERE CaixaId = {id}");
    }
 
-   static string Erros( SdtSDTRetornoTrn retorno ) => string.Join("; ", retorno.gxTpr_Erros);
+   internal static string Erros( SdtSDTRetornoTrn retorno ) => string.Join("; ", retorno.gxTpr_Erros);
 
    static SdtSDTRetornoTrn AbrirCaixa( long usuario )
    {
@@ -73,7 +73,7 @@ public class CheckoutTests : IDisposable
       return retorno;
    }
 
-   static long CaixaAberto( )
+   internal static long CaixaAberto( )
    {
       var context = new GxContext();
       long caixaId;
