@@ -251,3 +251,11 @@ namespace GeneXus.Artech.Numbering { }
 namespace GeneXus.WebComponents { }
 namespace GeneXus.EMail { }
 namespace GeneXus.Database { }
+namespace GeneXus.Model { }
+namespace GeneXus.Theme { }
+namespace GeneXus.Description { }
+namespace GeneXus.Grid { }
+namespace GeneXus.Data.NTier.Logging { }
+namespace GeneXus.Random { }
+namespace GeneXus.Sockets { }
+namespace GeneXus.Serialization { }
