@@ -1,0 +1,145 @@
+using System.Collections.Generic;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Utils;
+using Npgsql;
+using Xunit;
+
+// The natures of operation (Natureza): the form natureza.aspx served through the web host, with
+// the checks it makes, and the conversion of a fiscal operation code into the nature's CFOP
+// (funcoes.convertecfop), which the form, the list naturezaww and its export make from the state
+// CFOP of each nature. Needs the database with db/schema.sql loaded.
+public class NaturezaTests
+{
+   const long Serie = 8801, Venda = 8801, Devolucao = 8802;
+
+   static object Scalar( string sql )
+   {
+      using ( var c = new NpgsqlConnection(GxDataStore.ConnectionString) )
+      {
+         c.Open();
+         using ( var cmd = new NpgsqlCommand(sql, c) )
+            return cmd.ExecuteScalar();
+      }
+   }
+
+   // A series and two natures, each the other's reverse (a nature needs both).
+   static void Seed( )
+   {
+      Clean();
+      Scalar($"INSERT INTO Serie (SerieId, SerieChave, SerieCodigo, SerieAtiva, SerieModelo) VALUES ({Serie}, 'S8801', '881', true, 65)");
+      Scalar($"INSERT INTO Natureza (NaturezaId, NaturezaChave, NaturezaDescricao, NaturezaLista, NaturezaAtiva, NaturezaEstadualCFOP, NaturezaInterestadualCFOP, NaturezaTipo, NaturezaPreco, NaturezaCSTPIS, NaturezaCSTCOFINS, NaturezaSerieVinculadaId) VALUES ({Venda}, 'N8801', 'VENDA DE TESTE', 'VENDA DE TESTE', true, '5102', '6102', 'V', 'T', '01', '01', {Serie}), ({Devolucao}, 'N8802', 'DEVOLUCAO DE TESTE', 'DEVOLUCAO DE TESTE', true, '1202', '2202', 'D', 'T', '01', '01', {Serie})");
+      Scalar($"UPDATE Natureza SET NaturezaReversaId = {Devolucao} WHERE NaturezaId = {Venda}");
+      Scalar($"UPDATE Natureza SET NaturezaReversaId = {Venda} WHERE NaturezaId = {Devolucao}");
+   }
+
+   static void Clean( )
+   {
+      Scalar($"DELETE FROM Natureza WHERE NaturezaId IN ({Venda}, {Devolucao})");
+      Scalar($"DELETE FROM Serie WHERE SerieId = {Serie}");
+   }
+
+   // natureza.aspx?UPD,8801 through the web host: the nature is shown with its CFOP converted, a
+   // change posted with Confirm is saved, and a nature without a description is refused with the
+   // form's message and left as it was.
+   [Fact]
+   public void NaturezaPage_ShowsNatureSavesChangeAndRefusesEmptyDescription( )
+   {
+      Seed();
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/natureza.aspx?UPD," + Venda);
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         Assert.Equal("VENDA DE TESTE", form["NATUREZADESCRICAO"]);
+         Assert.Equal("102", form["NATUREZACFOP"]);
+         Assert.Equal(Devolucao.ToString(), form["vCOMBONATUREZAREVERSAID"]);
+
+         form["NATUREZADESCRICAO"] = "venda ao consumidor";
+         form["NATUREZAINTERESTADUALCFOP"] = "6108";
+         web.Post(form, "EENTER.");
+         Assert.Equal("VENDA AO CONSUMIDOR", Scalar($"SELECT NaturezaDescricao FROM Natureza WHERE NaturezaId = {Venda}"));
+         Assert.Equal("6108", ((string)Scalar($"SELECT NaturezaInterestadualCFOP FROM Natureza WHERE NaturezaId = {Venda}")).Trim());
+
+         form = Browser.Fields(web.Get());
+         form["NATUREZADESCRICAO"] = "";
+         string page = web.Post(form, "EENTER.");
+         Assert.Contains("Descrição é obrigatório(a).", HttpUtility.HtmlDecode(page));
+         Assert.Equal("VENDA AO CONSUMIDOR", Scalar($"SELECT NaturezaDescricao FROM Natureza WHERE NaturezaId = {Venda}"));
+      }
+      Clean();
+   }
+
+   // serie.aspx?UPD,8801 through the web host (the series a nature links to): the series is shown
+   // and a change posted with Confirm is saved, its list name following its code.
+   [Fact]
+   public void SeriePage_ShowsSeriesAndSavesChange( )
+   {
+      Seed();
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/serie.aspx?UPD," + Serie);
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         Assert.Equal("S8801", form["SERIECHAVE"]);
+         Assert.Equal("881", form["SERIECODIGO"]);
+         form["SERIECODIGO"] = "882";
+         form["SERIENOME"] = "série de teste";
+         web.Post(form, "EENTER.");
+         Assert.Equal("882", Scalar($"SELECT SerieCodigo FROM Serie WHERE SerieId = {Serie}"));
+         Assert.Equal("SÉRIE DE TESTE", Scalar($"SELECT SerieNome FROM Serie WHERE SerieId = {Serie}"));
+         Assert.Equal("882", Scalar($"SELECT SerieLista FROM Serie WHERE SerieId = {Serie}"));
+      }
+      Clean();
+   }
+
+   // The nature list's export (naturezawwexport), run as the list runs it, with the list's state in
+   // the session filtering on a text: the sheet it writes holds the titles and the matching nature
+   // only, and the session hands its path and name on to wwpbaseobjects.wwp_downloadreport.aspx.
+   [Fact]
+   public void NaturezaExport_WritesFilteredNaturesToSheet( )
+   {
+      Seed();
+      var context = new GxContext();
+      var state = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState(context);
+      var filter = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue(context);
+      filter.gxTpr_Name = "FILTERFULLTEXT";
+      filter.gxTpr_Value = "VENDA DE";
+      state.gxTpr_Filtervalues.Add(filter, 0);
+      context.GetSession().Set("NaturezaWWGridState", state.ToXml(false, true, "WWPGridState", ""));
+      context.GetSession().Set("NaturezaWWColumnsSelector", "");
+
+      string link, error;
+      new GeneXus.Programs.naturezawwexport(context).execute(out link, out error);
+      Assert.Equal("", error);
+      Assert.Equal("wwpbaseobjects.wwp_downloadreport.aspx", link);
+      Assert.Equal("NaturezaWWExport.xlsx", context.GetSession().Get("WWPExportFileName"));
+      string sheet;
+      using ( var zip = new System.IO.Compression.ZipArchive(System.IO.File.OpenRead(context.GetSession().Get("WWPExportFilePath"))) )
+      using ( var r = new System.IO.StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()) )
+         sheet = r.ReadToEnd();
+      Assert.Contains("<t>Filtro principal</t>", sheet);
+      Assert.Contains("<t>Descrição</t>", sheet);
+      Assert.Contains("<t>VENDA DE TESTE</t>", sheet);
+      Assert.Contains("<t>Venda</t>", sheet);
+      Assert.DoesNotContain("DEVOLUCAO DE TESTE", sheet);
+      Clean();
+   }
+
+   static string Cfop( string estadualCfop )
+   {
+      string cfop;
+      // As the nature's form and list call it: the three characters after the first one.
+      new GeneXus.Programs.funcoes.convertecfop(new GxContext()).execute(StringUtil.Substring(estadualCfop, 2, 3), out cfop);
+      return cfop;
+   }
+
+   [Fact]
+   public void ConverteCfop_ListedOperationsOnly( )
+   {
+      Assert.Equal("102", Cfop("5102"));
+      Assert.Equal("202", Cfop("1202"));
+      Assert.Equal("949", Cfop("6949"));
+      Assert.Equal("", Cfop("5405"));
+      Assert.Equal("", Cfop(""));
+   }
+}
