@@ -486,6 +486,9 @@ CREATE TABLE Cidade (
    CidadeNome                varchar(100),
    CidadeUnidadeFederativaId bigint,
    CidadeCodigoIBGE          bigint,
+   CidadeChave               varchar(20),
+   CidadeNome                varchar(60),
+   CidadeAtiva               boolean,
    PRIMARY KEY (CidadeId)
 );
 
@@ -833,26 +836,38 @@ CREATE TABLE ECF (
    PRIMARY KEY (ECFId)
 );
 
--- Endereco: read by the SQL of cancelamento_bc, dplandatecdereco, dpobterdocumento, dpobterfilial.
+-- Endereco: the addresses of a participant, written by endereco_bc and the form endereco; read by
+-- the SQL of cancelamento_bc, dplandatecdereco, dpobterdocumento, dpobterfilial.
 CREATE TABLE Endereco (
-   ParticipanteId         bigint,
-   EnderecoId             smallint,
-   EnderecoNomeRecebedor  varchar(64),
-   EnderecoDocumento      varchar(14),
-   EnderecoDocumento2     varchar(15),
-   EnderecoEndereco       varchar(100),
-   EnderecoNumero         varchar(10),
-   EnderecoComplemento    varchar(60),
-   EnderecoBairro         varchar(60),
-   EnderecoCidadeId       bigint,
-   EnderecoCEP            varchar(8),
-   EnderecoDDD            varchar(3),
-   EnderecoTelefone       varchar(10),
-   EnderecoTipoEnderecoId bigint,
-   EnderecoLogradouro     varchar(20),
-   EnderecoCodigoIBGE     bigint,
-   EnderecoChave          varchar(20),
-   EnderecoLocalInclusao  varchar(20),
+   ParticipanteId             bigint,
+   EnderecoId                 smallint,
+   EnderecoInclusaoDataHora   timestamp,
+   EnderecoAlteracaoDataHora  timestamp,
+   EnderecoNomeRecebedor      varchar(64),
+   EnderecoDocumento          varchar(14),
+   EnderecoDocumento2         varchar(15),
+   EnderecoEstrangeiro        boolean,
+   EnderecoTipoLogradouro     varchar(20),
+   EnderecoEndereco           varchar(100),
+   EnderecoNumero             varchar(10),
+   EnderecoComplemento        varchar(60),
+   EnderecoBairro             varchar(60),
+   EnderecoCidadeId           bigint,
+   EnderecoCEP                varchar(8),
+   EnderecoDDD                varchar(3),
+   EnderecoTelefone           varchar(10),
+   EnderecoTipoEnderecoId     bigint,
+   EnderecoLogradouro         varchar(20),
+   EnderecoCodigoIBGE         bigint,
+   EnderecoChave              varchar(20),
+   EnderecoCobranca           boolean,
+   EnderecoCorrespondencia    boolean,
+   EnderecoNotaFiscal         boolean,
+   EnderecoInscricaoMunicipal varchar(20),
+   EnderecoInclusaoLocal      varchar(20),
+   EnderecoInclusaoId         smallint,
+   EnderecoAtivo              boolean,
+   EnderecoAssinatura         varchar(50),
    PRIMARY KEY (ParticipanteId, EnderecoId)
 );
 
@@ -1972,6 +1987,7 @@ CREATE TABLE Contrato (
    DocumentoId bigint,
    DocumentoItemId smallint,
    ContratoParticipanteId bigint,
+   ContratoEnderecoId smallint,
    PRIMARY KEY (ContratoId)
 );
 
@@ -2129,6 +2145,16 @@ CREATE TABLE DocumentoItemCampanha (
    DocumentoItemCampanhaQuantidadeAtendida                     numeric(14,4),
    DocumentoItemCampanhaValorTotalDesconto                     numeric(14,2),
    PRIMARY KEY (DocumentoItemCampanhaId)
+);
+
+-- TipoEndereco: the address types (EnderecoTipoEnderecoId), read by endereco_bc and endereco.
+CREATE TABLE TipoEndereco (
+   TipoEnderecoId                bigint,
+   TipoEnderecoChave             varchar(20),
+   TipoEnderecoNome              varchar(40),
+   TipoEnderecoAtivo             boolean,
+   TipoEnderecoAceitaDuplicidade boolean,
+   PRIMARY KEY (TipoEnderecoId)
 );
 
 -- DocumentoEntrega: read by the SQL of documento and documento_bc.
