@@ -487,7 +487,6 @@ CREATE TABLE Cidade (
    CidadeUnidadeFederativaId bigint,
    CidadeCodigoIBGE          bigint,
    CidadeChave               varchar(20),
-   CidadeNome                varchar(60),
    CidadeAtiva               boolean,
    PRIMARY KEY (CidadeId)
 );
