@@ -127,6 +127,8 @@ namespace GeneXus.Web.Controls { }
 namespace GeneXus.Builder { }
 namespace com.genexus.webpanels { }
 namespace GeneXus.Programs.Common { }
+namespace GeneXus.Programs.db { }
+namespace GAM { }
 namespace GeneXus.Http.GHttpClient { }
 namespace GeneXus.Http.HttpRequest.Exceptions { }
 namespace GeneXus.Http.Server.Azure { }

@@ -100,7 +100,7 @@ namespace GeneXus.Programs.frentecaixa
 				this.cleanup();
 				return  ;
 			}
-			AV12Transacao.Load(((SdtSDTDocumento_SDTDocumentoTransacao)AV9SDTDocumento.gxTpr_Documentotransacao).gxTpr_Transacaoid);
+			AV12Transacao.Load(AV9SDTDocumento.gxTpr_Documentotransacao.gxTpr_Transacaoid);
 			// Sale type zero clears the transaction's type to null instead of storing zero.
 			if ( AV11TipoVenda == 0 )
 			{
@@ -114,7 +114,7 @@ namespace GeneXus.Programs.frentecaixa
 			// rolls back and closes the trace before returning.
 			if ( ! AV12Transacao.Update() )
 			{
-				new GeneXus.Programs.logs.coletarmensagenserro(context ).execute(  AV12Transacao.GetMessages(), ref  AV10SDTRetornoTrn) ;
+				new GeneXus.Programs.frentecaixa.coletarmensagenserro(context ).execute(  AV12Transacao.GetMessages(), ref  AV10SDTRetornoTrn) ;
 				S111 ();
 				if ( returnInSub )
 				{
@@ -144,7 +144,7 @@ namespace GeneXus.Programs.frentecaixa
 				}
 				else
 				{
-					new GeneXus.Programs.logs.coletarmensagenserro(context ).execute(  AV16Documento.GetMessages(), ref  AV10SDTRetornoTrn) ;
+					new GeneXus.Programs.frentecaixa.coletarmensagenserro(context ).execute(  AV16Documento.GetMessages(), ref  AV10SDTRetornoTrn) ;
 				}
 			}
 			else
