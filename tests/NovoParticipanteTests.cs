@@ -66,8 +66,7 @@ public class NovoParticipanteTests
    static long Count( string razaoSocial ) => (long)Scalar($"SELECT COUNT(*) FROM Participante WHERE ParticipanteRazaoSocial = '{razaoSocial}'");
 
    // A new customer (register type 0) and its address are saved and committed; its first address
-   // is number 2 (ids 0 and 1 are not an address's), and another address saved later through
-   // gravarenderecoparticipante follows the highest.
+   // is number 2 (ids 0 and 1 are not an address's).
    [Fact]
    public void GravarNovoParticipante_SavesCustomerAndAddressRows( )
    {
@@ -80,15 +79,38 @@ public class NovoParticipanteTests
       Assert.Equal("52998224725", Scalar($"SELECT ParticipanteDocumento FROM Participante WHERE ParticipanteId = {id}"));
       Assert.Equal("das Palmeiras", Scalar($"SELECT EnderecoEndereco FROM Endereco WHERE ParticipanteId = {id} AND EnderecoId = 2"));
       Assert.Equal(Cidade, Scalar($"SELECT EnderecoCidadeId FROM Endereco WHERE ParticipanteId = {id} AND EnderecoId = 2"));
-
-      SdtSDTEndereco outro = NewEndereco(context, "dos Ipês");
-      outro.gxTpr_Participanteid = id;
-      new gravarenderecoparticipante(context).execute(outro, 0, out retorno);
-      Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros.ToArray()));
-      context.CommitDataStores();
-      Assert.Equal("dos Ipês", Scalar($"SELECT EnderecoEndereco FROM Endereco WHERE ParticipanteId = {id} AND EnderecoId = 3"));
       context.CloseConnections();
       Clean("CLIENTE 5801");
+   }
+
+   // An address without an id takes the one after the participant's highest; one with its ids is
+   // loaded and changed in place.
+   [Fact]
+   public void GravarEnderecoParticipante_NumbersNewAddressAndChangesGivenOne( )
+   {
+      Seed("CLIENTE 5804");
+      Scalar("INSERT INTO Participante (ParticipanteChave, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteAtivo) VALUES ('P5804', 'CLIENTE 5804', 'SOUZA', 0, true)");
+      long id = (long)Scalar("SELECT ParticipanteId FROM Participante WHERE ParticipanteRazaoSocial = 'CLIENTE 5804'");
+      Scalar($"INSERT INTO Endereco (ParticipanteId, EnderecoId, EnderecoChave, EnderecoTipoEnderecoId, EnderecoEndereco, EnderecoCidadeId, EnderecoAtivo) VALUES ({id}, 4, 'E5804', {Tipo}, 'das Palmas', {Cidade}, true)");
+      var context = new GxContext();
+      SdtSDTRetornoTrn retorno;
+      SdtSDTEndereco novo = NewEndereco(context, "dos Ipês");
+      novo.gxTpr_Participanteid = id;
+      new gravarenderecoparticipante(context).execute(novo, 0, out retorno);
+      Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros.ToArray()));
+
+      SdtSDTEndereco existente = NewEndereco(context, "das Palmas Reais");
+      existente.gxTpr_Participanteid = id;
+      existente.gxTpr_Enderecoid = 4;
+      new gravarenderecoparticipante(context).execute(existente, 1, out retorno);
+      Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros.ToArray()));
+      context.CommitDataStores();
+      Assert.Equal("dos Ipês", Scalar($"SELECT EnderecoEndereco FROM Endereco WHERE ParticipanteId = {id} AND EnderecoId = 5"));
+      Assert.Equal("das Palmas Reais", Scalar($"SELECT EnderecoEndereco FROM Endereco WHERE ParticipanteId = {id} AND EnderecoId = 4"));
+      Assert.Equal("E5804", Scalar($"SELECT EnderecoChave FROM Endereco WHERE ParticipanteId = {id} AND EnderecoId = 4"));
+      Assert.Equal(2L, Scalar($"SELECT COUNT(*) FROM Endereco WHERE ParticipanteId = {id}"));
+      context.CloseConnections();
+      Clean("CLIENTE 5804");
    }
 
    // The store's settings decide which customer fields are required (sex, marital status and a
