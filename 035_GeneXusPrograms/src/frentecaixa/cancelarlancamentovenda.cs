@@ -393,7 +393,7 @@ namespace GeneXus.Programs.frentecaixa {
       protected bool AV18FinanceiroLancamentoCompleto ;
       protected bool A2567FinanceiroLancamentoCompleto ;
       protected string A686FinanceiroSituacao ;
-      protected GeneXus.Data.IGxDataStore dsDefault ;
+      protected GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private SdtSDTCancelaLancamentoVenda aP0_SDTCancelaLancamentoVenda ;
       private SdtSDTRetornoTrn aP1_SDTRetornoTrn ;
       private IDataStoreProvider pr_default ;
