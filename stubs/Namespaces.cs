@@ -294,3 +294,4 @@ namespace GeneXus.Data.NTier.Logging { }
 namespace GeneXus.Random { }
 namespace GeneXus.Sockets { }
 namespace GeneXus.Serialization { }
+namespace GeneXus.Building { }
