@@ -30,6 +30,7 @@ namespace GeneXus.Application { }
 namespace GeneXus.Artech.Mobile.Sanitation { }
 namespace GeneXus.Artech.Procedure.Providers { }
 namespace GeneXus.Artech.Security { }
+namespace GeneXus.Build { }
 namespace GeneXus.Cache { }
 namespace GeneXus.Caching { }
 namespace GeneXus.Configuration { }
@@ -38,6 +39,7 @@ namespace GeneXus.Controls { }
 namespace GeneXus.Cryptography { }
 namespace GeneXus.Data { }
 namespace GeneXus.Data.ADO { }
+namespace GeneXus.Data.GxConnector { }
 namespace GeneXus.Data.NGX { }
 namespace GeneXus.Data.NTier { }
 namespace GeneXus.Data.NTier.ADO { }
@@ -51,6 +53,7 @@ namespace GeneXus.Http { }
 namespace GeneXus.Http.Client { }
 namespace GeneXus.Http.DataService { }
 namespace GeneXus.Http.Server { }
+namespace GeneXus.Http.WebSockets { }
 namespace GeneXus.Http.WSRest { }
 namespace GeneXus.Images { }
 namespace GeneXus.Mail { }
@@ -67,6 +70,7 @@ namespace GeneXus.Reports { }
 namespace GeneXus.Resorces { }
 namespace GeneXus.Resources { }
 namespace GeneXus.Rest { }
+namespace GeneXus.Security.ZipArchives { }
 namespace GeneXus.SOAP { }
 namespace GeneXus.SOAP.Messages { }
 namespace GeneXus.Search { }

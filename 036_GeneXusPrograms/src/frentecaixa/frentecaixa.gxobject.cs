@@ -167,9 +167,9 @@ namespace GeneXus.Programs.frentecaixa {
                // Finds the last ", " so only the final separator is replaced by " E ".
                AV12Idx = StringUtil.StringSearchRev( AV9Descricao, ", ", -1);
                // Worked example: "Ana, Bia, Caio" has its last ", " at position 9 (1-based);
-               // characters 1-8 give "Ana, Bia", and from 12 on give "Caio", which yields "Ana,
+               // characters 1-8 give "Ana, Bia", and from 11 on give "Caio", which yields "Ana,
                // Bia E Caio".
-               AV9Descricao = StringUtil.Substring( AV9Descricao, 1, (int)(AV12Idx-1)) + " E " + StringUtil.Substring( AV9Descricao, (int)(AV12Idx+3), -1);
+               AV9Descricao = StringUtil.Substring( AV9Descricao, 1, (int)(AV12Idx-1)) + " E " + StringUtil.Substring( AV9Descricao, (int)(AV12Idx+2), -1);
             }
             break;
          }

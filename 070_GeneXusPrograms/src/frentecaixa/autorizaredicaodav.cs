@@ -90,7 +90,7 @@ namespace GeneXus.Programs.frentecaixa {
          // manual-check feature changes it to 2.
          AV9SDTRetornoCondicional.gxTpr_Status = 1;
          GXt_SdtSDTTransacao1 = AV18SDTTransacao;
-         new GeneXus.Programs.dpobtertransacao(context ).execute( AV17TransacaoId, out  GXt_SdtSDTTransacao1) ;
+         new GeneXus.Programs.frentecaixa.dpobtertransacao(context ).execute( AV17TransacaoId, out  GXt_SdtSDTTransacao1) ;
          AV18SDTTransacao = GXt_SdtSDTTransacao1;
          GXt_int2 = AV16AtualUsuarioId;
          new GeneXus.Programs.administrativo.obterusuarioatual(context ).execute( out  GXt_int2) ;
@@ -160,6 +160,7 @@ namespace GeneXus.Programs.frentecaixa {
             AV9SDTRetornoCondicional.gxTpr_Status = 2;
             AV10SDTSolicitaAutorizacao.gxTpr_Acaocomando = "16";
             AV10SDTSolicitaAutorizacao.gxTpr_Outras.gxTpr_Transacaoid = AV18SDTTransacao.gxTpr_Transacaoid;
+            AV9SDTRetornoCondicional.gxTpr_Autorizacao = AV10SDTSolicitaAutorizacao;
          }
          cleanup();
       }

@@ -76,6 +76,16 @@ namespace GeneXus.Utils
          return s.IndexOf(sub, start - 1, StringComparison.Ordinal) + 1;
       }
 
+      /// <summary>1-based position of the last sub in s that starts at or before position start (-1: the end), 0 when absent.</summary>
+      public static int StringSearchRev( string s, string sub, int start )
+      {
+         s = s ?? "";
+         if ( string.IsNullOrEmpty(sub) || s.Length == 0 )
+            return 0;
+         int from = start < 1 || start > s.Length ? s.Length - 1 : start - 1;
+         return s.LastIndexOf(sub, from, StringComparison.Ordinal) + 1;
+      }
+
       public static string Concat( string s1, string s2, string separator ) => RTrim(s1) + (separator ?? "") + (s2 ?? "");
 
       public static string StringReplace( string s, string from, string to )
