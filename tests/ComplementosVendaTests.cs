@@ -16,9 +16,9 @@ public class ComplementosVendaTests
    // An open sale (type 99, register 1 by its operator on day 1) and its document; a finished
    // sale 3902 whose document holds the manual invoice 3901; a customer, a carrier, a product
    // sold on the scale; series of the NFC-e (model 65) and of the NF-e (model 55, the inactive one
-   // with the lower id).
+   // with the lower id); their ids are below those of the other tests' series, which stay active.
    const long Transacao = 3901, Documento = 3901, Referencia = 3901, Cliente = 3902, Transportadora = 3901;
-   const long SerieNfce = 3901, SerieNfe = 3902, SerieNfeInativa = 3900;
+   const long SerieNfce = -3901, SerieNfe = -3902, SerieNfeInativa = -3903;
 
    static object Scalar( string sql )
    {

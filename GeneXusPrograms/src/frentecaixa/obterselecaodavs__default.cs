@@ -41,7 +41,7 @@ namespace GeneXus.Programs.frentecaixa {
 				AddWhere(sWhereString, "(T2.TransacaoTrasmissaoReplicagem = 1 or T2.TransacaoTrasmissaoReplicagem = 5)");
 			}
 			// The situations asked for: a document whose situation, transaction situation or
-			// replication is in its list (an empty list matches nothing).
+			// replication is in its list (an empty list matches nothing); the lists are parameters.
 			if ( AV19SDTFiltrosDAV_gxTpr_Situacoesos_Count > 0 )
 			{
 				List<string> GXv_list3 = new List<string>();
@@ -52,14 +52,19 @@ namespace GeneXus.Programs.frentecaixa {
 				List<string> GXv_list4 = new List<string>();
 				foreach ( string item in AV17OSSituacaoTransacaoCollection )
 				{
-					GXv_list4.Add("'" + StringUtil.RTrim( item).Replace("'", "''") + "'");
+					GXv_list4.Add(StringUtil.RTrim( item));
 				}
 				List<string> GXv_list5 = new List<string>();
 				foreach ( short item in AV18OSTransmissaoReplicagemCollection )
 				{
 					GXv_list5.Add(StringUtil.Trim( StringUtil.Str( (decimal)(item), 4, 0)));
 				}
-				AddWhere(sWhereString, "(" + ValueList("T1.DocumentoOSSituacaoId", GXv_list3) + " or " + ValueList("T2.TransacaoSituacao", GXv_list4) + " or " + ValueList("T2.TransacaoTrasmissaoReplicagem", GXv_list5) + ")");
+				GXv_lists = new string[] {string.Join(",", GXv_list3), string.Join(",", GXv_list4), string.Join(",", GXv_list5)};
+				AddWhere(sWhereString, "(T1.DocumentoOSSituacaoId = ANY (string_to_array(:OSSituacaoIds, ',')::bigint[]) or T2.TransacaoSituacao = ANY (string_to_array(:OSSituacoesTransacao, ',')) or T2.TransacaoTrasmissaoReplicagem = ANY (string_to_array(:OSTransmissoesReplicagem, ',')::smallint[]))");
+			}
+			else
+			{
+				GXv_lists = null;
 			}
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV19SDTFiltrosDAV_gxTpr_Filtro)) )
 			{
@@ -84,10 +89,22 @@ namespace GeneXus.Programs.frentecaixa {
 			return GXv_Object2 ;
 		}
 
-		static string ValueList( string column ,
-                                 List<string> values )
+		// The lists of situations asked for, bound after the cursor's own parameters (each list as
+		// one text of values separated by commas; an empty one matches nothing).
+		string[] GXv_lists;
+
+		public override void setParameters( int cursor ,
+                                            IFieldSetter stmt ,
+                                            Object[] parms )
 		{
-			return values.Count == 0 ? "(1 = 0)" : "(" + column + " IN (" + string.Join(", ", values) + "))";
+			base.setParameters(cursor, stmt, parms);
+			if ( cursor == 0 && GXv_lists != null )
+			{
+				for ( int i = 0; i < GXv_lists.Length; i++ )
+				{
+					stmt.SetParameter(3 + i, GXv_lists[i]);
+				}
+			}
 		}
 
 		public override Object [] getDynamicStatement( int cursor ,
@@ -118,7 +135,10 @@ namespace GeneXus.Programs.frentecaixa {
 				 Object[] prmP00CS2;
 				 prmP00CS2 = new Object[] {
 				new ParDef("lV19SDTFiltrosDAV_gxTpr_Filtro",GXType.VarChar,2097152,0) ,
-				new ParDef("AV19SDTFiltrosDAV_gxTpr_Usuarioid",GXType.Int64,18,0)
+				new ParDef("AV19SDTFiltrosDAV_gxTpr_Usuarioid",GXType.Int64,18,0) ,
+				new ParDef("OSSituacaoIds",GXType.VarChar,2097152,0) ,
+				new ParDef("OSSituacoesTransacao",GXType.VarChar,2097152,0) ,
+				new ParDef("OSTransmissoesReplicagem",GXType.VarChar,2097152,0)
 				};
 				def= new CursorDef[] {
 					new CursorDef("P00CS2", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00CS2,100, GxCacheFrequency.OFF ,false,false )
