@@ -7,9 +7,9 @@ using Npgsql;
 using Xunit;
 
 // The natures of operation (Natureza): the form natureza.aspx served through the web host, with
-// the checks it makes, and the conversion of a fiscal operation code into the nature's CFOP
-// (funcoes.convertecfop), which the form, the list naturezaww and its export make from the state
-// CFOP of each nature. Needs the database with db/schema.sql loaded.
+// the checks it makes, the list naturezaww.aspx with its filter and its export, and the conversion
+// of a fiscal operation code into the nature's CFOP (funcoes.convertecfop), which the form, the
+// list and its export make from the state CFOP of each nature. Needs the database with db/schema.sql loaded.
 public class NaturezaTests
 {
    const long Serie = 8801, Venda = 8801, Devolucao = 8802;
@@ -92,36 +92,71 @@ public class NaturezaTests
       Clean();
    }
 
-   // The nature list's export (naturezawwexport), run as the list runs it, with the list's state in
-   // the session filtering on a text: the sheet it writes holds the titles and the matching nature
-   // only, and the session hands its path and name on to wwpbaseobjects.wwp_downloadreport.aspx.
+   // naturezaww.aspx through the web host: the list shows the natures read from the database (the
+   // CFOP made from the state CFOP and the type by their names), and the text posted in its filter
+   // with the search button leaves only the natures that match it.
    [Fact]
-   public void NaturezaExport_WritesFilteredNaturesToSheet( )
+   public void NaturezaList_ShowsNaturesAndFiltersThem( )
    {
       Seed();
-      var context = new GxContext();
-      var state = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState(context);
-      var filter = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue(context);
-      filter.gxTpr_Name = "FILTERFULLTEXT";
-      filter.gxTpr_Value = "VENDA DE";
-      state.gxTpr_Filtervalues.Add(filter, 0);
-      context.GetSession().Set("NaturezaWWGridState", state.ToXml(false, true, "WWPGridState", ""));
-      context.GetSession().Set("NaturezaWWColumnsSelector", "");
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/naturezaww.aspx");
+         string page = web.Get();
+         Assert.Contains("VENDA DE TESTE", page);
+         Assert.Contains("DEVOLUCAO DE TESTE", page);
+         Assert.Contains("Venda ao consumidor", HttpUtility.HtmlDecode(page));
 
-      string link, error;
-      new GeneXus.Programs.naturezawwexport(context).execute(out link, out error);
-      Assert.Equal("", error);
-      Assert.Equal("wwpbaseobjects.wwp_downloadreport.aspx", link);
-      Assert.Equal("NaturezaWWExport.xlsx", context.GetSession().Get("WWPExportFileName"));
-      string sheet;
-      using ( var zip = new System.IO.Compression.ZipArchive(System.IO.File.OpenRead(context.GetSession().Get("WWPExportFilePath"))) )
-      using ( var r = new System.IO.StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()) )
-         sheet = r.ReadToEnd();
-      Assert.Contains("<t>Filtro principal</t>", sheet);
-      Assert.Contains("<t>Descrição</t>", sheet);
-      Assert.Contains("<t>VENDA DE TESTE</t>", sheet);
-      Assert.Contains("<t>Venda</t>", sheet);
-      Assert.DoesNotContain("DEVOLUCAO DE TESTE", sheet);
+         Dictionary<string, string> form = Browser.Fields(page);
+         form["vFILTERFULLTEXT"] = "VENDA DE";
+         page = web.Post(form, "ERFR.");
+         Assert.Contains("VENDA DE TESTE", page);
+         Assert.DoesNotContain("DEVOLUCAO DE TESTE", page);
+      }
+      Clean();
+   }
+
+   // The list's filter also finds a nature by the name of its type, whatever its description says:
+   // "devolução" gives the nature of type D and not the sale.
+   [Fact]
+   public void NaturezaList_FilterFindsNatureByTypeName( )
+   {
+      Seed();
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/naturezaww.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["vFILTERFULLTEXT"] = "devolução";
+         string page = web.Post(form, "ERFR.");
+         Assert.Contains("DEVOLUCAO DE TESTE", page);
+         Assert.DoesNotContain("VENDA DE TESTE", page);
+      }
+      Clean();
+   }
+
+   // The list's export run from the page (its Export button) with a filter posted: the page hands
+   // on to wwpbaseobjects.wwp_downloadreport.aspx, which gives back the sheet that naturezawwexport
+   // wrote: its titles and the matching nature only.
+   [Fact]
+   public void NaturezaList_ExportsFilteredNaturesThroughDownloadReport( )
+   {
+      Seed();
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/naturezaww.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["vFILTERFULLTEXT"] = "VENDA DE";
+         byte[] file = web.PostForFile(form, "E'DOEXPORT'.");
+         string sheet;
+         using ( var zip = new System.IO.Compression.ZipArchive(new System.IO.MemoryStream(file)) )
+         using ( var r = new System.IO.StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()) )
+            sheet = r.ReadToEnd();
+         Assert.Contains("<t>Filtro principal</t>", sheet);
+         Assert.Contains("<t>Descrição</t>", sheet);
+         Assert.Contains("<t>VENDA DE TESTE</t>", sheet);
+         Assert.Contains("<t>Venda</t>", sheet);
+         Assert.DoesNotContain("DEVOLUCAO DE TESTE", sheet);
+      }
       Clean();
    }
 

@@ -60,9 +60,16 @@ sealed class Browser
       this.url = url;
    }
 
-   public string Get( ) => Send(null);
+   public string Get( ) => new StreamReader(new MemoryStream(Send(null))).ReadToEnd();
 
    public string Post( Dictionary<string, string> fields, string button )
+   {
+      using ( var r = new StreamReader(new MemoryStream(PostForFile(fields, button))) )
+         return r.ReadToEnd();
+   }
+
+   /// <summary>Posts the form and gives the bytes of the answer (e.g. a file handed back).</summary>
+   public byte[] PostForFile( Dictionary<string, string> fields, string button )
    {
       var parts = new List<string>();
       foreach ( var f in fields )
@@ -71,7 +78,7 @@ sealed class Browser
       return Send(string.Join("&", parts));
    }
 
-   string Send( string body )
+   byte[] Send( string body )
    {
       var req = (HttpWebRequest)WebRequest.Create(url);
       if ( RawCookie != null )
@@ -86,8 +93,11 @@ sealed class Browser
             w.Write(body);
       }
       using ( var resp = req.GetResponse() )
-      using ( var r = new StreamReader(resp.GetResponseStream()) )
-         return r.ReadToEnd();
+      using ( var bytes = new MemoryStream() )
+      {
+         resp.GetResponseStream().CopyTo(bytes);
+         return bytes.ToArray();
+      }
    }
 
    /// <summary>The fields a browser posts: inputs, checked check boxes, selected options, text areas.</summary>

@@ -176,6 +176,30 @@ namespace GeneXus.Application
 
       public bool WillRedirect( ) => !string.IsNullOrEmpty(wjLoc);
       public void PushCurrentUrl( ) { }
+      /// <summary>Every answer is the whole page drawn again, so a refresh or a loaded grid line asks for nothing more.</summary>
+      public void DoAjaxRefresh( ) { }
+      public void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row ) { }
+
+      /// <summary>
+      /// Without script a popup opens in the page's own window: the page goes to it, and the page that
+      /// opened it is kept in the session for the popup to return to (setWebReturnParms).
+      /// </summary>
+      public void PopUp( string url, Object[] returnParms )
+      {
+         if ( HttpContext?.Session != null )
+            HttpContext.Session["gxpopupcaller"] = HttpContext.Request.RawUrl;
+         Redirect(url);
+      }
+
+      /// <summary>A popup that ends goes back to the page that opened it, when there is one.</summary>
+      public void setWebReturnParms( Object[] returnParms )
+      {
+         if ( HttpContext?.Session?["gxpopupcaller"] is string caller )
+         {
+            HttpContext.Session.Remove("gxpopupcaller");
+            Redirect(caller);
+         }
+      }
       public bool IsLocalStorageSupported( ) => false;
       public string GetRequestMethod( ) => HttpContext?.Request.HttpMethod ?? "GET";
       /// <summary>The address of the client that sent the request, "" outside a request.</summary>

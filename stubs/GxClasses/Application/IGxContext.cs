@@ -45,6 +45,10 @@ namespace GeneXus.Application
       void Redirect( string url );
       bool WillRedirect( );
       void PushCurrentUrl( );
+      void DoAjaxRefresh( );
+      void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row );
+      void PopUp( string url, Object[] returnParms );
+      void setWebReturnParms( Object[] returnParms );
       bool IsLocalStorageSupported( );
       string GetRequestMethod( );
       string GetRemoteAddress( );

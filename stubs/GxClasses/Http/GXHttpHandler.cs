@@ -78,9 +78,24 @@ namespace GeneXus.Http
             // Named parameters (read by GetPar) follow the positional ones after an '&'.
             if ( query.IndexOf('&') >= 0 )
                query = query.Substring(0, query.IndexOf('&'));
+            // A link that the program encrypted (UriEncrypt64 of the page's name, its parameters and
+            // their checksum, keyed by the session's cookie) is read as its parameters.
+            if ( query.Length > 0 && query.IndexOf(',') < 0 )
+               query = DecryptedParms(query) ?? query;
             parms = query.Length == 0 ? new string[0] : query.Split(',');
          }
          return nextPar < parms.Length ? HttpUtility.UrlDecode(parms[nextPar++]) : "";
+      }
+
+      string DecryptedParms( string query )
+      {
+         string key = Decrypt64(context.GetCookie("GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey());
+         string plain = Decrypt64(Uri.UnescapeDataString(query), key);
+         if ( plain.Length <= 6 || GeneXus.Encryption.Crypto.CheckSum(plain.Substring(0, plain.Length - 6), 6) != plain.Substring(plain.Length - 6) )
+            return null;
+         plain = plain.Substring(0, plain.Length - 6);
+         int aspx = plain.IndexOf(".aspx", StringComparison.OrdinalIgnoreCase);
+         return aspx < 0 ? plain : plain.Substring(aspx + 5);
       }
 
       protected string GetPar( string name ) => Request?[name] ?? "";
@@ -101,6 +116,11 @@ namespace GeneXus.Http
       protected void enableOutput( ) => GxWebOutput.Of(context).Off = false;
       protected void disableOutput( ) => GxWebOutput.Of(context).Off = true;
       protected bool isOutputEnabled( ) => !GxWebOutput.Of(context).Off;
+      /// <summary>The stand-in answers with whole pages, never in full ajax mode.</summary>
+      protected bool isFullAjaxMode( ) => false;
+
+      /// <summary>Goes to another web object once this request ends (a redirect).</summary>
+      protected void CallWebObject( string url ) => context.wjLoc = url;
 
       /// <summary>Links between the program's pages are relative to the application.</summary>
       protected string formatLink( string url ) => url;

@@ -8,5 +8,15 @@ namespace GeneXus.WebControls
       public GXWebGrid( IGxContext context )
       {
       }
+
+      public int PageSize { get; set; }
+
+      public void ClearRows( )
+      {
+      }
+
+      public void AddObjectProperty( string name, object value )
+      {
+      }
    }
 }

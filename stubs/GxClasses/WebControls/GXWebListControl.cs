@@ -19,6 +19,11 @@ namespace GeneXus.WebControls
          items.Add(new KeyValuePair<string, string>(value, description));
       }
 
+      public void removeAllItems( )
+      {
+         items.Clear();
+      }
+
       /// <summary>The item equal to value (trailing blanks aside), else the first item.</summary>
       public string getValidValue( string value )
       {
