@@ -14,8 +14,8 @@ namespace GeneXus.Programs {
 	/// page's start (its Start event loads the list's state and saved filters), the reading of the
 	/// posted form and the dispatch of its events, the subroutines of its events (state and saved
 	/// filters, columns, order, the actions of a line), the export, and the drawing of the page and
-	/// of its grid's lines (the page runs no script: its dropdowns are drawn as selects posted with a
-	/// button each).
+	/// of its grid's lines (the page runs no script: its dropdowns are drawn as selects, and its
+	/// columns selector as check boxes, posted with a button each).
 	/// </summary>
 	public partial class naturezaww : GXDataArea, IRequiresSessionState
 	{
@@ -112,7 +112,18 @@ namespace GeneXus.Programs {
 				Ddo_grid_Activeeventkey = cgiGet( "DDO_GRID_ACTIVEEVENTKEY");
 				Ddo_grid_Selectedvalue_get = cgiGet( "DDO_GRID_SELECTEDVALUE_GET");
 				Ddo_managefilters_Activeeventkey = cgiGet( "DDO_MANAGEFILTERS_ACTIVEEVENTKEY");
-				Ddo_gridcolumnsselector_Columnsselectorvalues = cgiGet( "DDO_GRIDCOLUMNSSELECTOR_COLUMNSSELECTORVALUES");
+				/* The columns selector posts the columns checked (vCOLUMN_n): its value is the selector with those shown. */
+				if ( StringUtil.StrCmp(cgiGet( "_EventName"), "EDDO_GRIDCOLUMNSSELECTOR.COLUMNSSELECTORCHANGED.") == 0 )
+				{
+					S162 ();
+					AV35GXV1 = 1;
+					while ( AV35GXV1 <= AV20ColumnsSelector.gxTpr_Columns.Count )
+					{
+						((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV20ColumnsSelector.gxTpr_Columns.Item(AV35GXV1)).gxTpr_Isvisible = StringUtil.StrToBool( cgiGet( "vCOLUMN_"+StringUtil.LTrimStr( (decimal)(AV35GXV1), 4, 0)));
+						AV35GXV1 = (int)(AV35GXV1+1);
+					}
+					Ddo_gridcolumnsselector_Columnsselectorvalues = AV20ColumnsSelector.ToJSonString(false);
+				}
 			}
 		}
 
@@ -516,6 +527,11 @@ namespace GeneXus.Programs {
 			cmbOrderKey.addItem("<#OrderDSC#>", "Decrescente", 0);
 			GxWebStd.gx_combobox_ctrl1( context, cmbOrderKey, "DDO_GRID_ACTIVEEVENTKEY", (AV13OrderedDsc ? "<#OrderDSC#>" : "<#OrderASC#>"), 1, "", 0, "", "char", "", 1, 1, 0, 0, 0, "px", 0, "px", "", "", "", "", "", "", true, 0, "HLP_NaturezaWW.htm");
 			Select( cmbOrder, "DDO_GRID_SELECTEDVALUE_GET", StringUtil.LTrimStr( (decimal)(AV12OrderedBy), 4, 0), "Ordenar", "EDDO_GRID.ONOPTIONCLICKED.");
+			for ( int i = 1 ; i <= AV20ColumnsSelector.gxTpr_Columns.Count ; i++ )
+			{
+				GxWebStd.gx_checkbox_ctrl( context, "vCOLUMN_"+StringUtil.LTrimStr( (decimal)(i), 4, 0), StringUtil.BoolToStr( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV20ColumnsSelector.gxTpr_Columns.Item(i)).gxTpr_Isvisible), ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV20ColumnsSelector.gxTpr_Columns.Item(i)).gxTpr_Displayname, "", 1, 1, "true", "", "", "", "", "", "");
+			}
+			GxWebStd.gx_button_ctrl( context, "BTNCOLUMNSSELECTOR", "", "Colunas", "", 0, "Colunas", "", "", "Button", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"EDDO_GRIDCOLUMNSSELECTOR.COLUMNSSELECTORCHANGED."+"'", "", "", context.GetButtonType( ), "HLP_NaturezaWW.htm");
 			context.WriteHtmlTextNl( "<table id=\"GRID\" class=\"GridWithPaginationBar GridNoBorder WorkWith\">") ;
 			context.WriteHtmlText( "<tr><th></th>") ;
 			for ( int i = 1 ; i <= AV20ColumnsSelector.gxTpr_Columns.Count ; i++ )
