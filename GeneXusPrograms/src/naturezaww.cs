@@ -106,6 +106,11 @@ namespace GeneXus.Programs {
 				GRID_nFirstRecordOnPage = (long)(Math.Round(context.localUtil.CToN( cgiGet( "GRID_nFirstRecordOnPage"), ",", "."), 18, MidpointRounding.ToEven));
 				GRID_nEOF = (short)(Math.Round(context.localUtil.CToN( cgiGet( "GRID_nEOF"), ",", "."), 18, MidpointRounding.ToEven));
 				subGrid_Rows = (int)(Math.Round(context.localUtil.CToN( cgiGet( "GRID_Rows"), ",", "."), 18, MidpointRounding.ToEven));
+				/* A grid whose filter or order changed starts again at its first page. */
+				if ( ( StringUtil.StrCmp(cgiGet( "GXH_vFILTERFULLTEXT"), AV15FilterFullText) != 0 ) || ( NumberUtil.Val( cgiGet( "GXH_vORDEREDBY"), ".") != Convert.ToDecimal( AV12OrderedBy )) || ( StringUtil.StrToBool( cgiGet( "GXH_vORDEREDDSC")) != AV13OrderedDsc ) )
+				{
+					GRID_nFirstRecordOnPage = 0;
+				}
 				/* Read the values of the dropdowns. */
 				Gridpaginationbar_Selectedpage = cgiGet( "GRIDPAGINATIONBAR_SELECTEDPAGE");
 				Gridpaginationbar_Rowsperpageselectedvalue = (int)(Math.Round(context.localUtil.CToN( cgiGet( "GRIDPAGINATIONBAR_ROWSPERPAGESELECTEDVALUE"), ",", "."), 18, MidpointRounding.ToEven));
@@ -486,6 +491,9 @@ namespace GeneXus.Programs {
 				GxWebStd.gx_div_end( context, "start", "top", "div");
 				GxWebStd.gx_hidden_field( context, "vORDEREDBY", StringUtil.LTrimStr( (decimal)(AV12OrderedBy), 4, 0));
 				GxWebStd.gx_hidden_field( context, "vORDEREDDSC", StringUtil.BoolToStr( AV13OrderedDsc));
+				GxWebStd.gx_hidden_field( context, "GXH_vFILTERFULLTEXT", AV15FilterFullText);
+				GxWebStd.gx_hidden_field( context, "GXH_vORDEREDBY", StringUtil.LTrimStr( (decimal)(AV12OrderedBy), 4, 0));
+				GxWebStd.gx_hidden_field( context, "GXH_vORDEREDDSC", StringUtil.BoolToStr( AV13OrderedDsc));
 				GxWebStd.gx_hidden_field( context, "vMANAGEFILTERSEXECUTIONSTEP", StringUtil.Str( (decimal)(AV25ManageFiltersExecutionStep), 1, 0));
 				GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
 				send_integrity_footer_hashes( ) ;
