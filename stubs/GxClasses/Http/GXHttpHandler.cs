@@ -116,7 +116,7 @@ namespace GeneXus.Http
       protected void enableOutput( ) => GxWebOutput.Of(context).Off = false;
       protected void disableOutput( ) => GxWebOutput.Of(context).Off = true;
       protected bool isOutputEnabled( ) => !GxWebOutput.Of(context).Off;
-      /// <summary>The stand-in answers with whole pages, never in full ajax mode.</summary>
+      /// <summary>The stand-in answers every request with the whole page, never with ajax responses alone.</summary>
       protected bool isFullAjaxMode( ) => false;
 
       /// <summary>Goes to another web object once this request ends (a redirect).</summary>

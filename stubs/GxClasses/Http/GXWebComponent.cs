@@ -51,9 +51,6 @@ namespace GeneXus.Http
       {
       }
 
-      /// <summary>The stand-in answers every request with the whole page, never with ajax responses alone.</summary>
-      protected bool isFullAjaxMode( ) => false;
-
       public virtual void componentprepare( Object[] obj )
       {
       }
