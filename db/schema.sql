@@ -1478,9 +1478,14 @@ CREATE TABLE Promocao (
    PRIMARY KEY (PromocaoId)
 );
 
+-- Preco: a product's price in a price table (PrecoValor, read by calcularprecounitarioitemvenda),
+-- or in a promotion.
 CREATE TABLE Preco (
-   PrecoId        bigint,
-   PrecoProdutoId bigint,
+   PrecoId            bigint,
+   PrecoProdutoId     bigint,
+   PrecoTabelaPrecoId bigint,
+   PrecoPromocaoId    bigint,
+   PrecoValor         numeric(16,4),
    PRIMARY KEY (PrecoId)
 );
 

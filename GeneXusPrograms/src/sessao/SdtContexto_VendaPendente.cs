@@ -8,7 +8,8 @@ namespace GeneXus.Programs.sessao
 {
    /// <summary>
    /// The sale pending in the session context, before its document is opened: the customer chosen
-   /// in frentecaixa.selecionarcliente and the salesperson chosen in frentecaixa.selecionarvendedor.
+   /// in frentecaixa.selecionarcliente, the salesperson chosen in frentecaixa.selecionarvendedor and
+   /// the price table authorized by frentecaixa.gravartabelapreco.
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "Contexto.VendaPendente")]
@@ -45,6 +46,7 @@ namespace GeneXus.Programs.sessao
       {
          AddObjectProperty("ParticipanteId", gxTpr_Participanteid, false);
          AddObjectProperty("UsuarioId", gxTpr_Usuarioid, false);
+         AddObjectProperty("TabelaPrecoId", gxTpr_Tabelaprecoid, false);
          return  ;
       }
 
@@ -74,6 +76,19 @@ namespace GeneXus.Programs.sessao
          }
       }
 
+      [SoapElement(ElementName = "TabelaPrecoId")]
+      [XmlElement(ElementName = "TabelaPrecoId")]
+      public long gxTpr_Tabelaprecoid
+      {
+         get {
+            return gxTv_SdtContexto_VendaPendente_Tabelaprecoid ;
+         }
+         set {
+            gxTv_SdtContexto_VendaPendente_Tabelaprecoid = value;
+            SetDirty("Tabelaprecoid");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -86,6 +101,7 @@ namespace GeneXus.Programs.sessao
 
       protected long gxTv_SdtContexto_VendaPendente_Participanteid ;
       protected long gxTv_SdtContexto_VendaPendente_Usuarioid ;
+      protected long gxTv_SdtContexto_VendaPendente_Tabelaprecoid ;
       private static Hashtable mapper;
    }
 }
