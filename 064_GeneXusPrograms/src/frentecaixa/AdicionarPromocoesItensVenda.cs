@@ -220,7 +220,7 @@ namespace GeneXus.Programs.frentecaixa {
 					AV18DocumentoItemCampanha.gxTpr_Documentoitemcampanhavalortotaldesconto = AV17Campanha.gxTpr_Valortotaldesconto;
 					if ( ! AV18DocumentoItemCampanha.Insert() )
 					{
-						new GeneXus.Programs.coletarmensagenserro(context ).execute(  AV18DocumentoItemCampanha.GetMessages(), ref  AV10SDTRetornoTrn) ;
+						new GeneXus.Programs.frentecaixa.coletarmensagenserro(context ).execute(  AV18DocumentoItemCampanha.GetMessages(), ref  AV10SDTRetornoTrn) ;
 						returnInSub = true;
 						if (true) return;
 					}
@@ -251,7 +251,7 @@ namespace GeneXus.Programs.frentecaixa {
 						}
 						if ( ! AV19CupomDescontoUso.Insert() )
 						{
-							new GeneXus.Programs.coletarmensagenserro(context ).execute(  AV19CupomDescontoUso.GetMessages(), ref  AV10SDTRetornoTrn) ;
+							new GeneXus.Programs.frentecaixa.coletarmensagenserro(context ).execute(  AV19CupomDescontoUso.GetMessages(), ref  AV10SDTRetornoTrn) ;
 							returnInSub = true;
 							if (true) return;
 						}
@@ -376,11 +376,11 @@ namespace GeneXus.Programs.frentecaixa {
 			if ( def == null )
 			{
 				 def = new CursorDef[] {
-					 new CursorDef("P009D2", "SELECT DocumentoItemSituacao, DocumentoId, DocumentoItemId FROM public.DocumentoItem WHERE (DocumentoId = :AV8DocumentoId) AND (DocumentoItemSituacao = ( 'N')) ORDER BY DocumentoId, DocumentoItemId ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new GeneXus.Data.ADO.ParDef("AV8DocumentoId", GXType.Int64, 18, 0)}, 100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P009D3", "DELETE FROM public.DocumentoItemCampanha  WHERE DocumentoId = :AV12Docu_2Documentoid and DocumentoItemId = :AV12Docu_1Documentoitemid", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKKEEPSTATS,new Object[] {new GeneXus.Data.ADO.ParDef("AV12Docu_2Documentoid", GXType.Int64, 18, 0) ,new GeneXus.Data.ADO.ParDef("AV12Docu_1Documentoitemid", GXType.Int32, 4, 0)})
-					,new CursorDef("P009D4", "DELETE FROM public.CupomDescontoUso  WHERE CupomDescontoUsoDocumentoId = :AV12Docu_2Documentoid and CupomDescontoUsoDocumentoItemId = :AV12Docu_1Documentoitemid", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKKEEPSTATS,new Object[] {new GeneXus.Data.ADO.ParDef("AV12Docu_2Documentoid", GXType.Int64, 18, 0) ,new GeneXus.Data.ADO.ParDef("AV12Docu_1Documentoitemid", GXType.Int32, 4, 0)})
-					,new CursorDef("P009D5", "SELECT CampanhaPromocaoChave, CampanhaPromocaoId FROM public.CampanhaPromocao WHERE CampanhaPromocaoChave = ( :AV17Camp_3Campanhadescontocha) ORDER BY CampanhaPromocaoId ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new GeneXus.Data.ADO.ParDef("AV17Camp_3Campanhadescontocha", GXType.VarChar, 100, 0)}, 1, GxCacheFrequency.OFF ,false,true )
-					,new CursorDef("P009D6", "SELECT CupomDescontoChave, CupomDescontoId FROM public.CupomDesconto WHERE CupomDescontoChave = ( :AV17Camp_4Cupomdescontochave) ORDER BY CupomDescontoId ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new GeneXus.Data.ADO.ParDef("AV17Camp_4Cupomdescontochave", GXType.VarChar, 100, 0)}, 1, GxCacheFrequency.OFF ,false,true )
+					 new CursorDef("P009D2", "SELECT DocumentoItemSituacao, DocumentoId, DocumentoItemId FROM public.DocumentoItem WHERE (DocumentoId = :AV8DocumentoId) AND (DocumentoItemSituacao = ( 'N')) ORDER BY DocumentoId, DocumentoItemId ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new GeneXus.Data.NTier.ParDef("AV8DocumentoId", GXType.Int64, 18, 0)}, 100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P009D3", "DELETE FROM public.DocumentoItemCampanha  WHERE DocumentoId = :AV12Docu_2Documentoid and DocumentoItemId = :AV12Docu_1Documentoitemid", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKKEEPSTATS,new Object[] {new GeneXus.Data.NTier.ParDef("AV12Docu_2Documentoid", GXType.Int64, 18, 0) ,new GeneXus.Data.NTier.ParDef("AV12Docu_1Documentoitemid", GXType.Int32, 4, 0)})
+					,new CursorDef("P009D4", "DELETE FROM public.CupomDescontoUso  WHERE CupomDescontoUsoDocumentoId = :AV12Docu_2Documentoid and CupomDescontoUsoDocumentoItemId = :AV12Docu_1Documentoitemid", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK | GxErrorMask.GX_MASKKEEPSTATS,new Object[] {new GeneXus.Data.NTier.ParDef("AV12Docu_2Documentoid", GXType.Int64, 18, 0) ,new GeneXus.Data.NTier.ParDef("AV12Docu_1Documentoitemid", GXType.Int32, 4, 0)})
+					,new CursorDef("P009D5", "SELECT CampanhaPromocaoChave, CampanhaPromocaoId FROM public.CampanhaPromocao WHERE CampanhaPromocaoChave = ( :AV17Camp_3Campanhadescontocha) ORDER BY CampanhaPromocaoId ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new GeneXus.Data.NTier.ParDef("AV17Camp_3Campanhadescontocha", GXType.VarChar, 100, 0)}, 1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P009D6", "SELECT CupomDescontoChave, CupomDescontoId FROM public.CupomDesconto WHERE CupomDescontoChave = ( :AV17Camp_4Cupomdescontochave) ORDER BY CupomDescontoId ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new GeneXus.Data.NTier.ParDef("AV17Camp_4Cupomdescontochave", GXType.VarChar, 100, 0)}, 1, GxCacheFrequency.OFF ,false,true )
 				 };
 			}
 		}

@@ -7,5 +7,6 @@ namespace GeneXus.Data
       public const int GX_MASKLOOPLOCK = 4;
       public const int GX_ROLLBACKSAVEPOINT = 8;
       public const int GX_MASKFOREIGNKEY = 16;
+      public const int GX_MASKKEEPSTATS = 32;
    }
 }
