@@ -156,6 +156,15 @@ namespace GeneXus.Programs.frentecaixa {
 					AV12DocumentoItem.gxTpr_Documentoitempromocaoid = 0;
 					AV12DocumentoItem.gxTpr_Documentoitemformadorpreco = "T";
 				}
+				// The item is saved with its promotion (or its reset); a refused item ends the
+				// procedure as a failed insert in S111 does.
+				if ( ! AV12DocumentoItem.Update() )
+				{
+					new GeneXus.Programs.frentecaixa.coletarmensagenserro(context ).execute(  AV12DocumentoItem.GetMessages(), ref  AV10SDTRetornoTrn) ;
+					pr_default.close(0);
+					cleanup();
+					if (true) return;
+				}
 				pr_default.readNext(0);
 			}
 			pr_default.close(0);
