@@ -2395,8 +2395,8 @@ CREATE TABLE FinanceiroCartaoManual (
    FinanceiroCartaoManualNSU         varchar(20),
    FinanceiroCartaoManualMesValidade smallint,
    FinanceiroCartaoManualAnoValidade smallint,
-   FinanceiroCartaoManualCartao      varchar(20),
-   FinanceiroCartaoManualParcelas    varchar(20),
+   FinanceiroCartaoManualCartao      varchar(100),
+   FinanceiroCartaoManualParcelas    text,
    FinanceiroCartaoManualAssinatura  varchar(50),
    CartaoId                          bigint,
    PRIMARY KEY (FinanceiroId, FinanceiroCartaoManualId)
@@ -2480,6 +2480,18 @@ CREATE TABLE Cartao (
    CartaoAtivo      boolean,
    CartaoCredenciadoraDocumento varchar(14),
    CartaoCredenciadoraCodigo    varchar(20),
+   CartaoDiasCredito            smallint,
+   CartaoDiasDebito             smallint,
+   CartaoTaxaCredito            numeric(14,4),
+   CartaoTaxaDebito             numeric(14,4),
+   CartaoProprio                boolean,
+   CartaoLetra                  char(1),
+   CartaoLinkImagem             char(60),
+   CartaoNivelTela              smallint,
+   CartaoRegistradorECF         char(50),
+   CartaoTamanhoAutorizacao     smallint,
+   CartaoBandeiraDebito         char(20),
+   CartaoBandeiraCredito        char(20),
    PRIMARY KEY (CartaoId)
 );
 
@@ -2581,6 +2593,45 @@ CREATE TABLE Chave (
    ChaveAlteracaoDataHora timestamp,
    PRIMARY KEY (ChaveId)
 );
+
+-- CartaoTaxa: a card's debit and credit fees at a branch for a number of instalments, read by
+-- obterparcelamentotef; CartaoTaxaSobParcelas "T" applies the fee of the sale's number of
+-- instalments to all of them, "F" the fee of each instalment's number.
+CREATE TABLE CartaoTaxa (
+   CartaoTaxaId          bigint,
+   CartaoTaxaFilialId    bigint,
+   CartaoTaxaCartaoId    bigint,
+   CartaoTaxaParcelas    smallint,
+   CartaoTaxaSobParcelas char(1),
+   CartaoTaxaTaxaDebito  numeric(14,4),
+   CartaoTaxaTaxaCredito numeric(14,4),
+   PRIMARY KEY (CartaoTaxaId)
+);
+
+-- Feriado: a branch's holidays (day, month and year), read by obterproximodiautil.
+CREATE TABLE Feriado (
+   FeriadoId       bigint,
+   FeriadoFilialId bigint,
+   FeriadoDia      smallint,
+   FeriadoMes      smallint,
+   FeriadoAno      smallint,
+   FeriadoAtivo    boolean,
+   PRIMARY KEY (FeriadoId)
+);
+
+-- LojaCaixaCartao: a card's limit at a till (LojaCaixaNumero -1: any till), read by dpobtercartao.
+CREATE TABLE LojaCaixaCartao (
+   LojaCaixaNumero     integer,
+   CartaoId            bigint,
+   CartaoLimiteNoCaixa numeric(14,2),
+   PRIMARY KEY (LojaCaixaNumero, CartaoId)
+);
+
+-- CartaoPortador: the carrier of a card (Cartao.CartaoPortadorId) under the names that
+-- dpobtercartao reads it by; it is a carrier (Portador).
+CREATE VIEW CartaoPortador AS
+   SELECT PortadorId AS CartaoPortadorId, PortadorChave AS CartaoPortadorChave, PortadorNome AS CartaoPortadorNome, PortadorAtivo AS CartaoPortadorAtivo
+   FROM Portador;
 
 -- Seed rows that the start needs. caixa.aspx (and caixa_bc) read the cash register together with
 -- its operator, the operator's participant, the business day and the supervisor, and refuse a

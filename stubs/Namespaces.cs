@@ -1,5 +1,6 @@
 // Stand-in for the generator's runtime: the namespaces that the generated code names in using
 // directives and that hold none of the types it calls, declared empty so that the directives resolve.
+namespace alvario_campos { }
 namespace Artech.Architecture.Common.Collections { }
 namespace Artech.Architecture.Common.Objects { }
 namespace Artech.Architecture.Common.Services { }

@@ -46,6 +46,8 @@ namespace GeneXus.Programs
          AddObjectProperty("TransacaoId", gxTpr_Transacaoid, false);
          AddObjectProperty("CupomId", gxTpr_Cupomid, false);
          AddObjectProperty("ParticipanteId", gxTpr_Participanteid, false);
+         AddObjectProperty("DocumentoId", gxTpr_Documentoid, false);
+         AddObjectProperty("DocumentoItemId", gxTpr_Documentoitemid, false);
          if ( gxTv_SdtSDTRetornoTrn_Erros != null )
          {
             AddObjectProperty("Erros", gxTv_SdtSDTRetornoTrn_Erros, false);
@@ -105,6 +107,32 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName = "DocumentoId")]
+      [XmlElement(ElementName = "DocumentoId")]
+      public long gxTpr_Documentoid
+      {
+         get {
+            return gxTv_SdtSDTRetornoTrn_Documentoid ;
+         }
+         set {
+            gxTv_SdtSDTRetornoTrn_Documentoid = value;
+            SetDirty("Documentoid");
+         }
+      }
+
+      [SoapElement(ElementName = "DocumentoItemId")]
+      [XmlElement(ElementName = "DocumentoItemId")]
+      public short gxTpr_Documentoitemid
+      {
+         get {
+            return gxTv_SdtSDTRetornoTrn_Documentoitemid ;
+         }
+         set {
+            gxTv_SdtSDTRetornoTrn_Documentoitemid = value;
+            SetDirty("Documentoitemid");
+         }
+      }
+
       [SoapElement(ElementName = "Erros")]
       [XmlArray(ElementName = "Erros")]
       [XmlArrayItem(ElementName = "Item", IsNullable=false )]
@@ -138,6 +166,8 @@ namespace GeneXus.Programs
       protected long gxTv_SdtSDTRetornoTrn_Transacaoid ;
       protected long gxTv_SdtSDTRetornoTrn_Cupomid ;
       protected long gxTv_SdtSDTRetornoTrn_Participanteid ;
+      protected long gxTv_SdtSDTRetornoTrn_Documentoid ;
+      protected short gxTv_SdtSDTRetornoTrn_Documentoitemid ;
       protected GxSimpleCollection<string> gxTv_SdtSDTRetornoTrn_Erros=null ;
       private static Hashtable mapper;
    }

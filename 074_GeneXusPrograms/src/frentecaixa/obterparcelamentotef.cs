@@ -10,6 +10,9 @@ using System.Web.UI.MobileControls;
 using System.Xml.Serialization;
 
 using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Procedure;
+using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using alvario_campos;

@@ -57,6 +57,8 @@ namespace GeneXus.Application
       public int wbHandled { get; set; }
       public int nUserReturn { get; set; }
       public int wbGlbDoneStart { get; set; }
+      /// <summary>Whether the page's form is to be left unposted while the browser follows wjLoc; a redirect answers the whole request here.</summary>
+      public int wjLocDisableFrm { get; set; }
 
       public IGxDataStore GetDataStore( string id )
       {
@@ -229,6 +231,22 @@ namespace GeneXus.Application
       {
          for ( int i = 0; i < lines; i++ )
             GxWebOutput.Write(this, "\n");
+      }
+
+      /// <summary>The query of the request's URL, without its '?'; "" outside a request.</summary>
+      public string GetRequestQueryString( ) => HttpContext?.Request.Url.Query.TrimStart('?') ?? "";
+
+      /// <summary>Pages here are always drawn whole by their master page, so a page is never drawn wrapped in another's answer.</summary>
+      public void SetWrapped( bool wrapped )
+      {
+      }
+
+      /// <summary>The other sizes of an image for a responsive page: the stand-in keeps each image in one size, so there are none.</summary>
+      public string GetImageSrcSet( string url ) => "";
+
+      /// <summary>A line of a grid sent by itself to the client's script: the stand-in answers every request with the whole page, which holds the line.</summary>
+      public void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row )
+      {
       }
    }
 }

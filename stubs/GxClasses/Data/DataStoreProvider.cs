@@ -208,9 +208,20 @@ namespace GeneXus.Data.NTier
             this.defs = defs;
          }
 
+         /// <summary>A parameter as a ParDef, or in the older form of an array {name, DbType, size, scale}.</summary>
+         ParDef Def( int id )
+         {
+            if ( defs[id - 1] is ParDef def )
+               return def;
+            Object[] o = (Object[])defs[id - 1];
+            System.Data.DbType t = (System.Data.DbType)o[1];
+            GXType type = t == System.Data.DbType.Int16 ? GXType.Int16 : t == System.Data.DbType.Int32 ? GXType.Int32 : t == System.Data.DbType.Int64 ? GXType.Int64 : t == System.Data.DbType.Decimal ? GXType.Number : t == System.Data.DbType.Boolean ? GXType.Boolean : t == System.Data.DbType.Date ? GXType.Date : t == System.Data.DbType.DateTime ? GXType.DateTime : GXType.VarChar;
+            return new ParDef((string)o[0], type, System.Convert.ToInt32(o[2]), System.Convert.ToInt32(o[3]));
+         }
+
          public void SetParameter( int id, object value )
          {
-            ParDef def = (ParDef)defs[id - 1];
+            ParDef def = Def(id);
             if ( def.Out )
                return;
             if ( value is DateTime d && d == DateTime.MinValue )
@@ -221,7 +232,7 @@ namespace GeneXus.Data.NTier
 
          public void setNull( int id, object type )
          {
-            ParDef def = (ParDef)defs[id - 1];
+            ParDef def = Def(id);
             cmd.Parameters.Add(def.Name, DbType(def.GxType)).Value = DBNull.Value;
          }
 

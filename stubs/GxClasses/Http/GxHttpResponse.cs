@@ -11,6 +11,8 @@ namespace GeneXus.Http
          this.context = context;
       }
 
+      public void AddString( string s ) => GxWebOutput.Write(context, s);
+
       public void AppendHeader( string name, string value )
       {
          context.HttpContext?.Response.AppendHeader(name, value);

@@ -14,6 +14,7 @@ namespace GeneXus.Utils
       public static DateTime ResetTime( DateTime d ) => d.Date;
       /// <summary>The date and time to the millisecond (what a timestamp keeps past that is dropped).</summary>
       public static DateTime ResetMicroseconds( DateTime d ) => new DateTime(d.Ticks / TimeSpan.TicksPerMillisecond * TimeSpan.TicksPerMillisecond);
+      public static DateTime AddMth( DateTime d, int months ) => d == DateTime.MinValue ? d : d.AddMonths(months);
       public static DateTime DAdd( DateTime d, int days ) => d == DateTime.MinValue ? d : d.AddDays(days);
       public static DateTime DAdd( DateTime d, long days ) => DAdd(d, (int)days);
       public static DateTime DAdd( DateTime d, decimal days ) => DAdd(d, (int)days);
