@@ -293,3 +293,4 @@ namespace GeneXus.Data.NTier.Logging { }
 namespace GeneXus.Random { }
 namespace GeneXus.Sockets { }
 namespace GeneXus.Serialization { }
+namespace GeneXus.Building { }

@@ -7,7 +7,8 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// Payment conditions of an entry: first instalment, number of instalments, value of the\nothers, first due date and days between due dates.
+   /// Payment conditions of an entry: first instalment, number of instalments, value of the
+   /// others, first due date and days between due dates.
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "CondicoesPagamento")]

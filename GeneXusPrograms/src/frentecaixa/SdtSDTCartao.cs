@@ -7,7 +7,8 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.frentecaixa
 {
    /// <summary>
-   /// A card with its days and fees for credit and debit, its carrier, letter, image, screen\nlevel and acquirer data.
+   /// A card with its days and fees for credit and debit, its carrier, letter, image, screen
+   /// level and acquirer data.
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTCartao")]

@@ -7,7 +7,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.frentecaixa
 {
    /// <summary>
-   /// Filters of a list of payment means: consumer means only, the means type and the\ntransaction type the means serve.
+   /// What the payment-means screens hand to frentecaixa.dpobtermeiospagamento: the type of means
+   /// shown ("Q" for the first level), whether the customer is the final consumer, the kind of
+   /// transaction (0 a sale, 400 a receipt, 402 a current-account deposit), the customer and the plan.
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTFiltrosMeios")]
@@ -42,23 +44,18 @@ namespace GeneXus.Programs.frentecaixa
 
       public override void ToJSON( bool includeState)
       {
-         AddObjectProperty("MeioConsumidor", gxTpr_Meioconsumidor, false);
          AddObjectProperty("MeioTipo", gxTpr_Meiotipo, false);
+         AddObjectProperty("MeioConsumidor", gxTpr_Meioconsumidor, false);
          AddObjectProperty("TipoTrn", gxTpr_Tipotrn, false);
+         if ( gxTv_SdtSDTFiltrosMeios_Participante != null )
+         {
+            AddObjectProperty("Participante", gxTv_SdtSDTFiltrosMeios_Participante, false);
+         }
+         if ( gxTv_SdtSDTFiltrosMeios_Plano != null )
+         {
+            AddObjectProperty("Plano", gxTv_SdtSDTFiltrosMeios_Plano, false);
+         }
          return  ;
-      }
-
-      [SoapElement(ElementName = "MeioConsumidor")]
-      [XmlElement(ElementName = "MeioConsumidor")]
-      public bool gxTpr_Meioconsumidor
-      {
-         get {
-            return gxTv_SdtSDTFiltrosMeios_Meioconsumidor ;
-         }
-         set {
-            gxTv_SdtSDTFiltrosMeios_Meioconsumidor = value;
-            SetDirty("Meioconsumidor");
-         }
       }
 
       [SoapElement(ElementName = "MeioTipo")]
@@ -71,6 +68,19 @@ namespace GeneXus.Programs.frentecaixa
          set {
             gxTv_SdtSDTFiltrosMeios_Meiotipo = value;
             SetDirty("Meiotipo");
+         }
+      }
+
+      [SoapElement(ElementName = "MeioConsumidor")]
+      [XmlElement(ElementName = "MeioConsumidor")]
+      public bool gxTpr_Meioconsumidor
+      {
+         get {
+            return gxTv_SdtSDTFiltrosMeios_Meioconsumidor ;
+         }
+         set {
+            gxTv_SdtSDTFiltrosMeios_Meioconsumidor = value;
+            SetDirty("Meioconsumidor");
          }
       }
 
@@ -87,6 +97,40 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "Participante")]
+      [XmlElement(ElementName = "Participante")]
+      public GeneXus.Programs.SdtSDTParticipante gxTpr_Participante
+      {
+         get {
+            if ( gxTv_SdtSDTFiltrosMeios_Participante == null )
+            {
+               gxTv_SdtSDTFiltrosMeios_Participante = new GeneXus.Programs.SdtSDTParticipante(context);
+            }
+            return gxTv_SdtSDTFiltrosMeios_Participante ;
+         }
+         set {
+            gxTv_SdtSDTFiltrosMeios_Participante = value;
+            SetDirty("Participante");
+         }
+      }
+
+      [SoapElement(ElementName = "Plano")]
+      [XmlElement(ElementName = "Plano")]
+      public SdtSDTPlano gxTpr_Plano
+      {
+         get {
+            if ( gxTv_SdtSDTFiltrosMeios_Plano == null )
+            {
+               gxTv_SdtSDTFiltrosMeios_Plano = new SdtSDTPlano(context);
+            }
+            return gxTv_SdtSDTFiltrosMeios_Plano ;
+         }
+         set {
+            gxTv_SdtSDTFiltrosMeios_Plano = value;
+            SetDirty("Plano");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -95,12 +139,16 @@ namespace GeneXus.Programs.frentecaixa
       public void initialize( )
       {
          gxTv_SdtSDTFiltrosMeios_Meiotipo = "";
+         gxTv_SdtSDTFiltrosMeios_Meioconsumidor = false;
+         gxTv_SdtSDTFiltrosMeios_Tipotrn = 0;
          return  ;
       }
 
-      protected bool gxTv_SdtSDTFiltrosMeios_Meioconsumidor ;
       protected string gxTv_SdtSDTFiltrosMeios_Meiotipo ;
+      protected bool gxTv_SdtSDTFiltrosMeios_Meioconsumidor ;
       protected short gxTv_SdtSDTFiltrosMeios_Tipotrn ;
+      protected GeneXus.Programs.SdtSDTParticipante gxTv_SdtSDTFiltrosMeios_Participante ;
+      protected SdtSDTPlano gxTv_SdtSDTFiltrosMeios_Plano ;
       private static Hashtable mapper;
    }
 }

@@ -7,7 +7,8 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.frentecaixa
 {
    /// <summary>
-   /// What a card instalment schedule is built from: the card, the means type and the payment\nconditions.
+   /// What a card instalment schedule is built from: the card, the means type and the payment
+   /// conditions.
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTParcelamentoTEF")]
