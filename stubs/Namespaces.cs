@@ -31,6 +31,7 @@ namespace GeneXus.Application { }
 namespace GeneXus.Artech.Mobile.Sanitation { }
 namespace GeneXus.Artech.Procedure.Providers { }
 namespace GeneXus.Artech.Security { }
+namespace GeneXus.Build { }
 namespace GeneXus.Cache { }
 namespace GeneXus.Caching { }
 namespace GeneXus.Configuration { }
@@ -39,6 +40,7 @@ namespace GeneXus.Controls { }
 namespace GeneXus.Cryptography { }
 namespace GeneXus.Data { }
 namespace GeneXus.Data.ADO { }
+namespace GeneXus.Data.GxConnector { }
 namespace GeneXus.Data.NGX { }
 namespace GeneXus.Data.NTier { }
 namespace GeneXus.Data.NTier.ADO { }
@@ -52,6 +54,7 @@ namespace GeneXus.Http { }
 namespace GeneXus.Http.Client { }
 namespace GeneXus.Http.DataService { }
 namespace GeneXus.Http.Server { }
+namespace GeneXus.Http.WebSockets { }
 namespace GeneXus.Http.WSRest { }
 namespace GeneXus.Images { }
 namespace GeneXus.Mail { }
@@ -68,6 +71,7 @@ namespace GeneXus.Reports { }
 namespace GeneXus.Resorces { }
 namespace GeneXus.Resources { }
 namespace GeneXus.Rest { }
+namespace GeneXus.Security.ZipArchives { }
 namespace GeneXus.SOAP { }
 namespace GeneXus.SOAP.Messages { }
 namespace GeneXus.Search { }
@@ -128,6 +132,8 @@ namespace GeneXus.Web.Controls { }
 namespace GeneXus.Builder { }
 namespace com.genexus.webpanels { }
 namespace GeneXus.Programs.Common { }
+namespace GeneXus.Programs.db { }
+namespace GAM { }
 namespace GeneXus.Http.GHttpClient { }
 namespace GeneXus.Http.HttpRequest.Exceptions { }
 namespace GeneXus.Http.Server.Azure { }

@@ -46,6 +46,10 @@ namespace GeneXus.Application
       void Redirect( string url );
       bool WillRedirect( );
       void PushCurrentUrl( );
+      void DoAjaxRefresh( );
+      void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row );
+      void PopUp( string url, Object[] returnParms );
+      void setWebReturnParms( Object[] returnParms );
       bool IsLocalStorageSupported( );
       string GetRequestMethod( );
       string GetRemoteAddress( );
@@ -69,6 +73,5 @@ namespace GeneXus.Application
       string GetRequestQueryString( );
       void SetWrapped( bool wrapped );
       string GetImageSrcSet( string url );
-      void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row );
    }
 }
