@@ -1210,7 +1210,7 @@ namespace GeneXus.Programs {
       private string sMode155 ;
       private bool mustCommit ;
       private SdtDocumentoCupomDesconto bcDocumentoCupomDesconto ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private long[] BC004F6_A4127DocumentoCupomDescontoId ;
       private long[] BC004F6_A14DocumentoId ;
