@@ -4,49 +4,6 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.frentecaixa {
    public partial class selecionarcupom : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      private short GRIDCUPONS_nEOF;
-      private short GRIDCUPONSSELECIONADOS_nEOF;
-      private short wbEnd;
-      private short wbStart;
-      private short subGridcuponsselecionados_Backcolorstyle ;
-      private int subGridcupons_Rows ;
-      private int subGridcuponsselecionados_Rows ;
-      private int subGridcuponsselecionados_Islastpage ;
-      private int edtavSdtselecionarcupom__cupomdescontoid_Enabled ;
-      private int edtavSdtselecionarcupom__cupomdescontonumerocupom_Enabled ;
-      private int edtavSdtselecionarcupom__cupomdescontodescricao_Enabled ;
-      private int edtavCuponsselecionados__cupomdescontoid_Enabled ;
-      private int GRIDCUPONSSELECIONADOS_nGridOutOfScope ;
-      private long AV9DocumentoId ;
-      private long GRIDCUPONS_nFirstRecordOnPage ;
-      private long GRIDCUPONSSELECIONADOS_nFirstRecordOnPage ;
-      private long AV18TransacaoId ;
-      private long A116CupomDescontoTransacaoId ;
-      private long A115CupomDescontoId ;
-      private long GRIDCUPONSSELECIONADOS_nCurrentRecord ;
-      private long GRIDCUPONS_nRecordCount ;
-      private long GRIDCUPONSSELECIONADOS_nRecordCount ;
-      private string edtavSdtselecionarcupom__cupomdescontoid_Internalname ;
-      private string edtavSdtselecionarcupom__cupomdescontonumerocupom_Internalname ;
-      private string edtavSdtselecionarcupom__cupomdescontodescricao_Internalname ;
-      private string edtavCuponsselecionados__cupomdescontoid_Internalname ;
-      private bool AV20IsStart ;
-      private bool AV13PularToggle ;
-      private bool gxdyncontrolsrefreshing ;
-      private string AV10Filtro ;
-      private string A1420CupomDescontoDescricao ;
-      private string A1418CupomDescontoNumeroCupom ;
-      private string A1409CupomDescontoCampanhaPromocaoDescricao ;
-      private string AV24NovoFiltro ;
-      private GeneXus.WebControls.GXWebGrid GridcuponsContainer ;
-      private GeneXus.WebControls.GXWebGrid GridcuponsselecionadosContainer ;
-      private GeneXus.Utils.GXBaseCollection<SdtSDTSelecionarCupom_Cupom> AV19CuponsSelecionados ;
-      private GeneXus.Utils.GXBaseCollection<SdtSDTSelecionarCupom_Cupom> AV16SDTSelecionarCupom ;
-      private SdtSDTDocumento AV14SDTDocumento ;
-      private int nGXsfl_21_idx ;
-      private string sGXsfl_21_idx ;
-      private bool bGXsfl_15_Refreshing;
-      private bool bGXsfl_21_Refreshing;
       /// <summary>
       /// Rebuilds the selected-coupons grid (control 21). The steps run in a fixed order: clear the
       /// formulas and multi-value controls, clear old rows on Ajax calls, run E192Q2, reset the row
