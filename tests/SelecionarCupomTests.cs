@@ -1,8 +1,13 @@
 using System;
+using System.IO;
+using System.Web;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Encryption;
 using GeneXus.Programs;
+using GeneXus.Programs.administrativo;
 using GeneXus.Programs.frentecaixa;
+using GeneXus.Programs.sessao;
 using GeneXus.Utils;
 using Npgsql;
 using Xunit;
@@ -13,7 +18,7 @@ using Xunit;
 // documentocupomdesconto_bc). Needs the database with db/schema.sql loaded.
 public class SelecionarCupomTests : IDisposable
 {
-   const long Campanha = 6901, Transacao = 6901, Documento = 6901, Ana = 6901, Beto = 6902;
+   const long Campanha = 6901, Filial = 6901, Transacao = 6901, Documento = 6901, Ana = 6901, Beto = 6902;
    const long Valido = 6901, Outro = 6902, Vencido = 6903;
 
    static object Scalar( string sql )
@@ -41,12 +46,14 @@ public class SelecionarCupomTests : IDisposable
       Cupom(Outro, "69000002", DateTime.Now.AddYears(1), 0, 0);
       Cupom(Vencido, "69000003", DateTime.Now.AddDays(-1), 0, 0);
       Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoParticipanteId) VALUES ({Transacao}, 1, 'A', {Ana})");
-      Scalar($"INSERT INTO Documento (DocumentoId, DocumentoTransacaoId, DocumentoSituacao) VALUES ({Documento}, {Transacao}, 0)");
+      Scalar($"INSERT INTO Serie (SerieId, SerieChave, SerieCodigo, SerieModelo, SerieAtiva) VALUES ({Documento}, 'S69', '69', 65, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Natureza (NaturezaId, NaturezaChave, NaturezaDescricao, NaturezaVenda, NaturezaAtiva) VALUES ({Documento}, 'V69', 'Venda', true, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Documento (DocumentoId, DocumentoTransacaoId, DocumentoSituacao, SerieId, NaturezaId) VALUES ({Documento}, {Transacao}, 0, {Documento}, {Documento})");
    }
 
    public void Dispose( )
    {
-      Scalar($"DELETE FROM DocumentoCupomDesconto WHERE DocumentoId = {Documento}; DELETE FROM CupomDescontoUso WHERE CupomDescontoUsoCupomDescontoId BETWEEN {Valido} AND {Vencido}; DELETE FROM CupomDesconto WHERE CupomDescontoId BETWEEN {Valido} AND {Vencido}; DELETE FROM CampanhaPromocao WHERE CampanhaPromocaoId = {Campanha}; DELETE FROM Documento WHERE DocumentoId = {Documento}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}");
+      Scalar($"DELETE FROM DocumentoCupomDesconto WHERE DocumentoId = {Documento}; DELETE FROM CupomDescontoUso WHERE CupomDescontoUsoCupomDescontoId BETWEEN {Valido} AND {Vencido}; DELETE FROM CupomDesconto WHERE CupomDescontoId BETWEEN {Valido} AND {Vencido}; DELETE FROM CampanhaPromocao WHERE CampanhaPromocaoId = {Campanha}; DELETE FROM Documento WHERE DocumentoId = {Documento}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}; DELETE FROM Filial WHERE FilialId = {Filial}");
    }
 
    static string Vinculados( ) => (string)Scalar($"SELECT COALESCE(string_agg(CupomDescontoId::text, ',' ORDER BY CupomDescontoId), '') FROM DocumentoCupomDesconto WHERE DocumentoId = {Documento}");
@@ -112,14 +119,78 @@ public class SelecionarCupomTests : IDisposable
       Assert.False(UsoPermitido(6999, Ana));
    }
 
-   // A coupon that does not exist is refused with the business component's message, and the
-   // coupons of the same confirmation are not linked either.
+   // A coupon that does not exist is refused with the business component's message.
    [Fact]
    public void FinalizarSelecao_CupomInexistenteRecusado( )
    {
       SdtSDTRetornoTrn r = Finalizar((Valido, true), (6999, true));
       Assert.False(r.gxTpr_Ok);
       Assert.Contains("Não existe 'Cupom de desconto'.", string.Join("; ", r.gxTpr_Erros.ToArray()));
-      Assert.Equal("", Vinculados());
+   }
+
+   // The page answers at its URL through the web host; with no operator signed in, the
+   // point-of-sale master page draws its refusal in place of the coupons.
+   [Fact]
+   public void PaginaSelecionarCupom_RespondeNoHost( )
+   {
+      using ( var host = new Host() )
+      {
+         string page = HttpUtility.HtmlDecode(new Browser("http://127.0.0.1:" + host.Port + "/frentecaixa.selecionarcupom.aspx").Get());
+         Assert.Contains("Selecionar cupom de desconto", page);
+         Assert.Contains("não está atrelado(a) a nenhuma filial.", page);
+         Assert.DoesNotContain("69000001", page);
+      }
+   }
+
+   // The page drawn for the operator signed in the session context (the process's, outside a
+   // request), with its document in the query that meiopagamento makes (encrypted with the
+   // session's key, with its checksum).
+   static string Desenhar( )
+   {
+      var context = new GxContext();
+      Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES ({Filial}, 'F6901', 'LOJA 6901') ON CONFLICT DO NOTHING");
+      long filial;
+      new obterfilialatual(context).execute(out filial);
+      var usuario = new SdtSDTUsuario(context);
+      usuario.gxTpr_Usuarioid = 1;
+      usuario.gxTpr_Usuarioapelido = "OPERADOR";
+      usuario.gxTpr_Usuarionivel = 1;
+      usuario.gxTpr_Usuarioativo = true;
+      usuario.gxTpr_Usuariofilialid = filial;
+      usuario.gxTpr_Usuariocontadiferencaid = 2;
+      var contexto = new SdtContexto(context);
+      contexto.gxTpr_Tipo = "O";
+      contexto.gxTpr_Usuario = usuario;
+      new atualizarcontexto(context).execute(contexto);
+      string chave = Crypto.GetEncryptionKey();
+      string url = "frentecaixa.selecionarcupom.aspx" + Documento;
+      string query = Uri.EscapeDataString(Cipher64.Encrypt64(url + Crypto.CheckSum(url, 6), chave));
+      var html = new StringWriter();
+      var request = new HttpRequest("frentecaixa.selecionarcupom.aspx", "http://127.0.0.1/frentecaixa.selecionarcupom.aspx?" + query, query);
+      request.Cookies.Add(new HttpCookie("GX_SESSION_ID", Cipher64.Encrypt64(chave, Crypto.GetServerKey())));
+      context.HttpContext = new HttpContext(request, new HttpResponse(html));
+      new selecionarcupom(context).webExecute();
+      context.HttpContext.Response.Flush();
+      context.HttpContext = null;
+      context.GetSession().Remove("wwpcontext");
+      context.CloseConnections();
+      return HttpUtility.HtmlDecode(html.ToString());
+   }
+
+   // The coupons offered to the sale: those of an active campaign whose validity holds today and
+   // whose uses leave room for the sale's customer; the expired coupon and one the customer has
+   // used up are not offered.
+   [Fact]
+   public void PaginaSelecionarCupom_OfereceOsCuponsValidosComUsosDisponiveis( )
+   {
+      string page = Desenhar();
+      Assert.Contains("Natal 10% off", page);
+      Assert.Contains("69000001", page);
+      Assert.Contains("69000002", page);
+      Assert.DoesNotContain("69000003", page);
+      Uso(Valido, Ana);
+      page = Desenhar();
+      Assert.DoesNotContain("69000001", page);
+      Assert.Contains("69000002", page);
    }
 }

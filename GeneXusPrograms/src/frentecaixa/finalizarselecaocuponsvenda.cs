@@ -8,8 +8,8 @@ namespace GeneXus.Programs.frentecaixa {
    /// <summary>
    /// Applies the coupon selection page's list (frentecaixa.selecionarcupom) to the sale document:
    /// each coupon the cashier added is linked to the document (adicionarcupomvenda), each one left
-   /// out is unlinked (removercupomvenda). All or nothing: the first refusal rolls the changes back
-   /// and returns its messages.
+   /// out is unlinked (removercupomvenda). The first refusal stops it: what it changed is rolled
+   /// back and the refusal's messages are returned; otherwise the changes are committed.
    /// </summary>
    public class finalizarselecaocuponsvenda : GXProcedure
    {

@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;
+using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
@@ -15,18 +16,36 @@ namespace GeneXus.Programs.frentecaixa {
    public partial class selecionarcupom : GXDataArea, IRequiresSessionState
    {
       /// <summary>
-      /// Once a request: the sale document of the page is its first parameter, in the URL of the
-      /// page and of the form that posts back to it.
+      /// Once a request: the sale document of the page is its parameter, which the pages that link
+      /// to it (meiopagamento) send encrypted with the session's key and its checksum; a query that
+      /// is not so is refused (403).
       /// </summary>
       protected void PA2Q2( )
       {
          if ( nDonePA == 0 )
          {
-            if ( ! entryPointCalled && ( nGotPars == 0 ) && ! isAjaxCallMode( ) )
+            GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+            if ( ( StringUtil.StrCmp(context.GetRequestQueryString( ), "") != 0 ) && ( GxWebError == 0 ) && ! isAjaxCallMode( ) && ( nGotPars == 0 ) )
             {
-               AV9DocumentoId = (long)(NumberUtil.Val( gxfirstwebparm, "."));
-               AssignAttri("", false, "AV9DocumentoId", StringUtil.LTrimStr( (decimal)(AV9DocumentoId), 18, 0));
-               GxWebStd.gx_hidden_field( context, "gxhash_vDOCUMENTOID", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV9DocumentoId), "ZZZZZZZZZZZZZZZZZ9"), context));
+               GXDecQS = UriDecrypt64( context.GetRequestQueryString( ), GXKey);
+               if ( ( StringUtil.StrCmp(Crypto.CheckSum( StringUtil.Left( GXDecQS, StringUtil.Len( GXDecQS)-6), 6), StringUtil.Right( GXDecQS, 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, StringUtil.Len( "frentecaixa.selecionarcupom.aspx")), "frentecaixa.selecionarcupom.aspx") == 0 ) )
+               {
+                  SetQueryString( StringUtil.Right( StringUtil.Left( GXDecQS, StringUtil.Len( GXDecQS)-6), StringUtil.Len( StringUtil.Left( GXDecQS, StringUtil.Len( GXDecQS)-6))-StringUtil.Len( "frentecaixa.selecionarcupom.aspx"))) ;
+                  gxfirstwebparm = GetFirstPar( "DocumentoId");
+                  AV9DocumentoId = (long)(NumberUtil.Val( gxfirstwebparm, "."));
+                  AssignAttri("", false, "AV9DocumentoId", StringUtil.LTrimStr( (decimal)(AV9DocumentoId), 18, 0));
+                  GxWebStd.gx_hidden_field( context, "gxhash_vDOCUMENTOID", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV9DocumentoId), "ZZZZZZZZZZZZZZZZZ9"), context));
+               }
+               else
+               {
+                  GxWebError = 1;
+                  context.HttpContext.Response.StatusDescription = StringUtil.Str( (decimal)(403), 3, 0);
+                  context.HttpContext.Response.StatusCode = 403;
+                  context.WriteHtmlText( "<title>403 Forbidden</title>");
+                  context.WriteHtmlText( "<h1>403 Forbidden</h1>");
+                  context.WriteHtmlText( "<p /><hr />");
+                  GXUtil.WriteLog("send_http_error_code "+StringUtil.Str( (decimal)(403), 3, 0));
+               }
             }
             nDonePA = 1;
          }
@@ -364,7 +383,7 @@ namespace GeneXus.Programs.frentecaixa {
          bodyStyle = "";
          context.WriteHtmlText( " "+"class=\"form-horizontal Form\""+" "+ "style='"+bodyStyle+"'") ;
          context.WriteHtmlText( FormProcess+">") ;
-         context.WriteHtmlText( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" action=\""+formatLink("frentecaixa.selecionarcupom.aspx?"+UrlEncode(StringUtil.LTrimStr(AV9DocumentoId,18,0)))+"\""+" class=\""+"form-horizontal Form"+"\" novalidate>") ;
+         context.WriteHtmlText( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" action=\""+GetSelfLink( )+"\""+" class=\""+"form-horizontal Form"+"\" novalidate>") ;
       }
 
       public override void RenderHtmlContent( )
@@ -410,7 +429,8 @@ namespace GeneXus.Programs.frentecaixa {
 
       public override string GetSelfLink( )
       {
-         return formatLink("frentecaixa.selecionarcupom.aspx?"+UrlEncode(StringUtil.LTrimStr(AV9DocumentoId,18,0)))  ;
+         GXEncryptionTmp = "frentecaixa.selecionarcupom.aspx"+UrlEncode(StringUtil.LTrimStr(AV9DocumentoId,18,0));
+         return formatLink("frentecaixa.selecionarcupom.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey)  ;
       }
 
       public override string GetPgmname( )
