@@ -178,10 +178,22 @@ namespace GeneXus.Application
 
       public bool WillRedirect( ) => !string.IsNullOrEmpty(wjLoc);
       public void PushCurrentUrl( ) { }
-      /// <summary>Every answer is the whole page drawn again, so a refresh asks for nothing more.</summary>
+      /// <summary>Every answer is the whole page drawn again, so a refresh or a loaded grid line asks for nothing more.</summary>
       public void DoAjaxRefresh( ) { }
+      public void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row ) { }
 
-      /// <summary>A page that ends goes back to the page that opened it, when one is kept in the session.</summary>
+      /// <summary>
+      /// Without script a popup opens in the page's own window: the page goes to it, and the page that
+      /// opened it is kept in the session for the popup to return to (setWebReturnParms).
+      /// </summary>
+      public void PopUp( string url, Object[] returnParms )
+      {
+         if ( HttpContext?.Session != null )
+            HttpContext.Session["gxpopupcaller"] = HttpContext.Request.RawUrl;
+         Redirect(url);
+      }
+
+      /// <summary>A popup that ends goes back to the page that opened it, when there is one.</summary>
       public void setWebReturnParms( Object[] returnParms )
       {
          if ( HttpContext?.Session?["gxpopupcaller"] is string caller )
@@ -258,10 +270,5 @@ namespace GeneXus.Application
 
       /// <summary>The other sizes of an image for a responsive page: the stand-in keeps each image in one size, so there are none.</summary>
       public string GetImageSrcSet( string url ) => "";
-
-      /// <summary>A line of a grid sent by itself to the client's script: the stand-in answers every request with the whole page, which holds the line.</summary>
-      public void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row )
-      {
-      }
    }
 }

@@ -47,6 +47,8 @@ namespace GeneXus.Application
       bool WillRedirect( );
       void PushCurrentUrl( );
       void DoAjaxRefresh( );
+      void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row );
+      void PopUp( string url, Object[] returnParms );
       void setWebReturnParms( Object[] returnParms );
       void setWebReturnParmsMetadata( Object[] returnParmsMetadata );
       bool IsLocalStorageSupported( );
@@ -72,6 +74,5 @@ namespace GeneXus.Application
       string GetRequestQueryString( );
       void SetWrapped( bool wrapped );
       string GetImageSrcSet( string url );
-      void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row );
    }
 }
