@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Web;
 using GeneXus.Application;
@@ -53,6 +54,7 @@ public class SelecionarCupomTests : IDisposable
 
    public void Dispose( )
    {
+      new GxContext().GetSession().Remove("wwpcontext");
       Scalar($"DELETE FROM DocumentoCupomDesconto WHERE DocumentoId = {Documento}; DELETE FROM CupomDescontoUso WHERE CupomDescontoUsoCupomDescontoId BETWEEN {Valido} AND {Vencido}; DELETE FROM CupomDesconto WHERE CupomDescontoId BETWEEN {Valido} AND {Vencido}; DELETE FROM CampanhaPromocao WHERE CampanhaPromocaoId = {Campanha}; DELETE FROM Documento WHERE DocumentoId = {Documento}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}; DELETE FROM Filial WHERE FilialId = {Filial}");
    }
 
@@ -142,10 +144,42 @@ public class SelecionarCupomTests : IDisposable
       }
    }
 
-   // The page drawn for the operator signed in the session context (the process's, outside a
-   // request), with its document in the query that meiopagamento makes (encrypted with the
-   // session's key, with its checksum).
-   static string Desenhar( )
+   /// <summary>A request of the page made in this process (a post when a body is given), with the
+   /// session's key cookie and the query that meiopagamento makes (its document encrypted with
+   /// that key, with its checksum).</summary>
+   sealed class Pedido : HttpWorkerRequest
+   {
+      readonly string query, body, cookie;
+      public readonly MemoryStream Saida = new MemoryStream();
+      public Pedido( string query, string body, string cookie ) { this.query = query; this.body = body; this.cookie = cookie; }
+      public override string GetUriPath( ) => "/frentecaixa.selecionarcupom.aspx";
+      public override string GetQueryString( ) => query;
+      public override string GetRawUrl( ) => GetUriPath() + "?" + query;
+      public override string GetHttpVerbName( ) => body == null ? "GET" : "POST";
+      public override string GetHttpVersion( ) => "HTTP/1.0";
+      public override string GetRemoteAddress( ) => "127.0.0.1";
+      public override int GetRemotePort( ) => 0;
+      public override string GetLocalAddress( ) => "127.0.0.1";
+      public override int GetLocalPort( ) => 80;
+      public override byte[] GetPreloadedEntityBody( ) => System.Text.Encoding.UTF8.GetBytes(body ?? "");
+      public override bool IsEntireEntityBodyIsPreloaded( ) => true;
+      public override int GetTotalEntityBodyLength( ) => GetPreloadedEntityBody().Length;
+      public override string GetKnownRequestHeader( int index ) => index == HeaderCookie ? cookie : body == null ? null : index == HeaderContentType ? "application/x-www-form-urlencoded" : index == HeaderContentLength ? GetTotalEntityBodyLength().ToString() : null;
+      public override void SendStatus( int statusCode, string statusDescription ) { }
+      public override void SendKnownResponseHeader( int index, string value ) { }
+      public override void SendUnknownResponseHeader( string name, string value ) { }
+      public override void SendResponseFromMemory( byte[] data, int length ) => Saida.Write(data, 0, length);
+      public override void SendResponseFromFile( string filename, long offset, long length ) { }
+      public override void SendResponseFromFile( IntPtr handle, long offset, long length ) { }
+      public override void FlushResponse( bool finalFlush ) { }
+      public override void EndOfRequest( ) { }
+   }
+
+   readonly string chave = Crypto.GetEncryptionKey();
+
+   // The operator signed in the session context (the process's, outside a request), at the
+   // shop's branch.
+   static void Operador( )
    {
       var context = new GxContext();
       Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES ({Filial}, 'F6901', 'LOJA 6901') ON CONFLICT DO NOTHING");
@@ -162,19 +196,32 @@ public class SelecionarCupomTests : IDisposable
       contexto.gxTpr_Tipo = "O";
       contexto.gxTpr_Usuario = usuario;
       new atualizarcontexto(context).execute(contexto);
-      string chave = Crypto.GetEncryptionKey();
+      context.CloseConnections();
+   }
+
+   // The page answering a request of the operator (a post of the fields given, with the event
+   // of the button), and the HTML it draws (as sent).
+   string Pagina( Dictionary<string, string> campos = null, string evento = null )
+   {
       string url = "frentecaixa.selecionarcupom.aspx" + Documento;
       string query = Uri.EscapeDataString(Cipher64.Encrypt64(url + Crypto.CheckSum(url, 6), chave));
-      var html = new StringWriter();
-      var request = new HttpRequest("frentecaixa.selecionarcupom.aspx", "http://127.0.0.1/frentecaixa.selecionarcupom.aspx?" + query, query);
-      request.Cookies.Add(new HttpCookie("GX_SESSION_ID", Cipher64.Encrypt64(chave, Crypto.GetServerKey())));
-      context.HttpContext = new HttpContext(request, new HttpResponse(html));
+      string corpo = null;
+      if ( campos != null )
+      {
+         var partes = new List<string>();
+         foreach ( var f in campos )
+            partes.Add(HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value));
+         partes.Add("_EventName=" + HttpUtility.UrlEncode(evento));
+         corpo = string.Join("&", partes);
+      }
+      var pedido = new Pedido(query, corpo, "GX_SESSION_ID=" + Cipher64.Encrypt64(chave, Crypto.GetServerKey()));
+      var context = new GxContext();
+      context.HttpContext = new HttpContext(pedido);
       new selecionarcupom(context).webExecute();
       context.HttpContext.Response.Flush();
       context.HttpContext = null;
-      context.GetSession().Remove("wwpcontext");
       context.CloseConnections();
-      return HttpUtility.HtmlDecode(html.ToString());
+      return System.Text.Encoding.UTF8.GetString(pedido.Saida.ToArray());
    }
 
    // The coupons offered to the sale: those of an active campaign whose validity holds today and
@@ -183,14 +230,42 @@ public class SelecionarCupomTests : IDisposable
    [Fact]
    public void PaginaSelecionarCupom_OfereceOsCuponsValidosComUsosDisponiveis( )
    {
-      string page = Desenhar();
+      Operador();
+      string page = Pagina();
       Assert.Contains("Natal 10% off", page);
       Assert.Contains("69000001", page);
       Assert.Contains("69000002", page);
       Assert.DoesNotContain("69000003", page);
       Uso(Valido, Ana);
-      page = Desenhar();
+      page = Pagina();
       Assert.DoesNotContain("69000001", page);
       Assert.Contains("69000002", page);
+   }
+
+   // The operator adds a coupon to the sale on the page and confirms: it is linked to the sale's
+   // document.
+   [Fact]
+   public void PaginaSelecionarCupom_AdicionaUmCupomAVenda( )
+   {
+      Operador();
+      Dictionary<string, string> campos = Browser.Fields(Pagina());
+      campos["vCUPOMDESCONTOID"] = $"{Valido}";
+      string page = Pagina(campos, "E'DOADICIONARREMOVERCUPOM'.");
+      Assert.Contains("Remover Cupom", page);
+      Assert.Contains($"<td id=\"CUPONSSELECIONADOS__CUPOMDESCONTOID_0001\">{Valido}</td>", page);
+      Assert.Equal("", Vinculados());
+      Pagina(Browser.Fields(page), "E'DOCONFIRMAR'.");
+      Assert.Equal($"{Valido}", Vinculados());
+   }
+
+   // Adding with no coupon chosen shows the page's message and adds nothing.
+   [Fact]
+   public void PaginaSelecionarCupom_SemCupomEscolhido( )
+   {
+      Operador();
+      string page = Pagina(Browser.Fields(Pagina()), "E'DOADICIONARREMOVERCUPOM'.");
+      Assert.Contains("Selecione um cupom.", page);
+      Assert.Contains("Selecionar Cupom", page);
+      Assert.DoesNotContain("CUPONSSELECIONADOS__CUPOMDESCONTOID_0001", page);
    }
 }
