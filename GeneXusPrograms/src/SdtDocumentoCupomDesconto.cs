@@ -8,7 +8,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// Record of the business component documentocupomdesconto_bc (a discount coupon linked to a
-   /// sales document: the document, the coupon and the link's own key), and its values as read (_Z).
+   /// sale document: the link's key, the document and the coupon), and its values as read (_Z).
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "DocumentoCupomDesconto")]
@@ -70,9 +70,9 @@ namespace GeneXus.Programs
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("DocumentoCupomDescontoId", gxTpr_Documentocupomdescontoid, false);
          AddObjectProperty("DocumentoId", gxTpr_Documentoid, false);
          AddObjectProperty("CupomDescontoId", gxTpr_Cupomdescontoid, false);
-         AddObjectProperty("DocumentoCupomDescontoId", gxTpr_Documentocupomdescontoid, false);
          if ( includeState )
          {
             AddObjectProperty("Mode", gxTpr_Mode, false);
@@ -82,6 +82,19 @@ namespace GeneXus.Programs
             AddObjectProperty("CupomDescontoId_Z", gxTpr_Cupomdescontoid_Z, false);
          }
          return  ;
+      }
+
+      [SoapElement(ElementName = "DocumentoCupomDescontoId")]
+      [XmlElement(ElementName = "DocumentoCupomDescontoId")]
+      public long gxTpr_Documentocupomdescontoid
+      {
+         get {
+            return gxTv_SdtDocumentoCupomDesconto_Documentocupomdescontoid ;
+         }
+         set {
+            gxTv_SdtDocumentoCupomDesconto_Documentocupomdescontoid = value;
+            SetDirty("Documentocupomdescontoid");
+         }
       }
 
       [SoapElement(ElementName = "DocumentoId")]
@@ -107,19 +120,6 @@ namespace GeneXus.Programs
          set {
             gxTv_SdtDocumentoCupomDesconto_Cupomdescontoid = value;
             SetDirty("Cupomdescontoid");
-         }
-      }
-
-      [SoapElement(ElementName = "DocumentoCupomDescontoId")]
-      [XmlElement(ElementName = "DocumentoCupomDescontoId")]
-      public long gxTpr_Documentocupomdescontoid
-      {
-         get {
-            return gxTv_SdtDocumentoCupomDesconto_Documentocupomdescontoid ;
-         }
-         set {
-            gxTv_SdtDocumentoCupomDesconto_Documentocupomdescontoid = value;
-            SetDirty("Documentocupomdescontoid");
          }
       }
 
@@ -200,9 +200,9 @@ namespace GeneXus.Programs
          return  ;
       }
 
+      protected long gxTv_SdtDocumentoCupomDesconto_Documentocupomdescontoid ;
       protected long gxTv_SdtDocumentoCupomDesconto_Documentoid ;
       protected long gxTv_SdtDocumentoCupomDesconto_Cupomdescontoid ;
-      protected long gxTv_SdtDocumentoCupomDesconto_Documentocupomdescontoid ;
       protected string gxTv_SdtDocumentoCupomDesconto_Mode ;
       protected short gxTv_SdtDocumentoCupomDesconto_Initialized ;
       protected long gxTv_SdtDocumentoCupomDesconto_Documentocupomdescontoid_Z ;

@@ -7,8 +7,8 @@ namespace GeneXus.Programs {
    /// SQL helper of the DocumentoCupomDesconto business component (documentocupomdesconto_bc): one
    /// cursor per index of the buffers that documentocupomdesconto_bc.initialize hands to
    /// DataStoreProvider, BC004F2 at index 0 to BC004F13 at index 11. 0 locks the row, 1 reads it, 2
-   /// looks up the document, 3 the coupon, 4 reads the row, 5 finds another link of the same
-   /// document and coupon, 6 checks the key, 7-10 write (8 reads back the identity), 11 scans by key.
+   /// looks up the document, 3 the coupon, 4 and 11 read the row, 5 looks for another link of the
+   /// same document and coupon, 6 checks the key, 7, 9 and 10 write (8 reads back the identity).
    /// </summary>
    public class documentocupomdesconto_bc__default : DataStoreHelperBase, IDataStoreHelper
    {
