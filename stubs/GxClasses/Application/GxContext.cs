@@ -202,6 +202,9 @@ namespace GeneXus.Application
             Redirect(caller);
          }
       }
+
+      /// <summary>The types of the values a page returns, for the client's script, which does not run here.</summary>
+      public void setWebReturnParmsMetadata( Object[] returnParmsMetadata ) { }
       public bool IsLocalStorageSupported( ) => false;
       public string GetRequestMethod( ) => HttpContext?.Request.HttpMethod ?? "GET";
       /// <summary>The address of the client that sent the request, "" outside a request.</summary>

@@ -119,6 +119,18 @@ namespace GeneXus.Http
          nextPar = 0;
       }
 
+      /// <summary>A method of a user control runs in the browser's script, which does not run here.</summary>
+      protected void executeUsercontrolMethod( string cmpCtx, bool inMasterPage, string containerName, string methodName, string input, Object[] parms )
+      {
+      }
+
+      /// <summary>The web component of that name (namespace.name below the program's namespace), or the empty one when the program has no such class.</summary>
+      protected GXWebComponent getWebComponent( Type caller, string nameSpace, string name, Object[] ctorArgs )
+      {
+         Type t = caller.Assembly.GetType(nameSpace + "." + name, false, true);
+         return t == null ? new GXNullWebComponent() : (GXWebComponent)Activator.CreateInstance(t, ctorArgs);
+      }
+
       /// <summary>Parameters travel in plain text in the stand-in, so there is nothing to decrypt.</summary>
       protected string DecryptAjaxCall( string encrypted ) => encrypted;
 
@@ -208,6 +220,8 @@ namespace GeneXus.Http
       protected static string GetSecureSignedToken( string cmpCtx, string value, IGxContext context ) => GetEncryptedHash(cmpCtx + value, context.GetCookie("GX_SESSION_ID"));
 
       protected static string GetSecureSignedToken( string cmpCtx, GeneXus.Utils.GxUserType value, IGxContext context ) => GetSecureSignedToken(cmpCtx, value.ToJSonString(), context);
+
+      protected static string GetSecureSignedToken( string cmpCtx, bool value, IGxContext context ) => GetSecureSignedToken(cmpCtx, GeneXus.Utils.StringUtil.BoolToStr(value), context);
 
       protected static string GetSecureSignedToken<T>( string cmpCtx, GeneXus.Utils.GxSimpleCollection<T> value, IGxContext context ) => GetSecureSignedToken(cmpCtx, value.ToJSonString(), context);
 

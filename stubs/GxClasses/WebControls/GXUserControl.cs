@@ -12,6 +12,11 @@ namespace GeneXus.WebControls
       {
       }
 
+      /// <summary>A property sent to the control's script after the page is drawn: none runs here.</summary>
+      public void SendProperty( IGxContext context, string cmpCtx, bool inMasterPage, string internalName, string property, string value )
+      {
+      }
+
       public void Render( IGxContext context, string type, string internalName, string containerName )
       {
          GxWebOutput.Write(context, "<div id=\"" + System.Web.HttpUtility.HtmlAttributeEncode(containerName) + "\"></div>\n");
