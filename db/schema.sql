@@ -2639,6 +2639,12 @@ CREATE VIEW CartaoPortador AS
    SELECT PortadorId AS CartaoPortadorId, PortadorChave AS CartaoPortadorChave, PortadorNome AS CartaoPortadorNome, PortadorAtivo AS CartaoPortadorAtivo
    FROM Portador;
 
+-- CupomDescontoUsoTransacao: the sale of a coupon use (CupomDescontoUso.CupomDescontoUsoTransacaoId)
+-- under the names that validarusoscupom reads it by; it is a transaction (Transacao).
+CREATE VIEW CupomDescontoUsoTransacao AS
+   SELECT TransacaoId AS CupomDescontoUsoTransacaoId, TransacaoSituacao AS CupomDescontoUsoTransacaoSituacao
+   FROM Transacao;
+
 -- ParametroSistema: the system settings that obterparametrosistema reads through
 -- dpparametrosistema (a name, its type and value, general or for a branch, series or printer).
 CREATE TABLE ParametroSistema (

@@ -266,15 +266,15 @@ namespace GeneXus.Programs.frentecaixa
          {
             Object[] prmP009M2 ;
             prmP009M2 = new Object[] {
-            new ParDef("AV8CupomDescontoId",GXType.Int64,18,0)
+            new Object[] {"@AV8CupomDescontoId",System.Data.DbType.Decimal,18,0}
             } ;
             Object[] prmP009M3 ;
             prmP009M3 = new Object[] {
-            new ParDef("AV8CupomDescontoId",GXType.Int64,18,0)
+            new Object[] {"@AV8CupomDescontoId",System.Data.DbType.Decimal,18,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P009M2", "SELECT CupomDescontoId, CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente FROM public.CupomDesconto WHERE CupomDescontoId = :AV8CupomDescontoId ORDER BY CupomDescontoId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009M2,1,0,false,true )
-               ,new CursorDef("P009M3", "SELECT T1.CupomDescontoUsoTransacaoId AS CupomDescontoUsoTransacaoId, T2.TransacaoSituacao AS CupomDescontoUsoTransacaoSituacao, T1.CupomDescontoUsoCupomDescontoId AS CupomDescontoUsoCupomDescontoId, T1.CupomDescontoUsoAtivo, T1.CupomDescontoUsoParticipanteId AS CupomDescontoUsoParticipanteId, T1.CupomDescontoUsoId FROM (public.CupomDescontoUso T1 LEFT JOIN public.Transacao T2 ON T2.TransacaoId = T1.CupomDescontoUsoTransacaoId) WHERE T1.CupomDescontoUsoCupomDescontoId = :AV8CupomDescontoId ORDER BY T1.CupomDescontoUsoCupomDescontoId, T1.CupomDescontoUsoId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009M3,100,0,false,false )
+                new CursorDef("P009M2", "SELECT [CupomDescontoId], [CupomDescontoNumeroMaximoUso], [CupomDescontoNumeroMaximoUsoPorCliente] FROM [CupomDesconto] WITH (NOLOCK) WHERE [CupomDescontoId] = @AV8CupomDescontoId ORDER BY [CupomDescontoId]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009M2,1,0,false,true )
+               ,new CursorDef("P009M3", "SELECT T1.[CupomDescontoUsoTransacaoId], T2.[CupomDescontoUsoTransacaoSituacao], T1.[CupomDescontoUsoCupomDescontoId], T1.[CupomDescontoUsoAtivo], T1.[CupomDescontoUsoParticipanteId], T1.[CupomDescontoUsoId] FROM ([CupomDescontoUso] T1 WITH (NOLOCK) LEFT JOIN [CupomDescontoUsoTransacao] T2 WITH (NOLOCK) ON T2.[CupomDescontoUsoTransacaoId] = T1.[CupomDescontoUsoTransacaoId]) WHERE T1.[CupomDescontoUsoCupomDescontoId] = @AV8CupomDescontoId ORDER BY T1.[CupomDescontoUsoCupomDescontoId], T1.[CupomDescontoUsoId]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009M3,100,0,false,false )
             };
          }
       }
