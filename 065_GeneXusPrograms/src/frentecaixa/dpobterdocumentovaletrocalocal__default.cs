@@ -43,7 +43,7 @@ namespace GeneXus.Programs.frentecaixa
 		}
 
 		public void getResults( int cursor ,
-                                GeneXus.Data.NTier.IFieldGetter rslt ,
+                                IFieldGetter rslt ,
                                 Object[] buf )
 		{
 			switch ( cursor )
