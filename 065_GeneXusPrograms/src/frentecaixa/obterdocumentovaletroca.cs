@@ -10,7 +10,6 @@ using GeneXus.Search;
 using GeneXus.Http.Client;
 using GeneXus.Programs;
 using GeneXus.Programs.api.commerce;
-using GxClassR = GeneXus.Utils.GxClassRay;
 namespace GeneXus.Programs.frentecaixa {
    /// <summary>
    /// Resolves an exchange voucher into its sale document and item through two commerce API calls.

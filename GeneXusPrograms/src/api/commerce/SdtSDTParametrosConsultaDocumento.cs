@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
-namespace GeneXus.Programs
+namespace GeneXus.Programs.api.commerce
 {
    /// <summary>
    /// The filters of a document lookup: branch, series, fiscal printer, number, period, customer and product.
