@@ -79,6 +79,7 @@ namespace GeneXus.Server { }
 namespace GeneXus.Services { }
 namespace GeneXus.Servlet { }
 namespace GeneXus.Storage { }
+namespace GeneXus.Strings { }
 namespace GeneXus.UserControls { }
 namespace GeneXus.Utils { }
 namespace GeneXus.Web { }

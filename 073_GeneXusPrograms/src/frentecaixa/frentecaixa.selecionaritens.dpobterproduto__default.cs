@@ -25,7 +25,7 @@ namespace GeneXus.Programs.frentecaixa {
 		/// <summary>
 		/// Static, so the cursor definitions are built once and shared by every instance.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		/// <summary>
 		/// Returns a fresh cursor over the shared definition each call; cursorDefinitions must run
 		/// first or def is still null.

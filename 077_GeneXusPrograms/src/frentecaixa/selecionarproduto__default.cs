@@ -13,7 +13,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs.frentecaixa{
 public class selecionarproduto__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 {
-	private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+	private static GeneXus.Data.NTier.CursorDef[] def;
 
 	/// <summary>
 	/// Builds the paged product query. Every filter here must match conditional_H002F3 so the count
@@ -149,9 +149,9 @@ public class selecionarproduto__default : GeneXus.Data.NTier.DataStoreHelperBase
 	public GeneXus.Data.NTier.ICursor[] getCursors( )
 	{
 		cursorDefinitions();
-		GeneXus.Data.NTier.ADO.Cursor[] cursorArray = new GeneXus.Data.NTier.ADO.Cursor[2];
-		cursorArray[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-		cursorArray[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
+		GeneXus.Data.NTier.Cursor[] cursorArray = new GeneXus.Data.NTier.Cursor[2];
+		cursorArray[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+		cursorArray[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
 		return cursorArray;
 	}
 
@@ -163,20 +163,20 @@ public class selecionarproduto__default : GeneXus.Data.NTier.DataStoreHelperBase
 			Object[] prmH002F2;
 			 // GXPagingTo2 is declared twice because the SQL text uses that placeholder twice.
 			 prmH002F2 = new Object[] {
-			new GeneXus.Data.ADO.ParDef("AV16ProdutoAtivo",GXType.Boolean,4,0) ,
-			new GeneXus.Data.ADO.ParDef("lV10Filtro",GXType.VarChar,255,0),
-			new GeneXus.Data.ADO.ParDef("GXPagingFrom2",GXType.Int32,9,0) ,
-			new GeneXus.Data.ADO.ParDef("GXPagingTo2",GXType.Int32,9,0) ,
-			new GeneXus.Data.ADO.ParDef("GXPagingTo2",GXType.Int32,9,0)
+			new GeneXus.Data.NTier.ParDef("AV16ProdutoAtivo",GXType.Boolean,4,0) ,
+			new GeneXus.Data.NTier.ParDef("lV10Filtro",GXType.VarChar,255,0),
+			new GeneXus.Data.NTier.ParDef("GXPagingFrom2",GXType.Int32,9,0) ,
+			new GeneXus.Data.NTier.ParDef("GXPagingTo2",GXType.Int32,9,0) ,
+			new GeneXus.Data.NTier.ParDef("GXPagingTo2",GXType.Int32,9,0)
 			};
 			Object[] prmH002F3;
 			 prmH002F3 = new Object[] {
-			new GeneXus.Data.ADO.ParDef("AV16ProdutoAtivo",GXType.Boolean,4,0) ,
-			new GeneXus.Data.ADO.ParDef("lV10Filtro",GXType.VarChar,255,0)
+			new GeneXus.Data.NTier.ParDef("AV16ProdutoAtivo",GXType.Boolean,4,0) ,
+			new GeneXus.Data.NTier.ParDef("lV10Filtro",GXType.VarChar,255,0)
 			};
-			def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-				new GeneXus.Data.NTier.ADO.CursorDef("H002F2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002F2, 11, GxCacheFrequency.OFF ,true,false )
-				,new GeneXus.Data.NTier.ADO.CursorDef("H002F3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002F3, 1, GxCacheFrequency.OFF ,true,false )
+			def= new GeneXus.Data.NTier.CursorDef[] {
+				new GeneXus.Data.NTier.CursorDef("H002F2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002F2, 11, GxCacheFrequency.OFF ,true,false )
+				,new GeneXus.Data.NTier.CursorDef("H002F3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH002F3, 1, GxCacheFrequency.OFF ,true,false )
 			};
 		}
 	}
