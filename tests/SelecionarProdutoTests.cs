@@ -5,8 +5,9 @@ using GeneXus.Programs.frentecaixa;
 using Npgsql;
 using Xunit;
 
-// Part 077: the product of a sale item (frentecaixa.dpobterproduto, over the SQL helper of 073).
-// Needs the database with db/schema.sql loaded.
+// Part 077: the product of a sale item (frentecaixa.dpobterproduto, over the SQL helper of 073)
+// and the div of the product screen's cells (html.div). Needs the database with db/schema.sql
+// loaded.
 public class SelecionarProdutoTests : IDisposable
 {
    const long Produto = 7701, Desconhecido = 7799;
@@ -59,5 +60,20 @@ public class SelecionarProdutoTests : IDisposable
       new dpobterproduto(new GxContext()).execute(Desconhecido, out produto);
       Assert.Equal(0, produto.gxTpr_Produtoid);
       Assert.Equal("", produto.gxTpr_Produtonome);
+   }
+
+   // The product screen draws a product's complement and basic reference as a div (html.div, 074)
+   // inside the span of its name or reference.
+   [Fact]
+   public void DivEnvolveOElementoEmDiv( )
+   {
+      var context = new GxContext();
+      GeneXus.Programs.html.SdtElementoHTML texto, div;
+      new GeneXus.Programs.html.texto(context).execute("Pó & grão", out texto);
+      new GeneXus.Programs.html.div(context).execute(texto, out div);
+      div.gxTpr_Classe = "text-xs";
+      string html;
+      new GeneXus.Programs.html.finalizar(context).execute(div, out html);
+      Assert.Equal("<div  class=\"text-xs\">P&#243; &amp; gr&#227;o</div>", html);
    }
 }

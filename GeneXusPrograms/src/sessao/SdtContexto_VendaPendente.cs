@@ -45,6 +45,8 @@ namespace GeneXus.Programs.sessao
       {
          AddObjectProperty("ParticipanteId", gxTpr_Participanteid, false);
          AddObjectProperty("UsuarioId", gxTpr_Usuarioid, false);
+         AddObjectProperty("TipoVenda", gxTpr_Tipovenda, false);
+         AddObjectProperty("TabelaPrecoId", gxTpr_Tabelaprecoid, false);
          return  ;
       }
 
@@ -74,6 +76,32 @@ namespace GeneXus.Programs.sessao
          }
       }
 
+      [SoapElement(ElementName = "TipoVenda")]
+      [XmlElement(ElementName = "TipoVenda")]
+      public short gxTpr_Tipovenda
+      {
+         get {
+            return gxTv_SdtContexto_VendaPendente_Tipovenda ;
+         }
+         set {
+            gxTv_SdtContexto_VendaPendente_Tipovenda = value;
+            SetDirty("Tipovenda");
+         }
+      }
+
+      [SoapElement(ElementName = "TabelaPrecoId")]
+      [XmlElement(ElementName = "TabelaPrecoId")]
+      public long gxTpr_Tabelaprecoid
+      {
+         get {
+            return gxTv_SdtContexto_VendaPendente_Tabelaprecoid ;
+         }
+         set {
+            gxTv_SdtContexto_VendaPendente_Tabelaprecoid = value;
+            SetDirty("Tabelaprecoid");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -86,6 +114,8 @@ namespace GeneXus.Programs.sessao
 
       protected long gxTv_SdtContexto_VendaPendente_Participanteid ;
       protected long gxTv_SdtContexto_VendaPendente_Usuarioid ;
+      protected short gxTv_SdtContexto_VendaPendente_Tipovenda ;
+      protected long gxTv_SdtContexto_VendaPendente_Tabelaprecoid ;
       private static Hashtable mapper;
    }
 }
