@@ -8,7 +8,8 @@ namespace GeneXus.Programs.sessao
 {
    /// <summary>
    /// The sale pending in the session context, before its document is opened: the customer chosen
-   /// in frentecaixa.selecionarcliente and the salesperson chosen in frentecaixa.selecionarvendedor.
+   /// in frentecaixa.selecionarcliente, the salesperson chosen in frentecaixa.selecionarvendedor and
+   /// the price table authorized by frentecaixa.gravartabelapreco.
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "Contexto.VendaPendente")]
