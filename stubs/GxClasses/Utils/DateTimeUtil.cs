@@ -21,6 +21,11 @@ namespace GeneXus.Utils
       /// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
       public static int Dow( DateTime d ) => d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1;
 
+      /// <summary>Year, month and day of a date; 0 for the empty date.</summary>
+      public static int Year( DateTime d ) => d == DateTime.MinValue ? 0 : d.Year;
+      public static int Month( DateTime d ) => d == DateTime.MinValue ? 0 : d.Month;
+      public static int Day( DateTime d ) => d == DateTime.MinValue ? 0 : d.Day;
+
       /// <summary>t1 - t2 in seconds, with milliseconds.</summary>
       public static double TDiffMs( DateTime t1, DateTime t2 ) => (t1 - t2).TotalMilliseconds / 1000.0;
       public static DateTime TAddMs( DateTime t, double seconds ) => t.AddMilliseconds(Math.Round(seconds * 1000));

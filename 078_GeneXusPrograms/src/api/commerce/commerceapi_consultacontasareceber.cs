@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs.api.commerce
 {

@@ -5,8 +5,9 @@ using GeneXus.Web;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Programs;
-using GeneXus.Data.Ado;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 namespace GeneXus.Programs.api.commerce {
    /// <summary>
    /// Wraps the sold-items query to the back-office service: builds a fixed request around the

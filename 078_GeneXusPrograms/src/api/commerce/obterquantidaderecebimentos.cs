@@ -5,8 +5,9 @@ using GeneXus.Web;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Programs;
-using GeneXus.Data.Ado;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 namespace GeneXus.Programs.api.commerce {
    /// <summary>
    /// Counts how many receivables in the collection are marked selected; an empty collection gives
