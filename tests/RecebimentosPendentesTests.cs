@@ -120,7 +120,7 @@ public class RecebimentosPendentesTests
    // open bills ('V'); each bill is written as an installment of the customer: its document with
    // dots for blanks and slashes, a pending bill ("P") as ready to receive ("C") keeping the back
    // office's situation, its currency by key, and marked as paid elsewhere (2) when its branch is
-   // not the current one; a bill of negative value is left out.
+   // not the current one; a bill of negative value is left out. The bill chosen is then marked.
    [Fact]
    public void RecebimentosPendentes_ObtidosDaRetaguarda_GravadosComoParcelas( )
    {
@@ -138,6 +138,17 @@ public class RecebimentosPendentesTests
          + " || '|' || ParcelasAReceberBaixasExternas || '|' || ParcelasAReceberMoedaId || '|' || ParcelasAReceberFilialId || '|' || ParcelasAReceberValorOriginal || '|' || ParcelasAReceberVencimento"
          + " FROM ParcelasAReceber WHERE ParcelasAReceberChave = 'R7801'"));
       Assert.Equal("A|2", Scalar("SELECT ParcelasAReceberSituacao || '|' || ParcelasAReceberBaixasExternas FROM ParcelasAReceber WHERE ParcelasAReceberChave = 'R7802'"));
+
+      // The bill chosen on the page is marked as selected on its row, the other one left as it is.
+      var context = new GxContext();
+      var parcelas = new GeneXus.Utils.GXBaseCollection<SdtSDTParcelasAReceber>(context, "SDTParcelasAReceber", "GardaRex");
+      var escolhida = new SdtSDTParcelasAReceber(context);
+      escolhida.gxTpr_Parcelasareceberid = (long)Scalar("SELECT ParcelasAReceberId FROM ParcelasAReceber WHERE ParcelasAReceberChave = 'R7802'");
+      escolhida.gxTpr_Selected = true;
+      parcelas.Add(escolhida, 0);
+      new GeneXus.Programs.api.commerce.definirrecebimentosselecionados(context).execute(parcelas);
+      context.CloseConnections();
+      Assert.Equal("R7802", Scalar("SELECT string_agg(ParcelasAReceberChave, ',') FROM ParcelasAReceber WHERE ParcelasAReceberSelected"));
    }
 
    // A list with a bill without its key is refused whole: the installments are cleared and none is
