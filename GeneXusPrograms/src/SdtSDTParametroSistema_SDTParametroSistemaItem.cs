@@ -7,7 +7,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// A system setting row: name, filters (branch, series, fiscal printer) and its value of each kind.
+   /// A system setting as dpparametrosistema lists it (ParametroSistema): its key and name, its type
+   /// ("N" number, "I" integer, "B" boolean, "T" text, "D" date, ...) and its value in the field of
+   /// that type.
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTParametroSistemaItem")]
@@ -44,17 +46,11 @@ namespace GeneXus.Programs
       {
          AddObjectProperty("ParametroSistemaId", gxTpr_Parametrosistemaid, false);
          AddObjectProperty("ParametroSistemaNome", gxTpr_Parametrosistemanome, false);
-         AddObjectProperty("ParametroSistemaChave", gxTpr_Parametrosistemachave, false);
-         AddObjectProperty("ParametroSistemaDescricaoParametro", gxTpr_Parametrosistemadescricaoparametro, false);
-         AddObjectProperty("ParametroSistemaFiltroFilial", gxTpr_Parametrosistemafiltrofilial, false);
-         AddObjectProperty("ParametroSistemaFiltroECFFilial", gxTpr_Parametrosistemafiltroecffilial, false);
-         AddObjectProperty("ParametroSistemaFiltroECFNumero", gxTpr_Parametrosistemafiltroecfnumero, false);
-         AddObjectProperty("ParametroSistemaFiltroSerie", gxTpr_Parametrosistemafiltroserie, false);
          AddObjectProperty("ParametroSistemaTipoParametro", gxTpr_Parametrosistematipoparametro, false);
          AddObjectProperty("ParametroSistemaValorNumerico", gxTpr_Parametrosistemavalornumerico, false);
          AddObjectProperty("ParametroSistemaValorInteiro", gxTpr_Parametrosistemavalorinteiro, false);
-         AddObjectProperty("ParametroSistemaValorTexto", gxTpr_Parametrosistemavalortexto, false);
          AddObjectProperty("ParametroSistemaValorBooleano", gxTpr_Parametrosistemavalorbooleano, false);
+         AddObjectProperty("ParametroSistemaValorTexto", gxTpr_Parametrosistemavalortexto, false);
          AddObjectProperty("ParametroSistemaData", gxTpr_Parametrosistemadata, false);
          AddObjectProperty("ParametroSistemaValorFormula", gxTpr_Parametrosistemavalorformula, false);
          return  ;
@@ -69,7 +65,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemaid = value;
-            SetDirty("ParametroSistemaId");
+            SetDirty("Parametrosistemaid");
          }
       }
 
@@ -82,85 +78,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemanome = value;
-            SetDirty("ParametroSistemaNome");
-         }
-      }
-
-      [SoapElement(ElementName = "ParametroSistemaChave")]
-      [XmlElement(ElementName = "ParametroSistemaChave")]
-      public string gxTpr_Parametrosistemachave
-      {
-         get {
-            return gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemachave ;
-         }
-         set {
-            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemachave = value;
-            SetDirty("ParametroSistemaChave");
-         }
-      }
-
-      [SoapElement(ElementName = "ParametroSistemaDescricaoParametro")]
-      [XmlElement(ElementName = "ParametroSistemaDescricaoParametro")]
-      public string gxTpr_Parametrosistemadescricaoparametro
-      {
-         get {
-            return gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemadescricaoparametro ;
-         }
-         set {
-            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemadescricaoparametro = value;
-            SetDirty("ParametroSistemaDescricaoParametro");
-         }
-      }
-
-      [SoapElement(ElementName = "ParametroSistemaFiltroFilial")]
-      [XmlElement(ElementName = "ParametroSistemaFiltroFilial")]
-      public string gxTpr_Parametrosistemafiltrofilial
-      {
-         get {
-            return gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltrofilial ;
-         }
-         set {
-            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltrofilial = value;
-            SetDirty("ParametroSistemaFiltroFilial");
-         }
-      }
-
-      [SoapElement(ElementName = "ParametroSistemaFiltroECFFilial")]
-      [XmlElement(ElementName = "ParametroSistemaFiltroECFFilial")]
-      public string gxTpr_Parametrosistemafiltroecffilial
-      {
-         get {
-            return gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroecffilial ;
-         }
-         set {
-            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroecffilial = value;
-            SetDirty("ParametroSistemaFiltroECFFilial");
-         }
-      }
-
-      [SoapElement(ElementName = "ParametroSistemaFiltroECFNumero")]
-      [XmlElement(ElementName = "ParametroSistemaFiltroECFNumero")]
-      public string gxTpr_Parametrosistemafiltroecfnumero
-      {
-         get {
-            return gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroecfnumero ;
-         }
-         set {
-            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroecfnumero = value;
-            SetDirty("ParametroSistemaFiltroECFNumero");
-         }
-      }
-
-      [SoapElement(ElementName = "ParametroSistemaFiltroSerie")]
-      [XmlElement(ElementName = "ParametroSistemaFiltroSerie")]
-      public string gxTpr_Parametrosistemafiltroserie
-      {
-         get {
-            return gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroserie ;
-         }
-         set {
-            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroserie = value;
-            SetDirty("ParametroSistemaFiltroSerie");
+            SetDirty("Parametrosistemanome");
          }
       }
 
@@ -173,7 +91,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistematipoparametro = value;
-            SetDirty("ParametroSistemaTipoParametro");
+            SetDirty("Parametrosistematipoparametro");
          }
       }
 
@@ -186,7 +104,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalornumerico = value;
-            SetDirty("ParametroSistemaValorNumerico");
+            SetDirty("Parametrosistemavalornumerico");
          }
       }
 
@@ -199,20 +117,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalorinteiro = value;
-            SetDirty("ParametroSistemaValorInteiro");
-         }
-      }
-
-      [SoapElement(ElementName = "ParametroSistemaValorTexto")]
-      [XmlElement(ElementName = "ParametroSistemaValorTexto")]
-      public string gxTpr_Parametrosistemavalortexto
-      {
-         get {
-            return gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalortexto ;
-         }
-         set {
-            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalortexto = value;
-            SetDirty("ParametroSistemaValorTexto");
+            SetDirty("Parametrosistemavalorinteiro");
          }
       }
 
@@ -225,7 +130,20 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalorbooleano = value;
-            SetDirty("ParametroSistemaValorBooleano");
+            SetDirty("Parametrosistemavalorbooleano");
+         }
+      }
+
+      [SoapElement(ElementName = "ParametroSistemaValorTexto")]
+      [XmlElement(ElementName = "ParametroSistemaValorTexto")]
+      public string gxTpr_Parametrosistemavalortexto
+      {
+         get {
+            return gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalortexto ;
+         }
+         set {
+            gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalortexto = value;
+            SetDirty("Parametrosistemavalortexto");
          }
       }
 
@@ -238,7 +156,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemadata = value;
-            SetDirty("ParametroSistemaData");
+            SetDirty("Parametrosistemadata");
          }
       }
 
@@ -251,7 +169,7 @@ namespace GeneXus.Programs
          }
          set {
             gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalorformula = value;
-            SetDirty("ParametroSistemaValorFormula");
+            SetDirty("Parametrosistemavalorformula");
          }
       }
 
@@ -263,12 +181,6 @@ namespace GeneXus.Programs
       public void initialize( )
       {
          gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemanome = "";
-         gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemachave = "";
-         gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemadescricaoparametro = "";
-         gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltrofilial = "";
-         gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroecffilial = "";
-         gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroecfnumero = "";
-         gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroserie = "";
          gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistematipoparametro = "";
          gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalortexto = "";
          gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemadata = DateTime.MinValue;
@@ -278,17 +190,11 @@ namespace GeneXus.Programs
 
       protected long gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemaid ;
       protected string gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemanome ;
-      protected string gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemachave ;
-      protected string gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemadescricaoparametro ;
-      protected string gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltrofilial ;
-      protected string gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroecffilial ;
-      protected string gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroecfnumero ;
-      protected string gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemafiltroserie ;
       protected string gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistematipoparametro ;
       protected decimal gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalornumerico ;
       protected long gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalorinteiro ;
-      protected string gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalortexto ;
       protected bool gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalorbooleano ;
+      protected string gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalortexto ;
       protected DateTime gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemadata ;
       protected string gxTv_SdtSDTParametroSistema_SDTParametroSistemaItem_Parametrosistemavalorformula ;
       private static Hashtable mapper;

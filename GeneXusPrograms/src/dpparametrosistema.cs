@@ -6,9 +6,10 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Data provider: the active system settings (ParametroSistema) with a name, for a branch,
-   /// fiscal printer and series filter (a blank filter is not applied; a blank series takes the
-   /// settings without series), the most specific first.
+   /// Data provider of the system settings (ParametroSistema) that obterparametrosistema reads
+   /// level by level: the active rows of a name, filtered by branch, series and fiscal printer when
+   /// these are given (a blank series keeps only the rows without one), the most specific first, as
+   /// SDTParametroSistemaItem lines. Its SQL is built by dpparametrosistema__default (078).
    /// </summary>
    public class dpparametrosistema : GXProcedure
    {
@@ -16,8 +17,8 @@ namespace GeneXus.Programs {
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
-         dsDefault = context.GetDataStore("Default");
          IsMain = true;
+         dsDefault = context.GetDataStore("Default");
          context.SetDefaultTheme("BackOfficeDS", true);
       }
 
@@ -44,7 +45,16 @@ namespace GeneXus.Programs {
          aP4_Gxm2rootcol=this.Gxm2rootcol;
       }
 
-      void executePrivate( )
+      public GXBaseCollection<SdtSDTParametroSistema_SDTParametroSistemaItem> executeUdp( string aP0_ParametroSistemaNome ,
+                                                                                         string aP1_ParametroSistemaFiltroFilial ,
+                                                                                         string aP2_ParametroSistemaFiltroSerie ,
+                                                                                         string aP3_ParametroSistemaFiltroECFFilial )
+      {
+         execute(aP0_ParametroSistemaNome, aP1_ParametroSistemaFiltroFilial, aP2_ParametroSistemaFiltroSerie, aP3_ParametroSistemaFiltroECFFilial, out aP4_Gxm2rootcol);
+         return Gxm2rootcol ;
+      }
+
+      private void executePrivate( )
       {
          pr_default.dynParam(0, new Object[]{ new Object[]{
                                               AV8ParametroSistemaNome ,
@@ -64,22 +74,28 @@ namespace GeneXus.Programs {
          pr_default.execute(0, new Object[] {AV8ParametroSistemaNome, AV6ParametroSistemaFiltroFilial, AV9ParametroSistemaFiltroECFFilial, AV7ParametroSistemaFiltroSerie});
          while ( (pr_default.getStatus(0) != 101) )
          {
-            Gxm1sdtparametrosistema = new SdtSDTParametroSistema_SDTParametroSistemaItem(context);
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemafiltroserie = P00162_A3106ParametroSistemaFiltroSerie[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemafiltroecffilial = P00162_A3104ParametroSistemaFiltroECFFilial[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemafiltrofilial = P00162_A3103ParametroSistemaFiltroFilial[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemanome = P00162_A3087ParametroSistemaNome[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemaid = P00162_A3086ParametroSistemaId[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemadescricaoparametro = P00162_A3088ParametroSistemaDescricaoParametro[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemachave = P00162_A3089ParametroSistemaChave[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistematipoparametro = P00162_A3091ParametroSistemaTipoParametro[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemavalornumerico = P00162_A3097ParametroSistemaValorNumerico[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemavalorinteiro = P00162_A3098ParametroSistemaValorInteiro[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemavalortexto = P00162_A3099ParametroSistemaValorTexto[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemavalorbooleano = P00162_A3100ParametroSistemaValorBooleano[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemadata = P00162_A3101ParametroSistemaData[0];
-            Gxm1sdtparametrosistema.gxTpr_Parametrosistemafiltroecfnumero = P00162_A3107ParametroSistemaFiltroECFNumero[0];
-            Gxm2rootcol.Add(Gxm1sdtparametrosistema, 0);
+            A3090ParametroSistemaAtivo = P00162_A3090ParametroSistemaAtivo[0];
+            A3106ParametroSistemaFiltroSerie = P00162_A3106ParametroSistemaFiltroSerie[0];
+            A3104ParametroSistemaFiltroECFFilial = P00162_A3104ParametroSistemaFiltroECFFilial[0];
+            A3103ParametroSistemaFiltroFilial = P00162_A3103ParametroSistemaFiltroFilial[0];
+            A3087ParametroSistemaNome = P00162_A3087ParametroSistemaNome[0];
+            A3086ParametroSistemaId = P00162_A3086ParametroSistemaId[0];
+            A3089ParametroSistemaTipoParametro = P00162_A3089ParametroSistemaTipoParametro[0];
+            A3095ParametroSistemaValorNumerico = P00162_A3095ParametroSistemaValorNumerico[0];
+            A3096ParametroSistemaValorInteiro = P00162_A3096ParametroSistemaValorInteiro[0];
+            A3097ParametroSistemaValorTexto = P00162_A3097ParametroSistemaValorTexto[0];
+            A3098ParametroSistemaValorBooleano = P00162_A3098ParametroSistemaValorBooleano[0];
+            A3099ParametroSistemaData = P00162_A3099ParametroSistemaData[0];
+            Gxm1sdtparametrosistema_sdtparametrosistemaitem = new SdtSDTParametroSistema_SDTParametroSistemaItem(context);
+            Gxm2rootcol.Add(Gxm1sdtparametrosistema_sdtparametrosistemaitem, 0);
+            Gxm1sdtparametrosistema_sdtparametrosistemaitem.gxTpr_Parametrosistemaid = A3086ParametroSistemaId;
+            Gxm1sdtparametrosistema_sdtparametrosistemaitem.gxTpr_Parametrosistemanome = A3087ParametroSistemaNome;
+            Gxm1sdtparametrosistema_sdtparametrosistemaitem.gxTpr_Parametrosistematipoparametro = A3089ParametroSistemaTipoParametro;
+            Gxm1sdtparametrosistema_sdtparametrosistemaitem.gxTpr_Parametrosistemavalornumerico = A3095ParametroSistemaValorNumerico;
+            Gxm1sdtparametrosistema_sdtparametrosistemaitem.gxTpr_Parametrosistemavalorinteiro = A3096ParametroSistemaValorInteiro;
+            Gxm1sdtparametrosistema_sdtparametrosistemaitem.gxTpr_Parametrosistemavalortexto = A3097ParametroSistemaValorTexto;
+            Gxm1sdtparametrosistema_sdtparametrosistemaitem.gxTpr_Parametrosistemavalorbooleano = A3098ParametroSistemaValorBooleano;
+            Gxm1sdtparametrosistema_sdtparametrosistemaitem.gxTpr_Parametrosistemadata = A3099ParametroSistemaData;
             pr_default.readNext(0);
          }
          pr_default.close(0);
@@ -106,21 +122,61 @@ namespace GeneXus.Programs {
          A3103ParametroSistemaFiltroFilial = "";
          A3104ParametroSistemaFiltroECFFilial = "";
          A3106ParametroSistemaFiltroSerie = "";
-         Gxm1sdtparametrosistema = new SdtSDTParametroSistema_SDTParametroSistemaItem(context);
+         A3089ParametroSistemaTipoParametro = "";
+         A3097ParametroSistemaValorTexto = "";
+         A3099ParametroSistemaData = DateTime.MinValue;
+         P00162_A3090ParametroSistemaAtivo = new bool[] {false} ;
+         P00162_A3106ParametroSistemaFiltroSerie = new string[] {""} ;
+         P00162_n3106ParametroSistemaFiltroSerie = new bool[] {false} ;
+         P00162_A3104ParametroSistemaFiltroECFFilial = new string[] {""} ;
+         P00162_n3104ParametroSistemaFiltroECFFilial = new bool[] {false} ;
+         P00162_A3103ParametroSistemaFiltroFilial = new string[] {""} ;
+         P00162_n3103ParametroSistemaFiltroFilial = new bool[] {false} ;
+         P00162_A3087ParametroSistemaNome = new string[] {""} ;
+         P00162_A3086ParametroSistemaId = new long[1] ;
+         P00162_A3088ParametroSistemaDescricaoParametro = new string[] {""} ;
+         P00162_A3085ParametroSistemaChave = new string[] {""} ;
+         P00162_A3089ParametroSistemaTipoParametro = new string[] {""} ;
+         P00162_A3091ParametroSistemaGeral = new bool[] {false} ;
+         P00162_A3092ParametroSistemaFilial = new bool[] {false} ;
+         P00162_A3093ParametroSistemaEcf = new bool[] {false} ;
+         P00162_A3094ParametroSistemaSerie = new bool[] {false} ;
+         P00162_A3105ParametroSistemaIpcChave = new string[] {""} ;
+         P00162_A3095ParametroSistemaValorNumerico = new decimal[1] ;
+         P00162_n3095ParametroSistemaValorNumerico = new bool[] {false} ;
+         P00162_A3096ParametroSistemaValorInteiro = new long[1] ;
+         P00162_n3096ParametroSistemaValorInteiro = new bool[] {false} ;
+         P00162_A3097ParametroSistemaValorTexto = new string[] {""} ;
+         P00162_n3097ParametroSistemaValorTexto = new bool[] {false} ;
+         P00162_A3098ParametroSistemaValorBooleano = new bool[] {false} ;
+         P00162_n3098ParametroSistemaValorBooleano = new bool[] {false} ;
+         P00162_A3099ParametroSistemaData = new DateTime[] {DateTime.MinValue} ;
+         P00162_n3099ParametroSistemaData = new bool[] {false} ;
+         P00162_A3100ParametroSistemaInclusaoDataHora = new DateTime[] {DateTime.MinValue} ;
+         P00162_A3101ParametroSistemaAlteracaoDataHora = new DateTime[] {DateTime.MinValue} ;
+         P00162_A3102ParametroSistemaAssinatura = new string[] {""} ;
+         P00162_A3107ParametroSistemaFiltroECFNumero = new string[] {""} ;
+         P00162_n3107ParametroSistemaFiltroECFNumero = new bool[] {false} ;
+         Gxm1sdtparametrosistema_sdtparametrosistemaitem = new SdtSDTParametroSistema_SDTParametroSistemaItem(context);
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.dpparametrosistema__default(),
             new Object[][] {
                 new Object[] {
-               new bool[1], P00162_A3106ParametroSistemaFiltroSerie, new bool[1], P00162_A3104ParametroSistemaFiltroECFFilial, new bool[1], P00162_A3103ParametroSistemaFiltroFilial, new bool[1], P00162_A3087ParametroSistemaNome, P00162_A3086ParametroSistemaId, P00162_A3088ParametroSistemaDescricaoParametro,
-               P00162_A3089ParametroSistemaChave, P00162_A3091ParametroSistemaTipoParametro, new bool[1], new bool[1], new bool[1], new bool[1], new string[1], P00162_A3097ParametroSistemaValorNumerico, new bool[1], P00162_A3098ParametroSistemaValorInteiro,
-               new bool[1], P00162_A3099ParametroSistemaValorTexto, new bool[1], P00162_A3100ParametroSistemaValorBooleano, new bool[1], P00162_A3101ParametroSistemaData, new bool[1], new DateTime[1], new DateTime[1], new string[1],
-               P00162_A3107ParametroSistemaFiltroECFNumero, new bool[1]
+               P00162_A3090ParametroSistemaAtivo, P00162_A3106ParametroSistemaFiltroSerie, P00162_n3106ParametroSistemaFiltroSerie, P00162_A3104ParametroSistemaFiltroECFFilial, P00162_n3104ParametroSistemaFiltroECFFilial, P00162_A3103ParametroSistemaFiltroFilial, P00162_n3103ParametroSistemaFiltroFilial, P00162_A3087ParametroSistemaNome, P00162_A3086ParametroSistemaId, P00162_A3088ParametroSistemaDescricaoParametro,
+               P00162_A3085ParametroSistemaChave, P00162_A3089ParametroSistemaTipoParametro, P00162_A3091ParametroSistemaGeral, P00162_A3092ParametroSistemaFilial, P00162_A3093ParametroSistemaEcf, P00162_A3094ParametroSistemaSerie, P00162_A3105ParametroSistemaIpcChave, P00162_A3095ParametroSistemaValorNumerico, P00162_n3095ParametroSistemaValorNumerico, P00162_A3096ParametroSistemaValorInteiro,
+               P00162_n3096ParametroSistemaValorInteiro, P00162_A3097ParametroSistemaValorTexto, P00162_n3097ParametroSistemaValorTexto, P00162_A3098ParametroSistemaValorBooleano, P00162_n3098ParametroSistemaValorBooleano, P00162_A3099ParametroSistemaData, P00162_n3099ParametroSistemaData, P00162_A3100ParametroSistemaInclusaoDataHora, P00162_A3101ParametroSistemaAlteracaoDataHora, P00162_A3102ParametroSistemaAssinatura,
+               P00162_A3107ParametroSistemaFiltroECFNumero, P00162_n3107ParametroSistemaFiltroECFNumero
                }
             }
          );
          context.Gx_err = 0;
       }
 
+      private long A3086ParametroSistemaId ;
+      private long A3096ParametroSistemaValorInteiro ;
+      private decimal A3095ParametroSistemaValorNumerico ;
       private bool A3090ParametroSistemaAtivo ;
+      private bool A3098ParametroSistemaValorBooleano ;
+      private DateTime A3099ParametroSistemaData ;
       private string AV8ParametroSistemaNome ;
       private string AV6ParametroSistemaFiltroFilial ;
       private string AV7ParametroSistemaFiltroSerie ;
@@ -129,25 +185,44 @@ namespace GeneXus.Programs {
       private string A3103ParametroSistemaFiltroFilial ;
       private string A3104ParametroSistemaFiltroECFFilial ;
       private string A3106ParametroSistemaFiltroSerie ;
+      private string A3089ParametroSistemaTipoParametro ;
+      private string A3097ParametroSistemaValorTexto ;
       private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
-      private string[] P00162_A3106ParametroSistemaFiltroSerie = new string[1] ;
-      private string[] P00162_A3104ParametroSistemaFiltroECFFilial = new string[1] ;
-      private string[] P00162_A3103ParametroSistemaFiltroFilial = new string[1] ;
-      private string[] P00162_A3087ParametroSistemaNome = new string[1] ;
-      private long[] P00162_A3086ParametroSistemaId = new long[1] ;
-      private string[] P00162_A3088ParametroSistemaDescricaoParametro = new string[1] ;
-      private string[] P00162_A3089ParametroSistemaChave = new string[1] ;
-      private string[] P00162_A3091ParametroSistemaTipoParametro = new string[1] ;
-      private decimal[] P00162_A3097ParametroSistemaValorNumerico = new decimal[1] ;
-      private long[] P00162_A3098ParametroSistemaValorInteiro = new long[1] ;
-      private string[] P00162_A3099ParametroSistemaValorTexto = new string[1] ;
-      private bool[] P00162_A3100ParametroSistemaValorBooleano = new bool[1] ;
-      private DateTime[] P00162_A3101ParametroSistemaData = new DateTime[1] ;
-      private string[] P00162_A3107ParametroSistemaFiltroECFNumero = new string[1] ;
+      private bool[] P00162_A3090ParametroSistemaAtivo ;
+      private string[] P00162_A3106ParametroSistemaFiltroSerie ;
+      private bool[] P00162_n3106ParametroSistemaFiltroSerie ;
+      private string[] P00162_A3104ParametroSistemaFiltroECFFilial ;
+      private bool[] P00162_n3104ParametroSistemaFiltroECFFilial ;
+      private string[] P00162_A3103ParametroSistemaFiltroFilial ;
+      private bool[] P00162_n3103ParametroSistemaFiltroFilial ;
+      private string[] P00162_A3087ParametroSistemaNome ;
+      private long[] P00162_A3086ParametroSistemaId ;
+      private string[] P00162_A3088ParametroSistemaDescricaoParametro ;
+      private string[] P00162_A3085ParametroSistemaChave ;
+      private string[] P00162_A3089ParametroSistemaTipoParametro ;
+      private bool[] P00162_A3091ParametroSistemaGeral ;
+      private bool[] P00162_A3092ParametroSistemaFilial ;
+      private bool[] P00162_A3093ParametroSistemaEcf ;
+      private bool[] P00162_A3094ParametroSistemaSerie ;
+      private string[] P00162_A3105ParametroSistemaIpcChave ;
+      private decimal[] P00162_A3095ParametroSistemaValorNumerico ;
+      private bool[] P00162_n3095ParametroSistemaValorNumerico ;
+      private long[] P00162_A3096ParametroSistemaValorInteiro ;
+      private bool[] P00162_n3096ParametroSistemaValorInteiro ;
+      private string[] P00162_A3097ParametroSistemaValorTexto ;
+      private bool[] P00162_n3097ParametroSistemaValorTexto ;
+      private bool[] P00162_A3098ParametroSistemaValorBooleano ;
+      private bool[] P00162_n3098ParametroSistemaValorBooleano ;
+      private DateTime[] P00162_A3099ParametroSistemaData ;
+      private bool[] P00162_n3099ParametroSistemaData ;
+      private DateTime[] P00162_A3100ParametroSistemaInclusaoDataHora ;
+      private DateTime[] P00162_A3101ParametroSistemaAlteracaoDataHora ;
+      private string[] P00162_A3102ParametroSistemaAssinatura ;
+      private string[] P00162_A3107ParametroSistemaFiltroECFNumero ;
+      private bool[] P00162_n3107ParametroSistemaFiltroECFNumero ;
       private GXBaseCollection<SdtSDTParametroSistema_SDTParametroSistemaItem> aP4_Gxm2rootcol ;
       private GXBaseCollection<SdtSDTParametroSistema_SDTParametroSistemaItem> Gxm2rootcol ;
-      private SdtSDTParametroSistema_SDTParametroSistemaItem Gxm1sdtparametrosistema ;
+      private SdtSDTParametroSistema_SDTParametroSistemaItem Gxm1sdtparametrosistema_sdtparametrosistemaitem ;
    }
-
 }

@@ -7,7 +7,8 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.frentecaixa
 {
    /// <summary>
-   /// A system setting read for the caller: outcome, errors and its value of each kind.
+   /// Answer of obterparametrosistema: whether the setting was read with the expected type (Ok), the
+   /// errors otherwise, and the setting's type and values.
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTRetornoParametroSistema")]
@@ -50,8 +51,8 @@ namespace GeneXus.Programs.frentecaixa
          AddObjectProperty("ParametroSistemaTipoParametro", gxTpr_Parametrosistematipoparametro, false);
          AddObjectProperty("ParametroSistemaValorNumerico", gxTpr_Parametrosistemavalornumerico, false);
          AddObjectProperty("ParametroSistemaValorInteiro", gxTpr_Parametrosistemavalorinteiro, false);
-         AddObjectProperty("ParametroSistemaValorTexto", gxTpr_Parametrosistemavalortexto, false);
          AddObjectProperty("ParametroSistemaValorBooleano", gxTpr_Parametrosistemavalorbooleano, false);
+         AddObjectProperty("ParametroSistemaValorTexto", gxTpr_Parametrosistemavalortexto, false);
          AddObjectProperty("ParametroSistemaData", gxTpr_Parametrosistemadata, false);
          AddObjectProperty("ParametroSistemaValorFormula", gxTpr_Parametrosistemavalorformula, false);
          return  ;
@@ -97,7 +98,7 @@ namespace GeneXus.Programs.frentecaixa
          }
          set {
             gxTv_SdtSDTRetornoParametroSistema_Parametrosistematipoparametro = value;
-            SetDirty("ParametroSistemaTipoParametro");
+            SetDirty("Parametrosistematipoparametro");
          }
       }
 
@@ -110,7 +111,7 @@ namespace GeneXus.Programs.frentecaixa
          }
          set {
             gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalornumerico = value;
-            SetDirty("ParametroSistemaValorNumerico");
+            SetDirty("Parametrosistemavalornumerico");
          }
       }
 
@@ -123,20 +124,7 @@ namespace GeneXus.Programs.frentecaixa
          }
          set {
             gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalorinteiro = value;
-            SetDirty("ParametroSistemaValorInteiro");
-         }
-      }
-
-      [SoapElement(ElementName = "ParametroSistemaValorTexto")]
-      [XmlElement(ElementName = "ParametroSistemaValorTexto")]
-      public string gxTpr_Parametrosistemavalortexto
-      {
-         get {
-            return gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalortexto ;
-         }
-         set {
-            gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalortexto = value;
-            SetDirty("ParametroSistemaValorTexto");
+            SetDirty("Parametrosistemavalorinteiro");
          }
       }
 
@@ -149,7 +137,20 @@ namespace GeneXus.Programs.frentecaixa
          }
          set {
             gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalorbooleano = value;
-            SetDirty("ParametroSistemaValorBooleano");
+            SetDirty("Parametrosistemavalorbooleano");
+         }
+      }
+
+      [SoapElement(ElementName = "ParametroSistemaValorTexto")]
+      [XmlElement(ElementName = "ParametroSistemaValorTexto")]
+      public string gxTpr_Parametrosistemavalortexto
+      {
+         get {
+            return gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalortexto ;
+         }
+         set {
+            gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalortexto = value;
+            SetDirty("Parametrosistemavalortexto");
          }
       }
 
@@ -162,7 +163,7 @@ namespace GeneXus.Programs.frentecaixa
          }
          set {
             gxTv_SdtSDTRetornoParametroSistema_Parametrosistemadata = value;
-            SetDirty("ParametroSistemaData");
+            SetDirty("Parametrosistemadata");
          }
       }
 
@@ -175,7 +176,7 @@ namespace GeneXus.Programs.frentecaixa
          }
          set {
             gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalorformula = value;
-            SetDirty("ParametroSistemaValorFormula");
+            SetDirty("Parametrosistemavalorformula");
          }
       }
 
@@ -199,8 +200,8 @@ namespace GeneXus.Programs.frentecaixa
       protected string gxTv_SdtSDTRetornoParametroSistema_Parametrosistematipoparametro ;
       protected decimal gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalornumerico ;
       protected long gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalorinteiro ;
-      protected string gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalortexto ;
       protected bool gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalorbooleano ;
+      protected string gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalortexto ;
       protected DateTime gxTv_SdtSDTRetornoParametroSistema_Parametrosistemadata ;
       protected string gxTv_SdtSDTRetornoParametroSistema_Parametrosistemavalorformula ;
       private static Hashtable mapper;
