@@ -50,6 +50,7 @@ namespace GeneXus.Application
       void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row );
       void PopUp( string url, Object[] returnParms );
       void setWebReturnParms( Object[] returnParms );
+      void setWebReturnParmsMetadata( Object[] returnParmsMetadata );
       bool IsLocalStorageSupported( );
       string GetRequestMethod( );
       string GetRemoteAddress( );
