@@ -70,6 +70,10 @@ namespace GeneXus.Programs
          AddObjectProperty("ParticipanteSuframa", gxTpr_Participantesuframa, false);
          AddObjectProperty("ParticipanteNome", gxTpr_Participantenome, false);
          AddObjectProperty("ParticipanteChave", gxTpr_Participantechave, false);
+         AddObjectProperty("ParticipanteTipoPessoa", gxTpr_Participantetipopessoa, false);
+         AddObjectProperty("ParticipanteCategoria1Nome", gxTpr_Participantecategoria1nome, false);
+         AddObjectProperty("ParticipanteCategoria2Nome", gxTpr_Participantecategoria2nome, false);
+         AddObjectProperty("ParticipanteCategoria3Nome", gxTpr_Participantecategoria3nome, false);
          return  ;
       }
 
@@ -400,6 +404,58 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName = "ParticipanteTipoPessoa")]
+      [XmlElement(ElementName = "ParticipanteTipoPessoa")]
+      public short gxTpr_Participantetipopessoa
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantetipopessoa ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantetipopessoa = value;
+            SetDirty("Participantetipopessoa");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteCategoria1Nome")]
+      [XmlElement(ElementName = "ParticipanteCategoria1Nome")]
+      public string gxTpr_Participantecategoria1nome
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantecategoria1nome ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantecategoria1nome = value;
+            SetDirty("Participantecategoria1nome");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteCategoria2Nome")]
+      [XmlElement(ElementName = "ParticipanteCategoria2Nome")]
+      public string gxTpr_Participantecategoria2nome
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantecategoria2nome ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantecategoria2nome = value;
+            SetDirty("Participantecategoria2nome");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteCategoria3Nome")]
+      [XmlElement(ElementName = "ParticipanteCategoria3Nome")]
+      public string gxTpr_Participantecategoria3nome
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantecategoria3nome ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantecategoria3nome = value;
+            SetDirty("Participantecategoria3nome");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -434,6 +490,10 @@ namespace GeneXus.Programs
          gxTv_SdtSDTParticipante_Participantesexo = 0;
          gxTv_SdtSDTParticipante_Participantesimplesnacional = false;
          gxTv_SdtSDTParticipante_Participantesuframa = 0;
+         gxTv_SdtSDTParticipante_Participantetipopessoa = 0;
+         gxTv_SdtSDTParticipante_Participantecategoria1nome = "";
+         gxTv_SdtSDTParticipante_Participantecategoria2nome = "";
+         gxTv_SdtSDTParticipante_Participantecategoria3nome = "";
          return  ;
       }
 
@@ -464,6 +524,10 @@ namespace GeneXus.Programs
       protected int gxTv_SdtSDTParticipante_Participantesuframa ;
       protected string gxTv_SdtSDTParticipante_Participantenome ;
       protected string gxTv_SdtSDTParticipante_Participantechave ;
+      protected short gxTv_SdtSDTParticipante_Participantetipopessoa ;
+      protected string gxTv_SdtSDTParticipante_Participantecategoria1nome ;
+      protected string gxTv_SdtSDTParticipante_Participantecategoria2nome ;
+      protected string gxTv_SdtSDTParticipante_Participantecategoria3nome ;
       private static Hashtable mapper;
    }
 }
