@@ -133,6 +133,35 @@ public class MeioPagamentoTests
       }
    }
 
+   // The sale that the screen reads (dpobterdocumento, with its items' products by dpobterproduto
+   // and its entries by dpobterlancamentos): goods only give the mix 1, goods and services 3.
+   [Fact]
+   public void DpObterDocumento_ReadsTheSaleWithItsItemsAndTheirMix( )
+   {
+      Scalar("DELETE FROM DocumentoItem WHERE DocumentoId = 5901; DELETE FROM Documento WHERE DocumentoId = 5901; DELETE FROM Produto WHERE ProdutoId IN (5901, 5902); DELETE FROM Serie WHERE SerieId = 5901; DELETE FROM Natureza WHERE NaturezaId = 5901");
+      try
+      {
+         Scalar("INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoNome, ProdutoTipoProduto) VALUES (5901, 'P5901', 'CANETA', '0'), (5902, 'P5902', 'INSTALACAO', '9')");
+         Scalar("INSERT INTO Serie (SerieId, SerieChave, SerieCodigo) VALUES (5901, '59', '59'); INSERT INTO Natureza (NaturezaId, NaturezaDescricao) VALUES (5901, 'VENDA')");
+         Scalar("INSERT INTO Documento (DocumentoId, DocumentoTransacaoId, SerieId, NaturezaId, PlanoId) VALUES (5901, 1, 5901, 5901, 1)");
+         Scalar("INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProdutoId, DocumentoItemSituacao, DocumentoItemQuantidade) VALUES (5901, 1, 5901, 'N', 2)");
+         var context = new GxContext();
+         SdtSDTDocumento documento = new dpobterdocumento(context).executeUdp(5901);
+         Assert.Equal(5901, documento.gxTpr_Documentoid);
+         Assert.Equal(1, documento.gxTpr_Documentotransacao.gxTpr_Transacaoid);
+         Assert.Equal("P5901", ((SdtSDTDocumentoItem)documento.gxTpr_Itens.Item(1)).gxTpr_Documentoitemproduto.gxTpr_Produtochave);
+         Assert.Equal(2m, documento.gxTpr_Documentoquantidadeitens);
+         Assert.Equal(1, documento.gxTpr_Documentotipoitens);
+         Scalar("INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProdutoId, DocumentoItemSituacao, DocumentoItemQuantidade) VALUES (5901, 2, 5902, 'N', 1)");
+         Assert.Equal(3, new dpobterdocumento(context).executeUdp(5901).gxTpr_Documentotipoitens);
+         context.CloseConnections();
+      }
+      finally
+      {
+         Scalar("DELETE FROM DocumentoItem WHERE DocumentoId = 5901; DELETE FROM Documento WHERE DocumentoId = 5901; DELETE FROM Produto WHERE ProdutoId IN (5901, 5902); DELETE FROM Serie WHERE SerieId = 5901; DELETE FROM Natureza WHERE NaturezaId = 5901");
+      }
+   }
+
    // A cheque at sight: always for a known customer; for the final consumer when the
    // configuration accepts his dated cheques, or a plan paid at sight (day 0) has the active and
    // cheque flags of the configuration's cash plan.

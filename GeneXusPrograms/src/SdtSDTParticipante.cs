@@ -8,7 +8,8 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// A participant's data as the point of sale hands it to frentecaixa.gravarparticipante (a new
-   /// customer's registration): the members that the procedure copies into SdtParticipante.
+   /// customer's registration): the members that the procedure copies into SdtParticipante; and as
+   /// frentecaixa.dpobterparticipante reads it (with its person type and category names).
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTParticipante")]

@@ -1,0 +1,109 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs.frentecaixa {
+   /// <summary>
+   /// A product as the document items carry it (dpobterdocumento works out the sale's mix of
+   /// goods and services from its type): its key and type. An unknown product gives an empty
+   /// record.
+   /// </summary>
+   public class dpobterproduto : GXProcedure
+   {
+      public dpobterproduto( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("BackOfficeDS", true);
+      }
+
+      public dpobterproduto( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void execute( long aP0_ProdutoId ,
+                           out SdtSDTProduto aP1_Gxm1sdtproduto )
+      {
+         this.AV5ProdutoId = aP0_ProdutoId;
+         this.Gxm1sdtproduto = new SdtSDTProduto(context) ;
+         initialize();
+         executePrivate();
+         aP1_Gxm1sdtproduto=this.Gxm1sdtproduto;
+      }
+
+      public SdtSDTProduto executeUdp( long aP0_ProdutoId )
+      {
+         execute(aP0_ProdutoId, out aP1_Gxm1sdtproduto);
+         return Gxm1sdtproduto ;
+      }
+
+      void executePrivate( )
+      {
+         /* Using cursor P00PR2 */
+         pr_default.execute(0, new Object[] {AV5ProdutoId});
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            A354ProdutoId = P00PR2_A354ProdutoId[0];
+            A2263ProdutoChave = P00PR2_A2263ProdutoChave[0];
+            A2334ProdutoTipoProduto = P00PR2_A2334ProdutoTipoProduto[0];
+            Gxm1sdtproduto.gxTpr_Produtochave = A2263ProdutoChave;
+            Gxm1sdtproduto.gxTpr_Produtotipoproduto = A2334ProdutoTipoProduto;
+            /* Exiting from a For First loop. */
+            if (true) break;
+         }
+         pr_default.close(0);
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         ExitApp();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         A2263ProdutoChave = "";
+         A2334ProdutoTipoProduto = "";
+         P00PR2_A354ProdutoId = new long[1] ;
+         P00PR2_A2263ProdutoChave = new string[] {""} ;
+         P00PR2_A2334ProdutoTipoProduto = new string[] {""} ;
+         pr_default = new DataStoreProvider(context, new GeneXus.Programs.frentecaixa.dpobterproduto__default(),
+            new Object[][] {
+                new Object[] {
+               P00PR2_A354ProdutoId, P00PR2_A2263ProdutoChave, P00PR2_A2334ProdutoTipoProduto
+               }
+            }
+         );
+         context.Gx_err = 0;
+      }
+
+      private long AV5ProdutoId ;
+      private long A354ProdutoId ;
+      private string A2263ProdutoChave ;
+      private string A2334ProdutoTipoProduto ;
+      private IGxDataStore dsDefault ;
+      private IDataStoreProvider pr_default ;
+      private long[] P00PR2_A354ProdutoId ;
+      private string[] P00PR2_A2263ProdutoChave ;
+      private string[] P00PR2_A2334ProdutoTipoProduto ;
+      private SdtSDTProduto aP1_Gxm1sdtproduto ;
+      private SdtSDTProduto Gxm1sdtproduto ;
+   }
+
+}
