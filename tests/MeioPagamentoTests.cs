@@ -112,6 +112,8 @@ public class MeioPagamentoTests
          // A plan without cheques and TEF, whose installment carrier issues bank slips: no cheque,
          // no TEF group, and only the bank slip of its carrier.
          Assert.Equal(new List<long> { 5901, 5907, 5909 }, Meios("Q", Cliente, PlanoSemCheque, false));
+         // An unknown plan reads as none (dpobterplano gives an empty record): nothing is left out.
+         Assert.Equal(Meios("Q", Cliente, 1, false), Meios("Q", Cliente, 987654321, false));
          // An employee (category FUNCIONARIO, read by dpobterparticipante) is offered the voucher.
          Assert.Contains(5906L, Meios("Q", Funcionario, 1, false));
          // So is anyone while the employee voucher is a feature under test (testandofuncionalidade).
