@@ -164,6 +164,37 @@ public class MeioPagamentoTests
       }
    }
 
+   // The footer's totals (obtervalorestotalizador): for a sale those of its document; for a
+   // receipt (type 400) its value less what its entries (obtertotaisfinanceiros, dpobterfinanceiros)
+   // already cover, a cancelled entry left out.
+   [Fact]
+   public void ObterValoresTotalizador_SaleAndReceipt( )
+   {
+      const string limpar = "DELETE FROM Financeiro WHERE FinanceiroTransacaoId IN (5901, 5902); DELETE FROM DocumentoItem WHERE DocumentoId = 5902; DELETE FROM Documento WHERE DocumentoId = 5902; DELETE FROM Transacao WHERE TransacaoId IN (5901, 5902); DELETE FROM Serie WHERE SerieId = 5901; DELETE FROM Natureza WHERE NaturezaId = 5901";
+      Scalar(limpar);
+      try
+      {
+         Scalar("INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoValor) VALUES (5901, 99, 'A', 0), (5902, 400, 'A', 100)");
+         Scalar("INSERT INTO Serie (SerieId, SerieChave, SerieCodigo) VALUES (5901, '59', '59'); INSERT INTO Natureza (NaturezaId, NaturezaDescricao) VALUES (5901, 'VENDA')");
+         Scalar("INSERT INTO Documento (DocumentoId, DocumentoTransacaoId, SerieId, NaturezaId, PlanoId, DocumentoTotalItens) VALUES (5902, 5901, 5901, 5901, 1, 30)");
+         Scalar("INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemSituacao, DocumentoItemQuantidade) VALUES (5902, 1, 'N', 3)");
+         Scalar("INSERT INTO Financeiro (FinanceiroTransacaoId, FinanceiroMeioId, FinanceiroPlanoId, FinanceiroDebitoCredito, FinanceiroSituacao, FinanceiroValorEntrada, FinanceiroValorPrimeira, FinanceiroQuantidadeParcelas, FinanceiroValorParcelas) VALUES (5902, 1, 1, 'C', 'N', 40, 0, 0, 0), (5902, 1, 1, 'C', 'C', 25, 0, 0, 0)");
+         var context = new GxContext();
+         SdtSDTValores venda = new obtervalorestotalizador(context).executeUdp(5901);
+         Assert.Equal(30m, venda.gxTpr_Valortotal);
+         Assert.Equal(3m, venda.gxTpr_Quantidadeitens);
+         Assert.True(venda.gxTpr_Visibilidade);
+         SdtSDTValores recebimento = new obtervalorestotalizador(context).executeUdp(5902);
+         Assert.Equal(100m, recebimento.gxTpr_Valortotal);
+         Assert.Equal(60m, recebimento.gxTpr_Valorpendente);
+         context.CloseConnections();
+      }
+      finally
+      {
+         Scalar(limpar);
+      }
+   }
+
    // A cheque at sight: always for a known customer; for the final consumer when the
    // configuration accepts his dated cheques, or a plan paid at sight (day 0) has the active and
    // cheque flags of the configuration's cash plan.

@@ -131,7 +131,7 @@ namespace GeneXus.Programs.frentecaixa
 												 AV5TransacaoId ,
 												 AV6CaixaId ,
 												 AV9MeioId ,
-												 AV11MeioTipoId ,
+												 AV12MeiTipoId ,
 												 AV10ExibirCanceladas ,
 												 AV8MeioTipo ,
 												 A216FinanceiroTransacaoId ,
@@ -145,7 +145,7 @@ namespace GeneXus.Programs.frentecaixa
 												 }
 			});
 			/* Using cursor P00122 */
-			pr_default.execute(0, new Object[] {AV5TransacaoId, AV6CaixaId, AV9MeioId, AV11MeioTipoId, AV8MeioTipo});
+			pr_default.execute(0, new Object[] {AV5TransacaoId, AV6CaixaId, AV9MeioId, AV12MeiTipoId, AV8MeioTipo});
 			// Status 101 marks the end of the cursor, so the loop ends when no rows are left.
 			while ( (pr_default.getStatus(0) != 101) )
 			{
