@@ -19,10 +19,9 @@ namespace GeneXus.Utils
       public static DateTime DAdd( DateTime d, long days ) => DAdd(d, (int)days);
       public static DateTime DAdd( DateTime d, decimal days ) => DAdd(d, (int)days);
 
-      /// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
       /// <summary>The days from d2 to d1, by date (an empty date counts as no difference).</summary>
       public static int DDiff( DateTime d1, DateTime d2 ) => d1 == DateTime.MinValue || d2 == DateTime.MinValue ? 0 : (int)(d1.Date - d2.Date).TotalDays;
-      public static DateTime AddMth( DateTime d, int months ) => d == DateTime.MinValue ? d : d.AddMonths(months);
+      /// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
       public static int Dow( DateTime d ) => d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1;
 
       /// <summary>t1 - t2 in seconds, with milliseconds.</summary>
