@@ -195,6 +195,43 @@ public class MeioPagamentoTests
       }
    }
 
+   // The coupons the screen's badge counts (contarcuponsdisponiveis): active coupons of an active
+   // campaign applied in the store, within their dates and the sale's value, free or bound to the
+   // sale, whose uses validarusoscupom allows.
+   [Fact]
+   public void ContarCuponsDisponiveis_CountsTheSalesAvailableCoupons( )
+   {
+      const string limpar = "DELETE FROM CupomDesconto WHERE CupomDescontoId BETWEEN 5901 AND 5905; DELETE FROM CampanhaPromocao WHERE CampanhaPromocaoId IN (5901, 5902); DELETE FROM Documento WHERE DocumentoId = 5903; DELETE FROM Transacao WHERE TransacaoId = 5903; DELETE FROM Serie WHERE SerieId = 5901; DELETE FROM Natureza WHERE NaturezaId = 5901";
+      Scalar(limpar);
+      try
+      {
+         Scalar("INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoValor) VALUES (5903, 99, 'A', 50)");
+         Scalar("INSERT INTO Serie (SerieId, SerieChave, SerieCodigo) VALUES (5901, '59', '59'); INSERT INTO Natureza (NaturezaId, NaturezaDescricao) VALUES (5901, 'VENDA')");
+         Scalar("INSERT INTO Documento (DocumentoId, DocumentoTransacaoId, SerieId, NaturezaId, PlanoId) VALUES (5903, 5903, 5901, 5901, 1)");
+         Scalar("INSERT INTO CampanhaPromocao (CampanhaPromocaoId, CampanhaPromocaoDescricao, CampanhaPromocaoAtivo, CampanhaPromocaoDataInicio, CampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo, CampanhaPromocaoCanalAplicacao) VALUES "
+            + "(5901, 'LOJA', true, NOW() - INTERVAL '1 day', NOW() + INTERVAL '1 day', 10, 'L'), (5902, 'ACIMA DE 1000', true, NOW() - INTERVAL '1 day', NOW() + INTERVAL '1 day', 1000, 'T')");
+         Scalar("INSERT INTO CupomDesconto (CupomDescontoId, CupomDescontoNumeroCupom, CupomDescontoAtivo, CupomDescontoDataInicio, CupomDescontoDataFim, CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoCampanhaPromocaoId, CupomDescontoTransacaoId) VALUES "
+            + "(5901, 'C5901', true, NOW() - INTERVAL '1 day', NOW() + INTERVAL '1 day', 10, 10, 5901, NULL),"
+            + "(5902, 'C5902', true, NOW() - INTERVAL '1 day', NOW() + INTERVAL '1 day', 10, 10, 5901, 5903),"
+            + "(5903, 'C5903', true, NOW() - INTERVAL '2 day', NOW() - INTERVAL '1 day', 10, 10, 5901, NULL),"
+            + "(5904, 'C5904', true, NOW() - INTERVAL '1 day', NOW() + INTERVAL '1 day', 10, 10, 5902, NULL),"
+            + "(5905, 'C5905', true, NOW() - INTERVAL '1 day', NOW() + INTERVAL '1 day', 10, 10, 5901, 1)");
+         var context = new GxContext();
+         // 5901 (free) and 5902 (bound to this sale); not 5903 (expired), 5904 (minimum above the
+         // sale's value) nor 5905 (bound to another sale).
+         Assert.Equal(2L, new contarcuponsdisponiveis(context).executeUdp(5903));
+         Scalar("UPDATE CupomDesconto SET CupomDescontoAtivo = false WHERE CupomDescontoId = 5901");
+         Assert.Equal(1L, new contarcuponsdisponiveis(context).executeUdp(5903));
+         // A document that does not exist has no coupons.
+         Assert.Equal(0L, new contarcuponsdisponiveis(context).executeUdp(987654321));
+         context.CloseConnections();
+      }
+      finally
+      {
+         Scalar(limpar);
+      }
+   }
+
    // A cheque at sight: always for a known customer; for the final consumer when the
    // configuration accepts his dated cheques, or a plan paid at sight (day 0) has the active and
    // cheque flags of the configuration's cash plan.
