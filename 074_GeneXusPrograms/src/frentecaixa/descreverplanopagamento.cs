@@ -13,6 +13,8 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using alvario_campos;
+using GeneXus.Procedure;
+using GeneXus.Utils;
 using GeneXus.Programs;
 namespace GeneXus.Programs.frentecaixa {
    /// <summary>

@@ -11,69 +11,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 namespace GeneXus.Programs.frentecaixa {
-   /// <summary>
-   /// Cursor helper for the Participante table. Cursor 0 looks up one active participant by id;
-   /// cursor 1 lists every active participant flagged as final consumer, in id order.
-   /// </summary>
-   public class obterconsumidorfinal__default : DataStoreHelperBase, IDataStoreHelper
-   {
-      public ICursor[] getCursors( )
-      {
-         cursorDefinitions( );
-         return new Cursor[] {
-          new ForEachCursor(def[0])
-         ,new ForEachCursor(def[1])
-       };
-    }
-
-    /// <summary>
-    /// Shared by all instances and built lazily on first use, so the cursor definitions are created
-    /// once per process.
-    /// </summary>
-    private static CursorDef[] def;
-    private void cursorDefinitions( )
-    {
-      if ( def == null )
-      {
-         Object[] prmP004F2;
-         prmP004F2 = new Object[] {
-         new ParDef("AV9ConsumidorFinalId",GXType.Int64,18,0)
-         };
-         Object[] prmP004F3;
-         prmP004F3 = new Object[] {
-         };
-         def= new CursorDef[] {
-             new CursorDef("P004F2", "SELECT ParticipanteId, ParticipanteAtivo FROM public.Participante WHERE (ParticipanteId = :AV9ConsumidorFinalId) AND (ParticipanteAtivo) ORDER BY ParticipanteId ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004F2, 1,GxCacheFrequency.OFF,false,true )
-            ,new CursorDef("P004F3", "SELECT ParticipanteConsumidorFinal, ParticipanteAtivo, ParticipanteId FROM public.Participante WHERE (ParticipanteAtivo) AND (ParticipanteConsumidorFinal) ORDER BY ParticipanteId ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004F3, 1,GxCacheFrequency.OFF,false,true )
-         };
-      }
-   }
-
-   /// <summary>
-   /// Copies the current row into the caller's buffers. Buffer order must match each SELECT column
-   /// order: cursor 0 fills id then active flag; cursor 1 fills final-consumer flag, active flag,
-   /// then id.
-   /// </summary>
-   public void getResults( int cursor ,
-                           IFieldGetter rslt ,
-                           Object[] buf )
-   {
-      switch ( cursor )
-      {
-            case 0 :
-               ((long[]) buf[0])[0] = rslt.getLong(1);
-               ((bool[]) buf[1])[0] = rslt.getBool(2);
-               break;
-            case 1 :
-               ((bool[]) buf[0])[0] = rslt.getBool(1);
-               ((bool[]) buf[1])[0] = rslt.getBool(2);
-               ((long[]) buf[2])[0] = rslt.getLong(3);
-               break;
-      }
-   }
-
-}
-
 /// <summary>
 /// Sends the cashier to the follow-up page for the chosen payment plan. It first checks the stored
 /// FinanceiroComplemento of the financial record, and only if that gives no match does it fall back

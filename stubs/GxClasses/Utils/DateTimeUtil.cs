@@ -18,6 +18,8 @@ namespace GeneXus.Utils
       public static DateTime DAdd( DateTime d, int days ) => d == DateTime.MinValue ? d : d.AddDays(days);
       public static DateTime DAdd( DateTime d, long days ) => DAdd(d, (int)days);
       public static DateTime DAdd( DateTime d, decimal days ) => DAdd(d, (int)days);
+      /// <summary>d1 - d2 in whole days.</summary>
+      public static int DDiff( DateTime d1, DateTime d2 ) => (int)(d1.Date - d2.Date).TotalDays;
 
       /// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
       public static int Dow( DateTime d ) => d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1;

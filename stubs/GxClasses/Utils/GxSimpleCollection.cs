@@ -36,6 +36,11 @@ namespace GeneXus.Utils
          return Convert.ToString(this[idx - 1]);
       }
 
+      public decimal GetNumeric( int idx )
+      {
+         return Convert.ToDecimal(this[idx - 1]);
+      }
+
       public void RemoveItem( int idx )
       {
          RemoveAt(idx - 1);
