@@ -116,6 +116,19 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName = "Entrada")]
+      [XmlElement(ElementName = "Entrada")]
+      public decimal gxTpr_Entrada
+      {
+         get {
+            return gxTv_SdtCondicoesPagamento_Entrada ;
+         }
+         set {
+            gxTv_SdtCondicoesPagamento_Entrada = value;
+            SetDirty("Entrada");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -132,6 +145,7 @@ namespace GeneXus.Programs
       protected decimal gxTv_SdtCondicoesPagamento_Outras ;
       protected DateTime gxTv_SdtCondicoesPagamento_Primeirovencimento ;
       protected int gxTv_SdtCondicoesPagamento_Intervaloentrevencimentos ;
+      protected decimal gxTv_SdtCondicoesPagamento_Entrada ;
       private static Hashtable mapper;
    }
 }

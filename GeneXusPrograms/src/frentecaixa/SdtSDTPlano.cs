@@ -256,6 +256,305 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "PlanoApelido")]
+      [XmlElement(ElementName = "PlanoApelido")]
+      public string gxTpr_Planoapelido
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planoapelido ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planoapelido = value;
+            SetDirty("Planoapelido");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoVendaMinima")]
+      [XmlElement(ElementName = "PlanoVendaMinima")]
+      public decimal gxTpr_Planovendaminima
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planovendaminima ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planovendaminima = value;
+            SetDirty("Planovendaminima");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoVendaMaxima")]
+      [XmlElement(ElementName = "PlanoVendaMaxima")]
+      public decimal gxTpr_Planovendamaxima
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planovendamaxima ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planovendamaxima = value;
+            SetDirty("Planovendamaxima");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoParcelaMinima")]
+      [XmlElement(ElementName = "PlanoParcelaMinima")]
+      public decimal gxTpr_Planoparcelaminima
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planoparcelaminima ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planoparcelaminima = value;
+            SetDirty("Planoparcelaminima");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoIntervaloParcelas")]
+      [XmlElement(ElementName = "PlanoIntervaloParcelas")]
+      public short gxTpr_Planointervaloparcelas
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planointervaloparcelas ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planointervaloparcelas = value;
+            SetDirty("Planointervaloparcelas");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoQuantidadeParcelasMinimo")]
+      [XmlElement(ElementName = "PlanoQuantidadeParcelasMinimo")]
+      public short gxTpr_Planoquantidadeparcelasminimo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planoquantidadeparcelasminimo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planoquantidadeparcelasminimo = value;
+            SetDirty("Planoquantidadeparcelasminimo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoQuantidadeParcelasIdeal")]
+      [XmlElement(ElementName = "PlanoQuantidadeParcelasIdeal")]
+      public short gxTpr_Planoquantidadeparcelasideal
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planoquantidadeparcelasideal ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planoquantidadeparcelasideal = value;
+            SetDirty("Planoquantidadeparcelasideal");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoQuantidadeParcelasMaximo")]
+      [XmlElement(ElementName = "PlanoQuantidadeParcelasMaximo")]
+      public short gxTpr_Planoquantidadeparcelasmaximo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planoquantidadeparcelasmaximo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planoquantidadeparcelasmaximo = value;
+            SetDirty("Planoquantidadeparcelasmaximo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoPrazoMedioMinimo")]
+      [XmlElement(ElementName = "PlanoPrazoMedioMinimo")]
+      public int gxTpr_Planoprazomediominimo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planoprazomediominimo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planoprazomediominimo = value;
+            SetDirty("Planoprazomediominimo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoPrazoMedioIdeal")]
+      [XmlElement(ElementName = "PlanoPrazoMedioIdeal")]
+      public int gxTpr_Planoprazomedioideal
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planoprazomedioideal ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planoprazomedioideal = value;
+            SetDirty("Planoprazomedioideal");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoPrazoMedioMaximo")]
+      [XmlElement(ElementName = "PlanoPrazoMedioMaximo")]
+      public int gxTpr_Planoprazomediomaximo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planoprazomediomaximo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planoprazomediomaximo = value;
+            SetDirty("Planoprazomediomaximo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoDias1RecebimentoMinimo")]
+      [XmlElement(ElementName = "PlanoDias1RecebimentoMinimo")]
+      public short gxTpr_Planodias1recebimentominimo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planodias1recebimentominimo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planodias1recebimentominimo = value;
+            SetDirty("Planodias1recebimentominimo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoDias1RecebimentoMaximo")]
+      [XmlElement(ElementName = "PlanoDias1RecebimentoMaximo")]
+      public short gxTpr_Planodias1recebimentomaximo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planodias1recebimentomaximo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planodias1recebimentomaximo = value;
+            SetDirty("Planodias1recebimentomaximo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoPercentual1RecebimentoMinimo")]
+      [XmlElement(ElementName = "PlanoPercentual1RecebimentoMinimo")]
+      public decimal gxTpr_Planopercentual1recebimentominimo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planopercentual1recebimentominimo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planopercentual1recebimentominimo = value;
+            SetDirty("Planopercentual1recebimentominimo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoPercentual1RecebimentoIdeal")]
+      [XmlElement(ElementName = "PlanoPercentual1RecebimentoIdeal")]
+      public decimal gxTpr_Planopercentual1recebimentoideal
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planopercentual1recebimentoideal ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planopercentual1recebimentoideal = value;
+            SetDirty("Planopercentual1recebimentoideal");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoPercentual1RecebimentoMaximo")]
+      [XmlElement(ElementName = "PlanoPercentual1RecebimentoMaximo")]
+      public decimal gxTpr_Planopercentual1recebimentomaximo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planopercentual1recebimentomaximo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planopercentual1recebimentomaximo = value;
+            SetDirty("Planopercentual1recebimentomaximo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoDescontoAcrescimentoMinimo")]
+      [XmlElement(ElementName = "PlanoDescontoAcrescimentoMinimo")]
+      public decimal gxTpr_Planodescontoacrescimentominimo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planodescontoacrescimentominimo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planodescontoacrescimentominimo = value;
+            SetDirty("Planodescontoacrescimentominimo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoDescontoAcrescimentoIdeal")]
+      [XmlElement(ElementName = "PlanoDescontoAcrescimentoIdeal")]
+      public decimal gxTpr_Planodescontoacrescimentoideal
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planodescontoacrescimentoideal ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planodescontoacrescimentoideal = value;
+            SetDirty("Planodescontoacrescimentoideal");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoDescontoAcrescimentoMaximo")]
+      [XmlElement(ElementName = "PlanoDescontoAcrescimentoMaximo")]
+      public decimal gxTpr_Planodescontoacrescimentomaximo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planodescontoacrescimentomaximo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planodescontoacrescimentomaximo = value;
+            SetDirty("Planodescontoacrescimentomaximo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoIndiceDescontoAcrescimo")]
+      [XmlElement(ElementName = "PlanoIndiceDescontoAcrescimo")]
+      public decimal gxTpr_Planoindicedescontoacrescimo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planoindicedescontoacrescimo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planoindicedescontoacrescimo = value;
+            SetDirty("Planoindicedescontoacrescimo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoDescontoProporcional")]
+      [XmlElement(ElementName = "PlanoDescontoProporcional")]
+      public bool gxTpr_Planodescontoproporcional
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planodescontoproporcional ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planodescontoproporcional = value;
+            SetDirty("Planodescontoproporcional");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoDescontoSobrePromocao")]
+      [XmlElement(ElementName = "PlanoDescontoSobrePromocao")]
+      public bool gxTpr_Planodescontosobrepromocao
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planodescontosobrepromocao ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planodescontosobrepromocao = value;
+            SetDirty("Planodescontosobrepromocao");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoJurosTotalVenda")]
+      [XmlElement(ElementName = "PlanoJurosTotalVenda")]
+      public bool gxTpr_Planojurostotalvenda
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planojurostotalvenda ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planojurostotalvenda = value;
+            SetDirty("Planojurostotalvenda");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -263,6 +562,7 @@ namespace GeneXus.Programs.frentecaixa
 
       public void initialize( )
       {
+         gxTv_SdtSDTPlano_Planoapelido = "";
          gxTv_SdtSDTPlano_Planoid = 0;
          gxTv_SdtSDTPlano_Planousatef = false;
          gxTv_SdtSDTPlano_Planousacambio = false;
@@ -296,6 +596,29 @@ namespace GeneXus.Programs.frentecaixa
       protected long gxTv_SdtSDTPlano_Planoportadorparcelasid ;
       protected string gxTv_SdtSDTPlano_Planoportadorparcelastipo ;
       protected bool gxTv_SdtSDTPlano_Planoportadorparcelasgeratitulobancario ;
+      protected string gxTv_SdtSDTPlano_Planoapelido ;
+      protected decimal gxTv_SdtSDTPlano_Planovendaminima ;
+      protected decimal gxTv_SdtSDTPlano_Planovendamaxima ;
+      protected decimal gxTv_SdtSDTPlano_Planoparcelaminima ;
+      protected short gxTv_SdtSDTPlano_Planointervaloparcelas ;
+      protected short gxTv_SdtSDTPlano_Planoquantidadeparcelasminimo ;
+      protected short gxTv_SdtSDTPlano_Planoquantidadeparcelasideal ;
+      protected short gxTv_SdtSDTPlano_Planoquantidadeparcelasmaximo ;
+      protected int gxTv_SdtSDTPlano_Planoprazomediominimo ;
+      protected int gxTv_SdtSDTPlano_Planoprazomedioideal ;
+      protected int gxTv_SdtSDTPlano_Planoprazomediomaximo ;
+      protected short gxTv_SdtSDTPlano_Planodias1recebimentominimo ;
+      protected short gxTv_SdtSDTPlano_Planodias1recebimentomaximo ;
+      protected decimal gxTv_SdtSDTPlano_Planopercentual1recebimentominimo ;
+      protected decimal gxTv_SdtSDTPlano_Planopercentual1recebimentoideal ;
+      protected decimal gxTv_SdtSDTPlano_Planopercentual1recebimentomaximo ;
+      protected decimal gxTv_SdtSDTPlano_Planodescontoacrescimentominimo ;
+      protected decimal gxTv_SdtSDTPlano_Planodescontoacrescimentoideal ;
+      protected decimal gxTv_SdtSDTPlano_Planodescontoacrescimentomaximo ;
+      protected decimal gxTv_SdtSDTPlano_Planoindicedescontoacrescimo ;
+      protected bool gxTv_SdtSDTPlano_Planodescontoproporcional ;
+      protected bool gxTv_SdtSDTPlano_Planodescontosobrepromocao ;
+      protected bool gxTv_SdtSDTPlano_Planojurostotalvenda ;
       private static Hashtable mapper;
    }
 }

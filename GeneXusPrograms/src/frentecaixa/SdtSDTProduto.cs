@@ -73,6 +73,32 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "ProdutoId")]
+      [XmlElement(ElementName = "ProdutoId")]
+      public long gxTpr_Produtoid
+      {
+         get {
+            return gxTv_SdtSDTProduto_Produtoid ;
+         }
+         set {
+            gxTv_SdtSDTProduto_Produtoid = value;
+            SetDirty("Produtoid");
+         }
+      }
+
+      [SoapElement(ElementName = "ProdutoDescontoAcrescimoIdeal")]
+      [XmlElement(ElementName = "ProdutoDescontoAcrescimoIdeal")]
+      public decimal gxTpr_Produtodescontoacrescimoideal
+      {
+         get {
+            return gxTv_SdtSDTProduto_Produtodescontoacrescimoideal ;
+         }
+         set {
+            gxTv_SdtSDTProduto_Produtodescontoacrescimoideal = value;
+            SetDirty("Produtodescontoacrescimoideal");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -87,6 +113,8 @@ namespace GeneXus.Programs.frentecaixa
 
       protected string gxTv_SdtSDTProduto_Produtotipoproduto ;
       protected string gxTv_SdtSDTProduto_Produtochave ;
+      protected long gxTv_SdtSDTProduto_Produtoid ;
+      protected decimal gxTv_SdtSDTProduto_Produtodescontoacrescimoideal ;
       private static Hashtable mapper;
    }
 }

@@ -8,5 +8,6 @@ namespace GeneXus.Data
       public const int GX_ROLLBACKSAVEPOINT = 8;
       public const int GX_MASKFOREIGNKEY = 16;
       public const int GX_MASKKEEPSTATS = 32;
+      public const int GX_NOMASK_FRMLOGF = 64;
    }
 }
