@@ -299,4 +299,6 @@ namespace GeneXus.Data.NTier.Logging { }
 namespace GeneXus.Random { }
 namespace GeneXus.Sockets { }
 namespace GeneXus.Serialization { }
+namespace GeneXus.Data.Encryption { }
+namespace GeneXus.Data.Transactions { }
 namespace GeneXus.Building { }

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.frentecaixa
 {
    /// <summary>
-   /// An authorization request as the payment procedures hand it to prepararautorizacao.
+   /// Request of frentecaixa.prepararautorizacao: the authorization to create (id 0) or to update, with the attributes of Autorizacao it sets.
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTAutorizacao")]
@@ -42,23 +42,23 @@ namespace GeneXus.Programs.frentecaixa
 
       public override void ToJSON( bool includeState)
       {
-         AddObjectProperty("AutorizacaoId", gxTv_SdtSDTAutorizacao_Autorizacaoid, false);
-         AddObjectProperty("AutorizacaoTipo", gxTv_SdtSDTAutorizacao_Autorizacaotipo, false);
-         AddObjectProperty("AutorizacaoSituacao", gxTv_SdtSDTAutorizacao_Autorizacaosituacao, false);
-         AddObjectProperty("AutorizacaoMensagem", gxTv_SdtSDTAutorizacao_Autorizacaomensagem, false);
-         AddObjectProperty("AutorizacaoComplemento", gxTv_SdtSDTAutorizacao_Autorizacaocomplemento, false);
-         AddObjectProperty("AutorizacaoTransacaoId", gxTv_SdtSDTAutorizacao_Autorizacaotransacaoid, false);
-         AddObjectProperty("AutorizacaoFinanceiroId", gxTv_SdtSDTAutorizacao_Autorizacaofinanceiroid, false);
-         AddObjectProperty("AutorizacaoMeioId", gxTv_SdtSDTAutorizacao_Autorizacaomeioid, false);
-         AddObjectProperty("AutorizacaoSupervisorId", gxTv_SdtSDTAutorizacao_Autorizacaosupervisorid, false);
-         AddObjectProperty("AutorizacaoValor", gxTv_SdtSDTAutorizacao_Autorizacaovalor, false);
-         AddObjectProperty("AutorizacaoAutomatica", gxTv_SdtSDTAutorizacao_Autorizacaoautomatica, false);
-         AddObjectProperty("AutorizacaoPelaOrigem", gxTv_SdtSDTAutorizacao_Autorizacaopelaorigem, false);
-         AddObjectProperty("AutorizacaoSequencia", gxTv_SdtSDTAutorizacao_Autorizacaosequencia, false);
-         AddObjectProperty("AutorizacaoLoteId", gxTv_SdtSDTAutorizacao_Autorizacaoloteid, false);
-         AddObjectProperty("AutorizacaoProdutoId", gxTv_SdtSDTAutorizacao_Autorizacaoprodutoid, false);
-         AddObjectProperty("DocumentoId", gxTv_SdtSDTAutorizacao_Documentoid, false);
-         AddObjectProperty("DocumentoItemId", gxTv_SdtSDTAutorizacao_Documentoitemid, false);
+         AddObjectProperty("AutorizacaoId", gxTpr_Autorizacaoid, false);
+         AddObjectProperty("AutorizacaoSupervisorId", gxTpr_Autorizacaosupervisorid, false);
+         AddObjectProperty("AutorizacaoTransacaoId", gxTpr_Autorizacaotransacaoid, false);
+         AddObjectProperty("AutorizacaoMeioId", gxTpr_Autorizacaomeioid, false);
+         AddObjectProperty("AutorizacaoFinanceiroId", gxTpr_Autorizacaofinanceiroid, false);
+         AddObjectProperty("AutorizacaoValor", gxTpr_Autorizacaovalor, false);
+         AddObjectProperty("AutorizacaoTipo", gxTpr_Autorizacaotipo, false);
+         AddObjectProperty("AutorizacaoAutomatica", gxTpr_Autorizacaoautomatica, false);
+         AddObjectProperty("AutorizacaoPelaOrigem", gxTpr_Autorizacaopelaorigem, false);
+         AddObjectProperty("AutorizacaoSequencia", gxTpr_Autorizacaosequencia, false);
+         AddObjectProperty("AutorizacaoLoteId", gxTpr_Autorizacaoloteid, false);
+         AddObjectProperty("AutorizacaoProdutoId", gxTpr_Autorizacaoprodutoid, false);
+         AddObjectProperty("DocumentoId", gxTpr_Documentoid, false);
+         AddObjectProperty("DocumentoItemId", gxTpr_Documentoitemid, false);
+         AddObjectProperty("AutorizacaoComplemento", gxTpr_Autorizacaocomplemento, false);
+         AddObjectProperty("AutorizacaoMensagem", gxTpr_Autorizacaomensagem, false);
+         AddObjectProperty("AutorizacaoSituacao", gxTpr_Autorizacaosituacao, false);
          return  ;
       }
 
@@ -75,55 +75,16 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
-      [SoapElement(ElementName = "AutorizacaoTipo")]
-      [XmlElement(ElementName = "AutorizacaoTipo")]
-      public int gxTpr_Autorizacaotipo
+      [SoapElement(ElementName = "AutorizacaoSupervisorId")]
+      [XmlElement(ElementName = "AutorizacaoSupervisorId")]
+      public long gxTpr_Autorizacaosupervisorid
       {
          get {
-            return gxTv_SdtSDTAutorizacao_Autorizacaotipo ;
+            return gxTv_SdtSDTAutorizacao_Autorizacaosupervisorid ;
          }
          set {
-            gxTv_SdtSDTAutorizacao_Autorizacaotipo = value;
-            SetDirty("Autorizacaotipo");
-         }
-      }
-
-      [SoapElement(ElementName = "AutorizacaoSituacao")]
-      [XmlElement(ElementName = "AutorizacaoSituacao")]
-      public string gxTpr_Autorizacaosituacao
-      {
-         get {
-            return gxTv_SdtSDTAutorizacao_Autorizacaosituacao ;
-         }
-         set {
-            gxTv_SdtSDTAutorizacao_Autorizacaosituacao = value;
-            SetDirty("Autorizacaosituacao");
-         }
-      }
-
-      [SoapElement(ElementName = "AutorizacaoMensagem")]
-      [XmlElement(ElementName = "AutorizacaoMensagem")]
-      public string gxTpr_Autorizacaomensagem
-      {
-         get {
-            return gxTv_SdtSDTAutorizacao_Autorizacaomensagem ;
-         }
-         set {
-            gxTv_SdtSDTAutorizacao_Autorizacaomensagem = value;
-            SetDirty("Autorizacaomensagem");
-         }
-      }
-
-      [SoapElement(ElementName = "AutorizacaoComplemento")]
-      [XmlElement(ElementName = "AutorizacaoComplemento")]
-      public string gxTpr_Autorizacaocomplemento
-      {
-         get {
-            return gxTv_SdtSDTAutorizacao_Autorizacaocomplemento ;
-         }
-         set {
-            gxTv_SdtSDTAutorizacao_Autorizacaocomplemento = value;
-            SetDirty("Autorizacaocomplemento");
+            gxTv_SdtSDTAutorizacao_Autorizacaosupervisorid = value;
+            SetDirty("Autorizacaosupervisorid");
          }
       }
 
@@ -140,19 +101,6 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
-      [SoapElement(ElementName = "AutorizacaoFinanceiroId")]
-      [XmlElement(ElementName = "AutorizacaoFinanceiroId")]
-      public long gxTpr_Autorizacaofinanceiroid
-      {
-         get {
-            return gxTv_SdtSDTAutorizacao_Autorizacaofinanceiroid ;
-         }
-         set {
-            gxTv_SdtSDTAutorizacao_Autorizacaofinanceiroid = value;
-            SetDirty("Autorizacaofinanceiroid");
-         }
-      }
-
       [SoapElement(ElementName = "AutorizacaoMeioId")]
       [XmlElement(ElementName = "AutorizacaoMeioId")]
       public long gxTpr_Autorizacaomeioid
@@ -166,16 +114,16 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
-      [SoapElement(ElementName = "AutorizacaoSupervisorId")]
-      [XmlElement(ElementName = "AutorizacaoSupervisorId")]
-      public long gxTpr_Autorizacaosupervisorid
+      [SoapElement(ElementName = "AutorizacaoFinanceiroId")]
+      [XmlElement(ElementName = "AutorizacaoFinanceiroId")]
+      public long gxTpr_Autorizacaofinanceiroid
       {
          get {
-            return gxTv_SdtSDTAutorizacao_Autorizacaosupervisorid ;
+            return gxTv_SdtSDTAutorizacao_Autorizacaofinanceiroid ;
          }
          set {
-            gxTv_SdtSDTAutorizacao_Autorizacaosupervisorid = value;
-            SetDirty("Autorizacaosupervisorid");
+            gxTv_SdtSDTAutorizacao_Autorizacaofinanceiroid = value;
+            SetDirty("Autorizacaofinanceiroid");
          }
       }
 
@@ -189,6 +137,19 @@ namespace GeneXus.Programs.frentecaixa
          set {
             gxTv_SdtSDTAutorizacao_Autorizacaovalor = value;
             SetDirty("Autorizacaovalor");
+         }
+      }
+
+      [SoapElement(ElementName = "AutorizacaoTipo")]
+      [XmlElement(ElementName = "AutorizacaoTipo")]
+      public int gxTpr_Autorizacaotipo
+      {
+         get {
+            return gxTv_SdtSDTAutorizacao_Autorizacaotipo ;
+         }
+         set {
+            gxTv_SdtSDTAutorizacao_Autorizacaotipo = value;
+            SetDirty("Autorizacaotipo");
          }
       }
 
@@ -283,6 +244,45 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "AutorizacaoComplemento")]
+      [XmlElement(ElementName = "AutorizacaoComplemento")]
+      public string gxTpr_Autorizacaocomplemento
+      {
+         get {
+            return gxTv_SdtSDTAutorizacao_Autorizacaocomplemento ;
+         }
+         set {
+            gxTv_SdtSDTAutorizacao_Autorizacaocomplemento = value;
+            SetDirty("Autorizacaocomplemento");
+         }
+      }
+
+      [SoapElement(ElementName = "AutorizacaoMensagem")]
+      [XmlElement(ElementName = "AutorizacaoMensagem")]
+      public string gxTpr_Autorizacaomensagem
+      {
+         get {
+            return gxTv_SdtSDTAutorizacao_Autorizacaomensagem ;
+         }
+         set {
+            gxTv_SdtSDTAutorizacao_Autorizacaomensagem = value;
+            SetDirty("Autorizacaomensagem");
+         }
+      }
+
+      [SoapElement(ElementName = "AutorizacaoSituacao")]
+      [XmlElement(ElementName = "AutorizacaoSituacao")]
+      public string gxTpr_Autorizacaosituacao
+      {
+         get {
+            return gxTv_SdtSDTAutorizacao_Autorizacaosituacao ;
+         }
+         set {
+            gxTv_SdtSDTAutorizacao_Autorizacaosituacao = value;
+            SetDirty("Autorizacaosituacao");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -290,22 +290,19 @@ namespace GeneXus.Programs.frentecaixa
 
       public void initialize( )
       {
-         gxTv_SdtSDTAutorizacao_Autorizacaosituacao = "";
-         gxTv_SdtSDTAutorizacao_Autorizacaomensagem = "";
          gxTv_SdtSDTAutorizacao_Autorizacaocomplemento = "";
+         gxTv_SdtSDTAutorizacao_Autorizacaomensagem = "";
+         gxTv_SdtSDTAutorizacao_Autorizacaosituacao = "";
          return  ;
       }
 
       protected long gxTv_SdtSDTAutorizacao_Autorizacaoid ;
-      protected int gxTv_SdtSDTAutorizacao_Autorizacaotipo ;
-      protected string gxTv_SdtSDTAutorizacao_Autorizacaosituacao ;
-      protected string gxTv_SdtSDTAutorizacao_Autorizacaomensagem ;
-      protected string gxTv_SdtSDTAutorizacao_Autorizacaocomplemento ;
-      protected long gxTv_SdtSDTAutorizacao_Autorizacaotransacaoid ;
-      protected long gxTv_SdtSDTAutorizacao_Autorizacaofinanceiroid ;
-      protected long gxTv_SdtSDTAutorizacao_Autorizacaomeioid ;
       protected long gxTv_SdtSDTAutorizacao_Autorizacaosupervisorid ;
+      protected long gxTv_SdtSDTAutorizacao_Autorizacaotransacaoid ;
+      protected long gxTv_SdtSDTAutorizacao_Autorizacaomeioid ;
+      protected long gxTv_SdtSDTAutorizacao_Autorizacaofinanceiroid ;
       protected decimal gxTv_SdtSDTAutorizacao_Autorizacaovalor ;
+      protected int gxTv_SdtSDTAutorizacao_Autorizacaotipo ;
       protected bool gxTv_SdtSDTAutorizacao_Autorizacaoautomatica ;
       protected bool gxTv_SdtSDTAutorizacao_Autorizacaopelaorigem ;
       protected short gxTv_SdtSDTAutorizacao_Autorizacaosequencia ;
@@ -313,6 +310,9 @@ namespace GeneXus.Programs.frentecaixa
       protected long gxTv_SdtSDTAutorizacao_Autorizacaoprodutoid ;
       protected long gxTv_SdtSDTAutorizacao_Documentoid ;
       protected short gxTv_SdtSDTAutorizacao_Documentoitemid ;
+      protected string gxTv_SdtSDTAutorizacao_Autorizacaocomplemento ;
+      protected string gxTv_SdtSDTAutorizacao_Autorizacaomensagem ;
+      protected string gxTv_SdtSDTAutorizacao_Autorizacaosituacao ;
       private static Hashtable mapper;
    }
 }
