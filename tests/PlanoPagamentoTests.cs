@@ -1,0 +1,112 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Programs;
+using GeneXus.Programs.frentecaixa;
+using Xunit;
+
+// Part 074: the payment conditions of a plan chosen for a sale (obtercondicoespagamento: the
+// instalments, their interval and first due date, by the means' type) and the plan's limits
+// checked for the conditions the operator asks for (autorizarplanopagamento: outside a limit, a
+// supervisor's authorization is asked, saved pending through prepararautorizacao).
+[Collection("Caixa aberto")]
+public class PlanoPagamentoTests : IDisposable
+{
+   const long Venda = 7401;
+
+   static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
+
+   readonly GxContext context = new GxContext();
+
+   public PlanoPagamentoTests( )
+   {
+      Dispose();
+      VendaComDocumento.Seed(Venda, 300m);
+   }
+
+   public void Dispose( )
+   {
+      Scalar($"DELETE FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda}");
+      Scalar($"DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
+      context.CloseConnections();
+   }
+
+   // A plan of 3 instalments every 30 days, with no adjustments, 1 to 3 instalments, sales up to 1000.
+   SdtSDTParcelaPlano Plano( short parcelas, short intervalo )
+   {
+      var parcelaPlano = new SdtSDTParcelaPlano(context);
+      parcelaPlano.gxTpr_Parcelaplanoparcelas = parcelas;
+      parcelaPlano.gxTpr_Parcelaplano.gxTpr_Planoid = Venda;
+      parcelaPlano.gxTpr_Parcelaplano.gxTpr_Planoapelido = "3x";
+      parcelaPlano.gxTpr_Parcelaplano.gxTpr_Planointervaloparcelas = intervalo;
+      parcelaPlano.gxTpr_Parcelaplano.gxTpr_Planoquantidadeparcelasminimo = 1;
+      parcelaPlano.gxTpr_Parcelaplano.gxTpr_Planoquantidadeparcelasideal = 3;
+      parcelaPlano.gxTpr_Parcelaplano.gxTpr_Planoquantidadeparcelasmaximo = 3;
+      parcelaPlano.gxTpr_Parcelaplano.gxTpr_Planoprazomediomaximo = 999;
+      parcelaPlano.gxTpr_Parcelaplano.gxTpr_Planodias1recebimentomaximo = 999;
+      parcelaPlano.gxTpr_Parcelaplano.gxTpr_Planopercentual1recebimentomaximo = 100;
+      parcelaPlano.gxTpr_Parcelaplano.gxTpr_Planovendamaxima = 1000;
+      return parcelaPlano;
+   }
+
+   SdtSDTRetornoCondicoesPagamento Condicoes( string meioTipo, short parcelas, short intervalo )
+   {
+      var parcelamento = new SdtSDTParcelamento(context);
+      parcelamento.gxTpr_Meio.gxTpr_Meiotipo = meioTipo;
+      parcelamento.gxTpr_Documento.gxTpr_Documentoid = Venda;
+      parcelamento.gxTpr_Documento.gxTpr_Documentototalitens = 300m;
+      parcelamento.gxTpr_Parcelaplano = Plano(parcelas, intervalo);
+      parcelamento.gxTpr_Valorintencionado = 300m;
+      new obtercondicoespagamento(context).execute(parcelamento, out SdtSDTRetornoCondicoesPagamento retorno);
+      return retorno;
+   }
+
+   [Fact]
+   public void CondicoesDePagamentoEmParcelas( )
+   {
+      var retorno = Condicoes("C", 3, 30);
+      Assert.Equal(300m, retorno.gxTpr_Total);
+      Assert.Equal(3, retorno.gxTpr_Condicoes.gxTpr_Parcelas);
+      Assert.Equal(100m, retorno.gxTpr_Condicoes.gxTpr_Primeira + 0m);
+      Assert.Equal(100m, retorno.gxTpr_Condicoes.gxTpr_Outras);
+      Assert.Equal(30, retorno.gxTpr_Condicoes.gxTpr_Intervaloentrevencimentos);
+   }
+
+   // Cash and the like are paid at once, whatever the plan's instalments; an interval above 60
+   // days is a mistake the code turns into 30.
+   [Fact]
+   public void RegrasDasCondicoes( )
+   {
+      var avista = Condicoes("D", 3, 30);
+      Assert.Equal(0, avista.gxTpr_Condicoes.gxTpr_Parcelas);
+      Assert.Equal(300m, avista.gxTpr_Total);
+      var intervalo = Condicoes("C", 3, 90);
+      Assert.Equal(30, intervalo.gxTpr_Condicoes.gxTpr_Intervaloentrevencimentos);
+   }
+
+   SdtSDTRetornoCondicional Autorizar( short parcelas )
+   {
+      var pedido = new SdtSDTAutorizaPlanoPagamento(context);
+      pedido.gxTpr_Documento.gxTpr_Documentoid = Venda;
+      pedido.gxTpr_Documento.gxTpr_Documentototalitens = 300m;
+      pedido.gxTpr_Financeiro.gxTpr_Financeirotransacaoid = Venda;
+      pedido.gxTpr_Financeiro.gxTpr_Financeirovalortotal = 300m;
+      pedido.gxTpr_Parcelaplano = Plano(3, 30);
+      pedido.gxTpr_Parcelaplano.gxTpr_Parcelaplano.gxTpr_Planodescontoacrescimentominimo = -1;
+      pedido.gxTpr_Condicoessolicitadas.gxTpr_Parcelas = parcelas;
+      pedido.gxTpr_Condicoessolicitadas.gxTpr_Primeira = 300m / parcelas;
+      pedido.gxTpr_Condicoessolicitadas.gxTpr_Outras = 300m / parcelas;
+      pedido.gxTpr_Condicoessolicitadas.gxTpr_Intervaloentrevencimentos = 30;
+      pedido.gxTpr_Condicoessolicitadas.gxTpr_Primeirovencimento = DateTime.Today.AddDays(30);
+      new autorizarplanopagamento(context).execute(pedido, out SdtSDTRetornoCondicional retorno);
+      return retorno;
+   }
+
+   [Fact]
+   public void AutorizacaoAcimaDoLimiteDeParcelas( )
+   {
+      Assert.Equal(1, Autorizar(3).gxTpr_Status);
+      Assert.Equal(0L, Convert.ToInt64(Scalar($"SELECT COUNT(*) FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda}")));
+      Assert.Equal(2, Autorizar(4).gxTpr_Status);
+      Assert.Equal(1L, Convert.ToInt64(Scalar($"SELECT COUNT(*) FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda} AND AutorizacaoTipo = 10213 AND AutorizacaoSituacao = '0'")));
+   }
+}
