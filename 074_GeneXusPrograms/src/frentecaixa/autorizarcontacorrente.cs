@@ -165,7 +165,7 @@ namespace GeneXus.Programs.frentecaixa {
          AV15SDTAutorizacao.gxTpr_Autorizacaomeioid = AV18SDTMeio.gxTpr_Meioid;
          AV15SDTAutorizacao.gxTpr_Autorizacaofinanceiroid = AV20SDTFinanceiro.gxTpr_Financeiroid;
          GXt_SdtSDTRetornoTrn2 = AV19SDTRetornoTrn;
-         new GeneXus.Programs.prepararautorizacao(context ).execute( AV15SDTAutorizacao, out  GXt_SdtSDTRetornoTrn2) ;
+         new GeneXus.Programs.frentecaixa.prepararautorizacao(context ).execute( AV15SDTAutorizacao, out  GXt_SdtSDTRetornoTrn2) ;
          AV19SDTRetornoTrn = GXt_SdtSDTRetornoTrn2;
          // Errors are logged only in debug mode; they are still returned below either way.
          if ( AV13Debug && ! AV19SDTRetornoTrn.gxTpr_Ok )
