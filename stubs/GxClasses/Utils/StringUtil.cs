@@ -15,6 +15,7 @@ namespace GeneXus.Utils
       public static string LTrim( string s ) => (s ?? "").TrimStart(' ');
       public static string Trim( string s ) => (s ?? "").Trim(' ');
       public static int Len( string s ) => (s ?? "").Length;
+      public static string CharAt( string s, int pos ) => Substring(s, pos, 1);
       public static string Upper( string s ) => (s ?? "").ToUpperInvariant();
       public static string Lower( string s ) => (s ?? "").ToLowerInvariant();
       public static string NewLine( ) => "\r\n";

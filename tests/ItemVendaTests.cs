@@ -1,0 +1,48 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Programs.frentecaixa;
+using Xunit;
+
+// Part 036: an item typed on the sale screen (frentecaixa.interpretarcomandoproduto): quantity,
+// price and discount operators before the product's reference, which is looked up in Produto.
+public class ItemVendaTests : IDisposable
+{
+   const long Produto = 3601;
+
+   public ItemVendaTests( )
+   {
+      CheckoutTests.Scalar($"INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoReferencia, ProdutoNome, ProdutoTipoProduto) VALUES ({Produto}, 'C3601', 'R3601', 'Caderno 3601', '1') ON CONFLICT DO NOTHING");
+   }
+
+   public void Dispose( )
+   {
+      CheckoutTests.Scalar($"DELETE FROM Produto WHERE ProdutoId = {Produto}");
+   }
+
+   static SdtSDTResultadoComandoProduto Interpretar( string comando )
+   {
+      return new interpretarcomandoproduto(new GxContext()).executeUdp(comando);
+   }
+
+   [Fact]
+   public void ProdutoPelaReferenciaComQuantidadeEDesconto( )
+   {
+      var r = Interpretar("2,5*10%R3601");
+      Assert.True(r.gxTpr_Ok, r.gxTpr_Erro);
+      Assert.Equal("C3601", r.gxTpr_Produto.gxTpr_Produto.gxTpr_Produtochave);
+      Assert.Equal(2.5m, r.gxTpr_Produto.gxTpr_Quantidade);
+      Assert.Equal(10m, r.gxTpr_Produto.gxTpr_Desconto);
+      Assert.Equal(1m, Interpretar("R3601").gxTpr_Produto.gxTpr_Quantidade);
+   }
+
+   [Fact]
+   public void ComandoRecusado( )
+   {
+      var r = Interpretar("R3699");
+      Assert.False(r.gxTpr_Ok);
+      Assert.Equal("Produto R3699 não encontrado.", r.gxTpr_Erro);
+      Assert.Equal("Quantidade de produto não informada.", Interpretar("*R3601").gxTpr_Erro);
+      Assert.Equal("Preço de item não pode ser informado junto a desconto.", Interpretar("5%9$R3601").gxTpr_Erro);
+      Assert.Equal("Referência de produto deve ser informada.", Interpretar("2*").gxTpr_Erro);
+   }
+}
