@@ -45,4 +45,15 @@ public class ItemVendaTests : IDisposable
       Assert.Equal("Preço de item não pode ser informado junto a desconto.", Interpretar("5%9$R3601").gxTpr_Erro);
       Assert.Equal("Referência de produto deve ser informada.", Interpretar("2*").gxTpr_Erro);
    }
+
+   // The tax service's enumerations that the item's tax codes are converted to.
+   [Fact]
+   public void ConversoresDeImpostos( )
+   {
+      var ctx = new GxContext();
+      Assert.Equal("ttsNaoSeAplica", new convertertaxtipotributacao(ctx).executeUdp("N", "N"));
+      Assert.Equal("ttsTributacaoOriginal", new convertertaxtipotributacao(ctx).executeUdp("S", "O"));
+      Assert.Equal("TEnumRegraTipoTributacao_Substituido", new convertertipodeicms(ctx).executeUdp("3"));
+      Assert.Equal("TEnumRegraTipoTributacao_Tributado", new convertertipodeicms(ctx).executeUdp("0"));
+   }
 }
