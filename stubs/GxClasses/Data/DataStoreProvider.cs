@@ -3,7 +3,7 @@
 // a row is in the buffers, 101 that no row is left, 1 a duplicate key, 103 a row locked by another.
 // Updates run inside the context's transaction, each behind a savepoint so that a refused one
 // leaves the transaction usable. A statement written in another database's dialect (names in
-// brackets, WITH (NOLOCK)) is read as PostgreSQL's.
+// brackets or backquotes, WITH (NOLOCK)) is read as PostgreSQL's.
 using System;
 using System.Collections.Generic;
 using GeneXus.Application;
@@ -66,8 +66,8 @@ namespace GeneXus.Data.NTier
                dynamic.skipped = new short[cursors.Length][];
             dynamic.skipped[cursor] = statement[1] as short[];
          }
-         if ( sql.IndexOf('[') >= 0 )
-            sql = System.Text.RegularExpressions.Regex.Replace(sql.Replace(" WITH (NOLOCK)", ""), @"\[(\w+)\]", "$1");
+         if ( sql.IndexOf('[') >= 0 || sql.IndexOf('`') >= 0 )
+            sql = System.Text.RegularExpressions.Regex.Replace(sql.Replace(" WITH (NOLOCK)", ""), @"\[(\w+)\]|`(\w+)`", "$1$2");
          bool locks = sql.IndexOf(" FOR UPDATE", StringComparison.OrdinalIgnoreCase) >= 0;
          bool reads = (c as Cursor)?.ReadsRows ?? true;
          if ( !reads || locks )
