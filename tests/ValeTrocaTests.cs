@@ -135,7 +135,7 @@ public class ValeTrocaTests
 
    // Answers the middleware's session call, the document query and the returns data; keeps the
    // bodies of the last two.
-   sealed class Retaguarda : IDisposable
+   internal sealed class Retaguarda : IDisposable
    {
       readonly HttpListener listener = new HttpListener();
       public readonly int Port;
