@@ -62,4 +62,25 @@ public class DevolucaoTests
       }
       Assert.Equal("P5001", ((SdtSDTRetornoDadosDevolucao_DevolucaoItem)Assert.Single(retorno.gxTpr_Devolucao)).gxTpr_Chaveproduto);
    }
+
+   // A held document is given whole; an id with no row gives an empty document (id 0), which the
+   // item step then shows without a customer name.
+   [Fact]
+   public void ObterDocumentoTemporario_ConhecidoEDesconhecido( )
+   {
+      DocumentoTemporario(5002, 5002);
+      Scalar("DELETE FROM DocumentoTemporario WHERE DocumentoTemporarioId = 5099");
+      var context = new GxContext();
+      var documento = new dpobterdocumentotemporario(context).executeUdp(5002);
+      var nenhum = new dpobterdocumentotemporario(context).executeUdp(5099);
+      context.CloseConnections();
+      Assert.Equal("5002|F50|CF|5|5002|CLIENTE 5002|80.40|F", string.Join("|", documento.gxTpr_Documentotemporarioid,
+         documento.gxTpr_Documentotemporariofilialchave, documento.gxTpr_Documentotemporarioseriecodigo,
+         documento.gxTpr_Documentotemporarioecfnumero, documento.gxTpr_Documentotemporariotransacaocoo,
+         documento.gxTpr_Documentotemporarioparticipantenome,
+         documento.gxTpr_Documentotemporariovalor.ToString(System.Globalization.CultureInfo.InvariantCulture),
+         documento.gxTpr_Documentotemporariosituacao));
+      Assert.Equal(0, nenhum.gxTpr_Documentotemporarioid);
+      Assert.Equal("", nenhum.gxTpr_Documentotemporarioparticipantenome);
+   }
 }
