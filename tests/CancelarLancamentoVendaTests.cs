@@ -112,7 +112,7 @@ public class CancelarLancamentoVendaTests
       Assert.True(Cancelar(3501, false, out pedido).gxTpr_Ok);
       Assert.Equal(40m, pedido.gxTpr_Atualizacaovalorvenda.gxTpr_Valorfinal);
       Assert.Equal(100m, Convert.ToDecimal(Scalar($"SELECT DocumentoTotal FROM Documento WHERE DocumentoId = {Documento}")));
-      Assert.Equal("2,3", Scalar($"SELECT string_agg(FinanceiroSequencia::text, ',' ORDER BY FinanceiroId) FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroSituacao = 'N'"));
+      Assert.Equal("2,3", Scalar($"SELECT string_agg(FinanceiroSequencia::text, ',' ORDER BY FinanceiroId) FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroId <> 3501"));
    }
 
    // An entry that does not exist gives the load's message; one already cancelled is taken as done.

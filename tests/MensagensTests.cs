@@ -9,8 +9,16 @@ using Xunit;
 // (frentecaixa.dpobterfuncoes, through obtertipocontexto); html.texto and html.finalizar write the
 // messages' markup; frentecaixa.montarbuscaregistro joins a record's search text;
 // externo.verificarpalavraimpropria flags a word of the list of improper words.
+// The menu is read from the session's context, which other tests set: these run apart from them.
+[Collection("Caixa aberto")]
 public class MensagensTests
 {
+   static void ContextoSemTipo( )
+   {
+      var context = new GxContext();
+      new GeneXus.Programs.sessao.atualizarcontexto(context).execute(new GeneXus.Programs.sessao.SdtContexto(context));
+   }
+
    [Fact]
    public void ConcatenarMensagensPoeOSeparadorSoEntreOsItens( )
    {
@@ -27,6 +35,7 @@ public class MensagensTests
    public void MenuDeFuncoesDoGrupo700TemReforcoESangria( )
    {
       // Outside context "O" every entry of the group is offered.
+      ContextoSemTipo();
       GXBaseCollection<SdtSDTFuncoes_InfoFuncao> funcoes;
       new dpobterfuncoes(new GxContext()).execute(700, out funcoes);
       SdtSDTFuncoes_InfoFuncao[] lidas = Enumerable.Range(1, funcoes.Count).Select(i => funcoes.Item(i)).ToArray();
@@ -40,6 +49,7 @@ public class MensagensTests
    [Fact]
    public void MenuDeFuncoesDoGrupo500TemUmaEntradaPorTipoDeVenda( )
    {
+      ContextoSemTipo();
       GXBaseCollection<SdtSDTFuncoes_InfoFuncao> funcoes;
       new dpobterfuncoes(new GxContext()).execute(500, out funcoes);
       SdtSDTFuncoes_InfoFuncao[] lidas = Enumerable.Range(1, funcoes.Count).Select(i => funcoes.Item(i)).ToArray();
