@@ -159,6 +159,7 @@ namespace GeneXus.WebControls.SupportClasses { }
 namespace GeneXus.Data.GDataBinding { }
 namespace GeneXus.Transactions { }
 namespace GeneXus.WebServices.WSHandler { }
+namespace GeneXus.WebServices.WSDLHandler { }
 namespace GeneXus.XML.Converter { }
 namespace GeneXus.Art.ServiceHandler { }
 namespace GeneXus.WebSockets { }
@@ -212,6 +213,7 @@ namespace GeneXus.XMLSerializable { }
 namespace GeneXus.XMLSerializer { }
 namespace model { }
 namespace GeneXus.Mock { }
+namespace GeneXus.Mock.Web { }
 namespace com.genexus.db.web { }
 namespace GeneXus.Web.Distributed { }
 namespace GeneXus.M4.Preferences { }

@@ -8,7 +8,8 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// A participant's data as the point of sale hands it to frentecaixa.gravarparticipante (a new
-   /// customer's registration): the members that the procedure copies into SdtParticipante.
+   /// customer's registration): the members that the procedure copies into SdtParticipante; and as
+   /// frentecaixa.dpobterparticipante reads it (with its person type and category names).
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTParticipante")]
@@ -70,6 +71,20 @@ namespace GeneXus.Programs
          AddObjectProperty("ParticipanteSuframa", gxTpr_Participantesuframa, false);
          AddObjectProperty("ParticipanteNome", gxTpr_Participantenome, false);
          AddObjectProperty("ParticipanteChave", gxTpr_Participantechave, false);
+         AddObjectProperty("ParticipanteTipoPessoa", gxTpr_Participantetipopessoa, false);
+         AddObjectProperty("ParticipanteCategoria1Nome", gxTpr_Participantecategoria1nome, false);
+         AddObjectProperty("ParticipanteCategoria2Nome", gxTpr_Participantecategoria2nome, false);
+         AddObjectProperty("ParticipanteCategoria3Nome", gxTpr_Participantecategoria3nome, false);
+         AddObjectProperty("ParticipanteIndicadorId", gxTpr_Participanteindicadorid, false);
+         AddObjectProperty("ParticipanteInscricaoEstadual", gxTpr_Participanteinscricaoestadual, false);
+         if ( gxTv_SdtSDTParticipante_Participanteenderecocobranca != null )
+         {
+            AddObjectProperty("ParticipanteEnderecoCobranca", gxTv_SdtSDTParticipante_Participanteenderecocobranca, false);
+         }
+         if ( gxTv_SdtSDTParticipante_Participanteenderecoentrega != null )
+         {
+            AddObjectProperty("ParticipanteEnderecoEntrega", gxTv_SdtSDTParticipante_Participanteenderecoentrega, false);
+         }
          return  ;
       }
 
@@ -400,6 +415,118 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName = "ParticipanteTipoPessoa")]
+      [XmlElement(ElementName = "ParticipanteTipoPessoa")]
+      public short gxTpr_Participantetipopessoa
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantetipopessoa ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantetipopessoa = value;
+            SetDirty("Participantetipopessoa");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteCategoria1Nome")]
+      [XmlElement(ElementName = "ParticipanteCategoria1Nome")]
+      public string gxTpr_Participantecategoria1nome
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantecategoria1nome ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantecategoria1nome = value;
+            SetDirty("Participantecategoria1nome");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteCategoria2Nome")]
+      [XmlElement(ElementName = "ParticipanteCategoria2Nome")]
+      public string gxTpr_Participantecategoria2nome
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantecategoria2nome ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantecategoria2nome = value;
+            SetDirty("Participantecategoria2nome");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteCategoria3Nome")]
+      [XmlElement(ElementName = "ParticipanteCategoria3Nome")]
+      public string gxTpr_Participantecategoria3nome
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantecategoria3nome ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantecategoria3nome = value;
+            SetDirty("Participantecategoria3nome");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteIndicadorId")]
+      [XmlElement(ElementName = "ParticipanteIndicadorId")]
+      public long gxTpr_Participanteindicadorid
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteindicadorid ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteindicadorid = value;
+            SetDirty("Participanteindicadorid");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteInscricaoEstadual")]
+      [XmlElement(ElementName = "ParticipanteInscricaoEstadual")]
+      public string gxTpr_Participanteinscricaoestadual
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteinscricaoestadual ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteinscricaoestadual = value;
+            SetDirty("Participanteinscricaoestadual");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteEnderecoCobranca")]
+      [XmlElement(ElementName = "ParticipanteEnderecoCobranca")]
+      public GeneXus.Programs.frentecaixa.SdtSDTEndereco gxTpr_Participanteenderecocobranca
+      {
+         get {
+            if ( gxTv_SdtSDTParticipante_Participanteenderecocobranca == null )
+            {
+               gxTv_SdtSDTParticipante_Participanteenderecocobranca = new GeneXus.Programs.frentecaixa.SdtSDTEndereco(context);
+            }
+            return gxTv_SdtSDTParticipante_Participanteenderecocobranca ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteenderecocobranca = value;
+            SetDirty("Participanteenderecocobranca");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteEnderecoEntrega")]
+      [XmlElement(ElementName = "ParticipanteEnderecoEntrega")]
+      public GeneXus.Programs.frentecaixa.SdtSDTEndereco gxTpr_Participanteenderecoentrega
+      {
+         get {
+            if ( gxTv_SdtSDTParticipante_Participanteenderecoentrega == null )
+            {
+               gxTv_SdtSDTParticipante_Participanteenderecoentrega = new GeneXus.Programs.frentecaixa.SdtSDTEndereco(context);
+            }
+            return gxTv_SdtSDTParticipante_Participanteenderecoentrega ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteenderecoentrega = value;
+            SetDirty("Participanteenderecoentrega");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -434,6 +561,11 @@ namespace GeneXus.Programs
          gxTv_SdtSDTParticipante_Participantesexo = 0;
          gxTv_SdtSDTParticipante_Participantesimplesnacional = false;
          gxTv_SdtSDTParticipante_Participantesuframa = 0;
+         gxTv_SdtSDTParticipante_Participantetipopessoa = 0;
+         gxTv_SdtSDTParticipante_Participantecategoria1nome = "";
+         gxTv_SdtSDTParticipante_Participantecategoria2nome = "";
+         gxTv_SdtSDTParticipante_Participantecategoria3nome = "";
+         gxTv_SdtSDTParticipante_Participanteinscricaoestadual = "";
          return  ;
       }
 
@@ -464,6 +596,14 @@ namespace GeneXus.Programs
       protected int gxTv_SdtSDTParticipante_Participantesuframa ;
       protected string gxTv_SdtSDTParticipante_Participantenome ;
       protected string gxTv_SdtSDTParticipante_Participantechave ;
+      protected short gxTv_SdtSDTParticipante_Participantetipopessoa ;
+      protected string gxTv_SdtSDTParticipante_Participantecategoria1nome ;
+      protected string gxTv_SdtSDTParticipante_Participantecategoria2nome ;
+      protected string gxTv_SdtSDTParticipante_Participantecategoria3nome ;
+      protected long gxTv_SdtSDTParticipante_Participanteindicadorid ;
+      protected string gxTv_SdtSDTParticipante_Participanteinscricaoestadual ;
+      protected GeneXus.Programs.frentecaixa.SdtSDTEndereco gxTv_SdtSDTParticipante_Participanteenderecocobranca ;
+      protected GeneXus.Programs.frentecaixa.SdtSDTEndereco gxTv_SdtSDTParticipante_Participanteenderecoentrega ;
       private static Hashtable mapper;
    }
 }

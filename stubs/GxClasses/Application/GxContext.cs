@@ -57,6 +57,8 @@ namespace GeneXus.Application
       public int wbHandled { get; set; }
       public int nUserReturn { get; set; }
       public int wbGlbDoneStart { get; set; }
+      /// <summary>Whether the page's form is to be left unposted while the browser follows wjLoc; a redirect answers the whole request here.</summary>
+      public int wjLocDisableFrm { get; set; }
 
       public IGxDataStore GetDataStore( string id )
       {
@@ -176,6 +178,21 @@ namespace GeneXus.Application
 
       public bool WillRedirect( ) => !string.IsNullOrEmpty(wjLoc);
       public void PushCurrentUrl( ) { }
+      /// <summary>Every answer is the whole page drawn again, so a refresh asks for nothing more.</summary>
+      public void DoAjaxRefresh( ) { }
+
+      /// <summary>A page that ends goes back to the page that opened it, when one is kept in the session.</summary>
+      public void setWebReturnParms( Object[] returnParms )
+      {
+         if ( HttpContext?.Session?["gxpopupcaller"] is string caller )
+         {
+            HttpContext.Session.Remove("gxpopupcaller");
+            Redirect(caller);
+         }
+      }
+
+      /// <summary>The types of the values a page returns, for the client's script, which does not run here.</summary>
+      public void setWebReturnParmsMetadata( Object[] returnParmsMetadata ) { }
       public bool IsLocalStorageSupported( ) => false;
       public string GetRequestMethod( ) => HttpContext?.Request.HttpMethod ?? "GET";
       /// <summary>The address of the client that sent the request, "" outside a request.</summary>
@@ -229,6 +246,22 @@ namespace GeneXus.Application
       {
          for ( int i = 0; i < lines; i++ )
             GxWebOutput.Write(this, "\n");
+      }
+
+      /// <summary>The query of the request's URL, without its '?'; "" outside a request.</summary>
+      public string GetRequestQueryString( ) => HttpContext?.Request.Url.Query.TrimStart('?') ?? "";
+
+      /// <summary>Pages here are always drawn whole by their master page, so a page is never drawn wrapped in another's answer.</summary>
+      public void SetWrapped( bool wrapped )
+      {
+      }
+
+      /// <summary>The other sizes of an image for a responsive page: the stand-in keeps each image in one size, so there are none.</summary>
+      public string GetImageSrcSet( string url ) => "";
+
+      /// <summary>A line of a grid sent by itself to the client's script: the stand-in answers every request with the whole page, which holds the line.</summary>
+      public void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row )
+      {
       }
    }
 }

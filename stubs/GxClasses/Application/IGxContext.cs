@@ -19,6 +19,7 @@ namespace GeneXus.Application
       int wbHandled { get; set; }
       int nUserReturn { get; set; }
       int wbGlbDoneStart { get; set; }
+      int wjLocDisableFrm { get; set; }
       IGxDataStore GetDataStore( string id );
       void CloseConnections( );
       void CommitDataStores( );
@@ -45,6 +46,9 @@ namespace GeneXus.Application
       void Redirect( string url );
       bool WillRedirect( );
       void PushCurrentUrl( );
+      void DoAjaxRefresh( );
+      void setWebReturnParms( Object[] returnParms );
+      void setWebReturnParmsMetadata( Object[] returnParmsMetadata );
       bool IsLocalStorageSupported( );
       string GetRequestMethod( );
       string GetRemoteAddress( );
@@ -65,5 +69,9 @@ namespace GeneXus.Application
       string GetLanguageProperty( string name );
       string BuildHTMLColor( int color );
       void skipLines( int lines );
+      string GetRequestQueryString( );
+      void SetWrapped( bool wrapped );
+      string GetImageSrcSet( string url );
+      void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row );
    }
 }

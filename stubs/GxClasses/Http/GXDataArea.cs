@@ -1,6 +1,7 @@
 // Stand-in for the generator's runtime: the base of a page that its master page draws (a
 // transaction or web panel). The master page runs its start event, its events and the parts of
 // its HTML; the page ends its form with the hidden values it sent (GXState).
+using System;
 using System.Web;
 using GeneXus.Application;
 using Newtonsoft.Json;
@@ -21,6 +22,14 @@ namespace GeneXus.Http
       public abstract string GetSelfLink( );
       public abstract string GetPgmname( );
       public abstract string GetPgmdesc( );
+
+      /// <summary>The parameters of a page run inside another's request; a page that takes any sets them.</summary>
+      public virtual void setparameters( Object[] obj )
+      {
+      }
+
+      /// <summary>The HTML of a page run inside another's request; a page that can be run so draws it.</summary>
+      public virtual string getresponse( string sGXDynURL ) => "";
 
       /// <summary>Single-page-application requests are not made to the stand-in (isSpaRequest is false), so there is nothing to refuse.</summary>
       protected void ValidateSpaRequest( )

@@ -30,6 +30,10 @@ namespace GeneXus.Http
       public void ProcessRequest( HttpContext httpContext )
       {
          context.HttpContext = httpContext;
+         // The session's key (GX_SESSION_ID, encrypted with the server's key), which the pages'
+         // links and hashes are keyed by, is made on the session's first request.
+         if ( string.IsNullOrEmpty(context.GetCookie("GX_SESSION_ID")) )
+            context.SetCookie("GX_SESSION_ID", Encrypt64(GeneXus.Encryption.Crypto.GetEncryptionKey(), GeneXus.Encryption.Crypto.GetServerKey()), "", DateTime.MinValue, "", 0);
          webExecute();
       }
 
@@ -84,6 +88,42 @@ namespace GeneXus.Http
       }
 
       protected string GetPar( string name ) => Request?[name] ?? "";
+
+      /// <summary>The first of the parameters (the query string's, or the ones SetQueryString gave), else the one so named.</summary>
+      protected string GetFirstPar( string name )
+      {
+         nextPar = 0;
+         string v = GetNextPar();
+         return v.Length > 0 ? v : GetPar(name);
+      }
+
+      /// <summary>The parameters of the request as decrypted from its query string.</summary>
+      protected void SetQueryString( string query )
+      {
+         parms = query.Length == 0 ? new string[0] : query.Split(',');
+         nextPar = 0;
+      }
+
+      /// <summary>The stand-in answers every request with the whole page: never in full ajax mode.</summary>
+      protected bool isFullAjaxMode( ) => false;
+
+      /// <summary>A method of a user control runs in the browser's script, which does not run here.</summary>
+      protected void executeUsercontrolMethod( string cmpCtx, bool inMasterPage, string containerName, string methodName, string input, Object[] parms )
+      {
+      }
+
+      /// <summary>The web component of that name (namespace.name below the program's namespace), or the empty one when the program has no such class.</summary>
+      protected GXWebComponent getWebComponent( Type caller, string nameSpace, string name, Object[] ctorArgs )
+      {
+         Type t = caller.Assembly.GetType(nameSpace + "." + name, false, true);
+         return t == null ? new GXNullWebComponent() : (GXWebComponent)Activator.CreateInstance(t, ctorArgs);
+      }
+
+      /// <summary>Goes on to another web object once this request is answered.</summary>
+      protected void CallWebObject( string url )
+      {
+         context.wjLoc = url;
+      }
 
       /// <summary>Parameters travel in plain text in the stand-in, so there is nothing to decrypt.</summary>
       protected string DecryptAjaxCall( string encrypted ) => encrypted;
@@ -163,10 +203,16 @@ namespace GeneXus.Http
       /// <summary>Encrypt64 made safe to stand in a URL's query.</summary>
       protected static string UriEncrypt64( string value, string key ) => System.Uri.EscapeDataString(Encrypt64(value, key));
 
+      protected static string UriDecrypt64( string value, string key ) => Decrypt64(System.Uri.UnescapeDataString(value), key);
+
       /// <summary>The signed token of a protected value (its hash keyed by the session's cookie).</summary>
       protected static string GetSecureSignedToken( string cmpCtx, string value, IGxContext context ) => GetEncryptedHash(cmpCtx + value, context.GetCookie("GX_SESSION_ID"));
 
       protected static string GetSecureSignedToken( string cmpCtx, GeneXus.Utils.GxUserType value, IGxContext context ) => GetSecureSignedToken(cmpCtx, value.ToJSonString(), context);
+
+      protected static string GetSecureSignedToken( string cmpCtx, bool value, IGxContext context ) => GetSecureSignedToken(cmpCtx, GeneXus.Utils.StringUtil.BoolToStr(value), context);
+
+      protected static string GetSecureSignedToken<T>( string cmpCtx, GeneXus.Utils.GxSimpleCollection<T> value, IGxContext context ) => GetSecureSignedToken(cmpCtx, value.ToJSonString(), context);
 
       /// <summary>Reads a structured value posted in a hidden field (none is posted when it was not drawn).</summary>
       protected void ajax_req_read_hidden_sdt( string json, object sdt )

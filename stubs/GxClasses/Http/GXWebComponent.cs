@@ -39,7 +39,7 @@ namespace GeneXus.Http
       }
 
       /// <summary>Marks the component as just loaded: it reads no posted values and runs no posted event.</summary>
-      protected void setjustcreated( )
+      public void setjustcreated( )
       {
          justCreated = true;
       }
@@ -63,6 +63,19 @@ namespace GeneXus.Http
       }
 
       public virtual void componentdraw( )
+      {
+      }
+
+      /// <summary>The component's name in the page that holds it.</summary>
+      public string Name { get; set; } = "";
+
+      /// <summary>The values the page binds to the component's parameters; a component that takes any reads them.</summary>
+      public virtual void componentbind( Object[] obj )
+      {
+      }
+
+      /// <summary>Writes the style sheets of the component's theme; the base has none.</summary>
+      public virtual void componentthemes( )
       {
       }
    }

@@ -31,5 +31,10 @@ namespace GeneXus.Http
       public void ajax_rsp_assign_hidden_sdt( string name, object value )
       {
       }
+
+      /// <summary>A grid reaches the browser drawn in the page (see GXWebGrid), not apart.</summary>
+      public void ajax_rsp_assign_grid( string name, GeneXus.WebControls.GXWebGrid grid, string internalName )
+      {
+      }
    }
 }

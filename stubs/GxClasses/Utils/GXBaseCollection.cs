@@ -13,6 +13,9 @@ namespace GeneXus.Utils
       {
       }
 
+      /// <summary>The item a page's grid line or event works on.</summary>
+      public object CurrentItem { get; set; }
+
       public GXBaseCollection( IGxContext context, string type, string ns )
       {
          this.context = context;

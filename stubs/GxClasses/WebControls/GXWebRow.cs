@@ -1,7 +1,63 @@
-// Stand-in for the generator's runtime: a line of a grid; it holds nothing here (see GXWebGrid).
+// Stand-in for the generator's runtime: a line of a grid. The grid is drawn on the server (see
+// GXWebGrid): each control of the line is written as it is added, through the drawing of the same
+// control outside a grid (GxWebStd), with the properties in the order that drawing takes them.
+using System;
+using System.Reflection;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Http;
 namespace GeneXus.WebControls
 {
    public class GXWebRow
    {
+      readonly IGxContext context;
+
+      public GXWebRow( )
+      {
+      }
+
+      GXWebRow( IGxContext context )
+      {
+         this.context = context;
+      }
+
+      public static GXWebRow GetNew( IGxContext context, GXWebGrid grid ) => new GXWebRow(context);
+
+      public void AddColumnProperties( string kind, int type, bool ajax, Object[] props )
+      {
+         switch ( kind )
+         {
+            case "table":
+               GxWebOutput.Write(context, "<table id=\"" + HttpUtility.HtmlAttributeEncode((string)props[0]) + "\" class=\"" + HttpUtility.HtmlAttributeEncode((string)props[2]) + "\">\n");
+               return;
+            case "row":
+               GxWebOutput.Write(context, "<tr>\n");
+               return;
+            case "cell":
+               GxWebOutput.Write(context, "<td>\n");
+               return;
+            case "bitmap":
+               if ( !string.IsNullOrEmpty((string)props[1]) )
+                  GxWebOutput.Write(context, "<img id=\"" + HttpUtility.HtmlAttributeEncode((string)props[0]) + "\" src=\"" + HttpUtility.HtmlAttributeEncode((string)props[1]) + "\" class=\"" + HttpUtility.HtmlAttributeEncode((string)props[22]) + "\"/>\n");
+               return;
+         }
+         string name = kind == "edit" ? "gx_single_line_edit" : kind == "combobox" ? "gx_combobox_ctrl1" : kind == "html_label" ? "gx_label_element" : "gx_" + kind;
+         MethodInfo m = typeof(GeneXus.Programs.GxWebStd).GetMethod(name);
+         ParameterInfo[] ps = m.GetParameters();
+         Object[] args = new Object[ps.Length];
+         args[0] = context;
+         for ( int i = 1; i < ps.Length; i++ )
+         {
+            Type t = ps[i].ParameterType;
+            // A property the line does not give (the help of an edit) takes its empty value.
+            args[i] = i <= props.Length ? (props[i - 1] is IConvertible ? Convert.ChangeType(props[i - 1], t) : props[i - 1]) : (t == typeof(string) ? "" : Activator.CreateInstance(t));
+         }
+         m.Invoke(null, args);
+      }
+
+      /// <summary>How a column is drawn by the client's script: nothing to keep, as the line is drawn on the server.</summary>
+      public void AddRenderProperties( GXWebColumn column )
+      {
+      }
    }
 }
