@@ -57,6 +57,10 @@ namespace GeneXus.Programs.sessao
          {
             AddObjectProperty("VendaPendente", gxTv_SdtContexto_Vendapendente, false);
          }
+         if ( gxTv_SdtContexto_Operacaocontacorrente != null )
+         {
+            AddObjectProperty("OperacaoContaCorrente", gxTv_SdtContexto_Operacaocontacorrente, false);
+         }
          return  ;
       }
 
@@ -137,6 +141,23 @@ namespace GeneXus.Programs.sessao
          }
       }
 
+      [SoapElement(ElementName = "OperacaoContaCorrente")]
+      [XmlElement(ElementName = "OperacaoContaCorrente")]
+      public GeneXus.Programs.sessao.SdtContexto_OperacaoContaCorrente gxTpr_Operacaocontacorrente
+      {
+         get {
+            if ( gxTv_SdtContexto_Operacaocontacorrente == null )
+            {
+               gxTv_SdtContexto_Operacaocontacorrente = new GeneXus.Programs.sessao.SdtContexto_OperacaoContaCorrente(context);
+            }
+            return gxTv_SdtContexto_Operacaocontacorrente ;
+         }
+         set {
+            gxTv_SdtContexto_Operacaocontacorrente = value;
+            SetDirty("Operacaocontacorrente");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -154,6 +175,7 @@ namespace GeneXus.Programs.sessao
       protected GeneXus.Programs.administrativo.SdtSDTUsuario gxTv_SdtContexto_Usuario=null ;
       protected GeneXus.Programs.sessao.SdtContexto_Autorizacao gxTv_SdtContexto_Autorizacao=null ;
       protected GeneXus.Programs.sessao.SdtContexto_VendaPendente gxTv_SdtContexto_Vendapendente=null ;
+      protected GeneXus.Programs.sessao.SdtContexto_OperacaoContaCorrente gxTv_SdtContexto_Operacaocontacorrente=null ;
       private static Hashtable mapper;
    }
 }

@@ -9,6 +9,9 @@ namespace GeneXus.Encryption
 
       public static string GetServerKey( ) => serverKey;
 
+      /// <summary>The key of the site's pages (the hashes of a form's protected values): the server key.</summary>
+      public static string GetSiteKey( ) => serverKey;
+
       public static string GetEncryptionKey( ) => Guid.NewGuid().ToString("N").ToUpperInvariant();
 
       /// <summary>A checksum of the text, as hex digits, length digits long; a link carries it to show it is whole.</summary>

@@ -112,6 +112,11 @@ namespace GeneXus.Http
       {
       }
 
+      /// <summary>A method of an object of the browser's script (such as GlobalEvents), which does not run here.</summary>
+      protected void executeExternalObjectMethod( string cmpCtx, bool inMasterPage, string objectName, string methodName, Object[] parms, bool isEvent )
+      {
+      }
+
       /// <summary>The web component of that name (namespace.name below the program's namespace), or the empty one when the program has no such class.</summary>
       protected GXWebComponent getWebComponent( Type caller, string nameSpace, string name, Object[] ctorArgs )
       {
