@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Programs;
+using GeneXus.Programs.administrativo;
+using GeneXus.Programs.frentecaixa;
+using GeneXus.Programs.sessao;
+using Xunit;
+
+// Part 067: the customer selection page frentecaixa.selecionarcliente.aspx (in the point-of-sale
+// master page), which lists and searches the customers (Participante) and chooses one for the
+// sale; the customer set on the sale's document (adicionarclientevenda, 073), the check of a
+// typed document (validarparticipantepelodocumento) and the customer of a current-account entry
+// (complementarfinanceiroccc). Needs the database with db/schema.sql loaded.
+public class SelecionarClienteTests : IDisposable
+{
+   const long Filial = 6701, Ana = 6701, Bruno = 6702, Carla = 6703, Final = 6704, Venda = 6701, Conta = 6702, Meio = 6701, Financeiro = 6701;
+
+   static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
+
+   readonly GxContext context = new GxContext();
+
+   public SelecionarClienteTests( )
+   {
+      Dispose();
+      Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES ({Filial}, 'F6701', 'LOJA 6701')");
+      Scalar("INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteEstrangeiro, ParticipanteAtivo, ParticipanteDocumento, ParticipanteCelularDDD, ParticipanteCelular, ParticipanteBusca, ParticipanteConsumidorFinal) VALUES "
+         + $"({Ana}, 'C6701', 'ANA PEREIRA', 'LIMA', 0, false, true, '52998224725', '11', '987654321', 'ANA PEREIRA LIMA 52998224725 CLIENTE6701', false), "
+         + $"({Bruno}, 'C6702', 'BRUNO COSTA LTDA', 'BRUNO', 1, false, true, '11222333000181', '', '', 'BRUNO COSTA LTDA 11222333000181 CLIENTE6701', false), "
+         + $"({Carla}, 'C6703', 'CARLA INATIVA', 'SOUZA', 0, false, false, '', '', '', 'CARLA INATIVA SOUZA CLIENTE6701', false), "
+         + $"({Final}, 'C6704', 'CONSUMIDOR', 'FINAL', 0, false, true, '', '', '', 'CONSUMIDOR FINAL', true)");
+   }
+
+   public void Dispose( )
+   {
+      // The session context these tests write is the process's: leave none behind for others.
+      context.GetSession().Remove("wwpcontext");
+      context.SetCookie("wwpcontext", "", "", DateTime.MinValue, "", 0);
+      Scalar($"DELETE FROM FinanceiroCCC WHERE FinanceiroId = {Financeiro}; DELETE FROM Financeiro WHERE FinanceiroId = {Financeiro}; DELETE FROM Meio WHERE MeioId = {Meio}; DELETE FROM ContaCorrente WHERE ContaCorrenteId = {Conta}");
+      Scalar($"DELETE FROM Documento WHERE DocumentoId IN ({Venda}, {Conta}); DELETE FROM Transacao WHERE TransacaoId IN ({Venda}, {Conta})");
+      Scalar($"DELETE FROM Participante WHERE ParticipanteId BETWEEN {Ana} AND {Final}; DELETE FROM Filial WHERE FilialId = {Filial}");
+      context.CloseConnections();
+   }
+
+   /// <summary>The session context of the operator signed in at the current branch, as the
+   /// "wwpcontext" cookie a browser sends.</summary>
+   string Operador( )
+   {
+      long filial;
+      new obterfilialatual(context).execute(out filial);
+      var usuario = new SdtSDTUsuario(context);
+      usuario.gxTpr_Usuarioid = 1;
+      usuario.gxTpr_Usuarioapelido = "OPERADOR";
+      usuario.gxTpr_Usuarionivel = 1;
+      usuario.gxTpr_Usuarioativo = true;
+      usuario.gxTpr_Usuariofilialid = filial;
+      usuario.gxTpr_Usuariocontadiferencaid = 2;
+      var contexto = new SdtContexto(context);
+      contexto.gxTpr_Tipo = "O";
+      contexto.gxTpr_Carregado = true;
+      contexto.gxTpr_Usuario = usuario;
+      return "wwpcontext=" + contexto.ToJSonString(false, true);
+   }
+
+   // The page through the web host: the active customers whose search text holds the filter,
+   // five a page in the order of their names, each with its name, formatted document and mobile
+   // number; the Ativos button lists the inactive ones instead.
+   [Fact]
+   public void PaginaListaEProcuraOsClientes( )
+   {
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/frentecaixa.selecionarcliente.aspx") { RawCookie = Operador() };
+         string page = web.Get();
+         System.IO.File.WriteAllText("/tmp/p067a.html", page + "\n" + Operador());
+         Assert.Contains("Selecionar Cliente", page);
+         Assert.Contains("id=\"GRIDCLIENTES\"", page);
+         Dictionary<string, string> form = Browser.Fields(page);
+         form["vFILTRO"] = "cliente6701";
+         page = HttpUtility.HtmlDecode(web.Post(form, ""));
+         System.IO.File.WriteAllText("/tmp/p067b.html", page);
+         Assert.Contains("ANA PEREIRA LIMA", page);
+         Assert.Contains("529.982.247-25", page);
+         Assert.Contains("(11) 98765-4321", page);
+         Assert.Contains("BRUNO COSTA LTDA", page);
+         Assert.True(page.IndexOf("ANA PEREIRA") < page.IndexOf("BRUNO COSTA"));
+         Assert.DoesNotContain("CARLA INATIVA", page);
+
+         page = HttpUtility.HtmlDecode(web.Post(Browser.Fields(page), "E'DOATIVOS'."));
+         Assert.Contains("CARLA INATIVA", page);
+         Assert.DoesNotContain("ANA PEREIRA", page);
+      }
+   }
+
+   // Confirming with no customer chosen is refused with the page's message; a customer chosen
+   // while the sale has no document yet is kept as the pending sale's customer in the session
+   // context, whose name the master page then shows.
+   [Fact]
+   public void PaginaConfirmaOClienteDaVendaPendente( )
+   {
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/frentecaixa.selecionarcliente.aspx") { RawCookie = Operador() };
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         string page = HttpUtility.HtmlDecode(web.Post(form, "E'DOCONFIRMAR'."));
+         Assert.Contains("Selecione um cliente.", page);
+         Assert.DoesNotContain("ANA P. L.", page);
+
+         form["vPARTICIPANTEID"] = Ana.ToString();
+         page = HttpUtility.HtmlDecode(web.Post(form, "E'DOCONFIRMAR'."));
+         Assert.DoesNotContain("Selecione um cliente.", page);
+         Assert.Contains("ANA P. L.", page);
+      }
+   }
+
+   static SdtSDTRetornoTrn AdicionarCliente( GxContext context, long documento, long participante )
+   {
+      SdtSDTRetornoTrn retorno;
+      new adicionarclientevenda(context).execute(documento, participante, out retorno);
+      return retorno;
+   }
+
+   // A customer chosen for a sale with its document: the sale's transaction takes him and the
+   // document his person type and document; the walk-in customer leaves the document with none.
+   [Fact]
+   public void ClienteEscolhidoParaAVendaDoDocumento( )
+   {
+      VendaComDocumento.Seed(Venda, 30m);
+      SdtSDTRetornoTrn retorno = AdicionarCliente(context, Venda, Ana);
+      Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros));
+      Assert.Equal(Venda, retorno.gxTpr_Documentoid);
+      Assert.Equal(Ana, Scalar($"SELECT TransacaoParticipanteId FROM Transacao WHERE TransacaoId = {Venda}"));
+      Assert.Equal("52998224725", Scalar($"SELECT DocumentoParticipanteDocumento FROM Documento WHERE DocumentoId = {Venda}"));
+      Assert.Equal(false, Scalar($"SELECT DocumentoConsumidorFinal FROM Documento WHERE DocumentoId = {Venda}"));
+
+      long consumidorFinal = new obterconsumidorfinal(context).executeUdp();
+      retorno = AdicionarCliente(context, Venda, consumidorFinal);
+      Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros));
+      Assert.Equal(consumidorFinal, Scalar($"SELECT TransacaoParticipanteId FROM Transacao WHERE TransacaoId = {Venda}"));
+      Assert.Equal("", Scalar($"SELECT DocumentoParticipanteDocumento FROM Documento WHERE DocumentoId = {Venda}"));
+      Assert.Equal(true, Scalar($"SELECT DocumentoConsumidorFinal FROM Documento WHERE DocumentoId = {Venda}"));
+   }
+
+   // A document that does not exist: nothing is changed and the business component's message
+   // comes back.
+   [Fact]
+   public void DocumentoDesconhecidoNaoRecebeCliente( )
+   {
+      SdtSDTRetornoTrn retorno = AdicionarCliente(context, 67099, Ana);
+      Assert.False(retorno.gxTpr_Ok);
+      Assert.NotEmpty(retorno.gxTpr_Erros);
+   }
+
+   // A text typed in the search opens the customer form with it as the document only when it is
+   // a valid CPF (eleven digits) or CNPJ (fourteen digits).
+   [Theory]
+   [InlineData("52998224725", true)]
+   [InlineData("11222333000181", true)]
+   [InlineData("52998224724", false)]
+   [InlineData("11222333000182", false)]
+   [InlineData("529.982.247-25", false)]
+   [InlineData("ANA", false)]
+   public void DocumentoDigitadoNaBusca( string texto, bool valido )
+   {
+      Assert.Equal(valido, new validarparticipantepelodocumento(context).executeUdp(texto));
+   }
+
+   // The customer of a current-account entry, as the page hands it over from a current-account
+   // complement: the entry's line takes him and the entry is complete.
+   [Fact]
+   public void ClienteDoLancamentoEmContaCorrente( )
+   {
+      VendaComDocumento.Seed(Conta, 40m);
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioExigeComplemento) VALUES ({Meio}, 'CONTA 6701', 'F', true)");
+      Scalar($"INSERT INTO ContaCorrente (ContaCorrenteId, ContaCorrenteChave, ContaCorrenteNome, ContaCorrenteAtiva) VALUES ({Conta}, '6702', 'CLIENTES 6702', true)");
+      Scalar($"INSERT INTO Financeiro (FinanceiroId, FinanceiroSituacao, FinanceiroTransacaoId, FinanceiroMeioId, FinanceiroLancamentoCompleto, FinanceiroComplemento, FinanceiroValorPrimeira, FinanceiroQuantidadeParcelas, FinanceiroValorParcelas, FinanceiroValorEntrada, FinanceiroValorDesconto, FinanceiroValorAcrescimo) VALUES ({Financeiro}, 'A', {Conta}, {Meio}, false, 1, 40, 0, 0, 0, 0, 0)");
+      Scalar($"INSERT INTO FinanceiroCCC (FinanceiroId, FinanceiroCCCId, FinanceiroCCCValor, FinanceiroCCCTipo, ContaCorrenteId, FinanceiroCCCParticipanteId) VALUES ({Financeiro}, 1, 40, 'V', {Conta}, {Bruno})");
+
+      var contaCorrente = new SdtSDTContaCorrente(context);
+      contaCorrente.gxTpr_Transacaoid = Conta;
+      contaCorrente.gxTpr_Financeiroid = Financeiro;
+      contaCorrente.gxTpr_Financeirocccparticipanteid = Ana;
+      SdtSDTRetornoTrn retorno;
+      new complementarfinanceiroccc(context).execute(contaCorrente, out retorno);
+      Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros));
+      Assert.Equal(Ana, Scalar($"SELECT FinanceiroCCCParticipanteId FROM FinanceiroCCC WHERE FinanceiroId = {Financeiro}"));
+      Assert.Equal(true, Scalar($"SELECT FinanceiroLancamentoCompleto FROM Financeiro WHERE FinanceiroId = {Financeiro}"));
+   }
+}
