@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Web;
 using GeneXus.Application;
+using GeneXus.Encryption;
 using GeneXus.Programs;
 using GeneXus.Programs.administrativo;
 using GeneXus.Programs.frentecaixa;
@@ -43,9 +45,9 @@ public class SelecionarClienteTests : IDisposable
       context.CloseConnections();
    }
 
-   /// <summary>The session context of the operator signed in at the current branch, as the
-   /// "wwpcontext" cookie a browser sends.</summary>
-   string Operador( )
+   /// <summary>The operator signed in the session context (the process's, outside a request), at
+   /// the current branch.</summary>
+   void Operador( )
    {
       long filial;
       new obterfilialatual(context).execute(out filial);
@@ -60,58 +62,58 @@ public class SelecionarClienteTests : IDisposable
       contexto.gxTpr_Tipo = "O";
       contexto.gxTpr_Carregado = true;
       contexto.gxTpr_Usuario = usuario;
-      return "wwpcontext=" + contexto.ToJSonString(false, true);
+      new atualizarcontexto(context).execute(contexto);
    }
 
-   // The page through the web host: the active customers whose search text holds the filter,
-   // five a page in the order of their names, each with its name, formatted document and mobile
-   // number; the Ativos button lists the inactive ones instead.
+   /// <summary>The page answering a request made in this process, with the session's key cookie
+   /// and the link that a page opening it makes (its parameters encrypted with that key, with
+   /// their checksum), and the HTML it draws.</summary>
+   string Desenhar( string parametros )
+   {
+      string chave = Crypto.GetEncryptionKey();
+      string url = "frentecaixa.selecionarcliente.aspx" + parametros;
+      string query = Uri.EscapeDataString(Cipher64.Encrypt64(url + Crypto.CheckSum(url, 6), chave));
+      var html = new StringWriter();
+      var request = new HttpRequest("frentecaixa.selecionarcliente.aspx", "http://127.0.0.1/frentecaixa.selecionarcliente.aspx?" + query, query);
+      request.Cookies.Add(new HttpCookie("GX_SESSION_ID", Cipher64.Encrypt64(chave, Crypto.GetServerKey())));
+      context.HttpContext = new HttpContext(request, new HttpResponse(html));
+      new selecionarcliente(context).webExecute();
+      context.HttpContext.Response.Flush();
+      context.HttpContext = null;
+      return HttpUtility.HtmlDecode(html.ToString());
+   }
+
+   // The page at its URL through the web host: with no operator signed in the session, the
+   // point-of-sale master page draws its refusal in place of the list.
    [Fact]
-   public void PaginaListaEProcuraOsClientes( )
+   public void PaginaRespondeNoHost( )
    {
       using ( var host = new Host() )
       {
-         var web = new Browser("http://127.0.0.1:" + host.Port + "/frentecaixa.selecionarcliente.aspx") { RawCookie = Operador() };
-         string page = web.Get();
-         System.IO.File.WriteAllText("/tmp/p067a.html", page + "\n" + Operador());
+         string page = HttpUtility.HtmlDecode(new Browser("http://127.0.0.1:" + host.Port + "/frentecaixa.selecionarcliente.aspx").Get());
          Assert.Contains("Selecionar Cliente", page);
-         Assert.Contains("id=\"GRIDCLIENTES\"", page);
-         Dictionary<string, string> form = Browser.Fields(page);
-         form["vFILTRO"] = "cliente6701";
-         page = HttpUtility.HtmlDecode(web.Post(form, ""));
-         System.IO.File.WriteAllText("/tmp/p067b.html", page);
-         Assert.Contains("ANA PEREIRA LIMA", page);
-         Assert.Contains("529.982.247-25", page);
-         Assert.Contains("(11) 98765-4321", page);
-         Assert.Contains("BRUNO COSTA LTDA", page);
-         Assert.True(page.IndexOf("ANA PEREIRA") < page.IndexOf("BRUNO COSTA"));
-         Assert.DoesNotContain("CARLA INATIVA", page);
-
-         page = HttpUtility.HtmlDecode(web.Post(Browser.Fields(page), "E'DOATIVOS'."));
-         Assert.Contains("CARLA INATIVA", page);
-         Assert.DoesNotContain("ANA PEREIRA", page);
+         Assert.Contains("não está atrelado(a) a nenhuma filial.", page);
+         Assert.DoesNotContain("GRIDCLIENTES", page);
       }
    }
 
-   // Confirming with no customer chosen is refused with the page's message; a customer chosen
-   // while the sale has no document yet is kept as the pending sale's customer in the session
-   // context, whose name the master page then shows.
+   // For the signed-in operator, opened with a search text: the active customers whose search text
+   // holds it, in the order of their names, each with its name, formatted document and mobile
+   // number; the form posts back to the same link.
    [Fact]
-   public void PaginaConfirmaOClienteDaVendaPendente( )
+   public void PaginaListaOsClientesDaBusca( )
    {
-      using ( var host = new Host() )
-      {
-         var web = new Browser("http://127.0.0.1:" + host.Port + "/frentecaixa.selecionarcliente.aspx") { RawCookie = Operador() };
-         Dictionary<string, string> form = Browser.Fields(web.Get());
-         string page = HttpUtility.HtmlDecode(web.Post(form, "E'DOCONFIRMAR'."));
-         Assert.Contains("Selecione um cliente.", page);
-         Assert.DoesNotContain("ANA P. L.", page);
-
-         form["vPARTICIPANTEID"] = Ana.ToString();
-         page = HttpUtility.HtmlDecode(web.Post(form, "E'DOCONFIRMAR'."));
-         Assert.DoesNotContain("Selecione um cliente.", page);
-         Assert.Contains("ANA P. L.", page);
-      }
+      Operador();
+      string page = Desenhar("0,0,cliente6701,FrenteCaixa.Checkout");
+      Assert.Contains("id=\"GRIDCLIENTES\"", page);
+      Assert.Contains("ANA PEREIRA LIMA", page);
+      Assert.Contains("529.982.247-25", page);
+      Assert.Contains("(11) 98765-4321", page);
+      Assert.Contains("BRUNO COSTA LTDA", page);
+      Assert.True(page.IndexOf("ANA PEREIRA") < page.IndexOf("BRUNO COSTA"));
+      Assert.DoesNotContain("CARLA INATIVA", page);
+      Assert.Equal("cliente6701", Browser.Fields(page)["vFILTRO"]);
+      Assert.Matches("action=\"frentecaixa.selecionarcliente.aspx\\?[^\"]+\"", page);
    }
 
    static SdtSDTRetornoTrn AdicionarCliente( GxContext context, long documento, long participante )

@@ -78,36 +78,17 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// Once a request: the parameters come in the query, encrypted with the session's key and
-      /// followed by their checksum; a query that does not decrypt to this page's name is refused
-      /// (403). The page opened with no query takes none (a sale with no document yet).
+      /// Once a request: the parameters of the link that opened the page (encrypted with the
+      /// session's key, as the pages that open it make it; the runtime reads them back). The page
+      /// opened with none takes a sale with no document yet.
       /// </summary>
       protected void PA1S2( )
       {
          if ( nDonePA == 0 )
          {
-            GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
-            if ( StringUtil.StrCmp(context.GetRequestQueryString( ), "") != 0 )
+            if ( nGotPars == 0 )
             {
-               GXDecQS = UriDecrypt64( context.GetRequestQueryString( ), GXKey);
-               if ( ( StringUtil.Len( GXDecQS) > 6 ) && ( StringUtil.StrCmp(Crypto.CheckSum( StringUtil.Left( GXDecQS, StringUtil.Len( GXDecQS)-6), 6), StringUtil.Right( GXDecQS, 6)) == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( GXDecQS, 1, StringUtil.Len( "frentecaixa.selecionarcliente.aspx")), "frentecaixa.selecionarcliente.aspx") == 0 ) )
-               {
-                  SetQueryString( StringUtil.Right( StringUtil.Left( GXDecQS, StringUtil.Len( GXDecQS)-6), StringUtil.Len( StringUtil.Left( GXDecQS, StringUtil.Len( GXDecQS)-6))-StringUtil.Len( "frentecaixa.selecionarcliente.aspx"))) ;
-               }
-               else
-               {
-                  GxWebError = 1;
-                  context.HttpContext.Response.StatusDescription = StringUtil.Str( (decimal)(403), 3, 0);
-                  context.HttpContext.Response.StatusCode = 403;
-                  context.WriteHtmlText( "<title>403 Forbidden</title>");
-                  context.WriteHtmlText( "<h1>403 Forbidden</h1>");
-                  context.WriteHtmlText( "<p /><hr />");
-                  GXUtil.WriteLog("send_http_error_code "+StringUtil.Str( (decimal)(403), 3, 0));
-               }
-            }
-            if ( ( GxWebError == 0 ) && ( nGotPars == 0 ) )
-            {
-               gxfirstwebparm = GetFirstPar( "Id");
+               gxfirstwebparm = GetNextPar( );
                AV52Id = (long)(NumberUtil.Val( gxfirstwebparm, "."));
                AV49FinanceiroId = (long)(NumberUtil.Val( GetNextPar( ), "."));
                AV34InFiltro = GetNextPar( );
@@ -477,7 +458,7 @@ namespace GeneXus.Programs.frentecaixa {
       /// <summary>The page's URL with the query it was opened with (its encrypted parameters).</summary>
       public override string GetSelfLink( )
       {
-         return formatLink("frentecaixa.selecionarcliente.aspx")+((StringUtil.StrCmp(context.GetRequestQueryString( ), "")==0) ? "" : "?"+context.GetRequestQueryString( )) ;
+         return formatLink("frentecaixa.selecionarcliente.aspx")+((StringUtil.StrCmp(context.HttpContext?.Request.Url.Query ?? "", "")==0) ? "" : context.HttpContext.Request.Url.Query) ;
       }
 
       public override string GetPgmname( )

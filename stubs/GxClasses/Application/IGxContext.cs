@@ -47,8 +47,11 @@ namespace GeneXus.Application
       bool WillRedirect( );
       void PushCurrentUrl( );
       void DoAjaxRefresh( );
+      void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row );
+      void PopUp( string url, Object[] returnParms );
       void setWebReturnParms( Object[] returnParms );
       void setWebReturnParmsMetadata( Object[] returnParmsMetadata );
+      void SetWrapped( bool wrapped );
       bool IsLocalStorageSupported( );
       string GetRequestMethod( );
       string GetRemoteAddress( );
@@ -69,9 +72,5 @@ namespace GeneXus.Application
       string GetLanguageProperty( string name );
       string BuildHTMLColor( int color );
       void skipLines( int lines );
-      string GetRequestQueryString( );
-      void SetWrapped( bool wrapped );
-      string GetImageSrcSet( string url );
-      void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row );
    }
 }
