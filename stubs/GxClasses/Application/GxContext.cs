@@ -185,11 +185,6 @@ namespace GeneXus.Application
       /// <summary>The types of the values a page returns, for the client's script, which does not run here.</summary>
       public void setWebReturnParmsMetadata( Object[] returnParmsMetadata ) { }
 
-      /// <summary>Pages here are always drawn whole by their master page, so a page is never drawn wrapped in another's answer.</summary>
-      public void SetWrapped( bool wrapped )
-      {
-      }
-
       /// <summary>
       /// Without script a popup opens in the page's own window: the page goes to it, and the page that
       /// opened it is kept in the session for the popup to return to (setWebReturnParms).
@@ -264,5 +259,16 @@ namespace GeneXus.Application
          for ( int i = 0; i < lines; i++ )
             GxWebOutput.Write(this, "\n");
       }
+
+      /// <summary>The query of the request's URL, without its '?'; "" outside a request.</summary>
+      public string GetRequestQueryString( ) => HttpContext?.Request.Url.Query.TrimStart('?') ?? "";
+
+      /// <summary>Pages here are always drawn whole by their master page, so a page is never drawn wrapped in another's answer.</summary>
+      public void SetWrapped( bool wrapped )
+      {
+      }
+
+      /// <summary>The other sizes of an image for a responsive page: the stand-in keeps each image in one size, so there are none.</summary>
+      public string GetImageSrcSet( string url ) => "";
    }
 }

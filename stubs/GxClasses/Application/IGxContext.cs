@@ -51,7 +51,6 @@ namespace GeneXus.Application
       void PopUp( string url, Object[] returnParms );
       void setWebReturnParms( Object[] returnParms );
       void setWebReturnParmsMetadata( Object[] returnParmsMetadata );
-      void SetWrapped( bool wrapped );
       bool IsLocalStorageSupported( );
       string GetRequestMethod( );
       string GetRemoteAddress( );
@@ -72,5 +71,8 @@ namespace GeneXus.Application
       string GetLanguageProperty( string name );
       string BuildHTMLColor( int color );
       void skipLines( int lines );
+      string GetRequestQueryString( );
+      void SetWrapped( bool wrapped );
+      string GetImageSrcSet( string url );
    }
 }
