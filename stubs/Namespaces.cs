@@ -80,6 +80,7 @@ namespace GeneXus.Server { }
 namespace GeneXus.Services { }
 namespace GeneXus.Servlet { }
 namespace GeneXus.Storage { }
+namespace GeneXus.Strings { }
 namespace GeneXus.UserControls { }
 namespace GeneXus.Utils { }
 namespace GeneXus.Web { }
@@ -301,4 +302,6 @@ namespace GeneXus.Data.NTier.Logging { }
 namespace GeneXus.Random { }
 namespace GeneXus.Sockets { }
 namespace GeneXus.Serialization { }
+namespace GeneXus.Data.Encryption { }
+namespace GeneXus.Data.Transactions { }
 namespace GeneXus.Building { }

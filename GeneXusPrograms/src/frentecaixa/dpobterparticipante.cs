@@ -6,9 +6,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs.frentecaixa {
    /// <summary>
-   /// A participant (customer) as the point of sale shows and checks it: names, person type,
-   /// documents, contact, credit limit and the names of its three categories. An unknown
-   /// participant gives an empty record.
+   /// Data provider: a participant (customer) by id, with its key, documents, contacts and
+   /// settings, read through dpobterparticipante__default.
    /// </summary>
    public class dpobterparticipante : GXProcedure
    {
@@ -29,46 +28,52 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       public void execute( long aP0_ParticipanteId ,
-                           out GeneXus.Programs.SdtSDTParticipante aP1_Gxm1sdtparticipante )
+                           out SdtSDTParticipante aP1_Gxm2rootcol )
       {
          this.AV5ParticipanteId = aP0_ParticipanteId;
-         this.Gxm1sdtparticipante = new GeneXus.Programs.SdtSDTParticipante(context) ;
+         this.Gxm2rootcol = new SdtSDTParticipante(context) ;
          initialize();
          executePrivate();
-         aP1_Gxm1sdtparticipante=this.Gxm1sdtparticipante;
+         aP1_Gxm2rootcol=this.Gxm2rootcol;
       }
 
-      public GeneXus.Programs.SdtSDTParticipante executeUdp( long aP0_ParticipanteId )
+      public SdtSDTParticipante executeUdp( long aP0_ParticipanteId )
       {
-         execute(aP0_ParticipanteId, out aP1_Gxm1sdtparticipante);
-         return Gxm1sdtparticipante ;
+         execute(aP0_ParticipanteId, out aP1_Gxm2rootcol);
+         return Gxm2rootcol ;
       }
 
       void executePrivate( )
       {
-         /* Using cursor P00OQ2 */
+         /* Using cursor P000L2 */
          pr_default.execute(0, new Object[] {AV5ParticipanteId});
          while ( (pr_default.getStatus(0) != 101) )
          {
-            Gxm1sdtparticipante.gxTpr_Participanteid = P00OQ2_AParticipanteId[0];
-            Gxm1sdtparticipante.gxTpr_Participantechave = P00OQ2_AParticipanteChave[0];
-            Gxm1sdtparticipante.gxTpr_Participanterazaosocial = P00OQ2_AParticipanteRazaoSocial[0];
-            Gxm1sdtparticipante.gxTpr_Participantenomefantasia = P00OQ2_AParticipanteNomeFantasia[0];
-            Gxm1sdtparticipante.gxTpr_Participantetipopessoa = P00OQ2_AParticipanteTipoPessoa[0];
-            Gxm1sdtparticipante.gxTpr_Participantedocumento = P00OQ2_AParticipanteDocumento[0];
-            Gxm1sdtparticipante.gxTpr_Participantedocumento2 = P00OQ2_AParticipanteDocumento2[0];
-            Gxm1sdtparticipante.gxTpr_Participantedocumento2tipo = P00OQ2_AParticipanteDocumento2Tipo[0];
-            Gxm1sdtparticipante.gxTpr_Participanteemail = P00OQ2_AParticipanteEmail[0];
-            Gxm1sdtparticipante.gxTpr_Participantecelularddd = P00OQ2_AParticipanteCelularDDD[0];
-            Gxm1sdtparticipante.gxTpr_Participantecelular = P00OQ2_AParticipanteCelular[0];
-            Gxm1sdtparticipante.gxTpr_Participantedatanascimento = P00OQ2_AParticipanteDataNascimento[0];
-            Gxm1sdtparticipante.gxTpr_Participanteestrangeiro = P00OQ2_AParticipanteEstrangeiro[0];
-            Gxm1sdtparticipante.gxTpr_Participantesuframa = P00OQ2_AParticipanteSuframa[0];
-            Gxm1sdtparticipante.gxTpr_Participantelimitecredito = P00OQ2_AParticipanteLimiteCredito[0];
-            Gxm1sdtparticipante.gxTpr_Participantefidelizacaoid = P00OQ2_AParticipanteFidelizacaoId[0];
-            Gxm1sdtparticipante.gxTpr_Participantecategoria1nome = P00OQ2_AParticipanteCategoria1Nome[0];
-            Gxm1sdtparticipante.gxTpr_Participantecategoria2nome = P00OQ2_AParticipanteCategoria2Nome[0];
-            Gxm1sdtparticipante.gxTpr_Participantecategoria3nome = P00OQ2_AParticipanteCategoria3Nome[0];
+            Gxm2rootcol.gxTpr_Participanteid = P000L2_A2ParticipanteId[0];
+            Gxm2rootcol.gxTpr_Participantechave = P000L2_A3ParticipanteChave[0];
+            Gxm2rootcol.gxTpr_Participanteestrangeiro = P000L2_A5ParticipanteEstrangeiro[0];
+            Gxm2rootcol.gxTpr_Participantedocumento2tipo = P000L2_A6ParticipanteDocumento2Tipo[0];
+            Gxm2rootcol.gxTpr_Participantedocumento2nome = P000L2_A7ParticipanteDocumento2Nome[0];
+            Gxm2rootcol.gxTpr_Participantedocumento2emissao = P000L2_A8ParticipanteDocumento2Emissao[0];
+            Gxm2rootcol.gxTpr_Participantedocumento2orgao = P000L2_A9ParticipanteDocumento2Orgao[0];
+            Gxm2rootcol.gxTpr_Participantedocumento2uf = P000L2_A10ParticipanteDocumento2UF[0];
+            Gxm2rootcol.gxTpr_Participantesuframa = P000L2_A16ParticipanteSuframa[0];
+            Gxm2rootcol.gxTpr_Participantepaisid = P000L2_A18ParticipantePaisId[0];
+            Gxm2rootcol.gxTpr_Participanteemail = P000L2_A21ParticipanteEmail[0];
+            Gxm2rootcol.gxTpr_Participanteoptantemei = P000L2_A25ParticipanteOptanteMEI[0];
+            Gxm2rootcol.gxTpr_Participantesimplesnacional = P000L2_A26ParticipanteSimplesNacional[0];
+            Gxm2rootcol.gxTpr_Participantecelular = P000L2_A27ParticipanteCelular[0];
+            Gxm2rootcol.gxTpr_Participantecelularddd = P000L2_A28ParticipanteCelularDDD[0];
+            Gxm2rootcol.gxTpr_Participantelimitecredito = P000L2_A29ParticipanteLimiteCredito[0];
+            Gxm2rootcol.gxTpr_Participanteobservacao = P000L2_A30ParticipanteObservacao[0];
+            Gxm2rootcol.gxTpr_Participantedatanascimento = P000L2_A31ParticipanteDataNascimento[0];
+            Gxm2rootcol.gxTpr_Participanteestadocivil = P000L2_A32ParticipanteEstadoCivil[0];
+            Gxm2rootcol.gxTpr_Participantesexo = P000L2_A33ParticipanteSexo[0];
+            Gxm2rootcol.gxTpr_Participantefidelizacaoid = P000L2_A34ParticipanteFidelizacaoId[0];
+            Gxm2rootcol.gxTpr_Participantedocumento2 = P000L2_A44ParticipanteDocumento2[0];
+            Gxm2rootcol.gxTpr_Participantedocumento = P000L2_A46ParticipanteDocumento[0];
+            Gxm2rootcol.gxTpr_Participantenomefantasia = P000L2_A47ParticipanteNomeFantasia[0];
+            Gxm2rootcol.gxTpr_Participanterazaosocial = P000L2_A49ParticipanteRazaoSocial[0];
             /* Exiting from a For First loop. */
             if (true) break;
          }
@@ -92,29 +97,16 @@ namespace GeneXus.Programs.frentecaixa {
 
       public override void initialize( )
       {
-         P00OQ2_AParticipanteId = new long[1] ;
-         P00OQ2_AParticipanteChave = new string[] {""} ;
-         P00OQ2_AParticipanteRazaoSocial = new string[] {""} ;
-         P00OQ2_AParticipanteNomeFantasia = new string[] {""} ;
-         P00OQ2_AParticipanteTipoPessoa = new short[1] ;
-         P00OQ2_AParticipanteDocumento = new string[] {""} ;
-         P00OQ2_AParticipanteDocumento2 = new string[] {""} ;
-         P00OQ2_AParticipanteDocumento2Tipo = new string[] {""} ;
-         P00OQ2_AParticipanteEmail = new string[] {""} ;
-         P00OQ2_AParticipanteCelularDDD = new string[] {""} ;
-         P00OQ2_AParticipanteCelular = new string[] {""} ;
-         P00OQ2_AParticipanteDataNascimento = new DateTime[] {DateTime.MinValue} ;
-         P00OQ2_AParticipanteEstrangeiro = new bool[] {false} ;
-         P00OQ2_AParticipanteSuframa = new int[1] ;
-         P00OQ2_AParticipanteLimiteCredito = new decimal[1] ;
-         P00OQ2_AParticipanteFidelizacaoId = new long[1] ;
-         P00OQ2_AParticipanteCategoria1Nome = new string[] {""} ;
-         P00OQ2_AParticipanteCategoria2Nome = new string[] {""} ;
-         P00OQ2_AParticipanteCategoria3Nome = new string[] {""} ;
+         Gxm2rootcol = new SdtSDTParticipante(context);
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.frentecaixa.dpobterparticipante__default(),
             new Object[][] {
                 new Object[] {
-               P00OQ2_AParticipanteId, P00OQ2_AParticipanteChave, P00OQ2_AParticipanteRazaoSocial, P00OQ2_AParticipanteNomeFantasia, P00OQ2_AParticipanteTipoPessoa, P00OQ2_AParticipanteDocumento, P00OQ2_AParticipanteDocumento2, P00OQ2_AParticipanteDocumento2Tipo, P00OQ2_AParticipanteEmail, P00OQ2_AParticipanteCelularDDD, P00OQ2_AParticipanteCelular, P00OQ2_AParticipanteDataNascimento, P00OQ2_AParticipanteEstrangeiro, P00OQ2_AParticipanteSuframa, P00OQ2_AParticipanteLimiteCredito, P00OQ2_AParticipanteFidelizacaoId, P00OQ2_AParticipanteCategoria1Nome, P00OQ2_AParticipanteCategoria2Nome, P00OQ2_AParticipanteCategoria3Nome
+               new long[1], new bool[1], P000L2_A2ParticipanteId, P000L2_A3ParticipanteChave, new string[1], new bool[1], P000L2_A5ParticipanteEstrangeiro, P000L2_A6ParticipanteDocumento2Tipo, P000L2_A7ParticipanteDocumento2Nome, P000L2_A8ParticipanteDocumento2Emissao,
+               P000L2_A9ParticipanteDocumento2Orgao, P000L2_A10ParticipanteDocumento2UF, new long[1], new bool[1], new bool[1], new long[1], new string[1], new string[1], P000L2_A16ParticipanteSuframa, new string[1],
+               P000L2_A18ParticipantePaisId, new bool[1], new long[1], new string[1], P000L2_A21ParticipanteEmail, new bool[1], new bool[1], new string[1], P000L2_A25ParticipanteOptanteMEI, P000L2_A26ParticipanteSimplesNacional,
+               P000L2_A27ParticipanteCelular, P000L2_A28ParticipanteCelularDDD, P000L2_A29ParticipanteLimiteCredito, P000L2_A30ParticipanteObservacao, P000L2_A31ParticipanteDataNascimento, P000L2_A32ParticipanteEstadoCivil, P000L2_A33ParticipanteSexo, P000L2_A34ParticipanteFidelizacaoId, new bool[1], new bool[1],
+               new bool[1], new string[1], new bool[1], new string[1], new bool[1], new string[1], new bool[1], new string[1], P000L2_A44ParticipanteDocumento2, new string[1],
+               P000L2_A46ParticipanteDocumento, P000L2_A47ParticipanteNomeFantasia, new short[1], P000L2_A49ParticipanteRazaoSocial
                }
             }
          );
@@ -124,27 +116,33 @@ namespace GeneXus.Programs.frentecaixa {
       private long AV5ParticipanteId ;
       private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
-      private long[] P00OQ2_AParticipanteId ;
-      private string[] P00OQ2_AParticipanteChave ;
-      private string[] P00OQ2_AParticipanteRazaoSocial ;
-      private string[] P00OQ2_AParticipanteNomeFantasia ;
-      private short[] P00OQ2_AParticipanteTipoPessoa ;
-      private string[] P00OQ2_AParticipanteDocumento ;
-      private string[] P00OQ2_AParticipanteDocumento2 ;
-      private string[] P00OQ2_AParticipanteDocumento2Tipo ;
-      private string[] P00OQ2_AParticipanteEmail ;
-      private string[] P00OQ2_AParticipanteCelularDDD ;
-      private string[] P00OQ2_AParticipanteCelular ;
-      private DateTime[] P00OQ2_AParticipanteDataNascimento ;
-      private bool[] P00OQ2_AParticipanteEstrangeiro ;
-      private int[] P00OQ2_AParticipanteSuframa ;
-      private decimal[] P00OQ2_AParticipanteLimiteCredito ;
-      private long[] P00OQ2_AParticipanteFidelizacaoId ;
-      private string[] P00OQ2_AParticipanteCategoria1Nome ;
-      private string[] P00OQ2_AParticipanteCategoria2Nome ;
-      private string[] P00OQ2_AParticipanteCategoria3Nome ;
-      private GeneXus.Programs.SdtSDTParticipante aP1_Gxm1sdtparticipante ;
-      private GeneXus.Programs.SdtSDTParticipante Gxm1sdtparticipante ;
+      private long[] P000L2_A2ParticipanteId = new long[1] ;
+      private string[] P000L2_A3ParticipanteChave = new string[1] ;
+      private bool[] P000L2_A5ParticipanteEstrangeiro = new bool[1] ;
+      private string[] P000L2_A6ParticipanteDocumento2Tipo = new string[1] ;
+      private string[] P000L2_A7ParticipanteDocumento2Nome = new string[1] ;
+      private DateTime[] P000L2_A8ParticipanteDocumento2Emissao = new DateTime[1] ;
+      private string[] P000L2_A9ParticipanteDocumento2Orgao = new string[1] ;
+      private string[] P000L2_A10ParticipanteDocumento2UF = new string[1] ;
+      private int[] P000L2_A16ParticipanteSuframa = new int[1] ;
+      private long[] P000L2_A18ParticipantePaisId = new long[1] ;
+      private string[] P000L2_A21ParticipanteEmail = new string[1] ;
+      private bool[] P000L2_A25ParticipanteOptanteMEI = new bool[1] ;
+      private bool[] P000L2_A26ParticipanteSimplesNacional = new bool[1] ;
+      private string[] P000L2_A27ParticipanteCelular = new string[1] ;
+      private string[] P000L2_A28ParticipanteCelularDDD = new string[1] ;
+      private decimal[] P000L2_A29ParticipanteLimiteCredito = new decimal[1] ;
+      private string[] P000L2_A30ParticipanteObservacao = new string[1] ;
+      private DateTime[] P000L2_A31ParticipanteDataNascimento = new DateTime[1] ;
+      private short[] P000L2_A32ParticipanteEstadoCivil = new short[1] ;
+      private short[] P000L2_A33ParticipanteSexo = new short[1] ;
+      private long[] P000L2_A34ParticipanteFidelizacaoId = new long[1] ;
+      private string[] P000L2_A44ParticipanteDocumento2 = new string[1] ;
+      private string[] P000L2_A46ParticipanteDocumento = new string[1] ;
+      private string[] P000L2_A47ParticipanteNomeFantasia = new string[1] ;
+      private string[] P000L2_A49ParticipanteRazaoSocial = new string[1] ;
+      private SdtSDTParticipante aP1_Gxm2rootcol ;
+      private SdtSDTParticipante Gxm2rootcol ;
    }
 
 }

@@ -182,9 +182,6 @@ namespace GeneXus.Application
       public void DoAjaxRefresh( ) { }
       public void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row ) { }
 
-      /// <summary>The types of the values a page returns, for the client's script, which does not run here.</summary>
-      public void setWebReturnParmsMetadata( Object[] returnParmsMetadata ) { }
-
       /// <summary>
       /// Without script a popup opens in the page's own window: the page goes to it, and the page that
       /// opened it is kept in the session for the popup to return to (setWebReturnParms).
@@ -205,6 +202,9 @@ namespace GeneXus.Application
             Redirect(caller);
          }
       }
+
+      /// <summary>The types of the values a page returns, for the client's script, which does not run here.</summary>
+      public void setWebReturnParmsMetadata( Object[] returnParmsMetadata ) { }
       public bool IsLocalStorageSupported( ) => false;
       public string GetRequestMethod( ) => HttpContext?.Request.HttpMethod ?? "GET";
       /// <summary>The address of the client that sent the request, "" outside a request.</summary>

@@ -119,6 +119,23 @@ namespace GeneXus.Http
          nextPar = 0;
       }
 
+      /// <summary>A method of an object of the browser's script (such as GlobalEvents), which does not run here.</summary>
+      protected void executeExternalObjectMethod( string cmpCtx, bool inMasterPage, string objectName, string methodName, Object[] parms, bool isEvent )
+      {
+      }
+
+      /// <summary>A method of a user control runs in the browser's script, which does not run here.</summary>
+      protected void executeUsercontrolMethod( string cmpCtx, bool inMasterPage, string containerName, string methodName, string input, Object[] parms )
+      {
+      }
+
+      /// <summary>The web component of that name (namespace.name below the program's namespace), or the empty one when the program has no such class.</summary>
+      protected GXWebComponent getWebComponent( Type caller, string nameSpace, string name, Object[] ctorArgs )
+      {
+         Type t = caller.Assembly.GetType(nameSpace + "." + name, false, true);
+         return t == null ? new GXNullWebComponent() : (GXWebComponent)Activator.CreateInstance(t, ctorArgs);
+      }
+
       /// <summary>Parameters travel in plain text in the stand-in, so there is nothing to decrypt.</summary>
       protected string DecryptAjaxCall( string encrypted ) => encrypted;
 
@@ -140,23 +157,6 @@ namespace GeneXus.Http
 
       /// <summary>Goes to another web object once this request ends (a redirect).</summary>
       protected void CallWebObject( string url ) => context.wjLoc = url;
-
-      /// <summary>A method of a user control runs in the browser's script, which does not run here.</summary>
-      protected void executeUsercontrolMethod( string cmpCtx, bool inMasterPage, string containerName, string methodName, string input, Object[] parms )
-      {
-      }
-
-      /// <summary>A method of an object of the browser's script (such as GlobalEvents), which does not run here.</summary>
-      protected void executeExternalObjectMethod( string cmpCtx, bool inMasterPage, string objectName, string methodName, Object[] parms, bool isEvent )
-      {
-      }
-
-      /// <summary>The web component of that name (namespace.name below the program's namespace), or the empty one when the program has no such class.</summary>
-      protected GXWebComponent getWebComponent( Type caller, string nameSpace, string name, Object[] ctorArgs )
-      {
-         Type t = caller.Assembly.GetType(nameSpace + "." + name, false, true);
-         return t == null ? new GXNullWebComponent() : (GXWebComponent)Activator.CreateInstance(t, ctorArgs);
-      }
 
       /// <summary>Links between the program's pages are relative to the application.</summary>
       protected string formatLink( string url ) => url;
@@ -225,6 +225,8 @@ namespace GeneXus.Http
       protected static string GetSecureSignedToken( string cmpCtx, string value, IGxContext context ) => GetEncryptedHash(cmpCtx + value, context.GetCookie("GX_SESSION_ID"));
 
       protected static string GetSecureSignedToken( string cmpCtx, GeneXus.Utils.GxUserType value, IGxContext context ) => GetSecureSignedToken(cmpCtx, value.ToJSonString(), context);
+
+      protected static string GetSecureSignedToken( string cmpCtx, bool value, IGxContext context ) => GetSecureSignedToken(cmpCtx, GeneXus.Utils.StringUtil.BoolToStr(value), context);
 
       protected static string GetSecureSignedToken<T>( string cmpCtx, GeneXus.Utils.GxSimpleCollection<T> value, IGxContext context ) => GetSecureSignedToken(cmpCtx, value.ToJSonString(), context);
 
