@@ -2713,8 +2713,12 @@ INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (1, '1', 'MATRI
 -- (CaixaUsuarioParticipanteNome and CaixaUsuarioParticipanteSobrenome).
 INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteEstrangeiro)
    VALUES (1, '1', 'OPERADOR', 'DE CAIXA', 1, false);
--- New participants take their key from the identity after the seeded one.
-ALTER TABLE Participante ALTER COLUMN ParticipanteId RESTART WITH 2;
+-- The walk-in customer (consumidor final), whom a sale without a customer takes
+-- (frentecaixa.obterconsumidorfinal: the first active one), with the default plan and account.
+INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteEstrangeiro, ParticipanteAtivo, ParticipanteConsumidorFinal, ParticipantePlanoId, ParticipanteContaCorrentePreferencialId)
+   VALUES (2, '2', 'CONSUMIDOR', 'FINAL', 0, false, true, true, 1, 1);
+-- New participants take their key from the identity after the seeded ones.
+ALTER TABLE Participante ALTER COLUMN ParticipanteId RESTART WITH 3;
 
 -- The users' difference account (UsuarioContaDiferencaId): the user form reads a user together
 -- with it, and refuses a user without it ("Não existe 'Conta da diferença'").
