@@ -93,8 +93,8 @@ namespace GeneXus.Data.NTier
                   Read(cursor, cmd);
                else
                {
-                  cmd.ExecuteNonQuery();
-                  c.Status = 0;
+                  // An update or delete that touches no row reports "not found" (101).
+                  c.Status = cmd.ExecuteNonQuery() == 0 ? 101 : 0;
                }
                ds.Transaction.Release("gxsp");
             }
