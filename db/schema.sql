@@ -2749,6 +2749,8 @@ ALTER TABLE Caixa ALTER COLUMN CaixaId RESTART WITH 2;
 -- typed). An entry of sale 1 with means 1 and plan 1 then takes the cheque of financeirocheque.aspx.
 INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioAVista, MeioTipoTrocoAceito, MeioExigeComplemento, MeioChave, MeioAtivo)
    VALUES (1, 'CHEQUE', 'H', 2, true, 0, true, 1, true);
+-- New means take their key from the identity after the seeded one.
+ALTER TABLE Meio ALTER COLUMN MeioId RESTART WITH 2;
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas)
    VALUES (1, '1', true, 'A VISTA', 30);
 -- New plans take their key from the identity after the seeded one.
