@@ -305,3 +305,4 @@ namespace GeneXus.Serialization { }
 namespace GeneXus.Data.Encryption { }
 namespace GeneXus.Data.Transactions { }
 namespace GeneXus.Building { }
+namespace GeneXus.Controls.Wheelchair { }

@@ -19,7 +19,7 @@ namespace GeneXus.Programs.frentecaixa {
 			DataStoreUtil.LoadDataStores( context);
 			dsDefault = context.GetDataStore("Default");
 			IsMain = true;
-			context.SetDefaultTheme("BackOfficeDS");
+			context.SetDefaultTheme("BackOfficeDS", true);
 		}
 
 		public complementarfinanceirocheques( IGxContext context )

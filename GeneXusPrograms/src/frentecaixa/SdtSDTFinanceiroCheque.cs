@@ -56,6 +56,7 @@ namespace GeneXus.Programs.frentecaixa
          AddObjectProperty("FinanceiroChequeVencimento", gxTpr_Financeirochequevencimento, false);
          AddObjectProperty("FinanceiroChequeDocumento", gxTpr_Financeirochequedocumento, false);
          AddObjectProperty("FinanceiroChequeCMC7", gxTpr_Financeirochequecmc7, false);
+         AddObjectProperty("FinanceiroChequeContaCompleta", gxTpr_Financeirochequecontacompleta, false);
          return  ;
       }
 
@@ -241,6 +242,19 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "FinanceiroChequeContaCompleta")]
+      [XmlElement(ElementName = "FinanceiroChequeContaCompleta")]
+      public string gxTpr_Financeirochequecontacompleta
+      {
+         get {
+            return gxTv_SdtSDTFinanceiroCheque_Financeirochequecontacompleta ;
+         }
+         set {
+            gxTv_SdtSDTFinanceiroCheque_Financeirochequecontacompleta = value;
+            SetDirty("Financeirochequecontacompleta");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -252,6 +266,7 @@ namespace GeneXus.Programs.frentecaixa
          gxTv_SdtSDTFinanceiroCheque_Financeirochequevencimento = DateTime.MinValue;
          gxTv_SdtSDTFinanceiroCheque_Financeirochequedocumento = "";
          gxTv_SdtSDTFinanceiroCheque_Financeirochequecmc7 = "";
+         gxTv_SdtSDTFinanceiroCheque_Financeirochequecontacompleta = "";
          return  ;
       }
 
@@ -269,6 +284,7 @@ namespace GeneXus.Programs.frentecaixa
       protected DateTime gxTv_SdtSDTFinanceiroCheque_Financeirochequevencimento ;
       protected string gxTv_SdtSDTFinanceiroCheque_Financeirochequedocumento ;
       protected string gxTv_SdtSDTFinanceiroCheque_Financeirochequecmc7 ;
+      protected string gxTv_SdtSDTFinanceiroCheque_Financeirochequecontacompleta ;
       private static Hashtable mapper;
    }
 }
