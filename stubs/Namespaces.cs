@@ -60,6 +60,7 @@ namespace GeneXus.Images { }
 namespace GeneXus.Mail { }
 namespace GeneXus.Mail.Message { }
 namespace GeneXus.Management { }
+namespace GeneXus.Mesh { }
 namespace GeneXus.Metadata { }
 namespace GeneXus.Mime { }
 namespace GeneXus.Objects { }

@@ -7,7 +7,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.frentecaixa
 {
    /// <summary>
-   /// The actions that a page hands to its master page; the pages in the build set none.
+   /// The actions that a page hands to its master page (the PosRefreshMP global event): what the
+   /// master page refreshes (Atualizacaomp; selecionarvendedor sends 2 once the salesperson is
+   /// saved).
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTAcoesMP")]
@@ -42,7 +44,21 @@ namespace GeneXus.Programs.frentecaixa
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("AtualizacaoMP", gxTpr_Atualizacaomp, false);
          return  ;
+      }
+
+      [SoapElement(ElementName = "AtualizacaoMP")]
+      [XmlElement(ElementName = "AtualizacaoMP")]
+      public short gxTpr_Atualizacaomp
+      {
+         get {
+            return gxTv_SdtSDTAcoesMP_Atualizacaomp ;
+         }
+         set {
+            gxTv_SdtSDTAcoesMP_Atualizacaomp = value;
+            SetDirty("Atualizacaomp");
+         }
       }
 
       public override bool ShouldSerializeSdtJson( )
@@ -55,6 +71,7 @@ namespace GeneXus.Programs.frentecaixa
          return  ;
       }
 
+      protected short gxTv_SdtSDTAcoesMP_Atualizacaomp ;
       private static Hashtable mapper;
    }
 }

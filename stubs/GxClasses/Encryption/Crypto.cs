@@ -9,6 +9,9 @@ namespace GeneXus.Encryption
 
       public static string GetServerKey( ) => serverKey;
 
+      /// <summary>The site's key: in the stand-in, the server key made once a process.</summary>
+      public static string GetSiteKey( ) => serverKey;
+
       public static string GetEncryptionKey( ) => Guid.NewGuid().ToString("N").ToUpperInvariant();
 
       /// <summary>A checksum of the text, as hex digits, length digits long; a link carries it to show it is whole.</summary>

@@ -124,6 +124,11 @@ namespace GeneXus.Http
       {
       }
 
+      /// <summary>A method of an object of the browser's script (window, global events), which does not run here.</summary>
+      protected void executeExternalObjectMethod( string cmpCtx, bool inMasterPage, string objectName, string methodName, Object[] parms, bool isEvent )
+      {
+      }
+
       /// <summary>The web component of that name (namespace.name below the program's namespace), or the empty one when the program has no such class.</summary>
       protected GXWebComponent getWebComponent( Type caller, string nameSpace, string name, Object[] ctorArgs )
       {
@@ -173,15 +178,19 @@ namespace GeneXus.Http
             m.Invoke(this, null);
       }
 
-      /// <summary>A posted field, else a hidden value of the posted GXState, else "".</summary>
+      /// <summary>
+      /// A posted field, else a hidden value of the posted GXState, else "". Fields are read
+      /// unvalidated, as the host's Web.config has it (validateRequest false): a page's state may
+      /// hold HTML (the salesperson names of selecionarvendedor).
+      /// </summary>
       protected string cgiGet( string name )
       {
-         string v = Request?.Form[name];
+         string v = Request?.Unvalidated.Form[name];
          if ( v != null )
             return v;
          if ( postedState == null )
          {
-            string json = Request?.Form["GXState"];
+            string json = Request?.Unvalidated.Form["GXState"];
             postedState = string.IsNullOrEmpty(json) ? new Dictionary<string, string>() : JsonConvert.DeserializeObject<Dictionary<string, string>>(json);
          }
          return postedState.TryGetValue(name, out v) ? v : "";
