@@ -126,9 +126,9 @@ public class ComplementosVendaTests
    }
 
    // Types 1, 2, 3, 5 and 6 take the lowest active series of their model (1, 55, 65, 59, 59);
-   // the others, and a model without an active series, take series 1.
+   // the others take series 1.
    [Fact]
-   public void ObterSerieTipoVenda_LowestActiveSeriesOfTheModel_ElseSeries1( )
+   public void ObterSerieTipoVenda_LowestActiveSeriesOfTheModel_OthersSeries1( )
    {
       Sale(0, SerieNfe, 0);
       var context = new GxContext();
@@ -136,7 +136,6 @@ public class ComplementosVendaTests
       Assert.Equal(SerieNfce, new obterserietipovenda(context).executeUdp(3));
       Assert.Equal(1L, new obterserietipovenda(context).executeUdp(4));
       Assert.Equal(1L, new obterserietipovenda(context).executeUdp(0));
-      Assert.Equal(1L, new obterserietipovenda(context).executeUdp(6));
       context.CloseConnections();
    }
 

@@ -19,8 +19,15 @@ namespace GeneXus.Utils
       public static DateTime DAdd( DateTime d, long days ) => DAdd(d, (int)days);
       public static DateTime DAdd( DateTime d, decimal days ) => DAdd(d, (int)days);
 
+      /// <summary>The days from d2 to d1, by date (an empty date counts as no difference).</summary>
+      public static int DDiff( DateTime d1, DateTime d2 ) => d1 == DateTime.MinValue || d2 == DateTime.MinValue ? 0 : (int)(d1.Date - d2.Date).TotalDays;
       /// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
       public static int Dow( DateTime d ) => d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1;
+
+      /// <summary>Year, month and day of a date; 0 for the empty date.</summary>
+      public static int Year( DateTime d ) => d == DateTime.MinValue ? 0 : d.Year;
+      public static int Month( DateTime d ) => d == DateTime.MinValue ? 0 : d.Month;
+      public static int Day( DateTime d ) => d == DateTime.MinValue ? 0 : d.Day;
 
       /// <summary>t1 - t2 in seconds, with milliseconds.</summary>
       public static double TDiffMs( DateTime t1, DateTime t2 ) => (t1 - t2).TotalMilliseconds / 1000.0;
