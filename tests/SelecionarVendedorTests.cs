@@ -102,9 +102,9 @@ public class SelecionarVendedorTests : IDisposable
 
    // The page answering a request of the operator for a sale with no document yet (a post of the
    // fields given, with the event of the button), and the HTML it draws (as sent).
-   string Pagina( Dictionary<string, string> campos = null, string evento = null )
+   string Pagina( Dictionary<string, string> campos = null, string evento = null, long documento = 0 )
    {
-      string url = "frentecaixa.selecionarvendedor.aspx" + "0,0,";
+      string url = "frentecaixa.selecionarvendedor.aspx" + documento + ",0,";
       string query = Uri.EscapeDataString(Cipher64.Encrypt64(url + Crypto.CheckSum(url, 6), chave));
       string corpo = null;
       if ( campos != null )
@@ -184,5 +184,20 @@ public class SelecionarVendedorTests : IDisposable
       Assert.Contains("Selecione um vendedor.", page);
       Assert.Contains("BETO80", page);
       Assert.Equal(0, VendedorPendente());
+   }
+
+   // With the sale's document, the salesperson confirmed on the page is the document's and its
+   // items' (adicionarvendedorvenda).
+   [Fact]
+   public void PaginaSelecionarVendedor_ConfirmaOVendedorDoDocumento( )
+   {
+      Operador();
+      VendedorVendaTests.Sale(0, 0);
+      long documento = VendedorVendaTests.Documento;
+      Dictionary<string, string> campos = Browser.Fields(Pagina(documento: documento));
+      campos["vUSUARIOID"] = "8001";
+      Pagina(campos, "E'DOCONFIRMAR'.", documento);
+      Assert.Equal(8001L, Scalar($"SELECT DocumentoVendedorId FROM Documento WHERE DocumentoId = {documento}"));
+      Assert.Equal(8001L, Scalar($"SELECT DocumentoItemVendedorId FROM DocumentoItem WHERE DocumentoId = {documento} AND DocumentoItemId = 2"));
    }
 }

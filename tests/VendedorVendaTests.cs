@@ -11,7 +11,7 @@ using Xunit;
 // documento and documentoitem business components. Needs the database with db/schema.sql loaded.
 public class VendedorVendaTests
 {
-   static long Documento;
+   internal static long Documento;
    const long Referencia = 8001;
    const long Transacao = 8001;
    const long Produto = 8001;
@@ -34,7 +34,7 @@ public class VendedorVendaTests
 
    // An open sale (transaction situation 'A') with its document, two salespeople, and the items
    // given (item 1, 2, ...), each with the salesperson named (0: none).
-   static void Sale( params long[] vendedores )
+   internal static void Sale( params long[] vendedores )
    {
       Scalar($"DELETE FROM DocumentoItem WHERE DocumentoId IN (SELECT DocumentoId FROM Documento WHERE DocumentoTransacaoId = {Transacao})");
       Scalar($"DELETE FROM Documento WHERE DocumentoTransacaoId = {Transacao}");
