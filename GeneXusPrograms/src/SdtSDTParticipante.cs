@@ -75,6 +75,16 @@ namespace GeneXus.Programs
          AddObjectProperty("ParticipanteCategoria1Nome", gxTpr_Participantecategoria1nome, false);
          AddObjectProperty("ParticipanteCategoria2Nome", gxTpr_Participantecategoria2nome, false);
          AddObjectProperty("ParticipanteCategoria3Nome", gxTpr_Participantecategoria3nome, false);
+         AddObjectProperty("ParticipanteIndicadorId", gxTpr_Participanteindicadorid, false);
+         AddObjectProperty("ParticipanteInscricaoEstadual", gxTpr_Participanteinscricaoestadual, false);
+         if ( gxTv_SdtSDTParticipante_Participanteenderecocobranca != null )
+         {
+            AddObjectProperty("ParticipanteEnderecoCobranca", gxTv_SdtSDTParticipante_Participanteenderecocobranca, false);
+         }
+         if ( gxTv_SdtSDTParticipante_Participanteenderecoentrega != null )
+         {
+            AddObjectProperty("ParticipanteEnderecoEntrega", gxTv_SdtSDTParticipante_Participanteenderecoentrega, false);
+         }
          return  ;
       }
 
@@ -457,6 +467,66 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName = "ParticipanteIndicadorId")]
+      [XmlElement(ElementName = "ParticipanteIndicadorId")]
+      public long gxTpr_Participanteindicadorid
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteindicadorid ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteindicadorid = value;
+            SetDirty("Participanteindicadorid");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteInscricaoEstadual")]
+      [XmlElement(ElementName = "ParticipanteInscricaoEstadual")]
+      public string gxTpr_Participanteinscricaoestadual
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteinscricaoestadual ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteinscricaoestadual = value;
+            SetDirty("Participanteinscricaoestadual");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteEnderecoCobranca")]
+      [XmlElement(ElementName = "ParticipanteEnderecoCobranca")]
+      public GeneXus.Programs.frentecaixa.SdtSDTEndereco gxTpr_Participanteenderecocobranca
+      {
+         get {
+            if ( gxTv_SdtSDTParticipante_Participanteenderecocobranca == null )
+            {
+               gxTv_SdtSDTParticipante_Participanteenderecocobranca = new GeneXus.Programs.frentecaixa.SdtSDTEndereco(context);
+            }
+            return gxTv_SdtSDTParticipante_Participanteenderecocobranca ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteenderecocobranca = value;
+            SetDirty("Participanteenderecocobranca");
+         }
+      }
+
+      [SoapElement(ElementName = "ParticipanteEnderecoEntrega")]
+      [XmlElement(ElementName = "ParticipanteEnderecoEntrega")]
+      public GeneXus.Programs.frentecaixa.SdtSDTEndereco gxTpr_Participanteenderecoentrega
+      {
+         get {
+            if ( gxTv_SdtSDTParticipante_Participanteenderecoentrega == null )
+            {
+               gxTv_SdtSDTParticipante_Participanteenderecoentrega = new GeneXus.Programs.frentecaixa.SdtSDTEndereco(context);
+            }
+            return gxTv_SdtSDTParticipante_Participanteenderecoentrega ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteenderecoentrega = value;
+            SetDirty("Participanteenderecoentrega");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -495,6 +565,7 @@ namespace GeneXus.Programs
          gxTv_SdtSDTParticipante_Participantecategoria1nome = "";
          gxTv_SdtSDTParticipante_Participantecategoria2nome = "";
          gxTv_SdtSDTParticipante_Participantecategoria3nome = "";
+         gxTv_SdtSDTParticipante_Participanteinscricaoestadual = "";
          return  ;
       }
 
@@ -529,6 +600,10 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTParticipante_Participantecategoria1nome ;
       protected string gxTv_SdtSDTParticipante_Participantecategoria2nome ;
       protected string gxTv_SdtSDTParticipante_Participantecategoria3nome ;
+      protected long gxTv_SdtSDTParticipante_Participanteindicadorid ;
+      protected string gxTv_SdtSDTParticipante_Participanteinscricaoestadual ;
+      protected GeneXus.Programs.frentecaixa.SdtSDTEndereco gxTv_SdtSDTParticipante_Participanteenderecocobranca ;
+      protected GeneXus.Programs.frentecaixa.SdtSDTEndereco gxTv_SdtSDTParticipante_Participanteenderecoentrega ;
       private static Hashtable mapper;
    }
 }

@@ -7,9 +7,8 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.frentecaixa
 {
    /// <summary>
-   /// The actions that a page hands to its master page (the PosRefreshMP global event): what the
-   /// master page refreshes (Atualizacaomp; selecionarvendedor sends 2 once the salesperson is
-   /// saved).
+   /// The actions that a page hands to its master page: which refresh of the sale screen it asks
+   /// for (AtualizacaoMP).
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTAcoesMP")]

@@ -9,7 +9,7 @@ namespace GeneXus.Encryption
 
       public static string GetServerKey( ) => serverKey;
 
-      /// <summary>The site's key: in the stand-in, the server key made once a process.</summary>
+      /// <summary>The key of the site's pages (the hashes of a form's protected values): the server key.</summary>
       public static string GetSiteKey( ) => serverKey;
 
       public static string GetEncryptionKey( ) => Guid.NewGuid().ToString("N").ToUpperInvariant();

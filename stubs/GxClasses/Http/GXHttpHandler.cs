@@ -119,13 +119,13 @@ namespace GeneXus.Http
          nextPar = 0;
       }
 
-      /// <summary>A method of a user control runs in the browser's script, which does not run here.</summary>
-      protected void executeUsercontrolMethod( string cmpCtx, bool inMasterPage, string containerName, string methodName, string input, Object[] parms )
+      /// <summary>A method of an object of the browser's script (such as GlobalEvents), which does not run here.</summary>
+      protected void executeExternalObjectMethod( string cmpCtx, bool inMasterPage, string objectName, string methodName, Object[] parms, bool isEvent )
       {
       }
 
-      /// <summary>A method of an object of the browser's script (window, global events), which does not run here.</summary>
-      protected void executeExternalObjectMethod( string cmpCtx, bool inMasterPage, string objectName, string methodName, Object[] parms, bool isEvent )
+      /// <summary>A method of a user control runs in the browser's script, which does not run here.</summary>
+      protected void executeUsercontrolMethod( string cmpCtx, bool inMasterPage, string containerName, string methodName, string input, Object[] parms )
       {
       }
 

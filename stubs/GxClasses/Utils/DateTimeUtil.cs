@@ -18,7 +18,6 @@ namespace GeneXus.Utils
       public static DateTime DAdd( DateTime d, int days ) => d == DateTime.MinValue ? d : d.AddDays(days);
       public static DateTime DAdd( DateTime d, long days ) => DAdd(d, (int)days);
       public static DateTime DAdd( DateTime d, decimal days ) => DAdd(d, (int)days);
-
       /// <summary>The days from d2 to d1, by date (an empty date counts as no difference).</summary>
       public static int DDiff( DateTime d1, DateTime d2 ) => d1 == DateTime.MinValue || d2 == DateTime.MinValue ? 0 : (int)(d1.Date - d2.Date).TotalDays;
       /// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
