@@ -178,15 +178,19 @@ namespace GeneXus.Http
             m.Invoke(this, null);
       }
 
-      /// <summary>A posted field, else a hidden value of the posted GXState, else "".</summary>
+      /// <summary>
+      /// A posted field, else a hidden value of the posted GXState, else "". Fields are read
+      /// unvalidated, as the host's Web.config has it (validateRequest false): a page's state may
+      /// hold HTML (the salesperson names of selecionarvendedor).
+      /// </summary>
       protected string cgiGet( string name )
       {
-         string v = Request?.Form[name];
+         string v = Request?.Unvalidated.Form[name];
          if ( v != null )
             return v;
          if ( postedState == null )
          {
-            string json = Request?.Form["GXState"];
+            string json = Request?.Unvalidated.Form["GXState"];
             postedState = string.IsNullOrEmpty(json) ? new Dictionary<string, string>() : JsonConvert.DeserializeObject<Dictionary<string, string>>(json);
          }
          return postedState.TryGetValue(name, out v) ? v : "";
