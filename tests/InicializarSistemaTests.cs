@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Programs;
 using GeneXus.Programs.frentecaixa;
 using Npgsql;
 using Xunit;
@@ -80,6 +81,79 @@ public class InicializarSistemaTests
                cmd.ExecuteNonQuery();
             }
          }
+      }
+   }
+
+   [Fact]
+   public void InicializarDiaIniciaODiaDeHojeUmaVez( )
+   {
+      // The seeded day 1 is today's: it moves aside so that the start has to make one.
+      Scalar("UPDATE Dia SET DiaData = CURRENT_DATE - 1 WHERE DiaId = 1");
+      try
+      {
+         var context = new GxContext();
+         new inicializardia(context).execute(out SdtSDTRetornoTrn r1);
+         new inicializardia(context).execute(out SdtSDTRetornoTrn r2);
+         Assert.True(r1.gxTpr_Ok);
+         Assert.True(r2.gxTpr_Ok);
+         Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Dia WHERE DiaData = CURRENT_DATE"));
+         Assert.Equal("A", Scalar("SELECT DiaSituacao FROM Dia WHERE DiaData = CURRENT_DATE"));
+      }
+      finally
+      {
+         Scalar("DELETE FROM Dia WHERE DiaData = CURRENT_DATE AND DiaId <> 1");
+         Scalar("UPDATE Dia SET DiaData = CURRENT_DATE WHERE DiaId = 1");
+      }
+   }
+
+   [Fact]
+   public void FinalizarTransacoesInternasAntigasSoAsAbertasDeAntes( )
+   {
+      Scalar("DELETE FROM Transacao WHERE TransacaoId IN (3101, 3102, 3103)");
+      // An old internal one (day opening, yesterday), a new one (today) and an old sale (type 99).
+      Scalar("INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio) VALUES "
+         + "(3101, 100, 'A', LOCALTIMESTAMP - interval '1 day'), (3102, 100, 'A', LOCALTIMESTAMP), (3103, 99, 'A', LOCALTIMESTAMP - interval '1 day')");
+      try
+      {
+         var context = new GxContext();
+         new finalizartransacoesinternasantigas(context).execute(out SdtSDTRetornoTrn r);
+         Assert.True(r.gxTpr_Ok);
+         Assert.Equal("F", Scalar("SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = 3101"));
+         Assert.NotNull(Scalar("SELECT TransacaoFim FROM Transacao WHERE TransacaoId = 3101"));
+         Assert.Equal("A", Scalar("SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = 3102"));
+         Assert.Equal("A", Scalar("SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = 3103"));
+      }
+      finally
+      {
+         Scalar("DELETE FROM Transacao WHERE TransacaoId IN (3101, 3102, 3103)");
+      }
+   }
+
+   [Fact]
+   public void AlfabetoTemAsVinteESeisLetras( )
+   {
+      new obteralfabeto(new GxContext()).execute(out string alfabeto);
+      Assert.Equal("ABCDEFGHIJKLMNOPQRSTUVWXYZ", alfabeto);
+   }
+
+   [Fact]
+   public void PortadorTemPlanosSoComPlanoAtivo( )
+   {
+      Scalar("DELETE FROM Plano WHERE PlanoId IN (3101, 3102)");
+      // Holder 3101 takes the installments of an active plan; 3102 only those of an inactive one.
+      Scalar("INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoPortadorParcelasId) VALUES "
+         + "(3101, '3101', true, 'BOLETO 3101', 3101), (3102, '3102', false, 'BOLETO 3102', 3102)");
+      try
+      {
+         var context = new GxContext();
+         new detectarplanosportador(context).execute(3101, out bool comPlanos);
+         new detectarplanosportador(context).execute(3102, out bool semPlanos);
+         Assert.True(comPlanos);
+         Assert.False(semPlanos);
+      }
+      finally
+      {
+         Scalar("DELETE FROM Plano WHERE PlanoId IN (3101, 3102)");
       }
    }
 }
