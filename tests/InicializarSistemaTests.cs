@@ -156,4 +156,20 @@ public class InicializarSistemaTests
          Scalar("DELETE FROM Plano WHERE PlanoId IN (3101, 3102)");
       }
    }
+
+   [Fact]
+   public void AssinaDadosComAChaveDadaSemChavePropria( )
+   {
+      var context = new GxContext();
+      string dados = "                  3101";
+      new assinadados(context).execute("chave-a", dados, out string a1);
+      new assinadados(context).execute("chave-a", dados, out string a2);
+      new assinadados(context).execute("chave-b", dados, out string b);
+      new assinadados(context).execute("", dados, out string semChave);
+      Assert.False(string.IsNullOrEmpty(a1));
+      Assert.Equal(a1, a2);
+      Assert.NotEqual(a1, b);
+      // No key given: nothing is signed.
+      Assert.Equal("", semChave);
+   }
 }
