@@ -1,0 +1,69 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Programs;
+using GeneXus.Programs.frentecaixa;
+using Xunit;
+
+// What the payment-plan details (frentecaixa.detalharplanopagamento) rest on: an installment
+// option of a plan (dpobterparcelaplano, table ParcelaPlano) and cancelling the sale's other
+// incomplete entries (cancelaroutroslancamentosincompletos). Needs db/schema.sql loaded.
+public class DetalharPlanoPagamentoTests
+{
+   const long Transacao = 4501, Plano = 4501, Meio = 4501, Participante = 4501;
+
+   static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
+
+   [Fact]
+   public void DpObterParcelaPlano_ReadsOptionWithItsPlan( )
+   {
+      Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoApelido, PlanoAtivo, PlanoUsaCheque) VALUES ({Plano}, 'P4501', 'PARCELADO', true, true) ON CONFLICT DO NOTHING");
+      Scalar("DELETE FROM ParcelaPlano WHERE ParcelaPlanoId = 4501");
+      Scalar($"INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas, ParcelaPlanoFatorId, ParcelaPlanoFator, ParcelaPlanoDAV) VALUES (4501, {Plano}, 3, 1, 1.025, false)");
+      var context = new GxContext();
+      SdtSDTParcelaPlano parcela;
+      new dpobterparcelaplano(context).execute(4501, out parcela);
+      Assert.Equal(4501L, parcela.gxTpr_Parcelaplanoid);
+      Assert.Equal((short)3, parcela.gxTpr_Parcelaplanoparcelas);
+      Assert.Equal(1.025m, parcela.gxTpr_Parcelaplanofator);
+      Assert.Equal(Plano, parcela.gxTpr_Parcelaplano.gxTpr_Planoid);
+      Assert.True(parcela.gxTpr_Parcelaplano.gxTpr_Planousacheque);
+
+      // An unknown option gives an empty record.
+      new dpobterparcelaplano(context).execute(4599, out parcela);
+      Assert.Equal(0L, parcela.gxTpr_Parcelaplanoid);
+      Assert.Equal(0L, parcela.gxTpr_Parcelaplano.gxTpr_Planoid);
+      context.CloseConnections();
+   }
+
+   static void Entry( long id, string situacao, bool completo, short sequencia )
+   {
+      Scalar($"INSERT INTO Financeiro (FinanceiroId, FinanceiroSituacao, FinanceiroTransacaoId, FinanceiroMeioId, FinanceiroPlanoId, FinanceiroParticipanteId, FinanceiroDebitoCredito, FinanceiroLancamentoCompleto, FinanceiroSequencia, FinanceiroValorPrimeira, FinanceiroQuantidadeParcelas, FinanceiroValorParcelas, FinanceiroValorEntrada, FinanceiroValorDesconto, FinanceiroValorAcrescimo, FinanceiroDataPrimeira) VALUES ({id}, '{situacao}', {Transacao}, {Meio}, {Plano}, {Participante}, 'C', {(completo ? "true" : "false")}, {sequencia}, 25, 0, 0, 0, 0, 0, CURRENT_DATE)");
+   }
+
+   static string Situacoes( ) => (string)Scalar($"SELECT string_agg(FinanceiroSituacao, ',' ORDER BY FinanceiroId) FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao}");
+
+   // Of a sale with one complete entry, the entry being detailed and two other incomplete ones
+   // (one already cancelled), only the other open incomplete entry is cancelled.
+   [Fact]
+   public void CancelarOutrosLancamentosIncompletos_CancelsOnlyTheOtherOpenIncompleteEntries( )
+   {
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo) VALUES ({Meio}, 'DINHEIRO', 'R') ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Participante (ParticipanteId, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa) VALUES ({Participante}, 'ANA', 'SOUZA', 0) ON CONFLICT DO NOTHING");
+      Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao}");
+      VendaComDocumento.Seed(Transacao, 100m);
+      Entry(4501, "N", true, 1);
+      Entry(4502, "N", false, 0);
+      Entry(4503, "N", false, 0);
+      Entry(4504, "C", false, 0);
+      var context = new GxContext();
+      new cancelaroutroslancamentosincompletos(context).execute(Transacao, 4502);
+      context.CloseConnections();
+      Assert.Equal("N,N,C,C", Situacoes());
+
+      // Run again, nothing is left to cancel.
+      context = new GxContext();
+      new cancelaroutroslancamentosincompletos(context).execute(Transacao, 4502);
+      context.CloseConnections();
+      Assert.Equal("N,N,C,C", Situacoes());
+   }
+}
