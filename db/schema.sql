@@ -1443,6 +1443,10 @@ CREATE TABLE GrupoImagem (
 CREATE TABLE TipoEntrega (
    TipoEntregaId    bigint,
    TipoEntregaChave varchar(20),
+   TipoEntregaTipo  varchar(1),
+   TipoEntregaLista varchar(80),
+   TipoEntregaNome  varchar(64),
+   TipoEntregaFilialEntrega smallint,
    PRIMARY KEY (TipoEntregaId)
 );
 
@@ -1500,12 +1504,23 @@ CREATE TABLE ImpostoUF (
    ImpostoUFId        bigint,
    ImpostoUFProdutoId bigint,
    ImpostoUFUnidadeFederativaId bigint,
+   ImpostoUFTipoTributacao            smallint,
+   ImpostoUFTipoAliquota              varchar(1),
+   ImpostoUFAliquotaICMS              numeric(6,2),
+   ImpostoUFAliquotaEspecial          numeric(6,2),
+   ImpostoUFReducaoBase               numeric(6,2),
+   ImpostoUFAplicacaoConsumidorFinal  varchar(1),
+   ImpostoUFReducaoConsumidorFinal    numeric(6,2),
+   ImpostoUFTipoICMS                  varchar(3),
+   ImpostoUFCalculoST                 varchar(1),
    PRIMARY KEY (ImpostoUFId)
 );
 
 CREATE TABLE ImpostoCidade (
    ImpostoCidadeId        bigint,
    ImpostoCidadeProdutoId bigint,
+   ImpostoCidadeCidadeId  bigint,
+   ImpostoCidadeSituacaoTributaria varchar(1),
    PRIMARY KEY (ImpostoCidadeId)
 );
 

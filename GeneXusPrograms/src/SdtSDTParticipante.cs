@@ -58,6 +58,7 @@ namespace GeneXus.Programs
          AddObjectProperty("ParticipanteEmail", gxTpr_Participanteemail, false);
          AddObjectProperty("ParticipanteEstadoCivil", gxTpr_Participanteestadocivil, false);
          AddObjectProperty("ParticipanteEstrangeiro", gxTpr_Participanteestrangeiro, false);
+         AddObjectProperty("ParticipanteConsumidorFinal", gxTpr_Participanteconsumidorfinal, false);
          AddObjectProperty("ParticipanteFidelizacaoId", gxTpr_Participantefidelizacaoid, false);
          AddObjectProperty("ParticipanteId", gxTpr_Participanteid, false);
          AddObjectProperty("ParticipanteLimiteCredito", gxTpr_Participantelimitecredito, false);
@@ -244,6 +245,19 @@ namespace GeneXus.Programs
             SetDirty("Participanteestadocivil");
          }
       }
+      [SoapElement(ElementName = "ParticipanteConsumidorFinal")]
+      [XmlElement(ElementName = "ParticipanteConsumidorFinal")]
+      public bool gxTpr_Participanteconsumidorfinal
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteconsumidorfinal ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteconsumidorfinal = value;
+            SetDirty("Participanteconsumidorfinal");
+         }
+      }
+
       [SoapElement(ElementName = "ParticipanteEstrangeiro")]
       [XmlElement(ElementName = "ParticipanteEstrangeiro")]
       public bool gxTpr_Participanteestrangeiro
@@ -583,6 +597,7 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTParticipante_Participanteemail ;
       protected short gxTv_SdtSDTParticipante_Participanteestadocivil ;
       protected bool gxTv_SdtSDTParticipante_Participanteestrangeiro ;
+      protected bool gxTv_SdtSDTParticipante_Participanteconsumidorfinal ;
       protected long gxTv_SdtSDTParticipante_Participantefidelizacaoid ;
       protected long gxTv_SdtSDTParticipante_Participanteid ;
       protected decimal gxTv_SdtSDTParticipante_Participantelimitecredito ;

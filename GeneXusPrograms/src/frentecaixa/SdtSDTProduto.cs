@@ -86,6 +86,10 @@ namespace GeneXus.Programs.frentecaixa
          AddObjectProperty("ProdutoOrigem", gxTpr_Produtoorigem, false);
          AddObjectProperty("ProdutoDescontoAcrescimoIdeal", gxTpr_Produtodescontoacrescimoideal, false);
          AddObjectProperty("ProdutoCodigoFiscal", gxTpr_Produtocodigofiscal, false);
+         if ( gxTv_SdtSDTProduto_Produtotipoentrega != null )
+         {
+            AddObjectProperty("ProdutoTipoEntrega", gxTv_SdtSDTProduto_Produtotipoentrega, false);
+         }
          return  ;
       }
 
@@ -661,6 +665,23 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "ProdutoTipoEntrega")]
+      [XmlElement(ElementName = "ProdutoTipoEntrega")]
+      public SdtSDTTipoEntrega gxTpr_Produtotipoentrega
+      {
+         get {
+            if ( gxTv_SdtSDTProduto_Produtotipoentrega == null )
+            {
+               gxTv_SdtSDTProduto_Produtotipoentrega = new SdtSDTTipoEntrega(context);
+            }
+            return gxTv_SdtSDTProduto_Produtotipoentrega ;
+         }
+         set {
+            gxTv_SdtSDTProduto_Produtotipoentrega = value;
+            SetDirty("Produtotipoentrega");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -685,6 +706,7 @@ namespace GeneXus.Programs.frentecaixa
       }
 
       protected string gxTv_SdtSDTProduto_Produtotipoproduto ;
+      protected SdtSDTTipoEntrega gxTv_SdtSDTProduto_Produtotipoentrega ;
       protected string gxTv_SdtSDTProduto_Produtochave ;
       protected long gxTv_SdtSDTProduto_Produtoid ;
       protected string gxTv_SdtSDTProduto_Produtonome ;

@@ -143,6 +143,7 @@ namespace GeneXus.Programs.frentecaixa {
 				Gxm1sdtproduto.gxTpr_Produtoorigem = AProdutoOrigem;
 				Gxm1sdtproduto.gxTpr_Produtodescontoacrescimoideal = AProdutoDescontoAcrescimoIdeal;
 				Gxm1sdtproduto.gxTpr_Produtocodigofiscal = AProdutoCodigoFiscal;
+				Gxm1sdtproduto.gxTpr_Produtotipoentrega = new dpobtertipoentrega(context ).executeUdp(  AProdutoTipoEntregaId) ;
 				/* Exiting from a For First loop. */
 				if (true) break;
 			}
