@@ -43,6 +43,7 @@ namespace GeneXus.Programs
       public override void ToJSON( bool includeState)
       {
          AddObjectProperty("FinanceiroId", gxTpr_Financeiroid, false);
+         AddObjectProperty("FinanceiroMeioTipo", gxTpr_Financeiromeiotipo, false);
          AddObjectProperty("FinanceiroMoedaId", gxTpr_Financeiromoedaid, false);
          AddObjectProperty("FinanceiroMoedaCotacao", gxTpr_Financeiromoedacotacao, false);
          AddObjectProperty("FinanceiroMoedaValorOriginal", gxTpr_Financeiromoedavalororiginal, false);
@@ -60,6 +61,19 @@ namespace GeneXus.Programs
          set {
             gxTv_SdtSDTFinanceiroMoedaTrn_Financeiroid = value;
             SetDirty("Financeiroid");
+         }
+      }
+
+      [SoapElement(ElementName = "FinanceiroMeioTipo")]
+      [XmlElement(ElementName = "FinanceiroMeioTipo")]
+      public string gxTpr_Financeiromeiotipo
+      {
+         get {
+            return gxTv_SdtSDTFinanceiroMoedaTrn_Financeiromeiotipo ;
+         }
+         set {
+            gxTv_SdtSDTFinanceiroMoedaTrn_Financeiromeiotipo = value;
+            SetDirty("Financeiromeiotipo");
          }
       }
 
@@ -122,10 +136,12 @@ namespace GeneXus.Programs
 
       public void initialize( )
       {
+         gxTv_SdtSDTFinanceiroMoedaTrn_Financeiromeiotipo = "";
          return  ;
       }
 
       protected long gxTv_SdtSDTFinanceiroMoedaTrn_Financeiroid ;
+      protected string gxTv_SdtSDTFinanceiroMoedaTrn_Financeiromeiotipo ;
       protected short gxTv_SdtSDTFinanceiroMoedaTrn_Financeiromoedaid ;
       protected decimal gxTv_SdtSDTFinanceiroMoedaTrn_Financeiromoedacotacao ;
       protected decimal gxTv_SdtSDTFinanceiroMoedaTrn_Financeiromoedavalororiginal ;

@@ -48,6 +48,7 @@ namespace GeneXus.Programs
          AddObjectProperty("ParticipanteId", gxTpr_Participanteid, false);
          AddObjectProperty("DocumentoId", gxTpr_Documentoid, false);
          AddObjectProperty("DocumentoItemId", gxTpr_Documentoitemid, false);
+         AddObjectProperty("FinanceiroId", gxTpr_Financeiroid, false);
          if ( gxTv_SdtSDTRetornoTrn_Erros != null )
          {
             AddObjectProperty("Erros", gxTv_SdtSDTRetornoTrn_Erros, false);
@@ -133,6 +134,19 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName = "FinanceiroId")]
+      [XmlElement(ElementName = "FinanceiroId")]
+      public long gxTpr_Financeiroid
+      {
+         get {
+            return gxTv_SdtSDTRetornoTrn_Financeiroid ;
+         }
+         set {
+            gxTv_SdtSDTRetornoTrn_Financeiroid = value;
+            SetDirty("Financeiroid");
+         }
+      }
+
       [SoapElement(ElementName = "Erros")]
       [XmlArray(ElementName = "Erros")]
       [XmlArrayItem(ElementName = "Item", IsNullable=false )]
@@ -168,6 +182,7 @@ namespace GeneXus.Programs
       protected long gxTv_SdtSDTRetornoTrn_Participanteid ;
       protected long gxTv_SdtSDTRetornoTrn_Documentoid ;
       protected short gxTv_SdtSDTRetornoTrn_Documentoitemid ;
+      protected long gxTv_SdtSDTRetornoTrn_Financeiroid ;
       protected GxSimpleCollection<string> gxTv_SdtSDTRetornoTrn_Erros=null ;
       private static Hashtable mapper;
    }

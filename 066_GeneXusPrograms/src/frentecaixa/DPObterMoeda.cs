@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
 using System;
 namespace GeneXus.Programs.frentecaixa {
    /// <summary>
