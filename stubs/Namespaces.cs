@@ -307,3 +307,13 @@ namespace GeneXus.Data.Encryption { }
 namespace GeneXus.Data.Transactions { }
 namespace GeneXus.Building { }
 namespace GeneXus.Controls.Wheelchair { }
+namespace GeneXus.Mobile.Info { }
+namespace GeneXus.Mobile.Infrastructure { }
+namespace GeneXus.Mobile.Web.Infrastructure { }
+namespace GeneXus.Mobile.Web.SDActions { }
+namespace GeneXus.WebNotifications { }
+namespace GeneXus.WebSockets.Initializer { }
+namespace GeneXus.WebSockets.NativeClient { }
+namespace GeneXus.WebSockets.NativeServer { }
+namespace GeneXus.Data.NTier.SqlDataStoreProviders { }
+namespace GeneXus.Programs.seguranca { }

@@ -25,7 +25,7 @@ public class PlanoPagamentoTests : IDisposable
 
    public void Dispose( )
    {
-      Scalar($"DELETE FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda}");
+      Scalar($"DELETE FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda}; DELETE FROM Financeiro WHERE FinanceiroId = {Venda}");
       Scalar($"DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
       context.CloseConnections();
    }
@@ -108,5 +108,28 @@ public class PlanoPagamentoTests : IDisposable
       Assert.Equal(0L, Convert.ToInt64(Scalar($"SELECT COUNT(*) FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda}")));
       Assert.Equal(2, Autorizar(4).gxTpr_Status);
       Assert.Equal(1L, Convert.ToInt64(Scalar($"SELECT COUNT(*) FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda} AND AutorizacaoTipo = 10213 AND AutorizacaoSituacao = '0'")));
+   }
+
+   // The page that follows a plan chosen: the entry's complement picks it (1, the cheque's page,
+   // with the sale and the entry encrypted under the session's key); without an entry, the
+   // transaction's type does (a sale goes back to the means of its document).
+   [Fact]
+   public void RotearPlanoPagamento_PaginaSeguinte( )
+   {
+      Scalar($"INSERT INTO Financeiro (FinanceiroId, FinanceiroSituacao, FinanceiroTransacaoId, FinanceiroComplemento) VALUES ({Venda}, 'A', {Venda}, 1)");
+      string Destino( long financeiro )
+      {
+         var rota = new SdtSDTRotearPlanoPagamento(context);
+         rota.gxTpr_Transacaoid = Venda;
+         rota.gxTpr_Financeiroid = financeiro;
+         context.wjLoc = "";
+         new rotearplanopagamento(context).execute(rota);
+         string[] url = context.wjLoc.Split('?');
+         string chave = GeneXus.Encryption.Cipher64.Decrypt64(context.GetCookie("GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey());
+         string texto = GeneXus.Encryption.Cipher64.Decrypt64(Uri.UnescapeDataString(url[1]), chave);
+         return url[0] + " " + texto.Substring(0, texto.Length - 6);
+      }
+      Assert.Equal($"frentecaixa.complementarcheque.aspx frentecaixa.complementarcheque.aspx{Venda},{Venda}", Destino(Venda));
+      Assert.Equal($"frentecaixa.meiopagamento.aspx frentecaixa.meiopagamento.aspx{Venda}", Destino(0));
    }
 }

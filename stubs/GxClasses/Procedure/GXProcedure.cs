@@ -51,6 +51,9 @@ namespace GeneXus.Procedure
       /// <summary>Links between the program's pages are relative to the application.</summary>
       protected string formatLink( string url ) => url;
 
+      /// <summary>Sends the browser of the calling page to the URL, as a page's CallWebObject does: the page answers with the redirect.</summary>
+      protected void CallWebObject( string url ) => context.wjLoc = url;
+
       /// <summary>Runs the procedure in the background, on its own context (executeSubmit).</summary>
       protected void Submit( Action<object> executeMethod, object state )
       {
