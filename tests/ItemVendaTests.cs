@@ -46,6 +46,33 @@ public class ItemVendaTests : IDisposable
       Assert.Equal("Referência de produto deve ser informada.", Interpretar("2*").gxTpr_Erro);
    }
 
+   // The sale screen's command (frentecaixa.interpretarcomando): an item, a till function by its
+   // code after a slash, or nothing.
+   [Fact]
+   public void ComandoDaTelaDeVenda( )
+   {
+      var ctx = new GxContext();
+      var item = new interpretarcomando(ctx).executeUdp(" 3 * r3601 ");
+      Assert.True(item.gxTpr_Ok, item.gxTpr_Erro);
+      Assert.Equal("03", item.gxTpr_Acao);
+      Assert.Equal(3m, item.gxTpr_Produto.gxTpr_Quantidade);
+      var funcao = new interpretarcomando(ctx).executeUdp("/313");
+      Assert.Equal("08", funcao.gxTpr_Acao);
+      Assert.Equal(313, funcao.gxTpr_Funcao);
+      Assert.Equal("02", new interpretarcomando(ctx).executeUdp("").gxTpr_Acao);
+      Assert.Equal("Função \"31A\" inválida.", new interpretarcomando(ctx).executeUdp("/31A").gxTpr_Erro);
+      Assert.Equal("Produto R3699 não encontrado.", new interpretarcomando(ctx).executeUdp("R3699").gxTpr_Erro);
+   }
+
+   // A till function that is a page (frentecaixa.executarfuncao): the browser goes on to it.
+   [Fact]
+   public void FuncaoDeCaixaAbreSuaPagina( )
+   {
+      var ctx = new GxContext();
+      Assert.False(new executarfuncao(ctx).executeUdp(313));
+      Assert.Equal("frentecaixa.selecionartabelapreco.aspx", ctx.wjLoc);
+   }
+
    // The tax service's enumerations that the item's tax codes are converted to.
    [Fact]
    public void ConversoresDeImpostos( )

@@ -1,5 +1,7 @@
 using System;
 using System.Data.SqlClient;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -51,6 +51,15 @@ namespace GeneXus.Procedure
       /// <summary>Links between the program's pages are relative to the application.</summary>
       protected string formatLink( string url ) => url;
 
+      /// <summary>A link with its parameters, comma-separated after "?" (none: the bare link).</summary>
+      protected string formatLink( string url, Object[] parms, string[] names )
+      {
+         return parms == null || parms.Length == 0 ? url : url + "?" + string.Join(",", parms);
+      }
+
+      /// <summary>A procedure run from a page sends the browser on to another page.</summary>
+      protected void CallWebObject( string url ) => context.wjLoc = url;
+
       /// <summary>Runs the procedure in the background, on its own context (executeSubmit).</summary>
       protected void Submit( Action<object> executeMethod, object state )
       {
