@@ -5,7 +5,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The kinds of a participant's second document (ParticipanteDocumento2Tipo): RG, IE.
+   /// Kinds of a participant's second document (ParticipanteDocumento2Tipo, two letters): the
+   /// identity card and the state registration, as frentecaixa.convertertipodedocumento turns
+   /// them into the tax service's document types.
    /// </summary>
    public class gxdomainlistadocumento
    {
