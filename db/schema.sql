@@ -1441,8 +1441,12 @@ CREATE TABLE GrupoImagem (
 );
 
 CREATE TABLE TipoEntrega (
-   TipoEntregaId    bigint,
-   TipoEntregaChave varchar(20),
+   TipoEntregaId            bigint,
+   TipoEntregaChave         varchar(20),
+   TipoEntregaTipo          varchar(1),
+   TipoEntregaLista         varchar(80),
+   TipoEntregaNome          varchar(40),
+   TipoEntregaFilialEntrega smallint,
    PRIMARY KEY (TipoEntregaId)
 );
 

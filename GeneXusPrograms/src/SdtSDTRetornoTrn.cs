@@ -49,6 +49,7 @@ namespace GeneXus.Programs
          AddObjectProperty("DocumentoId", gxTpr_Documentoid, false);
          AddObjectProperty("DocumentoItemId", gxTpr_Documentoitemid, false);
          AddObjectProperty("FinanceiroId", gxTpr_Financeiroid, false);
+         AddObjectProperty("MovimentoCaixaId", gxTpr_Movimentocaixaid, false);
          if ( gxTv_SdtSDTRetornoTrn_Erros != null )
          {
             AddObjectProperty("Erros", gxTv_SdtSDTRetornoTrn_Erros, false);
@@ -147,6 +148,19 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName = "MovimentoCaixaId")]
+      [XmlElement(ElementName = "MovimentoCaixaId")]
+      public long gxTpr_Movimentocaixaid
+      {
+         get {
+            return gxTv_SdtSDTRetornoTrn_Movimentocaixaid ;
+         }
+         set {
+            gxTv_SdtSDTRetornoTrn_Movimentocaixaid = value;
+            SetDirty("Movimentocaixaid");
+         }
+      }
+
       [SoapElement(ElementName = "Erros")]
       [XmlArray(ElementName = "Erros")]
       [XmlArrayItem(ElementName = "Item", IsNullable=false )]
@@ -183,6 +197,7 @@ namespace GeneXus.Programs
       protected long gxTv_SdtSDTRetornoTrn_Documentoid ;
       protected short gxTv_SdtSDTRetornoTrn_Documentoitemid ;
       protected long gxTv_SdtSDTRetornoTrn_Financeiroid ;
+      protected long gxTv_SdtSDTRetornoTrn_Movimentocaixaid ;
       protected GxSimpleCollection<string> gxTv_SdtSDTRetornoTrn_Erros=null ;
       private static Hashtable mapper;
    }

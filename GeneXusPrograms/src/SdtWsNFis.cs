@@ -130,6 +130,10 @@ namespace GeneXus.Programs
          {
             return e.Message;
          }
+         catch ( UriFormatException e )
+         {
+            return e.Message;
+         }
       }
 
       private static string Answer( WebResponse response )

@@ -1,7 +1,9 @@
 using Artech.Architecture.Common.Collections;
 using Artech.Architecture.Common.Services;
 using Artech.Architecture.Common.Objects;
+using GeneXus.Application;
 using GeneXus.Metadata;
+using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
