@@ -114,7 +114,7 @@ namespace GeneXus.Programs.frentecaixa
          AV50WsTaxas = new SdtTImpostosDocumentoRemotoOut(context);
          AV14Erro = "";
          GXt_boolean1 = AV17IndicaAgruparItens;
-         new obteragruparefbasica(context ).execute( out  GXt_boolean1) ;
+         new obterindicativoagruparefbasica(context ).execute( out  GXt_boolean1) ;
          AV17IndicaAgruparItens = GXt_boolean1;
          GXt_boolean1 = false;
          new obterconfiguracaobasepiscofinssemicms(context ).execute( out  GXt_boolean1) ;
@@ -189,8 +189,8 @@ namespace GeneXus.Programs.frentecaixa
             // A total of exactly 200000 is still allowed. Only values above it are rejected.
             if ( AV32SDTTotalizador.gxTpr_Financeirovalortotal > AV34ValorMaximo )
             {
-               // The error goes into AV36SDTRetorno, not into the returned AV52SDTRetornoTrn, so
-               // the caller still gets Ok = true from the reset at the start of the run.
+               // The error goes into AV36SDTRetorno; S111 hands it on in the returned
+               // AV52SDTRetornoTrn.
                AV36SDTRetorno.gxTpr_Ok = false;
                AV36SDTRetorno.gxTpr_Erros.Add(StringUtil.Format( "O valor máximo para venda%1 com NFC-e em \"%2\" é de %3", AV39TextoSemCliente, AV25SDTFilial.gxTpr_Filialenderecounidadefederativasigla, AV38ValorMaximoStr, "", "", "", "", "", ""), 0);
                /* Execute user subroutine: 'GRAVARPROCESSODEPURACAO' */
@@ -380,12 +380,18 @@ namespace GeneXus.Programs.frentecaixa
       }
 
       /// <summary>
-      /// Finishes the trace and sets returnInSub, which callers check to end the procedure at once.
+      /// Hands a failed check's errors on to the caller, finishes the trace and sets returnInSub,
+      /// which callers check to end the procedure at once.
       /// </summary>
       protected void S111( )
       {
          /* 'GRAVARPROCESSODEPURACAO' Routine */
          returnInSub = false;
+         if ( ! AV36SDTRetorno.gxTpr_Ok )
+         {
+            AV52SDTRetornoTrn.gxTpr_Ok = false;
+            AV52SDTRetornoTrn.gxTpr_Erros = AV36SDTRetorno.gxTpr_Erros;
+         }
          new GeneXus.Programs.logs.finalizartrace(context ).execute();
          returnInSub = true;
       }

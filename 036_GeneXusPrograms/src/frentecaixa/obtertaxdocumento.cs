@@ -135,7 +135,7 @@ namespace GeneXus.Programs.frentecaixa {
          if ( ( AV14SDTDocumento.gxTpr_Naturezaserievinculadaid != 0 ) && ( AV14SDTDocumento.gxTpr_Naturezaserievinculadaid != 1 ) )
          {
             GXt_char2 = AV18SerieChave;
-            new GeneXus.Programs.frentecaixa.obterseriecodigo(context ).execute(  AV14SDTDocumento.gxTpr_Naturezaserievinculadaid,  AV29ModeloSerie, out  GXt_char2) ;
+            new GeneXus.Programs.obterseriecodigo(context ).execute(  AV14SDTDocumento.gxTpr_Naturezaserievinculadaid,  AV29ModeloSerie, out  GXt_char2) ;
             AV18SerieChave = GXt_char2;
          }
          // Replaced again after execute already created one, so nothing a caller put on the
@@ -176,7 +176,7 @@ namespace GeneXus.Programs.frentecaixa {
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV14SDTDocumento.gxTpr_Documentotransacaoparticipantechave)) )
          {
             GXt_int3 = AV31ParticipanteId;
-            new GeneXus.Programs.obterconsumidorfinal(context ).execute( out  GXt_int3) ;
+            new GeneXus.Programs.frentecaixa.obterconsumidorfinal(context ).execute( out  GXt_int3) ;
             AV31ParticipanteId = GXt_int3;
          }
          else
@@ -184,7 +184,7 @@ namespace GeneXus.Programs.frentecaixa {
             AV31ParticipanteId = AV14SDTDocumento.gxTpr_Documentotransacao.gxTpr_Transacaoparticipanteid;
          }
          GXt_SdtSDTParticipante4 = AV30SDTParticipante;
-         new GeneXus.Programs.dpobterparticipante(context ).execute(  AV31ParticipanteId, out  GXt_SdtSDTParticipante4) ;
+         new GeneXus.Programs.frentecaixa.dpobterparticipante(context ).execute(  AV31ParticipanteId, out  GXt_SdtSDTParticipante4) ;
          AV30SDTParticipante = GXt_SdtSDTParticipante4;
          AV8TaxDocumento.gxTpr_Parceiro.gxTpr_Chaveparceiro = AV30SDTParticipante.gxTpr_Participantechave;
          AV8TaxDocumento.gxTpr_Parceiro.gxTpr_Inscestadual = AV14SDTDocumento.gxTpr_Documentoinscricaoestadual;
@@ -238,7 +238,7 @@ namespace GeneXus.Programs.frentecaixa {
             }
             pr_default.close(0);
             GXt_SdtSDTUnidadeFederativa5 = AV24UFDestino;
-            new GeneXus.Programs.dpobterunidadefederativa(context ).execute(  AV25SiglaUfDestinoId, out  GXt_SdtSDTUnidadeFederativa5) ;
+            new GeneXus.Programs.frentecaixa.dpobterunidadefederativa(context ).execute(  AV25SiglaUfDestinoId, out  GXt_SdtSDTUnidadeFederativa5) ;
             AV24UFDestino = GXt_SdtSDTUnidadeFederativa5;
             // Only true when the destination was marked "EX" above, which asks the rate lookup for
             // the import rate.

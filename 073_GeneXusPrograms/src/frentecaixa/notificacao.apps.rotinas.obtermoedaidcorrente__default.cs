@@ -23,7 +23,7 @@ namespace GeneXus.Programs.frentecaixa {
 	/// </summary>
 	public class obtermoedaidcorrente__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();

@@ -555,6 +555,71 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "PlanoAtivo")]
+      [XmlElement(ElementName = "PlanoAtivo")]
+      public bool gxTpr_Planoativo
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planoativo ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planoativo = value;
+            SetDirty("Planoativo");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoComissaoSobre")]
+      [XmlElement(ElementName = "PlanoComissaoSobre")]
+      public short gxTpr_Planocomissaosobre
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planocomissaosobre ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planocomissaosobre = value;
+            SetDirty("Planocomissaosobre");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoComissaoEntrada")]
+      [XmlElement(ElementName = "PlanoComissaoEntrada")]
+      public decimal gxTpr_Planocomissaoentrada
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planocomissaoentrada ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planocomissaoentrada = value;
+            SetDirty("Planocomissaoentrada");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoComissaoParcelas")]
+      [XmlElement(ElementName = "PlanoComissaoParcelas")]
+      public decimal gxTpr_Planocomissaoparcelas
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planocomissaoparcelas ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planocomissaoparcelas = value;
+            SetDirty("Planocomissaoparcelas");
+         }
+      }
+
+      [SoapElement(ElementName = "PlanoComissaoFormula")]
+      [XmlElement(ElementName = "PlanoComissaoFormula")]
+      public short gxTpr_Planocomissaoformula
+      {
+         get {
+            return gxTv_SdtSDTPlano_Planocomissaoformula ;
+         }
+         set {
+            gxTv_SdtSDTPlano_Planocomissaoformula = value;
+            SetDirty("Planocomissaoformula");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -619,6 +684,11 @@ namespace GeneXus.Programs.frentecaixa
       protected bool gxTv_SdtSDTPlano_Planodescontoproporcional ;
       protected bool gxTv_SdtSDTPlano_Planodescontosobrepromocao ;
       protected bool gxTv_SdtSDTPlano_Planojurostotalvenda ;
+      protected bool gxTv_SdtSDTPlano_Planoativo ;
+      protected short gxTv_SdtSDTPlano_Planocomissaosobre ;
+      protected decimal gxTv_SdtSDTPlano_Planocomissaoentrada ;
+      protected decimal gxTv_SdtSDTPlano_Planocomissaoparcelas ;
+      protected short gxTv_SdtSDTPlano_Planocomissaoformula ;
       private static Hashtable mapper;
    }
 }

@@ -65,6 +65,11 @@ namespace GeneXus.Programs.frentecaixa {
             Gxm1sdtplano.gxTpr_Planoportadorparcelasid = P00OP2_A1041PlanoPortadorParcelasId[0];
             Gxm1sdtplano.gxTpr_Planoportadorparcelastipo = P00OP2_A1042PlanoPortadorParcelasTipo[0];
             Gxm1sdtplano.gxTpr_Planoportadorparcelasgeratitulobancario = P00OP2_A1043PlanoPortadorParcelasGeraTituloBancario[0];
+            Gxm1sdtplano.gxTpr_Planoativo = P00OP2_A2500PlanoAtivo[0];
+            Gxm1sdtplano.gxTpr_Planocomissaosobre = P00OP2_A2533PlanoComissaoSobre[0];
+            Gxm1sdtplano.gxTpr_Planocomissaoentrada = P00OP2_A2535PlanoComissaoEntrada[0];
+            Gxm1sdtplano.gxTpr_Planocomissaoparcelas = P00OP2_A2536PlanoComissaoParcelas[0];
+            Gxm1sdtplano.gxTpr_Planocomissaoformula = P00OP2_A2594PlanoComissaoFormula[0];
             /* Exiting from a For First loop. */
             if (true) break;
          }
@@ -103,11 +108,17 @@ namespace GeneXus.Programs.frentecaixa {
          P00OP2_A1041PlanoPortadorParcelasId = new long[1] ;
          P00OP2_A1042PlanoPortadorParcelasTipo = new string[] {""} ;
          P00OP2_A1043PlanoPortadorParcelasGeraTituloBancario = new bool[] {false} ;
+         P00OP2_A2500PlanoAtivo = new bool[] {false} ;
+         P00OP2_A2533PlanoComissaoSobre = new short[1] ;
+         P00OP2_A2535PlanoComissaoEntrada = new decimal[1] ;
+         P00OP2_A2536PlanoComissaoParcelas = new decimal[1] ;
+         P00OP2_A2594PlanoComissaoFormula = new short[1] ;
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.frentecaixa.dpobterplano__default(),
             new Object[][] {
                 new Object[] {
                P00OP2_A133PlanoId, P00OP2_A3314PlanoUsaTEF, P00OP2_A3310PlanoUsaCambio, P00OP2_A3315PlanoUsaOutros, P00OP2_A3316PlanoUsaCheque, P00OP2_A3312PlanoUsaDebitoEmConta, P00OP2_A3313PlanoUsaContaCorrente, P00OP2_A3290PlanoCarneOnline, P00OP2_A1052PlanoFinanceiraId, P00OP2_A3276PlanoDias1RecebimentoIdeal,
-               P00OP2_A1051PlanoOutroMeioId, P00OP2_A1050PlanoContaCorrenteId, P00OP2_A1041PlanoPortadorParcelasId, P00OP2_A1042PlanoPortadorParcelasTipo, P00OP2_A1043PlanoPortadorParcelasGeraTituloBancario
+               P00OP2_A1051PlanoOutroMeioId, P00OP2_A1050PlanoContaCorrenteId, P00OP2_A1041PlanoPortadorParcelasId, P00OP2_A1042PlanoPortadorParcelasTipo, P00OP2_A1043PlanoPortadorParcelasGeraTituloBancario, P00OP2_A2500PlanoAtivo,
+               P00OP2_A2533PlanoComissaoSobre, P00OP2_A2535PlanoComissaoEntrada, P00OP2_A2536PlanoComissaoParcelas, P00OP2_A2594PlanoComissaoFormula
                }
             }
          );
@@ -132,6 +143,11 @@ namespace GeneXus.Programs.frentecaixa {
       private long[] P00OP2_A1041PlanoPortadorParcelasId ;
       private string[] P00OP2_A1042PlanoPortadorParcelasTipo ;
       private bool[] P00OP2_A1043PlanoPortadorParcelasGeraTituloBancario ;
+      private bool[] P00OP2_A2500PlanoAtivo ;
+      private short[] P00OP2_A2533PlanoComissaoSobre ;
+      private decimal[] P00OP2_A2535PlanoComissaoEntrada ;
+      private decimal[] P00OP2_A2536PlanoComissaoParcelas ;
+      private short[] P00OP2_A2594PlanoComissaoFormula ;
       private SdtSDTPlano aP1_Gxm1sdtplano ;
       private SdtSDTPlano Gxm1sdtplano ;
    }

@@ -26,7 +26,7 @@ namespace GeneXus.Programs.frentecaixa {
             new ParDef("AV5PlanoId",GXType.Int64,18,0)
             };
             def= new CursorDef[] {
-                new CursorDef("P00OP2", "SELECT T1.PlanoId, T1.PlanoUsaTEF, T1.PlanoUsaCambio, T1.PlanoUsaOutros, T1.PlanoUsaCheque, T1.PlanoUsaDebitoEmConta, T1.PlanoUsaContaCorrente, T1.PlanoCarneOnline, T1.PlanoFinanceiraId, T1.PlanoDias1RecebimentoIdeal, T1.PlanoOutroMeioId, T1.PlanoContaCorrenteId, T1.PlanoPortadorParcelasId, T2.PortadorTipo AS PlanoPortadorParcelasTipo, T2.PortadorGeraTituloBancario AS PlanoPortadorParcelasGeraTituloBancario FROM (public.Plano T1 LEFT JOIN public.Portador T2 ON T2.PortadorId = T1.PlanoPortadorParcelasId) WHERE T1.PlanoId = :AV5PlanoId ORDER BY T1.PlanoId  LIMIT 1",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00OP2,1, GxCacheFrequency.OFF ,false,true )
+                new CursorDef("P00OP2", "SELECT T1.PlanoId, T1.PlanoUsaTEF, T1.PlanoUsaCambio, T1.PlanoUsaOutros, T1.PlanoUsaCheque, T1.PlanoUsaDebitoEmConta, T1.PlanoUsaContaCorrente, T1.PlanoCarneOnline, T1.PlanoFinanceiraId, T1.PlanoDias1RecebimentoIdeal, T1.PlanoOutroMeioId, T1.PlanoContaCorrenteId, T1.PlanoPortadorParcelasId, T2.PortadorTipo AS PlanoPortadorParcelasTipo, T2.PortadorGeraTituloBancario AS PlanoPortadorParcelasGeraTituloBancario, T1.PlanoAtivo, T1.PlanoComissaoSobre, T1.PlanoComissaoEntrada, T1.PlanoComissaoParcelas, T1.PlanoComissaoFormula FROM (public.Plano T1 LEFT JOIN public.Portador T2 ON T2.PortadorId = T1.PlanoPortadorParcelasId) WHERE T1.PlanoId = :AV5PlanoId ORDER BY T1.PlanoId  LIMIT 1",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00OP2,1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -53,6 +53,11 @@ namespace GeneXus.Programs.frentecaixa {
                   ((long[]) buf[12])[0] = rslt.getLong(13);
                   ((string[]) buf[13])[0] = rslt.getVarchar(14);
                   ((bool[]) buf[14])[0] = rslt.getBool(15);
+                  ((bool[]) buf[15])[0] = rslt.getBool(16);
+                  ((short[]) buf[16])[0] = rslt.getShort(17);
+                  ((decimal[]) buf[17])[0] = rslt.getDecimal(18);
+                  ((decimal[]) buf[18])[0] = rslt.getDecimal(19);
+                  ((short[]) buf[19])[0] = rslt.getShort(20);
                   return;
          }
       }

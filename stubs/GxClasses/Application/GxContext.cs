@@ -48,6 +48,17 @@ namespace GeneXus.Application
       }
 
       public int Gx_err { get; set; }
+
+      /// <summary>The outcome of the last call of an outside (SOAP) service: 0, or its error.</summary>
+      int soapErr;
+      string soapErrMsg = "";
+      public int GetSoapErr( ) => soapErr;
+      public string GetSoapErrMsg( ) => soapErrMsg;
+      public void SetSoapErr( int err, string message )
+      {
+         soapErr = err;
+         soapErrMsg = message ?? "";
+      }
       public msglist GX_msglist { get; set; }
       public LocalUtil localUtil { get; }
       public HttpContext HttpContext { get; set; }

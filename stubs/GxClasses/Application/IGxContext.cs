@@ -10,6 +10,9 @@ namespace GeneXus.Application
    public interface IGxContext
    {
       int Gx_err { get; set; }
+      int GetSoapErr( );
+      string GetSoapErrMsg( );
+      void SetSoapErr( int err, string message );
       msglist GX_msglist { get; set; }
       LocalUtil localUtil { get; }
       HttpContext HttpContext { get; set; }

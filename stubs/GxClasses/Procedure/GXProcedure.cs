@@ -42,6 +42,12 @@ namespace GeneXus.Procedure
          return GeneXus.Encryption.Cipher64.Decrypt64(value, key);
       }
 
+      /// <summary>A link with its parameters, comma-separated after "?" (none: the bare link).</summary>
+      protected string formatLink( string url, Object[] parms, string[] names )
+      {
+         return parms == null || parms.Length == 0 ? url : url + "?" + string.Join(",", parms);
+      }
+
       /// <summary>Encrypt64 made safe to stand in a URL's query.</summary>
       protected string UriEncrypt64( string value, string key )
       {
@@ -51,13 +57,7 @@ namespace GeneXus.Procedure
       /// <summary>Links between the program's pages are relative to the application.</summary>
       protected string formatLink( string url ) => url;
 
-      /// <summary>A link with its parameters, comma-separated after "?" (none: the bare link).</summary>
-      protected string formatLink( string url, Object[] parms, string[] names )
-      {
-         return parms == null || parms.Length == 0 ? url : url + "?" + string.Join(",", parms);
-      }
-
-      /// <summary>A procedure run from a page sends the browser on to another page.</summary>
+      /// <summary>Sends the browser of the calling page to the URL, as a page's CallWebObject does: the page answers with the redirect.</summary>
       protected void CallWebObject( string url ) => context.wjLoc = url;
 
       /// <summary>Runs the procedure in the background, on its own context (executeSubmit).</summary>
