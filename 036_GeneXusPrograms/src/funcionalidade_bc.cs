@@ -1453,7 +1453,7 @@ namespace GeneXus.Programs {
       private string Z2708FuncionalidadeAssinatura ;
       private string A2708FuncionalidadeAssinatura ;
       private SdtFuncionalidade bcFuncionalidade ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private GeneXus.Data.NTier.IGxDataStore dsDefault ;
       private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       private long[] BC001V4_A232FuncionalidadeId ;
       private DateTime[] BC001V4_A2705FuncionalidadeInclusaoDataHora ;
