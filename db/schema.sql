@@ -507,6 +507,16 @@ CREATE TABLE ContaCorrente (
    ContaCorrenteNome               varchar(64),
    ContaCorrenteLista              varchar(100),
    ContaCorrenteValidade           smallint,
+   ContaCorrenteExigeComplemento       boolean,
+   ContaCorrenteRegistradorECF         varchar(15),
+   ContaCorrenteLetra                  varchar(1),
+   ContaCorrenteLimiteNoCaixa          numeric(14,2),
+   ContaCorrenteMeioCodigo             smallint,
+   ContaCorrenteAceitaDepositoRetirada boolean,
+   ContaCorrenteAceitaClienteDiferente boolean,
+   ContaCorrenteValorBonus             numeric(14,4),
+   ContaCorrenteNivelTela              smallint,
+   ContaCorrenteLinkImagem             varchar(1000),
    PRIMARY KEY (ContaCorrenteId)
 );
 
@@ -1019,6 +1029,11 @@ CREATE TABLE Moeda (
    MoedaLista   varchar(80),
    MoedaSimbolo varchar(5),
    MoedaAtiva   boolean,
+   MoedaLimiteCaixa numeric(14,2),
+   MoedaMeioChave   smallint,
+   MoedaLetra       varchar(1),
+   MoedaNivelTela   smallint,
+   MoedaLinkImagem  varchar(1000),
    PRIMARY KEY (MoedaId)
 );
 
@@ -2425,6 +2440,12 @@ CREATE TABLE OutroMeio (
    OutroMeioChave varchar(20),
    OutroMeioNome  varchar(40),
    OutroMeioAtivo boolean,
+   OutroMeioRegistradorECF              varchar(15),
+   OutroMeioLetra                       varchar(1),
+   OutroMeioLimiteNoCaixa               numeric(14,2),
+   OutroMeioCodigo                      smallint,
+   OutroMeioSolicitaDadosComplementares boolean,
+   OutroMeioNivelTela                   smallint,
    PRIMARY KEY (OutroMeioId)
 );
 
@@ -2433,6 +2454,7 @@ CREATE TABLE Financeira (
    FinanceiraChave varchar(20),
    FinanceiraNome  varchar(40),
    FinanceiraAtiva boolean,
+   FinanceiraCartaoId bigint,
    PRIMARY KEY (FinanceiraId)
 );
 

@@ -172,4 +172,95 @@ public class InicializarSistemaTests
       // No key given: nothing is signed.
       Assert.Equal("", semChave);
    }
+
+   // Meio as it stands, to be put back after a test that reloads it.
+   static void GuardarMeios( ) => Scalar("DROP TABLE IF EXISTS Meio3101; CREATE TABLE Meio3101 AS SELECT * FROM Meio");
+
+   static void RestaurarMeios( ) => Scalar("DELETE FROM Meio; INSERT INTO Meio SELECT * FROM Meio3101; DROP TABLE Meio3101");
+
+   static string Meio( string tipo, int tipoId, string coluna ) => Convert.ToString(Scalar($"SELECT {coluna} FROM Meio WHERE MeioTipo = '{tipo}' AND MeioTipoId = {tipoId}"));
+
+   [Fact]
+   public void CarregarMeiosSalvaMeiosComLetrasUnicasEGrupos( )
+   {
+      GuardarMeios();
+      // Two other means at level 2 with the same letter, a foreign currency, and no plan that
+      // takes cheques, a booklet or bank slips.
+      Scalar("DELETE FROM OutroMeio WHERE OutroMeioId IN (3101, 3102); DELETE FROM Moeda WHERE MoedaId = 3101");
+      Scalar("INSERT INTO OutroMeio (OutroMeioId, OutroMeioNome, OutroMeioAtivo, OutroMeioLetra, OutroMeioNivelTela) VALUES "
+         + "(3101, 'Vale-Gás', true, 'K', 2), (3102, 'Ticket', true, 'K', 2)");
+      Scalar("INSERT INTO Moeda (MoedaId, MoedaSimbolo, MoedaAtiva, MoedaLetra, MoedaNivelTela) VALUES (3101, 'US$', true, 'U', 1)");
+      try
+      {
+         var context = new GxContext();
+         new carregarmeios(context).execute();
+         Assert.Equal(0, context.Gx_err);
+         // The first space of a description becomes a line break (a hyphen first becomes a space).
+         Assert.Equal("Vale<BR>Gás", Meio("O", 3101, "MeioDescricao"));
+         // In the means' order the first keeps its letter, the repeated one takes the first letter unused in its group.
+         Assert.Equal("K", Meio("O", 3102, "MeioLetra"));
+         Assert.Equal("A", Meio("O", 3101, "MeioLetra"));
+         // A group with level-2 means gets its level-9 entry.
+         Assert.Equal("True", Meio("O", 1, "MeioAtivo"));
+         Assert.Equal("9", Meio("O", 1, "MeioNivelTela"));
+         Assert.Equal("Outros", Meio("O", 3101, "MeioGrupo"));
+         Assert.Equal("8US$", Meio("E", 3101, "MeioOrdem"));
+         Assert.Equal("Dinheiro", Meio("E", 3101, "MeioGrupo"));
+         Assert.Equal("Cartão<BR>de Crédito", Meio("C", 1, "MeioDescricao"));
+         Assert.Equal("Cartoes", Meio("C", 1, "MeioGrupo"));
+         // No plan takes them: the cheque, the booklet and the bank slips are not offered.
+         Assert.Equal("False", Meio("N", 1, "MeioAtivo"));
+         Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Meio WHERE MeioAtivo AND MeioTipo IN ('H', 'N', 'B')")));
+      }
+      finally
+      {
+         Scalar("DELETE FROM OutroMeio WHERE OutroMeioId IN (3101, 3102); DELETE FROM Moeda WHERE MoedaId = 3101");
+         RestaurarMeios();
+      }
+   }
+
+   // The job: submitted, the start brings the database to its version, opens today's day and
+   // loads the payment means, telling the client each step, and ends with "AberturaFinalizada",
+   // acknowledged as the page does. The middleware does not answer: the fiscal data stay as they are.
+   [Fact]
+   public void InicializarSistemaAbreODiaCarregaOsMeiosEAvisa( )
+   {
+      GuardarMeios();
+      object porta = Scalar("SELECT COALESCE(FilialMiddlePorta::text, 'NULL') FROM Filial WHERE FilialId = 1");
+      Scalar("UPDATE Filial SET FilialMiddlePorta = 9 WHERE FilialId = 1");
+      Scalar("UPDATE Dia SET DiaData = CURRENT_DATE - 1 WHERE DiaId = 1");
+      Scalar("DELETE FROM Meio WHERE MeioTipo = 'X'");
+      try
+      {
+         var context = new GxContext();
+         int antes = GeneXus.Core.genexus.server.SdtSocket.Kept(context.ClientId).Count;
+         new inicializarsistema(context).executeSubmit(new GeneXus.Programs.sessao.SdtContexto(context));
+         var cache = new GeneXus.Utils.CacheAPI();
+         var ids = new System.Collections.Generic.List<string>();
+         for ( int i = 0; i < 300 && !ids.Contains("AberturaFinalizada"); i++ )
+         {
+            System.Threading.Thread.Sleep(100);
+            var guardadas = GeneXus.Core.genexus.server.SdtSocket.Kept(context.ClientId);
+            for ( int n = antes + ids.Count; n < guardadas.Count; n++ )
+            {
+               ids.Add(guardadas[n].gxTpr_Id);
+               cache.Set("mensagem-recebida:" + guardadas[n].gxTpr_Id, "true", 0);
+            }
+         }
+         // The submitted run has ended when the acknowledgement has been taken.
+         for ( int i = 0; i < 50 && cache.Contains("mensagem-recebida:AberturaFinalizada"); i++ )
+            System.Threading.Thread.Sleep(100);
+         Assert.Contains("AberturaFinalizada", ids);
+         Assert.DoesNotContain("Erro", ids);
+         Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Dia WHERE DiaData = CURRENT_DATE AND DiaSituacao = 'A'"));
+         Assert.Equal("True", Meio("X", 1, "MeioAtivo"));
+      }
+      finally
+      {
+         Scalar("DELETE FROM Dia WHERE DiaData = CURRENT_DATE AND DiaId <> 1");
+         Scalar("UPDATE Dia SET DiaData = CURRENT_DATE WHERE DiaId = 1");
+         Scalar($"UPDATE Filial SET FilialMiddlePorta = {porta} WHERE FilialId = 1");
+         RestaurarMeios();
+      }
+   }
 }

@@ -18,7 +18,7 @@ namespace GeneXus.Programs.frentecaixa {
       public retiraracento( )
       {
          context = new GxContext( ) ;
-         DataStoreUtil.LoadDataStores( context);
+         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
          IsMain = true ;
          context.SetDefaultTheme("BackOfficeDS", true);
       }
@@ -89,7 +89,7 @@ namespace GeneXus.Programs.frentecaixa {
       {
          // Accents are removed first, so accented letters keep their base letter and are not hit
          // by the character filters that follow.
-         AV10Depois = GXutil.RemoveDiacritics( AV9Antes);
+         AV10Depois = GXUtil.RemoveDiacritics( AV9Antes);
          // The listed symbols are deleted outright, which shortens the string, unlike the
          // special-character pass, which replaces with a space.
          AV10Depois = GxRegex.Replace( AV10Depois, "[\u00AA\u00BA\u00B0\u00B9\u00B2\u00B3\u00A2\u00A3\u00A9\u00AE\u2122\u00B1\u00F7\u2030\u00BD\u00BC\u00BE\u2026]", "");

@@ -18,6 +18,8 @@ namespace GeneXus.Data.NTier
 
       public string Id { get; }
 
+      public IGxDataStore Db => this;
+
       public static string ConnectionString
       {
          get {

@@ -4,6 +4,7 @@ namespace GeneXus.Data
    public class GxErrorMask
    {
       public const int GX_NOMASK = 0;
+      public const int GX_MASKNOTFOUND = 1;
       public const int GX_MASKLOOPLOCK = 4;
       public const int GX_ROLLBACKSAVEPOINT = 8;
       public const int GX_MASKFOREIGNKEY = 16;

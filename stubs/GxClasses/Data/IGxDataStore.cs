@@ -4,6 +4,8 @@ namespace GeneXus.Data.NTier
    public interface IGxDataStore
    {
       string Id { get; }
+      /// <summary>The database a command (GxCommand) runs on: the store itself.</summary>
+      IGxDataStore Db { get; }
       Npgsql.NpgsqlConnection Connection { get; }
       Npgsql.NpgsqlTransaction Transaction { get; }
       void BeginIfNeeded( );

@@ -30,6 +30,12 @@ namespace GeneXus.Utils
          items.TryRemove(key, out item);
       }
 
+      /// <summary>Empties the cache.</summary>
+      public static void ClearAllCaches( )
+      {
+         items.Clear();
+      }
+
       static string Lookup( string key )
       {
          Tuple<string, DateTime> item;

@@ -29,6 +29,8 @@ namespace GeneXus.Utils
       public static int Day( DateTime d ) => d == DateTime.MinValue ? 0 : d.Day;
 
       /// <summary>t1 - t2 in seconds, with milliseconds.</summary>
+      /// <summary>The seconds from t2 to t1.</summary>
+      public static long TDiff( DateTime t1, DateTime t2 ) => (long)(t1 - t2).TotalSeconds;
       public static double TDiffMs( DateTime t1, DateTime t2 ) => (t1 - t2).TotalMilliseconds / 1000.0;
       public static DateTime TAddMs( DateTime t, double seconds ) => t.AddMilliseconds(Math.Round(seconds * 1000));
    }
