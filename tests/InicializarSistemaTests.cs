@@ -8,7 +8,7 @@ using Xunit;
 
 // Pieces of the system start (part 031): saving a payment means (frentecaixa.gravarmeio) and the
 // middleware connection check (api.verificarconexaomiddleware). Needs db/schema.sql loaded.
-public class InicializarSistemaTests
+public partial class InicializarSistemaTests
 {
    const int TipoId = 3101;
 
