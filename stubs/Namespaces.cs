@@ -307,3 +307,7 @@ namespace GeneXus.Data.Encryption { }
 namespace GeneXus.Data.Transactions { }
 namespace GeneXus.Building { }
 namespace GeneXus.Controls.Wheelchair { }
+namespace GeneXus.Programs.api.superapp { }
+namespace GeneXus.Programs.pv1 { }
+namespace GeneXus.Programs.core { }
+namespace GeneXus.Programs.fiscal { }

@@ -3,6 +3,7 @@ using GeneXus.Programs.api;
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -139,8 +140,8 @@ namespace GeneXus.Programs {
 		public override void initialize( )
 		{
 			AV10Documento = new SdtDocumento(context);
-			AV11SDTRetornoTrn = new GeneXus.Programs.frentecaixa.SdtSDTRetornoTrn(context);
-			GXt_SdtSDTRetornoTrn1 = new GeneXus.Programs.frentecaixa.SdtSDTRetornoTrn(context);
+			AV11SDTRetornoTrn = new GeneXus.Programs.SdtSDTRetornoTrn(context);
+			GXt_SdtSDTRetornoTrn1 = new GeneXus.Programs.SdtSDTRetornoTrn(context);
 			pr_default = new DataStoreProvider(context, new gravarretornoautenticacao__default(),
 			   new Object[][] { });
 			/* GeneXus formulas. */

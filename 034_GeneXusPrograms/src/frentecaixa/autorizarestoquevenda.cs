@@ -152,10 +152,10 @@ namespace GeneXus.Programs.frentecaixa {
                GXt_char2 = AV14LoteEstoqueMensagem;
                // Quantities are written with 4 decimal places, followed by the product unit, for
                // example "3.5000 KG".
-               new GeneXus.Programs.administrativo.descrevernumero(context ).execute(  AV16QuantidadeLoteEstoque, 4, out  GXt_char2) ;
+               new GeneXus.Programs.frentecaixa.descrevernumero(context ).execute(  AV16QuantidadeLoteEstoque, 4, out  GXt_char2) ;
                AV14LoteEstoqueMensagem = StringUtil.Format( "%1 %2", GXt_char2, AV21SDTProduto.gxTpr_Produtounidade, "", "", "", "", "", "", "");
                GXt_char2 = AV13ItensVendidosMensagem;
-               new GeneXus.Programs.administrativo.descrevernumero(context ).execute(  AV12DocumentoItemQuantidade, 4, out  GXt_char2) ;
+               new GeneXus.Programs.frentecaixa.descrevernumero(context ).execute(  AV12DocumentoItemQuantidade, 4, out  GXt_char2) ;
                AV13ItensVendidosMensagem = StringUtil.Format( "%1 %2", GXt_char2, AV21SDTProduto.gxTpr_Produtounidade, "", "", "", "", "", "", "");
                AV11AutorizacaoMensagem = gxdomainpermissao.getDescription(context,AV15Permissao);
                // The permission's description serves as a message template. %A and <NUMERO> both
@@ -185,7 +185,7 @@ namespace GeneXus.Programs.frentecaixa {
                AV17SDTAutorizacao.gxTpr_Autorizacaoprodutoid = AV21SDTProduto.gxTpr_Produtoid;
                AV17SDTAutorizacao.gxTpr_Autorizacaosequencia = AV18SDTAutorizaEstoqueVenda.gxTpr_Sequencia;
                GXt_SdtSDTRetornoTrn3 = AV22SDTRetornoTrn;
-               new GeneXus.Programs.api.prism.prepararautorizacao(context ).execute(  AV17SDTAutorizacao, out  GXt_SdtSDTRetornoTrn3) ;
+               new GeneXus.Programs.frentecaixa.prepararautorizacao(context ).execute(  AV17SDTAutorizacao, out  GXt_SdtSDTRetornoTrn3) ;
                AV22SDTRetornoTrn = GXt_SdtSDTRetornoTrn3;
                /* Execute user subroutine: 'VERIFICAR CONTEUDO TRANSACAO RETORNO' */
                S131 ();
@@ -266,7 +266,7 @@ namespace GeneXus.Programs.frentecaixa {
          S111 ();
          if (returnInSub) return;
          GXt_SdtSDTRetornoTrn3 = AV22SDTRetornoTrn;
-         new GeneXus.Programs.api.prism.removerautorizacao(context ).execute(  AV10AutorizacaoId, out  GXt_SdtSDTRetornoTrn3) ;
+         new GeneXus.Programs.frentecaixa.removerautorizacao(context ).execute(  AV10AutorizacaoId, out  GXt_SdtSDTRetornoTrn3) ;
          AV22SDTRetornoTrn = GXt_SdtSDTRetornoTrn3;
          /* Execute user subroutine: 'VERIFICAR CONTEUDO TRANSACAO RETORNO' */
          S131 ();

@@ -41,7 +41,7 @@ namespace GeneXus.Programs.frentecaixa
 		private string AV44MensagemErro ;
 		private string AV43Mensagem ;
 		private GxSimpleCollection<long> AV19ProdutoIdCollection ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
+		private GeneXus.Data.NTier.IGxDataStore dsDefault ;
 		private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
 		private long[] P006J2_A63ConfiguracaoId ;
 		private short[] P006J2_A1070ConfiguracaoValidaEstoque ;
@@ -342,7 +342,7 @@ namespace GeneXus.Programs.frentecaixa
 				{
 					if ( AV41Debug )
 					{
-						new GeneXus.Programs.logs.logdebug(context ).execute(  AV48Pgmname,  StringUtil.Format( "Verificando LOTE de %1 %2 de %3", new GeneXus.Programs.descrevernumero(context).executeUdp( AV15DocumentoItemQuantidade, 4), AV25SDTDocumentoItem.gxTpr_Documentoitemproduto.gxTpr_Produtounidade, AV25SDTDocumentoItem.gxTpr_Documentoitemprodutonome, "", "", "", "", "", "")) ;
+						new GeneXus.Programs.logs.logdebug(context ).execute(  AV48Pgmname,  StringUtil.Format( "Verificando LOTE de %1 %2 de %3", new GeneXus.Programs.frentecaixa.descrevernumero(context).executeUdp( AV15DocumentoItemQuantidade, 4), AV25SDTDocumentoItem.gxTpr_Documentoitemproduto.gxTpr_Produtounidade, AV25SDTDocumentoItem.gxTpr_Documentoitemprodutonome, "", "", "", "", "", "")) ;
 					}
 					if ( AV25SDTDocumentoItem.gxTpr_Documentoitemloteid > 0 )
 					{
@@ -380,7 +380,7 @@ namespace GeneXus.Programs.frentecaixa
 								else
 								{
 									GXt_char8 = AV44MensagemErro;
-									new GeneXus.Programs.descrevernumero(context ).execute(  AV27SDTLote.gxTpr_Lotereal,  4, out  GXt_char8) ;
+									new GeneXus.Programs.frentecaixa.descrevernumero(context ).execute(  AV27SDTLote.gxTpr_Lotereal,  4, out  GXt_char8) ;
 									AV44MensagemErro = StringUtil.Format( "Há somente %1 %2 no lote do produto \"%3\".", GXt_char8, StringUtil.Upper( AV25SDTDocumentoItem.gxTpr_Documentoitemunidade), AV25SDTDocumentoItem.gxTpr_Documentoitemprodutonome, "", "", "", "", "", "");
 								}
 								AV42SDTRetornoCondicional.gxTpr_Erros.Add(AV44MensagemErro, 0);
@@ -417,7 +417,7 @@ namespace GeneXus.Programs.frentecaixa
 					}
 					if ( AV41Debug )
 					{
-						new GeneXus.Programs.logs.logdebug(context ).execute(  AV48Pgmname,  StringUtil.Format( "Verificando ESTOQUE de %1 %2 de %3", new GeneXus.Programs.descrevernumero(context).executeUdp( AV15DocumentoItemQuantidade, 4), AV25SDTDocumentoItem.gxTpr_Documentoitemproduto.gxTpr_Produtounidade, AV25SDTDocumentoItem.gxTpr_Documentoitemprodutonome, "", "", "", "", "", "")) ;
+						new GeneXus.Programs.logs.logdebug(context ).execute(  AV48Pgmname,  StringUtil.Format( "Verificando ESTOQUE de %1 %2 de %3", new GeneXus.Programs.frentecaixa.descrevernumero(context).executeUdp( AV15DocumentoItemQuantidade, 4), AV25SDTDocumentoItem.gxTpr_Documentoitemproduto.gxTpr_Produtounidade, AV25SDTDocumentoItem.gxTpr_Documentoitemprodutonome, "", "", "", "", "", "")) ;
 					}
 					// The balance is reset before each lookup. A product and stock pair with no
 					// matching balance is then treated as zero stock, not as the previous group's
@@ -454,7 +454,7 @@ namespace GeneXus.Programs.frentecaixa
 								else
 								{
 									GXt_char8 = AV44MensagemErro;
-									new GeneXus.Programs.descrevernumero(context ).execute(  AV21SaldoReal,  4, out  GXt_char8) ;
+									new GeneXus.Programs.frentecaixa.descrevernumero(context ).execute(  AV21SaldoReal,  4, out  GXt_char8) ;
 									AV44MensagemErro = StringUtil.Format( "Há somente %1 %2 em estoque do produto \"%3\".", GXt_char8, StringUtil.Upper( AV25SDTDocumentoItem.gxTpr_Documentoitemunidade), AV25SDTDocumentoItem.gxTpr_Documentoitemprodutonome, "", "", "", "", "", "");
 								}
 								AV42SDTRetornoCondicional.gxTpr_Erros.Add(AV44MensagemErro, 0);

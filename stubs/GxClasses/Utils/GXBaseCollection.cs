@@ -29,15 +29,21 @@ namespace GeneXus.Utils
          return copy;
       }
 
-      /// <summary>Sorts by the named members, in order; a name in parentheses sorts descending.</summary>
+      /// <summary>Sorts by the named members (a member of a member as A.B), in order; a name in parentheses sorts descending.</summary>
       public void Sort( string order )
       {
          IOrderedEnumerable<T> sorted = null;
          foreach ( string part in order.Split(new[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries) )
          {
             bool desc = part.StartsWith("[") || part.StartsWith("(");
-            PropertyInfo p = GxUserType.FindProperty(typeof(T), part.Trim('[', ']', '(', ')'));
-            Func<T, object> key = i => p.GetValue(i);
+            string[] path = part.Trim('[', ']', '(', ')').Split('.');
+            Func<T, object> key = i =>
+            {
+               object v = i;
+               foreach ( string name in path )
+                  v = v == null ? null : GxUserType.FindProperty(v.GetType(), name).GetValue(v);
+               return v;
+            };
             sorted = sorted == null ? (desc ? this.OrderByDescending(key) : this.OrderBy(key)) : (desc ? sorted.ThenByDescending(key) : sorted.ThenBy(key));
          }
          if ( sorted == null )
