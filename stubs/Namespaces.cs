@@ -311,3 +311,13 @@ namespace GeneXus.Programs.api.superapp { }
 namespace GeneXus.Programs.pv1 { }
 namespace GeneXus.Programs.core { }
 namespace GeneXus.Programs.fiscal { }
+namespace GeneXus.Mobile.Info { }
+namespace GeneXus.Mobile.Infrastructure { }
+namespace GeneXus.Mobile.Web.Infrastructure { }
+namespace GeneXus.Mobile.Web.SDActions { }
+namespace GeneXus.WebNotifications { }
+namespace GeneXus.WebSockets.Initializer { }
+namespace GeneXus.WebSockets.NativeClient { }
+namespace GeneXus.WebSockets.NativeServer { }
+namespace GeneXus.Data.NTier.SqlDataStoreProviders { }
+namespace GeneXus.Programs.seguranca { }
