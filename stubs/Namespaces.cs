@@ -307,6 +307,10 @@ namespace GeneXus.Data.Encryption { }
 namespace GeneXus.Data.Transactions { }
 namespace GeneXus.Building { }
 namespace GeneXus.Controls.Wheelchair { }
+namespace GeneXus.Programs.api.superapp { }
+namespace GeneXus.Programs.pv1 { }
+namespace GeneXus.Programs.core { }
+namespace GeneXus.Programs.fiscal { }
 namespace GeneXus.Mobile.Info { }
 namespace GeneXus.Mobile.Infrastructure { }
 namespace GeneXus.Mobile.Web.Infrastructure { }
