@@ -2706,8 +2706,12 @@ $$ LANGUAGE plpgsql;
 -- register whose Usuario or Dia does not exist ("Não existe 'Usuário'", "Não existe 'Dia'").
 
 -- The branch the users belong to: UsuarioFilialId defaults to 1, and obterusuario reads the user
--- joined to its branch.
-INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (1, '1', 'MATRIZ');
+-- joined to its branch. Its back-office middleware is the stand-in stubs/ServicosExternos.
+INSERT INTO Filial (FilialId, FilialChave, FilialApelido, FilialMiddleIP, FilialMiddlePorta) VALUES (1, '1', 'MATRIZ', '127.0.0.1', 8082);
+
+-- The terminal's environment (administrativo.dpobterambiente reads row 1): its server, where the
+-- SOAP services answer on port 8081, is this machine.
+INSERT INTO Ambiente (AmbienteId, AmbienteServidorNome) VALUES (1, '127.0.0.1');
 
 -- The operator's participant, whose names caixa.aspx shows as the operator's name
 -- (CaixaUsuarioParticipanteNome and CaixaUsuarioParticipanteSobrenome).

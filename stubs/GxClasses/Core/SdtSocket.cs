@@ -1,6 +1,7 @@
 // Stand-in for the generator's runtime: the server side of the clients' web socket. A notification
 // is kept for the client that it is meant for (the session of the request that ran or submitted the
-// procedure; outside a request, the process); how a page takes its notifications is not here.
+// procedure; outside a request, the process). This host runs no page script to receive them: a
+// page reads the ones kept for its session with Kept(ClientId of its context).
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using GeneXus.Application;

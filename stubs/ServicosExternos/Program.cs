@@ -1,0 +1,96 @@
+// Stand-in for the outside services that the point of sale calls and these machines don't have:
+// the back-office middleware (REST, /datasnap/rest/<Class>/<Method>, Middleware.cs) and the SOAP
+// services on port 8081 (the non-fiscal printer /soap/IImpressoraNaoFiscal/, WsNFis.cs). It
+// answers only the calls that the program makes, in the shape that the program reads back; it is
+// not the back-office system, the tax authority or a fiscal device, and checks no credentials.
+// Usage: mono stubs/ServicosExternos/bin/ServicosExternos.exe [middleware port] [prints folder] [data file]
+// (other settings in App.config; relative paths are taken from stubs/ServicosExternos).
+using System;
+using System.Configuration;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Threading;
+
+namespace ServicosExternos
+{
+   public static class Program
+   {
+      /// <summary>The stand-in's folder (stubs/ServicosExternos; the exe lies in its bin/).</summary>
+      public static readonly string Pasta = Path.GetDirectoryName(Path.GetDirectoryName(Path.GetFullPath(typeof(Program).Assembly.Location)));
+
+      public static string Config( string key ) => ConfigurationManager.AppSettings[key] ?? "";
+
+      public static string Caminho( string path ) => Path.Combine(Pasta, path);
+
+      public static int Main( string[] args )
+      {
+         int portaMiddleware = args.Length > 0 ? int.Parse(args[0]) : int.Parse(Config("PortaMiddleware"));
+         string impressoes = Path.GetFullPath(Caminho(args.Length > 1 ? args[1] : Config("PastaImpressoes")));
+         var middleware = new Middleware(Caminho(args.Length > 2 ? args[2] : Config("Dados")));
+         var impressora = new WsNFis(impressoes);
+         Servir(portaMiddleware, middleware.Atender);
+         Servir(int.Parse(Config("PortaSoap")), impressora.Atender);
+         Console.WriteLine("ServicosExternos: middleware on http://127.0.0.1:" + portaMiddleware + "/datasnap/rest/, SOAP on http://127.0.0.1:" + Config("PortaSoap") + "/soap/, prints in " + impressoes);
+         Thread.Sleep(Timeout.Infinite);
+         return 0;
+      }
+
+      /// <summary>Answers each request of the port with the handler (status, content type and body).</summary>
+      static void Servir( int porta, Func<HttpListenerRequest, string, Resposta> atender )
+      {
+         var listener = new HttpListener();
+         listener.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+         listener.Start();
+         new Thread(() =>
+         {
+            while ( true )
+            {
+               HttpListenerContext c = listener.GetContext();
+               ThreadPool.QueueUserWorkItem(_ =>
+               {
+                  Resposta r;
+                  try
+                  {
+                     string corpo;
+                     using ( var reader = new StreamReader(c.Request.InputStream, Encoding.UTF8) )
+                        corpo = reader.ReadToEnd();
+                     r = atender(c.Request, corpo);
+                  }
+                  catch ( Exception e )
+                  {
+                     Console.Error.WriteLine(e);
+                     r = new Resposta(500, "text/plain; charset=utf-8", Encoding.UTF8.GetBytes(e.Message));
+                  }
+                  try
+                  {
+                     c.Response.StatusCode = r.Status;
+                     c.Response.ContentType = r.Tipo;
+                     c.Response.ContentLength64 = r.Corpo.Length;
+                     c.Response.OutputStream.Write(r.Corpo, 0, r.Corpo.Length);
+                     c.Response.Close();
+                  }
+                  catch ( Exception e )
+                  {
+                     Console.Error.WriteLine(e.Message);
+                  }
+               });
+            }
+         }) { IsBackground = true }.Start();
+      }
+   }
+
+   public class Resposta
+   {
+      public readonly int Status;
+      public readonly string Tipo;
+      public readonly byte[] Corpo;
+
+      public Resposta( int status, string tipo, byte[] corpo )
+      {
+         Status = status;
+         Tipo = tipo;
+         Corpo = corpo;
+      }
+   }
+}

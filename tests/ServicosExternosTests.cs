@@ -1,0 +1,193 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Web;
+using System.Web.SessionState;
+using GeneXus.Application;
+using GeneXus.Core.genexus.server;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using GeneXus.Programs.administrativo;
+using GeneXus.Programs.api.commerce;
+using GeneXus.Programs.frentecaixa;
+using Npgsql;
+using Xunit;
+
+// Issue 14: the outside services through the program's own clients, against the stand-in
+// stubs/ServicosExternos started by the test: the back-office middleware (administrativo.executarmiddleware
+// over frentecaixa.enviarrequisicaoretaguarda), the non-fiscal printer (SdtWsNFis at the location of
+// api.obterlocationwsnfis), and the notifications that enviarnotificacao keeps for its session.
+// Needs the database with db/schema.sql loaded.
+public class ServicosExternosTests : IDisposable
+{
+   readonly string pasta = Path.Combine(Path.GetTempPath(), "servicos-14-" + Guid.NewGuid().ToString("N"));
+   readonly long filial;
+   readonly object ip, porta, servidor;
+
+   static object Scalar( string sql, object valor = null )
+   {
+      using ( var c = new NpgsqlConnection(GxDataStore.ConnectionString) )
+      {
+         c.Open();
+         using ( var cmd = new NpgsqlCommand(sql, c) )
+         {
+            cmd.Parameters.AddWithValue("v", valor ?? DBNull.Value);
+            return cmd.ExecuteScalar();
+         }
+      }
+   }
+
+   public ServicosExternosTests( )
+   {
+      Directory.CreateDirectory(pasta);
+      // The current branch (the terminal's, else the first after the head office), whose middleware
+      // address the test points at the stand-in.
+      filial = new obterfilialatual(new GxContext()).executeUdp();
+      if ( filial == 0 )
+      {
+         Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (1401, 'F1401', 'FILIAL 1401')");
+         filial = 1401;
+      }
+      ip = Scalar($"SELECT FilialMiddleIP FROM Filial WHERE FilialId = {filial}");
+      porta = Scalar($"SELECT FilialMiddlePorta FROM Filial WHERE FilialId = {filial}");
+      servidor = Scalar("SELECT AmbienteServidorNome FROM Ambiente WHERE AmbienteId = 1");
+      Scalar("INSERT INTO Ambiente (AmbienteId, AmbienteServidorNome) VALUES (1, '127.0.0.1') ON CONFLICT (AmbienteId) DO UPDATE SET AmbienteServidorNome = '127.0.0.1'");
+   }
+
+   public void Dispose( )
+   {
+      Scalar($"UPDATE Filial SET FilialMiddleIP = :v WHERE FilialId = {filial}", ip);
+      Scalar($"UPDATE Filial SET FilialMiddlePorta = :v WHERE FilialId = {filial}", porta);
+      Scalar("DELETE FROM Filial WHERE FilialId = 1401");
+      Scalar("UPDATE Ambiente SET AmbienteServidorNome = :v WHERE AmbienteId = 1", servidor);
+      Directory.Delete(pasta, true);
+   }
+
+   /// <summary>The stand-in (stubs/ServicosExternos/bin/ServicosExternos.exe) on a free middleware
+   /// port that the branch points at, its SOAP services on 8081, printing into the test's folder.</summary>
+   sealed class Servicos : IDisposable
+   {
+      readonly Process process;
+      public readonly int Porta;
+
+      public Servicos( long filial, string impressoes, string dados )
+      {
+         // A free port under 32768: the branch keeps it in a smallint.
+         for ( Porta = 21401; ; Porta++ )
+         {
+            var l = new TcpListener(IPAddress.Loopback, Porta);
+            try { l.Start(); l.Stop(); break; }
+            catch ( SocketException ) when ( Porta < 21499 ) { }
+         }
+         string exe = null;
+         for ( var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); exe == null || !File.Exists(exe); d = d.Parent )
+            exe = Path.Combine(d.FullName, "stubs", "ServicosExternos", "bin", "ServicosExternos.exe");
+         process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" {Porta} \"{impressoes}\" \"{dados}\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+         Scalar($"UPDATE Filial SET FilialMiddleIP = '127.0.0.1', FilialMiddlePorta = {Porta} WHERE FilialId = {filial}");
+         for ( int i = 0; i < 60; i++ )
+         {
+            try
+            {
+               using ( new TcpClient("127.0.0.1", Porta) ) { }
+               using ( new TcpClient("127.0.0.1", 8081) ) return;
+            }
+            catch ( SocketException ) { Thread.Sleep(250); }
+         }
+         throw new TimeoutException("ServicosExternos did not start");
+      }
+
+      public void Dispose( )
+      {
+         try { process.Kill(); process.WaitForExit(5000); } catch ( InvalidOperationException ) { }
+         process.Dispose();
+      }
+   }
+
+   // The connection check opens a session of the middleware; a document query answers the documents
+   // of the stand-in's data file, read back into the program's record.
+   [Fact]
+   public void Middleware_ConexaoEConsultaDocumento( )
+   {
+      string dados = Path.Combine(pasta, "dados.json");
+      File.WriteAllText(dados, "{\"TCommerceAPI/ConsultaDocumento\":[{\"DocumentoFilialChave\":\"F14\",\"DocumentoTransacaoCOO\":1401,\"DocumentoParticipanteNome\":\"CLIENTE 1401\",\"DocumentoValor\":14.5}]}");
+      using ( new Servicos(filial, pasta, dados) )
+      {
+         var context = new GxContext();
+         new GeneXus.Programs.api.verificarconexaomiddleware(context).execute(out bool conectado);
+         Assert.True(conectado);
+
+         var retorno = new SdtSDTRetornoConsultaDocumento(context);
+         new commerceapi_consultadocumento(context).execute(new SdtSDTRequisicaoConsultaRetaguarda(context), ref retorno);
+         Assert.True(retorno.gxTpr_Ok, string.Join(";", retorno.gxTpr_Erros.Cast<string>()));
+         var documento = (SdtSDTRetornoConsultaDocumento_LivreItem)Assert.Single(retorno.gxTpr_Livre);
+         Assert.Equal("CLIENTE 1401", documento.gxTpr_Documentoparticipantenome);
+         Assert.Equal(14.5m, documento.gxTpr_Documentovalor);
+
+         // A query that the data file holds nothing for answers an empty list.
+         new executarmiddleware(context).execute("TCommerceAPI/ConsultaItensVendidos", "{}", true, out SdtSDTRetornoRetaguarda itens);
+         Assert.True(itens.gxTpr_Ok);
+         Assert.Contains("\"livre\":\"[]\"", itens.gxTpr_Dados.Replace(" ", "").Replace("\n", "").Replace("\r", ""));
+         context.CloseConnections();
+      }
+   }
+
+   // A text printed through the printer's client lands, as it was sent, in the stand-in's folder.
+   [Fact]
+   public void ImpressoraNaoFiscal_TextoImpressoVaiParaAPasta( )
+   {
+      using ( new Servicos(filial, pasta, Path.Combine(pasta, "dados.json")) )
+      {
+         var context = new GxContext();
+         new GeneXus.Programs.api.obterlocationwsnfis(context).execute(out _);
+         var impressora = new SdtWsNFis(context);
+         Assert.True(impressora.getativo());
+         Assert.Equal("OK", impressora.imprimetextonaofiscal("CUPOM 1401" + Environment.NewLine + "TOTAL 14,50"));
+         string[] impressos = Directory.GetFiles(pasta, "*ImprimeTextoNaoFiscal.txt");
+         Assert.Single(impressos);
+         Assert.Equal("CUPOM 1401" + Environment.NewLine + "TOTAL 14,50" + Environment.NewLine, File.ReadAllText(impressos[0]));
+         context.CloseConnections();
+      }
+   }
+
+   // A notification submitted from a session is kept for that session alone, as its page reads it.
+   [Fact]
+   public void Notificacao_EnviadaELidaNaSuaSessao( )
+   {
+      var context = new GxContext();
+      context.HttpContext = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(TextWriter.Null));
+      SessionStateUtility.AddHttpSessionStateToContext(context.HttpContext, new HttpSessionStateContainer("sessao-1401", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+      int outras = SdtSocket.Kept("").Count;
+      // "Mensagem" is sent once, without waiting for the client's acknowledgement.
+      new enviarnotificacao(context).executeSubmit("Mensagem", 1401, "Abrindo caixa...");
+      for ( int i = 0; i < 40 && SdtSocket.Kept("sessao-1401").Count == 0; i++ )
+         Thread.Sleep(250);
+      var lidas = SdtSocket.Kept("sessao-1401");
+      Assert.Single(lidas);
+      Assert.Equal("Mensagem", lidas[0].gxTpr_Id);
+      var info = new SdtSDTNotificacaoInfo(context);
+      Assert.True(info.FromJSonString(lidas[0].gxTpr_Message));
+      Assert.Equal(1401L, info.gxTpr_Transacaoid);
+      Assert.Equal("Abrindo caixa...", info.gxTpr_Mensagem);
+      Assert.Equal(outras, SdtSocket.Kept("").Count);
+   }
+
+   // With the stand-in stopped, the middleware's client reports the server as not found and the
+   // printer's client gives back its error instead of "OK".
+   [Fact]
+   public void ServicoParado_InacessivelParaOsClientes( )
+   {
+      new Servicos(filial, pasta, Path.Combine(pasta, "dados.json")).Dispose();
+      var context = new GxContext();
+      new executarmiddleware(context).execute("TCommerceAPI/ConsultaDocumento", "{}", true, out SdtSDTRetornoRetaguarda retorno);
+      Assert.False(retorno.gxTpr_Ok);
+      Assert.Equal("Servidor não encontrado.", string.Join("|", retorno.gxTpr_Erros.Cast<string>()));
+      new GeneXus.Programs.api.obterlocationwsnfis(context).execute(out _);
+      Assert.NotEqual("OK", new SdtWsNFis(context).imprimetextonaofiscal("CUPOM 1402"));
+      Assert.Empty(Directory.GetFiles(pasta, "*.txt"));
+      context.CloseConnections();
+   }
+}
