@@ -135,6 +135,29 @@ public class ServicosExternosTests : IDisposable
       }
    }
 
+   // The tax authority's authorization, read from the middleware's envelope (conteudo.str): the
+   // document comes back with the protocol of its key; one without a key is refused with the
+   // middleware's message.
+   [Fact]
+   public void Middleware_AutenticacaoSefazPelaChaveDoDocumento( )
+   {
+      const string chave = "35261214000000000140650010000014011000014015";
+      using ( new Servicos(filial, pasta, Path.Combine(pasta, "dados.json")) )
+      {
+         var context = new GxContext();
+         new executarmiddleware(context).execute("TNFeAPI/AutenticaSEFAZ", "{\"Cnpj\":\"14000000000140\",\"Xml\":\"<NFe><infNFe Id=\\\"NFe" + chave + "\\\"><ide/></infNFe></NFe>\"}", true, out SdtSDTRetornoRetaguarda autorizada);
+         Assert.True(autorizada.gxTpr_Ok, string.Join("|", autorizada.gxTpr_Erros.Cast<string>()));
+         Assert.StartsWith("<nfeProc versao=\"4.00\"><NFe><infNFe Id=\"NFe" + chave + "\">", autorizada.gxTpr_Dados);
+         Assert.Contains("<chNFe>" + chave + "</chNFe>", autorizada.gxTpr_Dados);
+         Assert.Matches("<nProt>351[0-9]{12}</nProt>", autorizada.gxTpr_Dados);
+
+         new executarmiddleware(context).execute("TNFeAPI/AutenticaSEFAZ", "{\"Cnpj\":\"14000000000140\",\"Xml\":\"<NFe/>\"}", true, out SdtSDTRetornoRetaguarda recusada);
+         Assert.False(recusada.gxTpr_Ok);
+         Assert.Equal("Rejeição: chave de acesso não encontrada no XML do documento.", string.Join("|", recusada.gxTpr_Erros.Cast<string>()));
+         context.CloseConnections();
+      }
+   }
+
    // A text printed through the printer's client lands, as it was sent, in the stand-in's folder.
    [Fact]
    public void ImpressoraNaoFiscal_TextoImpressoVaiParaAPasta( )
