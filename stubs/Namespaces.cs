@@ -307,3 +307,7 @@ namespace GeneXus.Data.Encryption { }
 namespace GeneXus.Data.Transactions { }
 namespace GeneXus.Building { }
 namespace GeneXus.Controls.Wheelchair { }
+namespace GeneXus.Definitions { }
+namespace GeneXus.Drawing.Bitmap { }
+namespace GxClassesWebControls { }
+namespace GeneXus.Programs.common { }
