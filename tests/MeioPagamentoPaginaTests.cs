@@ -145,6 +145,18 @@ public class MeioPagamentoPaginaTests : IDisposable
       Assert.DoesNotContain("INATIVO 59", page);
    }
 
+   // With an entry made on the sale, the page holds its components: the entries made (means and
+   // value) and the footer's totals (what is still to pay).
+   [Fact]
+   public void PaginaMeioPagamento_MostraOsLancamentosEOsTotais( )
+   {
+      Operador();
+      Scalar($"INSERT INTO Financeiro (FinanceiroTransacaoId, FinanceiroMeioId, FinanceiroPlanoId, FinanceiroDebitoCredito, FinanceiroSituacao, FinanceiroValorEntrada, FinanceiroValorPrimeira, FinanceiroQuantidadeParcelas, FinanceiroValorParcelas, FinanceiroLancamentoCompleto) VALUES ({Venda}, 5951, {Venda}, 'C', 'N', 40, 0, 0, 0, true)");
+      string page = HttpUtility.HtmlDecode(Pagina());
+      Assert.Matches("<td>DINHEIRO 59</td><td>40[.,]00</td>", page);
+      Assert.Matches("Falta pagar</span>\\s*<span id=\"W0068VALORPENDENTE\" class=\"Attribute\">60[.,]00<", page);
+   }
+
    // A group chosen (its tile) lists its means under the type's title; a means chosen with Enter
    // goes on to its plans; Escape goes back to the first level.
    [Fact]
