@@ -311,6 +311,10 @@ namespace GeneXus.Programs.api.superapp { }
 namespace GeneXus.Programs.pv1 { }
 namespace GeneXus.Programs.core { }
 namespace GeneXus.Programs.fiscal { }
+namespace GeneXus.Definitions { }
+namespace GeneXus.Drawing.Bitmap { }
+namespace GxClassesWebControls { }
+namespace GeneXus.Programs.common { }
 namespace GeneXus.Mobile.Info { }
 namespace GeneXus.Mobile.Infrastructure { }
 namespace GeneXus.Mobile.Web.Infrastructure { }

@@ -5,33 +5,36 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// Types of payment means (MeioTipo) and their descriptions, as carregarmeios saves the means
-   /// and the payment screens title them.
+   /// Types of payment means (MeioTipo) and their descriptions, as the forms' combos
+   /// list them.
    /// </summary>
    public class gxdomaintipomeio
    {
       static Hashtable domain = new Hashtable();
       static gxdomaintipomeio()
       {
-         domain["R"] = "Dinheiro";
-         domain["E"] = "Moeda Estrangeira";
+         domain["Q"] = "Qualquer";
          domain["H"] = "Cheque";
-         domain["1"] = "Cartão de Débito";
-         domain["2"] = "Cartão de Crédito";
-         domain["3"] = "Débito em Conta";
-         domain["4"] = "Financeira";
-         domain["5"] = "Vale de Funcionário";
-         domain["9"] = "Pendência";
-         domain["B"] = "Boleto Bancário";
-         domain["C"] = "Cartão de Crédito";
-         domain["D"] = "Cartão de Débito";
-         domain["F"] = "Conta Corrente";
-         domain["I"] = "Fidelidade";
-         domain["N"] = "Carnê";
          domain["O"] = "Outros";
-         domain["S"] = "Vale Presente";
-         domain["V"] = "Vale Compra";
-         domain["X"] = "Carteira Digital";
+         domain["B"] = "Boleto";
+         domain["N"] = "Carteira/carnê";
+         domain["T"] = "TEFs";
+         domain["D"] = "Débito via TEF";
+         domain["C"] = "Crédito via TEF";
+         domain["1"] = "Cartão de débito";
+         domain["2"] = "Cartão de crédito";
+         domain["3"] = "Debito em conta";
+         domain["R"] = "Moeda corrente";
+         domain["E"] = "Moeda estrangeira";
+         domain["F"] = "Conta corrente";
+         domain["V"] = "Vale-compra";
+         domain["I"] = "Fidelidade";
+         domain["P"] = "Vale-presente via TEF";
+         domain["S"] = "Vale-presente nativo";
+         domain["4"] = "Financeira";
+         domain["5"] = "Vale de funcionário";
+         domain["9"] = "Pendência";
+         domain["X"] = "Carteira digital";
       }
 
       public static string getDescription( IGxContext context, string key )
