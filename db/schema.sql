@@ -2265,6 +2265,13 @@ CREATE TABLE GatilhoCliente (
 CREATE TABLE ParticipanteContaCorrente (
    ParticipanteContaCorrenteId             bigint,
    ParticipanteContaCorrenteParticipanteId bigint,
+   ParticipanteContaCorrenteContaCorrenteId bigint,
+   ParticipanteContaCorrenteSaldo          numeric(14,2),
+   ParticipanteContaCorrenteLimite         numeric(14,2),
+   ParticipanteContaCorrenteAtivo          boolean,
+   ParticipanteContaCorrenteObservacao     text,
+   ParticipanteContaCorrenteAtualizando    boolean,
+   ParticipanteContaCorrenteAtualizacaoDataHora timestamp,
    PRIMARY KEY (ParticipanteContaCorrenteId)
 );
 

@@ -26,6 +26,7 @@ public class PlanoPagamentoTests : IDisposable
    public void Dispose( )
    {
       Scalar($"DELETE FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda}; DELETE FROM Financeiro WHERE FinanceiroId = {Venda}");
+      Scalar($"DELETE FROM ParcelaPlano WHERE PlanoId BETWEEN {Venda + 10} AND {Venda + 14}; DELETE FROM Plano WHERE PlanoId BETWEEN {Venda + 10} AND {Venda + 14}");
       Scalar($"DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
       context.CloseConnections();
    }
@@ -131,5 +132,36 @@ public class PlanoPagamentoTests : IDisposable
       }
       Assert.Equal($"frentecaixa.complementarcheque.aspx frentecaixa.complementarcheque.aspx{Venda},{Venda}", Destino(Venda));
       Assert.Equal($"frentecaixa.meiopagamento.aspx frentecaixa.meiopagamento.aspx{Venda}", Destino(0));
+   }
+
+   // The plans offered for a means (dpobterplanosmeio): active plans valid today for the sale's
+   // nature that take the means' type; a means paid at once (cash) takes only plans received at
+   // once.
+   [Fact]
+   public void PlanosDoMeio_PorTipoValidadeEPrazo( )
+   {
+      void PlanoMeio( long id, bool ativo, string usa, int dias1, string validadeMaxima )
+      {
+         Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoApelido, PlanoAtivo, PlanoNaturezaId, PlanoDias1RecebimentoIdeal, PlanoValidadeMaxima, {usa}) VALUES ({id}, 'P{id}', 'Plano {id}', {ativo}, {Venda}, {dias1}, {validadeMaxima}, true)");
+         Scalar($"INSERT INTO ParcelaPlano (PlanoId, ParcelaPlanoParcelas) VALUES ({id}, 2)");
+      }
+      PlanoMeio(Venda + 11, true, "PlanoUsaCheque", 30, "NULL");
+      PlanoMeio(Venda + 12, false, "PlanoUsaCheque", 30, "NULL");
+      PlanoMeio(Venda + 13, true, "PlanoUsaDinheiro", 0, "NULL");
+      PlanoMeio(Venda + 14, true, "PlanoUsaCheque", 30, "CURRENT_DATE - 1");
+      string Planos( string meioTipo )
+      {
+         var filtros = new SdtSDTFiltrosPlanosMeio(context);
+         filtros.gxTpr_Meio.gxTpr_Meiotipo = meioTipo;
+         filtros.gxTpr_Documento.gxTpr_Documentonatureza.gxTpr_Naturezaid = Venda;
+         new dpobterplanosmeio(context).execute(filtros, out GeneXus.Utils.GXBaseCollection<SdtSDTParcelaPlano> planos);
+         var ids = new System.Collections.Generic.List<long>();
+         foreach ( SdtSDTParcelaPlano p in planos )
+            if ( p.gxTpr_Parcelaplano.gxTpr_Planoid > Venda + 10 && p.gxTpr_Parcelaplano.gxTpr_Planoid < Venda + 15 )
+               ids.Add(p.gxTpr_Parcelaplano.gxTpr_Planoid);
+         return string.Join(",", ids);
+      }
+      Assert.Equal($"{Venda + 11}", Planos("H"));
+      Assert.Equal($"{Venda + 13}", Planos("R"));
    }
 }

@@ -320,7 +320,7 @@ namespace GeneXus.Programs.frentecaixa {
             else
             {
                GXt_char1 = AV12MensagemErro;
-               new GeneXus.Programs.formatardatahora(context ).execute(  AV14ParticipanteContaCorrenteAtualizacaoDataHora,  1,  true, out  GXt_char1) ;
+               new GeneXus.Programs.frentecaixa.formatardatahora(context ).execute(  AV14ParticipanteContaCorrenteAtualizacaoDataHora,  1,  true, out  GXt_char1) ;
                AV12MensagemErro = AV12MensagemErro + StringUtil.Format( " posição de %1.", GXt_char1, "", "", "", "", "", "", "", "");
             }
             AV22SDTRetornoValor.gxTpr_Erros.Add(AV12MensagemErro, 0);
@@ -336,7 +336,7 @@ namespace GeneXus.Programs.frentecaixa {
             AV18ParticipanteContaCorrenteSaldoDisponivel = (decimal)(AV18ParticipanteContaCorrenteSaldoDisponivel+AV15ParticipanteContaCorrenteLimite);
          }
          GXt_char1 = AV13MoedaSimbolo;
-         new GeneXus.Programs.obtersimbolomoedacorrente(context ).execute( out  GXt_char1) ;
+         new GeneXus.Programs.frentecaixa.obtersimbolomoedacorrente(context ).execute( out  GXt_char1) ;
          AV13MoedaSimbolo = GXt_char1;
          // Bonus mode only reports the points accumulated. The balance, debt and limit messages
          // below are never produced in this mode.
@@ -349,7 +349,7 @@ namespace GeneXus.Programs.frentecaixa {
                // current currency.
                AV9DescontoValor = (decimal)(AV22SDTRetornoValor.gxTpr_Valor*AV23SDTSaldoContaCorrente.gxTpr_Valorbonus);
                GXt_char1 = AV12MensagemErro;
-               new GeneXus.Programs.descrevernumero(context ).execute(  AV22SDTRetornoValor.gxTpr_Valor,  2L, out  GXt_char1) ;
+               new GeneXus.Programs.frentecaixa.descrevernumero(context ).execute(  AV22SDTRetornoValor.gxTpr_Valor,  2L, out  GXt_char1) ;
                AV12MensagemErro = StringUtil.Format( "Acumulado %1 ponto(s) (%2 %3) de descontos nas compras.", GXt_char1, AV13MoedaSimbolo, StringUtil.LTrimStr( AV9DescontoValor, 14, 2), "", "", "", "", "", "");
                // This message is informational, yet it still makes Ok false, because Ok only
                // checks that the message list is empty.
@@ -366,21 +366,21 @@ namespace GeneXus.Programs.frentecaixa {
                // their absolute value.
                if ( AV22SDTRetornoValor.gxTpr_Valor >= Convert.ToDecimal ( 0) )
                {
-                  AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Saldo de %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.descrevernumero(context).executeUdp(  AV22SDTRetornoValor.gxTpr_Valor,  2L), "", "", "", "", "", "", ""), 0);
+                  AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Saldo de %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.frentecaixa.descrevernumero(context).executeUdp(  AV22SDTRetornoValor.gxTpr_Valor,  2L), "", "", "", "", "", "", ""), 0);
                }
                else
                {
-                  AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Dívida de %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.descrevernumero(context).executeUdp(  new GeneXus.Programs.abs(context).executeUdp(  AV22SDTRetornoValor.gxTpr_Valor),  2L), "", "", "", "", "", "", ""), 0);
+                  AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Dívida de %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.frentecaixa.descrevernumero(context).executeUdp(  new GeneXus.Programs.abs(context).executeUdp(  AV22SDTRetornoValor.gxTpr_Valor),  2L), "", "", "", "", "", "", ""), 0);
                }
                if ( AV15ParticipanteContaCorrenteLimite > Convert.ToDecimal ( 0) )
                {
-                  AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Limite de %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.descrevernumero(context).executeUdp(  AV15ParticipanteContaCorrenteLimite,  2L), "", "", "", "", "", "", ""), 0);
+                  AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Limite de %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.frentecaixa.descrevernumero(context).executeUdp(  AV15ParticipanteContaCorrenteLimite,  2L), "", "", "", "", "", "", ""), 0);
                }
                // The available amount is shown only when it is positive and differs from the
                // balance already reported.
                if ( ( AV18ParticipanteContaCorrenteSaldoDisponivel > Convert.ToDecimal ( 0) ) && ( AV18ParticipanteContaCorrenteSaldoDisponivel != AV22SDTRetornoValor.gxTpr_Valor ) )
                {
-                  AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Disponível %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.descrevernumero(context).executeUdp(  AV18ParticipanteContaCorrenteSaldoDisponivel,  2L), "", "", "", "", "", "", ""), 0);
+                  AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Disponível %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.frentecaixa.descrevernumero(context).executeUdp(  AV18ParticipanteContaCorrenteSaldoDisponivel,  2L), "", "", "", "", "", "", ""), 0);
                }
                // Projects the position after the purchase. The sign decides the wording, and the
                // amount is shown as an absolute value. For example, balance 40 and intended 70
@@ -393,11 +393,11 @@ namespace GeneXus.Programs.frentecaixa {
                   AV28Valor = GXt_decimal2;
                   if ( AV22SDTRetornoValor.gxTpr_Valor >= AV26ValorIntencionado )
                   {
-                     AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Saldo ficaria em %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.descrevernumero(context).executeUdp(  AV28Valor,  2L), "", "", "", "", "", "", ""), 0);
+                     AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Saldo ficaria em %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.frentecaixa.descrevernumero(context).executeUdp(  AV28Valor,  2L), "", "", "", "", "", "", ""), 0);
                   }
                   else
                   {
-                     AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Dívida ficaria em %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.descrevernumero(context).executeUdp(  AV28Valor,  2L), "", "", "", "", "", "", ""), 0);
+                     AV22SDTRetornoValor.gxTpr_Erros.Add(StringUtil.Format( "Dívida ficaria em %1 %2.", AV13MoedaSimbolo, new GeneXus.Programs.frentecaixa.descrevernumero(context).executeUdp(  AV28Valor,  2L), "", "", "", "", "", "", ""), 0);
                   }
                }
                // An observation is appended only when exactly one account row has one. With

@@ -71,6 +71,11 @@ namespace GeneXus.Http
       {
       }
 
+      /// <summary>Writes the scripts of the component; this host runs no page script.</summary>
+      public virtual void componentjscripts( )
+      {
+      }
+
       /// <summary>Writes the style sheets of the component's theme; the base has none.</summary>
       public virtual void componentthemes( )
       {

@@ -28,8 +28,11 @@ namespace GeneXus.Http
       {
       }
 
+      /// <summary>A structured value kept in the page's state (its JSON), which the next post reads back by name.</summary>
       public void ajax_rsp_assign_hidden_sdt( string name, object value )
       {
+         if ( value != null )
+            GeneXus.Programs.GxWebStd.gx_hidden_field(context, name, (string)value.GetType().GetMethod("ToJSonString", new[] { typeof(bool) }).Invoke(value, new object[] { false }));
       }
 
       /// <summary>A grid reaches the browser drawn in the page (see GXWebGrid), not apart.</summary>

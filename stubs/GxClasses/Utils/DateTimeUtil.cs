@@ -30,6 +30,13 @@ namespace GeneXus.Utils
 
       /// <summary>t1 - t2 in seconds, with milliseconds.</summary>
       public static double TDiffMs( DateTime t1, DateTime t2 ) => (t1 - t2).TotalMilliseconds / 1000.0;
+      /// <summary>t1 - t2 in whole seconds.</summary>
+      public static double TDiff( DateTime t1, DateTime t2 ) => Math.Floor((t1 - t2).TotalSeconds);
+      /// <summary>Hour and minute of a date-time; 0 for the empty one.</summary>
+      public static int Hour( DateTime d ) => d == DateTime.MinValue ? 0 : d.Hour;
+      public static int Minute( DateTime d ) => d == DateTime.MinValue ? 0 : d.Minute;
+      /// <summary>The month's name in the language given ("por": Portuguese, otherwise English); empty for the empty date.</summary>
+      public static string CMonth( DateTime d, string language ) => d == DateTime.MinValue ? "" : System.Globalization.CultureInfo.GetCultureInfo(language == "por" ? "pt-BR" : "en-US").DateTimeFormat.GetMonthName(d.Month);
       public static DateTime TAddMs( DateTime t, double seconds ) => t.AddMilliseconds(Math.Round(seconds * 1000));
    }
 }

@@ -16,7 +16,7 @@ namespace GeneXus.Utils
       }
 
       /// <summary>Pauses the calling thread for the given seconds; returns 0.</summary>
-      public static int Sleep( int seconds )
+      public static short Sleep( int seconds )
       {
          System.Threading.Thread.Sleep(seconds * 1000);
          return 0;
