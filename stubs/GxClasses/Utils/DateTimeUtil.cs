@@ -28,12 +28,10 @@ namespace GeneXus.Utils
       public static int Month( DateTime d ) => d == DateTime.MinValue ? 0 : d.Month;
       public static int Day( DateTime d ) => d == DateTime.MinValue ? 0 : d.Day;
 
-      /// <summary>t1 - t2 in seconds, with milliseconds.</summary>
-      /// <summary>The seconds from t2 to t1.</summary>
+      /// <summary>The whole seconds from t2 to t1.</summary>
       public static long TDiff( DateTime t1, DateTime t2 ) => (long)(t1 - t2).TotalSeconds;
+      /// <summary>t1 - t2 in seconds, with milliseconds.</summary>
       public static double TDiffMs( DateTime t1, DateTime t2 ) => (t1 - t2).TotalMilliseconds / 1000.0;
-      /// <summary>t1 - t2 in whole seconds.</summary>
-      public static double TDiff( DateTime t1, DateTime t2 ) => Math.Floor((t1 - t2).TotalSeconds);
       /// <summary>Hour and minute of a date-time; 0 for the empty one.</summary>
       public static int Hour( DateTime d ) => d == DateTime.MinValue ? 0 : d.Hour;
       public static int Minute( DateTime d ) => d == DateTime.MinValue ? 0 : d.Minute;
