@@ -38,7 +38,7 @@ public class SangriaTests
       Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoUsaDinheiro, PlanoIntervaloParcelas) VALUES ({Plano}, 'AV662', true, 'A VISTA', true, 30) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Caixa (CaixaId, CaixaSituacao) VALUES ({Caixa}, 'A') ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO SangriaReforco (SangriaReforcoId, SangriaReforcoChave, SangriaReforcoNome, SangriaReforcoUso, SangriaReforcoPedeHistorico, SangriaReforcoAtivo) VALUES ({Retirada}, 'S66', 'RECOLHIMENTO', 0, false, true), ({Suprimento}, 'R66', 'TROCO', 1, false, true) ON CONFLICT DO NOTHING");
-      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor, TransacaoResumoCaixa) VALUES ({transacao}, 799, 'A', LOCALTIMESTAMP(0), {Caixa}, 1, 1, 0, 'T') ON CONFLICT (TransacaoId) DO UPDATE SET TransacaoSituacao = 'A'");
+      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor, TransacaoResumoCaixa) VALUES ({transacao}, 799, 'A', LOCALTIMESTAMP(0), {Caixa}, 1, 1, 0, 'T') ON CONFLICT (TransacaoId) DO UPDATE SET TransacaoTipo = 799, TransacaoSituacao = 'A', TransacaoCaixaId = {Caixa}, TransacaoResumoCaixa = 'T'");
       Scalar($"DELETE FROM FinanceiroMoeda WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {transacao})");
       Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {transacao}");
       Scalar($"DELETE FROM MovimentoCaixa WHERE TransacaoId = {transacao}");
