@@ -69,6 +69,7 @@ public class ItemVendaTests : IDisposable
    public void FuncaoDeCaixaAbreSuaPagina( )
    {
       var ctx = new GxContext();
+      new GeneXus.Programs.sessao.atualizarcontexto(ctx).execute(new GeneXus.Programs.sessao.SdtContexto(ctx));
       Assert.False(new executarfuncao(ctx).executeUdp(313));
       Assert.Equal("frentecaixa.selecionartabelapreco.aspx", ctx.wjLoc);
    }
