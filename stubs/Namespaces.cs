@@ -325,3 +325,4 @@ namespace GeneXus.WebSockets.NativeClient { }
 namespace GeneXus.WebSockets.NativeServer { }
 namespace GeneXus.Data.NTier.SqlDataStoreProviders { }
 namespace GeneXus.Programs.seguranca { }
+namespace GxEncrypt { }

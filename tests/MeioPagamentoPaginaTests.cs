@@ -39,7 +39,7 @@ public class MeioPagamentoPaginaTests : IDisposable
 
    /// <summary>A request of the page made in this process (a post when a body is given), with the
    /// session's key cookie and the query that the pages linking to it make.</summary>
-   sealed class Pedido : HttpWorkerRequest
+   internal sealed class Pedido : HttpWorkerRequest
    {
       readonly string query, body, cookie;
       public readonly MemoryStream Saida = new MemoryStream();
@@ -73,7 +73,7 @@ public class MeioPagamentoPaginaTests : IDisposable
 
    // The operator signed in the session context (the process's, outside a request), at the
    // shop's branch.
-   static void Operador( )
+   internal static void Operador( )
    {
       var context = new GxContext();
       Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES ({Filial}, 'F5951', 'LOJA 5951') ON CONFLICT DO NOTHING");
