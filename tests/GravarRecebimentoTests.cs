@@ -101,12 +101,13 @@ public class GravarRecebimentoTests : IDisposable
       Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM Recebimento WHERE RecebimentoChave = 'K6105'"));
    }
 
-   // The page answering a request of the operator for the receipt (a post of the fields given,
-   // with the event), and the HTML it draws.
-   static string Pagina( Dictionary<string, string> campos = null, string evento = null )
+   // The page answering a request of the operator made in this process, with the link that the
+   // pages opening it make (its parameters encrypted with the session's key), a post of the fields
+   // given with the event; and the HTML it draws.
+   internal static string Pedir( string pagina, string parametros, Func<GxContext, GeneXus.Http.GXDataArea> criar, Dictionary<string, string> campos = null, string evento = null )
    {
       string chave = Crypto.GetEncryptionKey();
-      string url = "frentecaixa.meiopagamentorecebimentos.aspx" + Transacao;
+      string url = pagina + parametros;
       string query = Uri.EscapeDataString(Cipher64.Encrypt64(url + Crypto.CheckSum(url, 6), chave));
       string corpo = null;
       if ( campos != null )
@@ -120,12 +121,15 @@ public class GravarRecebimentoTests : IDisposable
       var pedido = new MeioPagamentoPaginaTests.Pedido(query, corpo, "GX_SESSION_ID=" + Cipher64.Encrypt64(chave, Crypto.GetServerKey()));
       var context = new GxContext();
       context.HttpContext = new HttpContext(pedido);
-      new meiopagamentorecebimentos(context).webExecute();
+      criar(context).webExecute();
       context.HttpContext.Response.Flush();
       context.HttpContext = null;
       context.CloseConnections();
       return System.Text.Encoding.UTF8.GetString(pedido.Saida.ToArray());
    }
+
+   static string Pagina( Dictionary<string, string> campos = null, string evento = null ) =>
+      Pedir("frentecaixa.meiopagamentorecebimentos.aspx", Transacao.ToString(), c => new meiopagamentorecebimentos(c), campos, evento);
 
    // The means of the first level for the receipt (not a group's means); a means chosen with
    // Enter goes on to its plans; Escape at the first level cancels the receipt's transaction

@@ -17,13 +17,13 @@ namespace GeneXus.Programs.frentecaixa
     {
       /* Start Routine */
       returnInSub = false;
-      new GeneXus.Programs.frentecaixa.dpobtertransacao(context ).execute( ref  AV33TransacaoId, out  AV32Transacao) ;
+      new GeneXus.Programs.frentecaixa.dpobtertransacao(context ).execute(  AV33TransacaoId, out  AV32Transacao) ;
       AV16ParticipanteId = AV32Transacao.gxTpr_Transacaoparticipanteid;
       AssignAttri("", false, "AV16ParticipanteId", StringUtil.LTrimStr( (decimal)(AV16ParticipanteId), 18, 0));
       // The plan always starts at 1 here, and the methods query reads that plan in MEIOS.
       AV17PlanoId = 1;
       AssignAttri("", false, "AV17PlanoId", StringUtil.LTrimStr( (decimal)(AV17PlanoId), 18, 0));
-      new GeneXus.Programs.frentecaixa.dpobterlancamentos(context ).execute( ref  AV33TransacaoId, out  AV9Financeiros) ;
+      new GeneXus.Programs.frentecaixa.dpobterlancamentos(context ).execute(  AV33TransacaoId, out  AV9Financeiros) ;
       // With no entries yet there is nothing to cancel or list, so both the cancel button and the
       // selected-methods panel are hidden. Otherwise the panel is loaded for this transaction.
       if ( AV9Financeiros.Count == 0 )
@@ -55,7 +55,7 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
       GXt_SdtSDTValores1 = AV34Valores;
-      new GeneXus.Programs.frentecaixa.obtervalorestotalizador(context ).execute( ref  AV33TransacaoId, out  GXt_SdtSDTValores1) ;
+      new GeneXus.Programs.frentecaixa.obtervalorestotalizador(context ).execute(  AV33TransacaoId, out  GXt_SdtSDTValores1) ;
       AV34Valores = GXt_SdtSDTValores1;
       // A zero pending amount means the entries already made cover the whole transaction, so the
       // deposit is recorded for the full total and the screen moves straight to deposit waiting
@@ -69,7 +69,7 @@ namespace GeneXus.Programs.frentecaixa
          AV36SDTContaCorrenteTrn.gxTpr_Transacaovalor = AV34Valores.gxTpr_Valortotal;
          // The deposit is written before navigating away, so the waiting screen starts with the
          // record already saved.
-         new GeneXus.Programs.frentecaixa.gravardepositocontacorrente(context).executeSubmit( ref  AV36SDTContaCorrenteTrn);
+         new GeneXus.Programs.frentecaixa.gravardepositocontacorrente(context).executeSubmit(  AV36SDTContaCorrenteTrn);
          // Every redirect needs a key to encrypt its query string. If the session cookie is
          // missing, one is created first, so the decrypt on the next line always has a value to
          // read.
@@ -360,10 +360,10 @@ namespace GeneXus.Programs.frentecaixa
          AssignProp("", false, lblTitulo_Internalname, "Caption", lblTitulo_Caption, true);
       }
       GXt_SdtSDTParticipante2 = new SdtSDTParticipante();
-      new GeneXus.Programs.frentecaixa.dpobterparticipante(context ).execute( ref  AV16ParticipanteId, out  GXt_SdtSDTParticipante2) ;
+      new GeneXus.Programs.frentecaixa.dpobterparticipante(context ).execute(  AV16ParticipanteId, out  GXt_SdtSDTParticipante2) ;
       AV19SDTFiltrosMeios.gxTpr_Participante = GXt_SdtSDTParticipante2;
       GXt_SdtSDTPlano3 = new SdtSDTPlano();
-      new GeneXus.Programs.frentecaixa.dpobterplano(context ).execute( ref  AV17PlanoId, out  GXt_SdtSDTPlano3) ;
+      new GeneXus.Programs.frentecaixa.dpobterplano(context ).execute(  AV17PlanoId, out  GXt_SdtSDTPlano3) ;
       AV19SDTFiltrosMeios.gxTpr_Plano = GXt_SdtSDTPlano3;
       GXt_int4 = 0;
       new GeneXus.Programs.frentecaixa.obterconsumidorfinal(context ).execute( out  GXt_int4) ;
@@ -374,7 +374,7 @@ namespace GeneXus.Programs.frentecaixa
       // 402 is the transaction type this screen passes when asking for payment methods.
       AV19SDTFiltrosMeios.gxTpr_Tipotrn = 402;
       GXt_objcol_SdtSDTMeio5 = AV22SDTMeios;
-      new GeneXus.Programs.frentecaixa.dpobtermeiospagamento(context ).execute( ref  AV19SDTFiltrosMeios, out  GXt_objcol_SdtSDTMeio5) ;
+      new GeneXus.Programs.frentecaixa.dpobtermeiospagamento(context ).execute(  AV19SDTFiltrosMeios, out  GXt_objcol_SdtSDTMeio5) ;
       AV22SDTMeios = GXt_objcol_SdtSDTMeio5;
       // This flag makes the calling event send the new list to the client and redraw the grid.
       // Events that skip MEIOS leave the grid as it is.
@@ -455,7 +455,7 @@ namespace GeneXus.Programs.frentecaixa
       // as cancelled.
       AV20SDTFinalizaTrn.gxTpr_Transacaomotivofechamento = 3;
       AV20SDTFinalizaTrn.gxTpr_Transacaosituacao = "C";
-      new GeneXus.Programs.frentecaixa.finalizartransacao(context ).execute( ref  AV20SDTFinalizaTrn, out  AV26SDTRetornoTrn) ;
+      new GeneXus.Programs.frentecaixa.finalizartransacao(context ).execute(  AV20SDTFinalizaTrn, out  AV26SDTRetornoTrn) ;
    }
 
   }
