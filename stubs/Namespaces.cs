@@ -326,3 +326,6 @@ namespace GeneXus.WebSockets.NativeServer { }
 namespace GeneXus.Data.NTier.SqlDataStoreProviders { }
 namespace GeneXus.Programs.seguranca { }
 namespace GxEncrypt { }
+namespace GeneXus.Http.Servlet { }
+namespace GeneXus.SoapFramework { }
+namespace GeneXus.XtendedClasses { }

@@ -69,6 +69,7 @@ namespace GeneXus.Programs
          AddObjectProperty("ParticipanteRazaoSocial", gxTpr_Participanterazaosocial, false);
          AddObjectProperty("ParticipanteSexo", gxTpr_Participantesexo, false);
          AddObjectProperty("ParticipanteSimplesNacional", gxTpr_Participantesimplesnacional, false);
+         AddObjectProperty("ParticipanteTemSPC", gxTpr_Participantetemspc, false);
          AddObjectProperty("ParticipanteSuframa", gxTpr_Participantesuframa, false);
          AddObjectProperty("ParticipanteNome", gxTpr_Participantenome, false);
          AddObjectProperty("ParticipanteChave", gxTpr_Participantechave, false);
@@ -390,6 +391,18 @@ namespace GeneXus.Programs
             SetDirty("Participantesimplesnacional");
          }
       }
+      [SoapElement(ElementName = "ParticipanteTemSPC")]
+      [XmlElement(ElementName = "ParticipanteTemSPC")]
+      public bool gxTpr_Participantetemspc
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantetemspc ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantetemspc = value;
+            SetDirty("Participantetemspc");
+         }
+      }
       [SoapElement(ElementName = "ParticipanteSuframa")]
       [XmlElement(ElementName = "ParticipanteSuframa")]
       public int gxTpr_Participantesuframa
@@ -608,6 +621,7 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTParticipante_Participanterazaosocial ;
       protected short gxTv_SdtSDTParticipante_Participantesexo ;
       protected bool gxTv_SdtSDTParticipante_Participantesimplesnacional ;
+      protected bool gxTv_SdtSDTParticipante_Participantetemspc ;
       protected int gxTv_SdtSDTParticipante_Participantesuframa ;
       protected string gxTv_SdtSDTParticipante_Participantenome ;
       protected string gxTv_SdtSDTParticipante_Participantechave ;

@@ -70,6 +70,9 @@ namespace GeneXus.Programs.frentecaixa
          AddObjectProperty("ParcelasAReceberObservacaoAoReceber", gxTpr_Parcelasareceberobservacaoaoreceber, false);
          AddObjectProperty("ParcelasAReceberAssinatura", gxTpr_Parcelasareceberassinatura, false);
          AddObjectProperty("ParcelasAReceberDocumentoChave", gxTpr_Parcelasareceberdocumentochave, false);
+         AddObjectProperty("ParcelasAReceberAtualizado", gxTpr_Parcelasareceberatualizado, false);
+         AddObjectProperty("ParcelasAReceberAbatimento", gxTpr_Parcelasareceberabatimento, false);
+         AddObjectProperty("ParcelasAReceberAcrescimos", gxTpr_Parcelasareceberacrescimos, false);
          AddObjectProperty("Selected", gxTpr_Selected, false);
          return  ;
       }
@@ -438,6 +441,45 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "ParcelasAReceberAtualizado")]
+      [XmlElement(ElementName = "ParcelasAReceberAtualizado")]
+      public decimal gxTpr_Parcelasareceberatualizado
+      {
+         get {
+            return gxTv_SdtSDTParcelasAReceber_Parcelasareceberatualizado ;
+         }
+         set {
+            gxTv_SdtSDTParcelasAReceber_Parcelasareceberatualizado = value;
+            SetDirty("Parcelasareceberatualizado");
+         }
+      }
+
+      [SoapElement(ElementName = "ParcelasAReceberAbatimento")]
+      [XmlElement(ElementName = "ParcelasAReceberAbatimento")]
+      public decimal gxTpr_Parcelasareceberabatimento
+      {
+         get {
+            return gxTv_SdtSDTParcelasAReceber_Parcelasareceberabatimento ;
+         }
+         set {
+            gxTv_SdtSDTParcelasAReceber_Parcelasareceberabatimento = value;
+            SetDirty("Parcelasareceberabatimento");
+         }
+      }
+
+      [SoapElement(ElementName = "ParcelasAReceberAcrescimos")]
+      [XmlElement(ElementName = "ParcelasAReceberAcrescimos")]
+      public decimal gxTpr_Parcelasareceberacrescimos
+      {
+         get {
+            return gxTv_SdtSDTParcelasAReceber_Parcelasareceberacrescimos ;
+         }
+         set {
+            gxTv_SdtSDTParcelasAReceber_Parcelasareceberacrescimos = value;
+            SetDirty("Parcelasareceberacrescimos");
+         }
+      }
+
       [SoapElement(ElementName = "Selected")]
       [XmlElement(ElementName = "Selected")]
       public bool gxTpr_Selected
@@ -502,6 +544,9 @@ namespace GeneXus.Programs.frentecaixa
       protected string gxTv_SdtSDTParcelasAReceber_Parcelasareceberassinatura ;
       protected string gxTv_SdtSDTParcelasAReceber_Parcelasareceberdocumentochave ;
       protected bool gxTv_SdtSDTParcelasAReceber_Selected ;
+      protected decimal gxTv_SdtSDTParcelasAReceber_Parcelasareceberatualizado ;
+      protected decimal gxTv_SdtSDTParcelasAReceber_Parcelasareceberabatimento ;
+      protected decimal gxTv_SdtSDTParcelasAReceber_Parcelasareceberacrescimos ;
       private static Hashtable mapper;
    }
 }

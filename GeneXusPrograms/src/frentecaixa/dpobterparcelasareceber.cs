@@ -8,7 +8,8 @@ namespace GeneXus.Programs.frentecaixa {
    /// <summary>
    /// The installments receivable of a customer in a situation (as gravarrecebimentospendentes
    /// wrote them from the back office's bills), for the page of bills selecionarrecebimentos;
-   /// written from that caller, as the first commit lacks it.
+   /// written from that caller, as the first commit lacks it. The updated amount, rebate and
+   /// surcharge are worked out as the installment's transaction does.
    /// </summary>
    public class dpobterparcelasareceber : GXProcedure
    {
@@ -84,6 +85,9 @@ namespace GeneXus.Programs.frentecaixa {
             Gxm2sdtparcelasareceber.gxTpr_Parcelasareceberassinatura = P00PR2_AParcelasAReceberAssinatura[0];
             Gxm2sdtparcelasareceber.gxTpr_Parcelasareceberdocumentochave = P00PR2_AParcelasAReceberDocumentoChave[0];
             Gxm2sdtparcelasareceber.gxTpr_Selected = P00PR2_AParcelasAReceberSelected[0];
+            Gxm2sdtparcelasareceber.gxTpr_Parcelasareceberatualizado = (decimal)(P00PR2_AParcelasAReceberValorOriginal[0]+P00PR2_AParcelasAReceberMultaOriginal[0]+P00PR2_AParcelasAReceberJurosOriginal[0]-P00PR2_AParcelasAReceberDescontoOriginal[0]);
+            Gxm2sdtparcelasareceber.gxTpr_Parcelasareceberabatimento = (decimal)((P00PR2_AParcelasAReceberDiferenca[0]>Convert.ToDecimal(0)) ? P00PR2_AParcelasAReceberDiferenca[0] : 0);
+            Gxm2sdtparcelasareceber.gxTpr_Parcelasareceberacrescimos = (decimal)((P00PR2_AParcelasAReceberDiferenca[0]<Convert.ToDecimal(0)) ? P00PR2_AParcelasAReceberDiferenca[0]*-1 : 0);
             pr_default.readNext(0);
          }
          pr_default.close(0);

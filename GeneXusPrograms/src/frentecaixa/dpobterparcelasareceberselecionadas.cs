@@ -84,6 +84,9 @@ namespace GeneXus.Programs.frentecaixa {
             Gxm2sdtparcelasareceber.gxTpr_Parcelasareceberassinatura = P00SL2_AParcelasAReceberAssinatura[0];
             Gxm2sdtparcelasareceber.gxTpr_Parcelasareceberdocumentochave = P00SL2_AParcelasAReceberDocumentoChave[0];
             Gxm2sdtparcelasareceber.gxTpr_Selected = P00SL2_AParcelasAReceberSelected[0];
+            Gxm2sdtparcelasareceber.gxTpr_Parcelasareceberatualizado = (decimal)(P00SL2_AParcelasAReceberValorOriginal[0]+P00SL2_AParcelasAReceberMultaOriginal[0]+P00SL2_AParcelasAReceberJurosOriginal[0]-P00SL2_AParcelasAReceberDescontoOriginal[0]);
+            Gxm2sdtparcelasareceber.gxTpr_Parcelasareceberabatimento = (decimal)((P00SL2_AParcelasAReceberDiferenca[0]>Convert.ToDecimal(0)) ? P00SL2_AParcelasAReceberDiferenca[0] : 0);
+            Gxm2sdtparcelasareceber.gxTpr_Parcelasareceberacrescimos = (decimal)((P00SL2_AParcelasAReceberDiferenca[0]<Convert.ToDecimal(0)) ? P00SL2_AParcelasAReceberDiferenca[0]*-1 : 0);
             pr_default.readNext(0);
          }
          pr_default.close(0);

@@ -74,6 +74,7 @@ namespace GeneXus.Programs.frentecaixa {
             Gxm2rootcol.gxTpr_Participantedocumento = P000L2_A46ParticipanteDocumento[0];
             Gxm2rootcol.gxTpr_Participantenomefantasia = P000L2_A47ParticipanteNomeFantasia[0];
             Gxm2rootcol.gxTpr_Participanterazaosocial = P000L2_A49ParticipanteRazaoSocial[0];
+            Gxm2rootcol.gxTpr_Participantetemspc = P000L2_A35ParticipanteTemSPC[0];
             /* Exiting from a For First loop. */
             if (true) break;
          }
@@ -104,7 +105,7 @@ namespace GeneXus.Programs.frentecaixa {
                new long[1], new bool[1], P000L2_A2ParticipanteId, P000L2_A3ParticipanteChave, new string[1], new bool[1], P000L2_A5ParticipanteEstrangeiro, P000L2_A6ParticipanteDocumento2Tipo, P000L2_A7ParticipanteDocumento2Nome, P000L2_A8ParticipanteDocumento2Emissao,
                P000L2_A9ParticipanteDocumento2Orgao, P000L2_A10ParticipanteDocumento2UF, new long[1], new bool[1], new bool[1], new long[1], new string[1], new string[1], P000L2_A16ParticipanteSuframa, new string[1],
                P000L2_A18ParticipantePaisId, new bool[1], new long[1], new string[1], P000L2_A21ParticipanteEmail, new bool[1], new bool[1], new string[1], P000L2_A25ParticipanteOptanteMEI, P000L2_A26ParticipanteSimplesNacional,
-               P000L2_A27ParticipanteCelular, P000L2_A28ParticipanteCelularDDD, P000L2_A29ParticipanteLimiteCredito, P000L2_A30ParticipanteObservacao, P000L2_A31ParticipanteDataNascimento, P000L2_A32ParticipanteEstadoCivil, P000L2_A33ParticipanteSexo, P000L2_A34ParticipanteFidelizacaoId, new bool[1], new bool[1],
+               P000L2_A27ParticipanteCelular, P000L2_A28ParticipanteCelularDDD, P000L2_A29ParticipanteLimiteCredito, P000L2_A30ParticipanteObservacao, P000L2_A31ParticipanteDataNascimento, P000L2_A32ParticipanteEstadoCivil, P000L2_A33ParticipanteSexo, P000L2_A34ParticipanteFidelizacaoId, new bool[1], P000L2_A35ParticipanteTemSPC,
                new bool[1], new string[1], new bool[1], new string[1], new bool[1], new string[1], new bool[1], new string[1], P000L2_A44ParticipanteDocumento2, new string[1],
                P000L2_A46ParticipanteDocumento, P000L2_A47ParticipanteNomeFantasia, new short[1], P000L2_A49ParticipanteRazaoSocial
                }
@@ -137,6 +138,7 @@ namespace GeneXus.Programs.frentecaixa {
       private short[] P000L2_A32ParticipanteEstadoCivil = new short[1] ;
       private short[] P000L2_A33ParticipanteSexo = new short[1] ;
       private long[] P000L2_A34ParticipanteFidelizacaoId = new long[1] ;
+      private bool[] P000L2_A35ParticipanteTemSPC = new bool[1] ;
       private string[] P000L2_A44ParticipanteDocumento2 = new string[1] ;
       private string[] P000L2_A46ParticipanteDocumento = new string[1] ;
       private string[] P000L2_A47ParticipanteNomeFantasia = new string[1] ;

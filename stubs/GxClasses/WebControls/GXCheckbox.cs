@@ -5,5 +5,6 @@ namespace GeneXus.WebControls
    {
       public string Caption { get; set; } = "";
       public string CheckedValue { get; set; } = "";
+      public GXControlTitle Title { get; } = new GXControlTitle();
    }
 }

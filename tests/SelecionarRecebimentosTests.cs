@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Programs.frentecaixa;
+using Xunit;
+
+// Part 078: the page of a customer's bills frentecaixa.selecionarrecebimentos (in the point-of-sale
+// master page), back from the receipt's payment page: the customer's open bills kept locally
+// (ParcelasAReceber, through dpobterparcelasareceber), the total of those chosen in the footer
+// (obtervalorrecebimentosselecionados), and the receipt's transaction opened for that total on
+// confirming. Needs the database with db/schema.sql loaded.
+public class SelecionarRecebimentosTests : IDisposable
+{
+   const long Participante = 7811;
+
+   static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
+
+   // Two open bills of the customer, the first chosen: 100 + 2 fine + 1 interest - 3 discount
+   // (updated 100), and 50.
+   public SelecionarRecebimentosTests( )
+   {
+      Dispose();
+      Scalar($"INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteDocumento, ParticipanteTipoPessoa, ParticipanteEstrangeiro, ParticipantePlanoId, ParticipanteContaCorrentePreferencialId) VALUES ({Participante}, 'C7811', 'CLIENTE 7811', '52998224725', 0, false, 1, 1) ON CONFLICT DO NOTHING");
+      Scalar("INSERT INTO ParcelasAReceber (ParcelasAReceberDocumento, ParcelasAReceberTipo, ParcelasAReceberChave, ParcelasAReceberParcela, ParcelasAReceberSituacao, ParcelasAReceberSituacaoRetaguarda, ParcelasAReceberVencimento, ParcelasAReceberValorOriginal, ParcelasAReceberMultaOriginal, ParcelasAReceberJurosOriginal, ParcelasAReceberDescontoOriginal, ParcelasAReceberSaldoDevedor, ParcelasAReceberSelected, ParcelasAReceberMoedaId, ParcelasAReceberFilialId, ParcelasAreceberPlanoId, ParcelasAReceberParticipanteId) VALUES "
+         + $"('DOC7811', 1, 'K7811', '1/2', 'A', 'A', DATE '2026-03-10', 100, 2, 1, 3, 100, true, 1, 1, 1, {Participante}), ('DOC7812', 1, 'K7812', '2/2', 'A', 'A', DATE '2026-04-10', 50, 0, 0, 0, 50, false, 1, 1, 1, {Participante}),"
+         + $"('DOC7813', 1, 'K7813', '1/1', 'C', 'P', DATE '2026-04-10', 70, 0, 0, 0, 70, false, 1, 1, 1, {Participante})");
+   }
+
+   public void Dispose( )
+   {
+      new GxContext().GetSession().Remove("wwpcontext");
+      Scalar($"DELETE FROM ParcelasAReceber WHERE ParcelasAReceberParticipanteId = {Participante}; DELETE FROM Transacao WHERE TransacaoParticipanteId = {Participante}");
+   }
+
+   static string Pagina( Dictionary<string, string> campos = null, string evento = null ) =>
+      GravarRecebimentoTests.Pedir("frentecaixa.selecionarrecebimentos.aspx", Participante + ",FrenteCaixa.MeioPagamentoRecebimentos", c => new selecionarrecebimentos(c), campos, evento);
+
+   // The customer's open bills with their updated amounts, the chosen one's total in the footer;
+   // all marked, confirming opens the receipt (type 400) for their total and goes on to its
+   // payment means.
+   [Fact]
+   public void PaginaRecebimentos_ListaMarcaEConfirma( )
+   {
+      MeioPagamentoPaginaTests.Operador();
+      string page = Pagina();
+      string texto = HttpUtility.HtmlDecode(page);
+      Assert.Contains("52998224725", texto);
+      Assert.Contains("DOC7811 1/2", texto);
+      Assert.Contains("DOC7812 2/2", texto);
+      Assert.DoesNotContain("DOC7813", texto);
+      Assert.Matches("id=\"W0049VALORTOTAL\"[^>]*>100[.,]00<", texto);
+
+      page = Pagina(Browser.Fields(page), "E'DOMARCAR'.");
+      Assert.Matches("id=\"W0049VALORTOTAL\"[^>]*>150[.,]00<", HttpUtility.HtmlDecode(page));
+      Assert.Contains("frentecaixa.meiopagamentorecebimentos.aspx?", Pagina(Browser.Fields(page), "E'DOCONFIRMAR'."));
+      Assert.Equal(150.00m, Scalar($"SELECT TransacaoValor FROM Transacao WHERE TransacaoParticipanteId = {Participante} AND TransacaoTipo = 400"));
+   }
+
+   // With no bill chosen, confirming only says so and opens no receipt.
+   [Fact]
+   public void PaginaRecebimentos_NenhumSelecionado( )
+   {
+      MeioPagamentoPaginaTests.Operador();
+      string page = Pagina(Browser.Fields(Pagina()), "E'DODESMARCAR'.");
+      page = HttpUtility.HtmlDecode(Pagina(Browser.Fields(page), "E'DOCONFIRMAR'."));
+      Assert.Contains("Nenhum registro selecionado.", page);
+      Assert.Equal(0L, Scalar($"SELECT COUNT(*) FROM Transacao WHERE TransacaoParticipanteId = {Participante}"));
+   }
+}
