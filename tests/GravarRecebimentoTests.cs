@@ -35,6 +35,7 @@ public class GravarRecebimentoTests : IDisposable
    public void Dispose( )
    {
       new GxContext().GetSession().Remove("wwpcontext");
+      new GxContext().GetSession().Remove("FrenteCaixa.AguardarRecebimento.Etapa");
       Scalar($"DELETE FROM Recebimento WHERE TransacaoId = {Transacao}; DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}");
       Scalar($"DELETE FROM Meio WHERE MeioId BETWEEN 6101 AND 6103; DELETE FROM ParcelasAReceber WHERE ParcelasAReceberParticipanteId = {Participante}");
    }
@@ -153,19 +154,24 @@ public class GravarRecebimentoTests : IDisposable
    }
 
    // Once the entries pay the receipt's value, the page runs gravarrecebimento with the
-   // customer's chosen bills and goes to the waiting page: the chosen bill is received and the
+   // customer's chosen bills and goes to the waiting page, which reloads until the receipt's end is
+   // notified and then goes back to the sale screen: the chosen bill is received and the
    // transaction closed.
    [Fact]
-   public void PaginaMeiosRecebimento_PagoGravaOsRecebimentos( )
+   public void PaginaMeiosRecebimento_PagoGravaOsRecebimentosEAguarda( )
    {
       MeioPagamentoPaginaTests.Operador();
-      new CacheAPI().Set("mensagem-recebida:RecebimentoFinalizado", "true", 0);
       Scalar($"INSERT INTO Financeiro (FinanceiroTransacaoId, FinanceiroMeioId, FinanceiroPlanoId, FinanceiroDebitoCredito, FinanceiroSituacao, FinanceiroValorEntrada, FinanceiroValorPrimeira, FinanceiroQuantidadeParcelas, FinanceiroValorParcelas, FinanceiroLancamentoCompleto) VALUES ({Transacao}, 6101, 1, 'C', 'N', 50, 0, 0, 0, true)");
       Scalar("INSERT INTO ParcelasAReceber (ParcelasAReceberDocumento, ParcelasAReceberTipo, ParcelasAReceberChave, ParcelasAReceberParcela, ParcelasAReceberSituacao, ParcelasAReceberSituacaoRetaguarda, ParcelasAReceberBaixasExternas, ParcelasAReceberVencimento, ParcelasAReceberValorOriginal, ParcelasAReceberValorRecebido, ParcelasAReceberSelected, ParcelasAReceberMoedaId, ParcelasAReceberFilialId, ParcelasAreceberPlanoId, ParcelasAReceberParticipanteId) VALUES "
          + $"('D61', 1, 'K6111', '1/2', 'A', 'A', 0, DATE '2026-03-10', 50, 50, true, {Moeda}, 1, 1, {Participante}), ('D61', 1, 'K6112', '2/2', 'A', 'A', 0, DATE '2026-04-10', 50, 50, false, {Moeda}, 1, 1, {Participante})");
       Assert.Contains("frentecaixa.aguardarrecebimento.aspx?", Pagina());
-      for ( int i = 0; i < 100 && "A".Equals(Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}")); i++ )
-         Thread.Sleep(200);
+      string espera = "";
+      for ( int i = 0; i < 80 && !espera.Contains("frentecaixa.checkout.aspx"); i++ )
+      {
+         espera = Pedir("frentecaixa.aguardarrecebimento.aspx", "1", c => new aguardarrecebimento(c));
+         Thread.Sleep(250);
+      }
+      Assert.Contains("frentecaixa.checkout.aspx", espera);
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}"));
       Assert.Equal("K6111", Scalar($"SELECT string_agg(RecebimentoChave, '|') FROM Recebimento WHERE TransacaoId = {Transacao}"));
    }
