@@ -64,7 +64,7 @@ public class SangriaTests
    [Fact]
    public void GravarSangria_SavesTheDebitEntryAndItsMovementAndClosesTheTransaction( )
    {
-      const long transacao = 6601;
+      const long transacao = 6621;
       Seed(transacao);
       IList<string> avisos = Gravar(transacao, Retirada, 40.00m, "SangriaFinalizada");
       Assert.True(avisos[avisos.Count - 1].StartsWith("SangriaFinalizada"), avisos[avisos.Count - 1]);
@@ -81,7 +81,7 @@ public class SangriaTests
    [Fact]
    public void GravarSangria_WithASupplyKind_IsRefusedAndNothingIsKept( )
    {
-      const long transacao = 6602;
+      const long transacao = 6622;
       Seed(transacao);
       IList<string> avisos = Gravar(transacao, Suprimento, 40.00m, "Erro");
       Assert.True(avisos[avisos.Count - 1].StartsWith("Erro"), avisos[avisos.Count - 1]);
