@@ -53,6 +53,8 @@ public partial class CheckoutTests : IDisposable
    public void Dispose( )
    {
       Scalar($"DELETE FROM MovimentoCaixa WHERE MovimentoCaixaId = {MovimentoCaixa}");
+      Scalar($"DELETE FROM Documento WHERE DocumentoTransacaoId IN (SELECT TransacaoId FROM Transacao WHERE TransacaoUsuarioId = {Usuario})");
+      Scalar($"DELETE FROM Natureza WHERE NaturezaId = {Natureza}; DELETE FROM TabelaPreco WHERE TabelaPrecoId = {TabelaPreco}; DELETE FROM UnidadeNegocio WHERE UnidadeNegocioId = {TabelaPreco}; DELETE FROM UnidadeFederativa WHERE UnidadeFederativaId = {TabelaPreco}");
       Scalar($"DELETE FROM Transacao WHERE TransacaoUsuarioId = {Usuario}");
       Scalar($"DELETE FROM Caixa WHERE CaixaUsuarioId = {Usuario}");
       Scalar($"DELETE FROM Configuracao WHERE ConfiguracaoId = {Configuracao}");

@@ -1,0 +1,81 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Programs;
+using GeneXus.Programs.frentecaixa;
+using Xunit;
+
+// Part 073: starting a sale on the open till (frentecaixa.inicializarvenda) and concluding the
+// operation of a transaction (concluiroperacao). Runs with the other tests of CheckoutTests,
+// alone, with every other till closed.
+public partial class CheckoutTests
+{
+   const long Serie = 1, Natureza = 3201, TabelaPreco = 3201;
+
+   static SdtSDTRetornoTrn InicializarVenda( long vendedor )
+   {
+      Scalar($"INSERT INTO Serie (SerieId, SerieChave, SerieCodigo, SerieModelo, SerieAtiva) VALUES ({Serie}, 'S1', '1', 65, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Natureza (NaturezaId, NaturezaChave, NaturezaDescricao, NaturezaTipo, NaturezaVenda, NaturezaLancaFinanceiros, NaturezaAtiva) VALUES ({Natureza}, 'N3201', 'VENDA', 'S', true, true, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO UnidadeNegocio (UnidadeNegocioId, UnidadeNegocioNome, UnidadeNegocioAtiva) VALUES ({TabelaPreco}, 'LOJA', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO UnidadeFederativa (UnidadeFederativaId, UnidadeFederativaSigla) VALUES ({TabelaPreco}, 'SP') ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO TabelaPreco (TabelaPrecoId, TabelaPrecoChave, TabelaPrecoNome, TabelaPrecoAtiva, TabelaPrecoUnidadeNegocioId, TabelaPrecoCategoria1Id, TabelaPrecoCategoria2Id, TabelaPrecoCategoria3Id, TabelaPrecoUnidadeFederativaId, TabelaPrecoFilialId) VALUES ({TabelaPreco}, 'T3201', 'VAREJO', true, {TabelaPreco}, 1, 1, 1, {TabelaPreco}, 1) ON CONFLICT DO NOTHING");
+      var context = new GxContext();
+      var inicializa = new SdtSDTInicializaVenda(context);
+      inicializa.gxTpr_Documentotransacaousuarioid = Usuario;
+      inicializa.gxTpr_Documentovendedorid = vendedor;
+      inicializa.gxTpr_Tabelaprecoid = TabelaPreco;
+      SdtSDTRetornoTrn retorno;
+      new inicializarvenda(context).execute(inicializa, out retorno);
+      context.CloseConnections();
+      return retorno;
+   }
+
+   static SdtSDTRetornoTrn ConcluirOperacao( long transacaoId, bool ok )
+   {
+      var context = new GxContext();
+      var retorno = new SdtSDTRetornoTrn(context);
+      retorno.gxTpr_Ok = ok;
+      new concluiroperacao(context).execute(transacaoId, ref retorno);
+      context.CloseConnections();
+      return retorno;
+   }
+
+   // The job: on the till that abrircaixa opened, a sale (type 99) of that till is started with
+   // its document (series, plan 1, the sale nature, the price table given, open); started again it gives the same
+   // document. Concluded, its transaction is finished and the next start opens a new sale.
+   [Fact]
+   public void InicializarVenda_OnOpenTill_StartsOneSaleUntilConcluded( )
+   {
+      Assert.True(AbrirCaixa(Usuario).gxTpr_Ok);
+      long caixaId = CaixaAberto();
+      SdtSDTRetornoTrn retorno = InicializarVenda(0);
+      Assert.True(retorno.gxTpr_Ok, Erros(retorno));
+      long transacaoId = retorno.gxTpr_Transacaoid, documentoId = retorno.gxTpr_Documentoid;
+      Assert.Equal($"99 {caixaId} A", Scalar($"SELECT TransacaoTipo || ' ' || TransacaoCaixaId || ' ' || TransacaoSituacao FROM Transacao WHERE TransacaoId = {transacaoId}"));
+      Assert.Equal($"{transacaoId} 1 1 {Scalar("SELECT MIN(NaturezaId) FROM Natureza WHERE NaturezaVenda AND NaturezaAtiva")} {TabelaPreco} 0", Scalar($"SELECT DocumentoTransacaoId || ' ' || SerieId || ' ' || PlanoId || ' ' || NaturezaId || ' ' || TabelaPrecoId || ' ' || DocumentoSituacao FROM Documento WHERE DocumentoId = {documentoId}"));
+
+      retorno = InicializarVenda(0);
+      Assert.True(retorno.gxTpr_Ok, Erros(retorno));
+      Assert.Equal(documentoId, retorno.gxTpr_Documentoid);
+
+      retorno = ConcluirOperacao(transacaoId, true);
+      Assert.True(retorno.gxTpr_Ok, Erros(retorno));
+      Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {transacaoId}"));
+      retorno = InicializarVenda(0);
+      Assert.True(retorno.gxTpr_Ok, Erros(retorno));
+      Assert.NotEqual(documentoId, retorno.gxTpr_Documentoid);
+      ConcluirOperacao(retorno.gxTpr_Transacaoid, false);
+      Assert.Equal("C 7", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoMotivoFechamento FROM Transacao WHERE TransacaoId = {retorno.gxTpr_Transacaoid}"));
+   }
+
+   // A document the record refuses (a salesperson who does not exist) is reported, and the sale's
+   // transaction is cancelled (situation C, reason 1) so that no sale stays open.
+   [Fact]
+   public void InicializarVenda_RefusedDocument_CancelsTransaction( )
+   {
+      Assert.True(AbrirCaixa(Usuario).gxTpr_Ok);
+      SdtSDTRetornoTrn retorno = InicializarVenda(3299);
+      Assert.False(retorno.gxTpr_Ok);
+      Assert.Contains("(ForeignKeyNotFound) Não existe 'Vendedor'.", retorno.gxTpr_Erros);
+      Assert.Equal("C 1", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoMotivoFechamento FROM Transacao WHERE TransacaoUsuarioId = {Usuario} AND TransacaoTipo = 99"));
+   }
+}
