@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Programs.frentecaixa;
+using GeneXus.Programs.sessao;
 using Xunit;
 
 // Part 073: starting a sale on the open till (frentecaixa.inicializarvenda) and concluding the
@@ -11,13 +12,19 @@ public partial class CheckoutTests
 {
    const long Serie = 1, Natureza = 3201, TabelaPreco = 3201;
 
-   static SdtSDTRetornoTrn InicializarVenda( long vendedor )
+   // The series, sale nature and price table (with what it names) that a sale's document needs.
+   static void Semear( )
    {
       Scalar($"INSERT INTO Serie (SerieId, SerieChave, SerieCodigo, SerieModelo, SerieAtiva) VALUES ({Serie}, 'S1', '1', 65, true) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Natureza (NaturezaId, NaturezaChave, NaturezaDescricao, NaturezaTipo, NaturezaVenda, NaturezaLancaFinanceiros, NaturezaAtiva) VALUES ({Natureza}, 'N3201', 'VENDA', 'S', true, true, true) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO UnidadeNegocio (UnidadeNegocioId, UnidadeNegocioNome, UnidadeNegocioAtiva) VALUES ({TabelaPreco}, 'LOJA', true) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO UnidadeFederativa (UnidadeFederativaId, UnidadeFederativaSigla) VALUES ({TabelaPreco}, 'SP') ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO TabelaPreco (TabelaPrecoId, TabelaPrecoChave, TabelaPrecoNome, TabelaPrecoAtiva, TabelaPrecoUnidadeNegocioId, TabelaPrecoCategoria1Id, TabelaPrecoCategoria2Id, TabelaPrecoCategoria3Id, TabelaPrecoUnidadeFederativaId, TabelaPrecoFilialId) VALUES ({TabelaPreco}, 'T3201', 'VAREJO', true, {TabelaPreco}, 1, 1, 1, {TabelaPreco}, 1) ON CONFLICT DO NOTHING");
+   }
+
+   static SdtSDTRetornoTrn InicializarVenda( long vendedor )
+   {
+      Semear();
       var context = new GxContext();
       var inicializa = new SdtSDTInicializaVenda(context);
       inicializa.gxTpr_Documentotransacaousuarioid = Usuario;
@@ -77,5 +84,36 @@ public partial class CheckoutTests
       Assert.False(retorno.gxTpr_Ok);
       Assert.Contains("(ForeignKeyNotFound) Não existe 'Vendedor'.", retorno.gxTpr_Erros);
       Assert.Equal("C 1", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoMotivoFechamento FROM Transacao WHERE TransacaoUsuarioId = {Usuario} AND TransacaoTipo = 99"));
+   }
+
+   // Part 077: the sale of the session context (inicializarvendaporcontexto), as the sale screen
+   // starts it: the operator and the pending sale's price table go to the sale, and the pending
+   // sale, now in the document, is emptied in the saved context.
+   [Fact]
+   public void InicializarVendaPorContexto_StartsPendingSaleAndEmptiesIt( )
+   {
+      Assert.True(AbrirCaixa(Usuario).gxTpr_Ok);
+      Semear();
+      var context = new GxContext();
+      try
+      {
+         var contexto = new SdtContexto(context);
+         contexto.gxTpr_Tipo = "C";
+         contexto.gxTpr_Usuario.gxTpr_Usuarioid = Usuario;
+         contexto.gxTpr_Vendapendente.gxTpr_Tabelaprecoid = TabelaPreco;
+         new atualizarcontexto(context).execute(contexto);
+         SdtSDTRetornoTrn retorno;
+         new inicializarvendaporcontexto(context).execute(ref contexto, out retorno);
+         Assert.True(retorno.gxTpr_Ok, Erros(retorno));
+         Assert.Equal($"{Usuario} {TabelaPreco}", Scalar($"SELECT TransacaoUsuarioId || ' ' || TabelaPrecoId FROM Documento INNER JOIN Transacao ON TransacaoId = DocumentoTransacaoId WHERE DocumentoId = {retorno.gxTpr_Documentoid}"));
+         new carregarcontexto(context).execute(out contexto);
+         Assert.Equal(0L, contexto.gxTpr_Vendapendente.gxTpr_Tabelaprecoid);
+      }
+      finally
+      {
+         context.GetSession().Remove("wwpcontext");
+         context.SetCookie("wwpcontext", "", "", DateTime.MinValue, "", 0);
+         context.CloseConnections();
+      }
    }
 }
