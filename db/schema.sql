@@ -1494,6 +1494,20 @@ CREATE TABLE Promocao (
    PromocaoProdutoId bigint,
    PromocaoChave varchar(20),
    PromocaoPlanoId   bigint,
+   PromocaoValidadeDesde          timestamp,
+   PromocaoValidadeAte            timestamp,
+   PromocaoFilialId               bigint DEFAULT 0,
+   PromocaoUnidadeFederativaId    bigint DEFAULT 0,
+   PromocaoTabelaPrecoId          bigint DEFAULT 0,
+   PromocaoClasse1Id              bigint DEFAULT 0,
+   PromocaoClasse2Id              bigint DEFAULT 0,
+   PromocaoClasse3Id              bigint DEFAULT 0,
+   PromocaoClasse4Id              bigint DEFAULT 0,
+   PromocaoDepartamentoId         bigint DEFAULT 0,
+   PromocaoMarcaId                bigint DEFAULT 0,
+   PromocaoMultiploQuantidade     numeric(14,4) DEFAULT 0,
+   PromocaoPercentual             numeric(8,4) DEFAULT 0,
+   PromocaoValor                  numeric(14,2) DEFAULT 0,
    PRIMARY KEY (PromocaoId)
 );
 
@@ -2164,6 +2178,7 @@ CREATE TABLE CampanhaPromocao (
    CampanhaPromocaoCanalAplicacao    varchar(1),
    CampanhaPromocaoFilialAplicacaoId bigint,
    CampanhaPromocaoTabelaPrecoId     bigint,
+   CampanhaPromocaoTipoAplicacao     varchar(1),
    PRIMARY KEY (CampanhaPromocaoId)
 );
 

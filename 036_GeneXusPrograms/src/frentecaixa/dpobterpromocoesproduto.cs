@@ -1,5 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Cache;
+using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -19,7 +20,7 @@ namespace GeneXus.Programs.frentecaixa {
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
-         dsDefault = (GeneXus.Data.IGxDataStore)context.GetDataStore("Default");
+         dsDefault = context.GetDataStore("Default");
          IsMain = true;
          context.SetDefaultTheme("BackOfficeDS", true);
       }
@@ -28,7 +29,7 @@ namespace GeneXus.Programs.frentecaixa {
       {
          this.context = context;
          IsMain = false;
-         dsDefault = (GeneXus.Data.IGxDataStore)context.GetDataStore("Default");
+         dsDefault = context.GetDataStore("Default");
       }
 
       /// <summary>

@@ -182,6 +182,7 @@ namespace GeneXus.Programs.frentecaixa {
 				Gxm1sdtfilial.gxTpr_Filialcomissaoprodutosugerido = A2473FilialComissaoProdutoSugerido;
 				Gxm1sdtfilial.gxTpr_Filialenderecocodigoibgenota = A2406FilialEnderecoCodigoIBGENota;
 				Gxm1sdtfilial.gxTpr_Filialenderecounidadefederativasigla = A2483FilialEnderecoUnidadeFederativaSigla;
+				Gxm1sdtfilial.gxTpr_Filialenderecounidadefederativaid = A2417FilialEnderecoUnidadeFederativaId;
 				Gxm1sdtfilial.gxTpr_Filialreplicaestoque = A2390FilialReplicaEstoque;
 				Gxm1sdtfilial.gxTpr_Filialregimeespecialimportacao = A2459FilialRegimeEspecialImportacao;
 				Gxm1sdtfilial.gxTpr_Filialdestacaoperacional = A2448FilialDestacaOperacional;

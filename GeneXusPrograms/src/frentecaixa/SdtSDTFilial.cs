@@ -53,6 +53,7 @@ namespace GeneXus.Programs.frentecaixa
          AddObjectProperty("FilialComissaoProdutoSugerido", gxTpr_Filialcomissaoprodutosugerido, false);
          AddObjectProperty("FilialEnderecoCodigoIBGENota", gxTpr_Filialenderecocodigoibgenota, false);
          AddObjectProperty("FilialEnderecoUnidadeFederativaSigla", gxTpr_Filialenderecounidadefederativasigla, false);
+         AddObjectProperty("FilialEnderecoUnidadeFederativaId", gxTpr_Filialenderecounidadefederativaid, false);
          AddObjectProperty("FilialReplicaEstoque", gxTpr_Filialreplicaestoque, false);
          AddObjectProperty("FilialRegimeEspecialImportacao", gxTpr_Filialregimeespecialimportacao, false);
          AddObjectProperty("FilialDestacaOperacional", gxTpr_Filialdestacaoperacional, false);
@@ -189,6 +190,19 @@ namespace GeneXus.Programs.frentecaixa
          set {
             gxTv_SdtSDTFilial_Filialenderecounidadefederativasigla = value;
             SetDirty("Filialenderecounidadefederativasigla");
+         }
+      }
+
+      [SoapElement(ElementName = "FilialEnderecoUnidadeFederativaId")]
+      [XmlElement(ElementName = "FilialEnderecoUnidadeFederativaId")]
+      public long gxTpr_Filialenderecounidadefederativaid
+      {
+         get {
+            return gxTv_SdtSDTFilial_Filialenderecounidadefederativaid ;
+         }
+         set {
+            gxTv_SdtSDTFilial_Filialenderecounidadefederativaid = value;
+            SetDirty("Filialenderecounidadefederativaid");
          }
       }
 
@@ -585,6 +599,7 @@ namespace GeneXus.Programs.frentecaixa
       protected decimal gxTv_SdtSDTFilial_Filialcomissaoprodutosugerido ;
       protected long gxTv_SdtSDTFilial_Filialenderecocodigoibgenota ;
       protected string gxTv_SdtSDTFilial_Filialenderecounidadefederativasigla ;
+      protected long gxTv_SdtSDTFilial_Filialenderecounidadefederativaid ;
       protected bool gxTv_SdtSDTFilial_Filialreplicaestoque ;
       protected bool gxTv_SdtSDTFilial_Filialregimeespecialimportacao ;
       protected decimal gxTv_SdtSDTFilial_Filialdestacaoperacional ;
