@@ -25,7 +25,7 @@ public class PlanoPagamentoTests : IDisposable
 
    public void Dispose( )
    {
-      Scalar($"DELETE FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda}; DELETE FROM Financeiro WHERE FinanceiroId = {Venda}");
+      Scalar($"DELETE FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda}; DELETE FROM FinanceiroMoeda WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}); DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}");
       Scalar($"DELETE FROM ParcelaPlano WHERE PlanoId BETWEEN {Venda + 10} AND {Venda + 14}; DELETE FROM Plano WHERE PlanoId BETWEEN {Venda + 10} AND {Venda + 14}");
       Scalar($"DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
       context.CloseConnections();
@@ -163,5 +163,27 @@ public class PlanoPagamentoTests : IDisposable
       }
       Assert.Equal($"{Venda + 11}", Planos("H"));
       Assert.Equal($"{Venda + 13}", Planos("R"));
+   }
+
+   // A plan chosen for a cash payment (gravarplano): the entry is saved complete with the plan,
+   // the value less discount plus surcharge, with the transaction's next sequence.
+   [Fact]
+   public void GravarPlano_GravaOLancamentoDoPlanoEscolhido( )
+   {
+      Scalar($"INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES ({Venda}, 'B74', 'REAL', 'R$', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioTipoTrocoAceito, MeioAVista) VALUES ({Venda}, 'DINHEIRO', 'R', {Venda}, 9, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas) VALUES ({Venda + 10}, {Venda + 10}, 1)");
+      Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoApelido, PlanoAtivo, PlanoUsaDinheiro) VALUES ({Venda + 10}, 'P{Venda + 10}', 'A vista', true, true)");
+      var plano = new SdtSDTPlanoTrn(context);
+      plano.gxTpr_Transacaoid = Venda;
+      plano.gxTpr_Meioid = Venda;
+      plano.gxTpr_Parcelaplanoid = Venda + 10;
+      plano.gxTpr_Valorparcial = 300m;
+      plano.gxTpr_Desconto = 10m;
+      plano.gxTpr_Acrescimo = 4m;
+      plano.gxTpr_Completo = true;
+      new gravarplano(context).execute(plano, out SdtSDTRetornoCondicional retorno);
+      Assert.Equal(1, retorno.gxTpr_Status);
+      Assert.Equal($"{retorno.gxTpr_Financeiroid} {Venda + 10} 294.00 true 1", Scalar($"SELECT FinanceiroId || ' ' || FinanceiroPlanoId || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto || ' ' || FinanceiroSequencia FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}"));
    }
 }
