@@ -141,6 +141,19 @@ CREATE TABLE Filial (
    PRIMARY KEY (FilialId)
 );
 
+-- NumeracaoNota: the document numberings of a branch (series, fiscal printer, model), read by the
+-- SQL of api.commerce.dpobternumeracoesnota.
+CREATE TABLE NumeracaoNota (
+   NumeracaoNotaId          bigint,
+   NumeracaoNotaChave       varchar(20),
+   NumeracaoNotaFilialId    bigint,
+   NumeracaoNotaSerie       varchar(20),
+   NumeracaoNotaNumeroECF   varchar(20),
+   NumeracaoNotaCodigoSerie varchar(20),
+   NumeracaoNotaModeloNota  smallint,
+   PRIMARY KEY (NumeracaoNotaId)
+);
+
 -- Usuario: written by usuario and usuario_bc, read by the SQL of caixa, caixa_bc, dpobterdocumento,
 -- dpobterfilial, obterusuario. New users take their key from the identity (currval('public.UsuarioId')).
 CREATE TABLE Usuario (
@@ -2240,6 +2253,14 @@ CREATE TABLE DocumentoImpostosValidade (
 CREATE TABLE DocumentoOSClasse1 (
    DocumentoOSClasse1Id bigint,
    PRIMARY KEY (DocumentoOSClasse1Id)
+);
+
+-- OsClasse1: the service-order classes (id 1 is the default one), read by the SQL of
+-- frentecaixa.obterusaos.
+CREATE TABLE OsClasse1 (
+   OsClasse1Id    bigint,
+   OsClasse1Ativo boolean,
+   PRIMARY KEY (OsClasse1Id)
 );
 
 -- DocumentoOSClasse2: read by the SQL of documento and documento_bc.

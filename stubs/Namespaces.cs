@@ -277,6 +277,7 @@ namespace GeneXus.Storage.GxS3 { }
 namespace GeneXus.Storage.GxAzure { }
 namespace GeneXus.Storage.GxSftp { }
 namespace GeneXus.XSLT { }
+namespace GeneXus.Programs.commons { }
 namespace GeneXus.Programs.configuracao { }
 namespace GeneXus.Programs.wwpbaseobjects { }
 namespace GeneXus.Web.GxModel { }

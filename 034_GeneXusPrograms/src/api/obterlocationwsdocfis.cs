@@ -3,6 +3,9 @@ using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.Types;
 using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Data.NTier;
 using GeneXus.Core.Web;
 using GeneXus.Http.Server;
 using System.Threading;
@@ -74,7 +77,7 @@ namespace GeneXus.Programs.api {
          AV9SDTAmbiente = GXt_SdtSDTAmbiente1;
          // Starts from the configured "WsDocFis" location, then overrides transport settings, so
          // only values not set below come from configuration.
-         AV8Location = GeneXus.Programs.SoapParm.getlocation(context, "WsDocFis");
+         AV8Location = SoapParm.getlocation(context, "WsDocFis");
          AV8Location.CancelOnError = 2;
          AV8Location.Secure = 0;
          // Timeout of 900 is passed to the location as is; callers of this service wait that long

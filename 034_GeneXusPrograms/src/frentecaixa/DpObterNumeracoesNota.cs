@@ -8,7 +8,7 @@ using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-namespace GeneXus.Programs.frentecaixa {
+namespace GeneXus.Programs.api.commerce {
    public class dpobternumeracoesnota : GXProcedure
    {
       public dpobternumeracoesnota( )

@@ -2,6 +2,7 @@ using GeneXus.Programs.frentecaixa;
 using GeneXus.Programs.externo;
 using System;
 using GeneXus.Application;
+using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

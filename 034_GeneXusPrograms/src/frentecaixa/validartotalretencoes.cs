@@ -1,6 +1,7 @@
 using GeneXus.Programs.frentecaixa;
 using System;
 using GeneXus.Application;
+using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

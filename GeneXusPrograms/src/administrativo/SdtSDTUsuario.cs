@@ -56,6 +56,10 @@ namespace GeneXus.Programs.administrativo
          AddObjectProperty("UsuarioFilialId", gxTpr_Usuariofilialid, false);
          AddObjectProperty("UsuarioFilialApelido", gxTpr_Usuariofilialapelido, false);
          AddObjectProperty("UsuarioContaDiferencaId", gxTpr_Usuariocontadiferencaid, false);
+         AddObjectProperty("UsuarioParticipanteId", gxTpr_Usuarioparticipanteid, false);
+         AddObjectProperty("UsuarioParticipanteChave", gxTpr_Usuarioparticipantechave, false);
+         AddObjectProperty("UsuarioSenhaValidade", gxTpr_Usuariosenhavalidade, false);
+         AddObjectProperty("UsuarioDescontoMaximo", gxTpr_Usuariodescontomaximo, false);
          return  ;
       }
 
@@ -241,6 +245,58 @@ namespace GeneXus.Programs.administrativo
          }
       }
 
+      [SoapElement(ElementName = "UsuarioParticipanteId")]
+      [XmlElement(ElementName = "UsuarioParticipanteId")]
+      public long gxTpr_Usuarioparticipanteid
+      {
+         get {
+            return gxTv_SdtSDTUsuario_Usuarioparticipanteid ;
+         }
+         set {
+            gxTv_SdtSDTUsuario_Usuarioparticipanteid = value;
+            SetDirty("Usuarioparticipanteid");
+         }
+      }
+
+      [SoapElement(ElementName = "UsuarioParticipanteChave")]
+      [XmlElement(ElementName = "UsuarioParticipanteChave")]
+      public string gxTpr_Usuarioparticipantechave
+      {
+         get {
+            return gxTv_SdtSDTUsuario_Usuarioparticipantechave ;
+         }
+         set {
+            gxTv_SdtSDTUsuario_Usuarioparticipantechave = value;
+            SetDirty("Usuarioparticipantechave");
+         }
+      }
+
+      [SoapElement(ElementName = "UsuarioSenhaValidade")]
+      [XmlElement(ElementName = "UsuarioSenhaValidade")]
+      public DateTime gxTpr_Usuariosenhavalidade
+      {
+         get {
+            return gxTv_SdtSDTUsuario_Usuariosenhavalidade ;
+         }
+         set {
+            gxTv_SdtSDTUsuario_Usuariosenhavalidade = value;
+            SetDirty("Usuariosenhavalidade");
+         }
+      }
+
+      [SoapElement(ElementName = "UsuarioDescontoMaximo")]
+      [XmlElement(ElementName = "UsuarioDescontoMaximo")]
+      public decimal gxTpr_Usuariodescontomaximo
+      {
+         get {
+            return gxTv_SdtSDTUsuario_Usuariodescontomaximo ;
+         }
+         set {
+            gxTv_SdtSDTUsuario_Usuariodescontomaximo = value;
+            SetDirty("Usuariodescontomaximo");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -256,6 +312,8 @@ namespace GeneXus.Programs.administrativo
          gxTv_SdtSDTUsuario_Usuariosenha = "";
          gxTv_SdtSDTUsuario_Usuariochave = "";
          gxTv_SdtSDTUsuario_Usuariofilialapelido = "";
+         gxTv_SdtSDTUsuario_Usuarioparticipantechave = "";
+         gxTv_SdtSDTUsuario_Usuariosenhavalidade = (DateTime)(DateTime.MinValue);
          return  ;
       }
 
@@ -273,6 +331,10 @@ namespace GeneXus.Programs.administrativo
       protected long gxTv_SdtSDTUsuario_Usuariofilialid ;
       protected string gxTv_SdtSDTUsuario_Usuariofilialapelido ;
       protected long gxTv_SdtSDTUsuario_Usuariocontadiferencaid ;
+      protected long gxTv_SdtSDTUsuario_Usuarioparticipanteid ;
+      protected string gxTv_SdtSDTUsuario_Usuarioparticipantechave ;
+      protected DateTime gxTv_SdtSDTUsuario_Usuariosenhavalidade ;
+      protected decimal gxTv_SdtSDTUsuario_Usuariodescontomaximo ;
       private static Hashtable mapper;
    }
 }

@@ -70,6 +70,11 @@ namespace GeneXus.Utils
          try { return new DateTime(year, month, day, hour, minute, second, millisecond); } catch ( ArgumentOutOfRangeException ) { return DateTime.MinValue; }
       }
 
+      public DateTime YMDHMSToT( int year, int month, int day, int hour, int minute, int second )
+      {
+         return YMDHMSMToT(year, month, day, hour, minute, second, 0);
+      }
+
       /// <summary>A number as the page shows it (decimal separator decSep, thousands thousandSep); 0 when it is none.</summary>
       public decimal CToN( string value, string decSep, string thousandSep )
       {
