@@ -53,7 +53,7 @@ public partial class CheckoutTests : IDisposable
    public void Dispose( )
    {
       Scalar($"DELETE FROM MovimentoCaixa WHERE MovimentoCaixaId = {MovimentoCaixa}");
-      Scalar($"DELETE FROM Transacao WHERE TransacaoUsuarioId = {Usuario}");
+      Scalar($"DELETE FROM Transacao WHERE TransacaoUsuarioId = {Usuario} OR TransacaoCaixaId IN (SELECT CaixaId FROM Caixa WHERE CaixaUsuarioId = {Usuario})");
       Scalar($"DELETE FROM Caixa WHERE CaixaUsuarioId = {Usuario}");
       Scalar($"DELETE FROM Configuracao WHERE ConfiguracaoId = {Configuracao}");
       Scalar($"DELETE FROM SangriaReforco WHERE SangriaReforcoId = {Reforco}");

@@ -81,6 +81,8 @@ namespace GeneXus.Programs.frentecaixa
 				AV15TransacaoId = 0;
 				S111 ();
 				if (returnInSub) { cleanup(); return; }
+				cleanup();
+				if (true) return;
 			}
 			// 299 is the transaction type passed when opening the closing transaction.
 			AV9SDTInicializaTrn.gxTpr_Transacaotipo = 299;
