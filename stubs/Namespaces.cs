@@ -47,6 +47,7 @@ namespace GeneXus.Data.NTier.ADO { }
 namespace GeneXus.Data.Types { }
 namespace GeneXus.Date { }
 namespace GeneXus.Db { }
+namespace GeneXus.Db.Remote { }
 namespace GeneXus.Distributed { }
 namespace GeneXus.Encryption { }
 namespace GeneXus.Graphics { }
@@ -96,6 +97,7 @@ namespace GeneXus.Window { }
 namespace GeneXus.XML { }
 namespace GeneXus.Xml { }
 namespace com.genexus { }
+namespace com.genexus.ldap { }
 namespace Jayrock.Json { }
 namespace GeneXus.Messages { }
 namespace GeneXus.Secure { }
@@ -133,6 +135,7 @@ namespace GeneXus.WebControls.SpaceWeb { }
 namespace GeneXus.Web.Controls { }
 namespace GeneXus.Builder { }
 namespace com.genexus.webpanels { }
+namespace general { }
 namespace GeneXus.Programs.Common { }
 namespace GeneXus.Programs.db { }
 namespace GAM { }

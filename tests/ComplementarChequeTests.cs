@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Web;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
@@ -10,7 +12,7 @@ using Xunit;
 // agency, clearing code, number and account and computes its check digits C1 (modulo 11) and C3
 // (modulo 7), and frentecaixa.complementarfinanceirocheques, which saves the cheques of an entry
 // so complemented through SdtFinanceiroCheque and completes the entry
-// (completarlancamentofinanceiro). Needs the database with db/schema.sql loaded.
+// (completarlancamentofinanceiro); the page frentecaixa.complementarcheque. Needs the database with db/schema.sql loaded.
 public class ComplementarChequeTests : IDisposable
 {
    const long Meio = 3801, Transacao = 3801, Caixa = 3801, Financeiro = 3801, Participante = 3801;
@@ -40,7 +42,8 @@ public class ComplementarChequeTests : IDisposable
 
    public void Dispose( )
    {
-      Scalar($"DELETE FROM FinanceiroCheque WHERE FinanceiroId IN ({Financeiro}, {Financeiro + 1}); DELETE FROM Financeiro WHERE FinanceiroId IN ({Financeiro}, {Financeiro + 1}); DELETE FROM Participante WHERE ParticipanteId = {Participante}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}; DELETE FROM Caixa WHERE CaixaId = {Caixa}; DELETE FROM Meio WHERE MeioId = {Meio}");
+      Scalar($"DELETE FROM FinanceiroCheque WHERE FinanceiroId IN ({Financeiro}, {Financeiro + 1}); DELETE FROM Financeiro WHERE FinanceiroId IN ({Financeiro}, {Financeiro + 1}); DELETE FROM Participante WHERE ParticipanteId = {Participante}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}; DELETE FROM Caixa WHERE CaixaId = {Caixa}; DELETE FROM Meio WHERE MeioId = {Meio}; DELETE FROM Filial WHERE FilialId = {Caixa}");
+      new GxContext().GetSession().Remove("wwpcontext");
       context.CloseConnections();
    }
 
@@ -154,5 +157,57 @@ public class ComplementarChequeTests : IDisposable
       Assert.Contains("Cheque de banco 341, agência 1234, conta 12345 e número 123 adicionado em duplicidade.", Erros(retorno));
       Assert.Equal("I", Scalar($"SELECT FinanceiroChequeSituacao FROM FinanceiroCheque WHERE FinanceiroId = {Financeiro + 1}"));
       Assert.Equal(false, Scalar($"SELECT FinanceiroLancamentoCompleto FROM Financeiro WHERE FinanceiroId = {Financeiro + 1}"));
+   }
+
+   // The page for the operator on the entry's cheques (a post of the fields given with the
+   // event), and where it sends the browser.
+   static string Pagina( out string redirecao, Dictionary<string, string> campos = null, string evento = null )
+   {
+      return PaginaOperador.Abrir("frentecaixa.complementarcheque", $"{Transacao},{Financeiro}", c => new complementarcheque(c), out redirecao, campos, evento);
+   }
+
+   static void OperadorNaFilial( )
+   {
+      Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES ({Caixa}, 'F3801', 'LOJA 3801') ON CONFLICT DO NOTHING");
+      PaginaOperador.Operador();
+   }
+
+   // The operator on the page: the cheque's amount in words; its CMC7 line read fills bank,
+   // agency, account and number; confirmed with the document, the cheque is saved and the
+   // browser goes back to the payment means of the sale.
+   [Fact]
+   public void PaginaComplementarCheque_LeALinhaEConfirma( )
+   {
+      Lancamento(Financeiro);
+      OperadorNaFilial();
+      string page = Pagina(out string redirecao);
+      Assert.Contains("** CINQUENTA REAIS **", HttpUtility.HtmlDecode(page));
+      Dictionary<string, string> campos = Browser.Fields(page);
+      campos["SDTFINANCEIROCHEQUES__FINANCEIROCHEQUECMC7_0001"] = Linha;
+      page = Pagina(out redirecao, campos, "ESDTFINANCEIROCHEQUES__FINANCEIROCHEQUECMC7.CONTROLVALUECHANGING.");
+      campos = Browser.Fields(page);
+      Assert.Equal("341", campos["SDTFINANCEIROCHEQUES__FINANCEIROCHEQUEBANCO_0001"]);
+      Assert.Equal("012345-6", campos["SDTFINANCEIROCHEQUES__FINANCEIROCHEQUECONTACOMPLETA_0001"]);
+      campos["SDTFINANCEIROCHEQUES__FINANCEIROCHEQUEDOCUMENTO_0001"] = "38.038.038/0001-26";
+      Pagina(out redirecao, campos, "E'DOCONFIRMAR'.");
+      Assert.StartsWith("frentecaixa.meiopagamento.aspx?", redirecao);
+      Assert.Equal("D", Scalar($"SELECT FinanceiroChequeSituacao FROM FinanceiroCheque WHERE FinanceiroId = {Financeiro}"));
+      Assert.Equal(123, Scalar($"SELECT FinanceiroChequeNumero FROM FinanceiroCheque WHERE FinanceiroId = {Financeiro}"));
+   }
+
+   // Two cheques: a step each, one cheque a page; Próximo shows the second (its cents in
+   // words).
+   [Fact]
+   public void PaginaComplementarCheque_PassaAoSegundoCheque( )
+   {
+      Lancamento(Financeiro);
+      Scalar($"INSERT INTO FinanceiroCheque (FinanceiroId, FinanceiroChequeId, FinanceiroChequeValor, FinanceiroChequeVencimento, FinanceiroChequeSituacao, FinanceiroChequeCompensacao, FinanceiroChequeBanco, FinanceiroChequeAgencia, FinanceiroChequeC1, FinanceiroChequeConta, FinanceiroChequeNumero, FinanceiroChequeC3, FinanceiroChequeAlteracoes, FinanceiroChequeUnicidadeId) VALUES ({Financeiro}, 2, 20.3, '2026-02-05', 'I', 0, 0, 0, 0, 0, 0, 0, 0, 0)");
+      OperadorNaFilial();
+      string page = Pagina(out string redirecao);
+      Assert.Contains("current-step", page);
+      Assert.DoesNotContain("VINTE", page);
+      page = HttpUtility.HtmlDecode(Pagina(out redirecao, Browser.Fields(page), "E'DOPROXIMO'."));
+      Assert.Contains("** VINTE REAIS E TRINTA CENTAVOS **", page);
+      Assert.DoesNotContain("CINQUENTA", page);
    }
 }

@@ -192,6 +192,8 @@ namespace GeneXus.Application
       /// <summary>Every answer is the whole page drawn again, so a refresh or a loaded grid line asks for nothing more.</summary>
       public void DoAjaxRefresh( ) { }
       public void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row ) { }
+      /// <summary>The page drawn again carries the focused control in GX_FocusControl.</summary>
+      public void DoAjaxSetFocus( string control ) { }
 
       /// <summary>
       /// Without script a popup opens in the page's own window: the page goes to it, and the page that

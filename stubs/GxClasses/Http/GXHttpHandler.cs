@@ -212,6 +212,8 @@ namespace GeneXus.Http
       {
       }
 
+      protected void gx_hidden_field( IGxContext context, string name, string value ) => GeneXus.Programs.GxWebStd.gx_hidden_field(context, name, value);
+
       protected static string GetEncryptedHash( string value, string key ) => GeneXus.Utils.GXUtil.GetEncryptedHash(value, key);
 
       protected static string Encrypt64( string value, string key ) => GeneXus.Encryption.Cipher64.Encrypt64(value, key);

@@ -24,6 +24,9 @@ namespace GeneXus.Utils
 
       public static string UrlEncode( string s ) => System.Web.HttpUtility.UrlEncode(s ?? "");
 
+      /// <summary>A grid column's value for the client's script, which keeps none here (see GXWebColumn): the text as it is.</summary>
+      public static string ValueEncode( string s ) => s ?? "";
+
       /// <summary>The text with its accents taken off ("Ação" gives "Acao"); case is kept.</summary>
       public static string RemoveDiacritics( string s )
       {

@@ -28,6 +28,7 @@ namespace GeneXus.Utils
       public static string Chr( int code ) => ((char)code).ToString();
       public static string BoolToStr( bool b ) => b ? "true" : "false";
       public static bool StrToBool( string s ) => string.Equals(Trim(s), "true", StringComparison.OrdinalIgnoreCase) || Trim(s) == "1";
+      public static bool Boolval( string s ) => StrToBool(s);
 
       /// <summary>From 1-based position start, len characters; a negative len takes the rest.</summary>
       public static string Substring( string s, int start, int len )

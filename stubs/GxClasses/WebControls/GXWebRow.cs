@@ -41,9 +41,18 @@ namespace GeneXus.WebControls
                   GxWebOutput.Write(context, "<img id=\"" + HttpUtility.HtmlAttributeEncode((string)props[0]) + "\" src=\"" + HttpUtility.HtmlAttributeEncode((string)props[1]) + "\" class=\"" + HttpUtility.HtmlAttributeEncode((string)props[22]) + "\"/>\n");
                return;
          }
-         string name = kind == "edit" ? "gx_single_line_edit" : kind == "combobox" ? "gx_combobox_ctrl1" : kind == "html_label" ? "gx_label_element" : "gx_" + kind;
+         string name = kind == "edit" ? "gx_single_line_edit" : kind == "combobox" ? "gx_combobox_ctrl1" : kind == "html_label" ? "gx_label_element" : kind == "label" ? "gx_label_ctrl" : "gx_" + kind;
          MethodInfo m = typeof(GeneXus.Programs.GxWebStd).GetMethod(name);
          ParameterInfo[] ps = m.GetParameters();
+         // Some pieces give an edit two more (empty) properties: one before its click code and one
+         // before its read-only class; they are dropped so that the others fall in their places.
+         if ( kind == "edit" && props.Length > ps.Length - 1 )
+         {
+            var l = new System.Collections.Generic.List<Object>(props);
+            l.RemoveAt(14);
+            l.RemoveAt(9);
+            props = l.ToArray();
+         }
          Object[] args = new Object[ps.Length];
          args[0] = context;
          for ( int i = 1; i < ps.Length; i++ )
