@@ -1,12 +1,17 @@
 using System;
+using System.Collections.Generic;
+using GeneXus.Core.genexus.server;
+using GeneXus.Core.genexus.common.notifications;
 using GeneXus.Application;
+using GeneXus.Utils;
 using GeneXus.Programs;
 using GeneXus.Programs.api.commerce;
 using GeneXus.Programs.frentecaixa;
 using Npgsql;
 using Xunit;
 
-// Parts 050 and 051: the returns steps "select document" and "select item". The document chosen
+// Part 048: the return written by frentecaixa.gravardevolucao. Parts 050 and 051: the returns
+// steps "select document" and "select item". The document chosen
 // for a return is a row of DocumentoTemporario (dpobterdocumentotemporario); its returnable items
 // come from the back office (api.commerce.executarcommerceapi_dadosdevolucao through
 // TCommerceAPI/DadosDevolucao), answered here by the listener of ValeTrocaTests on 127.0.0.1.
@@ -82,5 +87,81 @@ public class DevolucaoTests
          documento.gxTpr_Documentotemporariosituacao));
       Assert.Equal(0, nenhum.gxTpr_Documentotemporarioid);
       Assert.Equal("", nenhum.gxTpr_Documentotemporarioparticipantenome);
+   }
+
+   // gravardevolucao: a return of one item of two of a sold document is written as a
+   // cancellation (situation "D", type 301) of the open return transaction, a credit in the
+   // purchase voucher means, one cancellation item for the item returned, and the return
+   // transaction is closed; the final notice is "DevolucaoFinalizada".
+   const long Retorno = 5101, Motivo = 5101, MeioVale = 5101, Conta = 5101, Caixa = 5101, Moeda = 5101, Plano = 5101, Cliente = 5101;
+
+   static IList<string> Devolver( long transacao, long motivo, string avisoFinal )
+   {
+      Scalar($"INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES ({Moeda}, 'BRL', 'REAL', 'R$', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO ContaCorrente (ContaCorrenteId, ContaCorrenteChave, ContaCorrenteNome, ContaCorrenteAtiva) VALUES ({Conta}, '5101', 'VALE COMPRA', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioAtivo) VALUES ({MeioVale}, 'VALE COMPRA', 'V', {Conta}, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoUsaDinheiro, PlanoIntervaloParcelas) VALUES ({Plano}, 'AV51', true, 'A VISTA', true, 30) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Caixa (CaixaId, CaixaSituacao) VALUES ({Caixa}, 'A') ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO MotivoDevolucao (MotivoDevolucaoId, MotivoDevolucaoChave, MotivoDevolucaoDescricao, MotivoDevolucaoAtivo) VALUES ({Motivo}, 'DEF51', 'Defeito', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoNome, ProdutoUnidade) VALUES (5101, 'P5101', 'CALCA', 'UN') ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteAtivo) VALUES ({Cliente}, '5101', 'Ana', 'Ana', 0, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor, TransacaoResumoCaixa) VALUES ({transacao}, 301, 'A', LOCALTIMESTAMP(0), {Caixa}, 1, 1, 0, 'T') ON CONFLICT (TransacaoId) DO UPDATE SET TransacaoTipo = 301, TransacaoSituacao = 'A', TransacaoResumoCaixa = 'T'");
+      Scalar($"DELETE FROM CancelamentoItem WHERE CancelamentoId IN (SELECT CancelamentoId FROM Cancelamento WHERE CancelamentoTransacao2Id = {transacao})");
+      Scalar($"DELETE FROM Cancelamento WHERE CancelamentoTransacao2Id = {transacao}");
+      Scalar($"DELETE FROM FinanceiroCCC WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {transacao})");
+      Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {transacao}");
+      DocumentoTemporario(5101, 5101);
+      var context = new GxContext();
+      new CacheAPI().Set("mensagem-recebida:" + avisoFinal, "true", 0);
+      var devolucao = new SdtSDTDevolucaoTrn(context);
+      devolucao.gxTpr_Transacaoid = transacao;
+      devolucao.gxTpr_Participanteid = Cliente;
+      devolucao.gxTpr_Motivodevolucaoid = motivo;
+      devolucao.gxTpr_Devolucaoparticipantenome = "Ana";
+      devolucao.gxTpr_Devolucaovalor = 80.40m;
+      devolucao.gxTpr_Devolucaojustificativa = "Costura solta";
+      devolucao.gxTpr_Documentotemporario = new dpobterdocumentotemporario(context).executeUdp(5101);
+      foreach ( short quantidade in new short[] {0, 1} )
+      {
+         var item = new SdtSDTDocumentoTemporarioItem(context);
+         item.gxTpr_Documentotemporarioitemid = 3 + quantidade;
+         item.gxTpr_Documentotemporarioitemchaveproduto = "P5101";
+         item.gxTpr_Documentotemporarioitemchaveitemdocumento = "DI510" + quantidade;
+         item.gxTpr_Documentotemporarioitemvalorunitario = 80.40m;
+         item.gxTpr_Documentotemporarioitemquantidadeadevolver = quantidade;
+         devolucao.gxTpr_Documentotemporarioitens.Add(item, 0);
+      }
+      new gravardevolucao(context).execute(devolucao);
+      context.CloseConnections();
+      var avisos = new List<string>();
+      foreach ( SdtNotificationInfo aviso in SdtSocket.Kept(context.ClientId) )
+         avisos.Add(aviso.gxTpr_Id + " " + aviso.gxTpr_Message);
+      return avisos;
+   }
+
+   [Fact]
+   public void GravarDevolucao_GravaCancelamentoCreditoEItemEFechaATransacao( )
+   {
+      IList<string> avisos = Devolver(Retorno, Motivo, "DevolucaoFinalizada");
+      Assert.True(avisos[avisos.Count - 1].StartsWith("DevolucaoFinalizada"), string.Join(" | ", avisos));
+      Assert.Equal("D|301|80.40|Costura solta|Ana", Scalar($"SELECT CancelamentoSituacao || '|' || CancelamentoTransacaoTipo || '|' || CancelamentoValor || '|' || CancelamentoObservacao || '|' || CancelamentoParticipanteNome FROM Cancelamento WHERE CancelamentoTransacao2Id = {Retorno}"));
+      Assert.Equal("1|DI5101|5101|4|5101|1.0000|80.40|N", Scalar($"SELECT string_agg(CancelamentoItemId || '|' || CancelamentoItemDocumentoChave || '|' || CancelamentoItemDocumento || '|' || CancelamentoItemDocumentoItemId || '|' || CancelamentoItemProdutoId || '|' || CancelamentoItemQuantidade || '|' || CancelamentoItemValor || '|' || CancelamentoItemSituacao, ';') FROM CancelamentoItem WHERE CancelamentoId IN (SELECT CancelamentoId FROM Cancelamento WHERE CancelamentoTransacao2Id = {Retorno})"));
+      Assert.Equal("C", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId = {Retorno} AND FinanceiroMeioId = {MeioVale}"));
+      // The credit goes to the customer's purchase voucher, with its "VC:" complement.
+      Assert.StartsWith("VC:", (string)Scalar($"SELECT FinanceiroCCCComplemento FROM FinanceiroCCC WHERE FinanceiroCCCParticipanteId = {Cliente} AND FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Retorno})"));
+      Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Retorno}"));
+   }
+
+   // A cancellation that cancelamento_bc refuses (a return reason that does not exist) rolls the
+   // return back: nothing is written, the error is notified and the transaction stays open.
+   [Fact]
+   public void GravarDevolucao_CancelamentoRecusado_NadaGravado( )
+   {
+      IList<string> avisos = Devolver(Retorno + 1, 987654, "Erro");
+      Assert.StartsWith("Erro", avisos[avisos.Count - 1]);
+      Assert.Contains("Erro ao gravar o cancelamento: Transação encontrada: id=5102(ForeignKeyNotFound) Não existe 'Motivo de devolução'.", avisos[avisos.Count - 1]);
+      Assert.Equal(0L, Scalar($"SELECT COUNT(*) FROM Cancelamento WHERE CancelamentoTransacao2Id = {Retorno + 1}"));
+      Assert.Equal(0L, Scalar($"SELECT COUNT(*) FROM Financeiro WHERE FinanceiroTransacaoId = {Retorno + 1}"));
+      Assert.Equal("A", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Retorno + 1}"));
    }
 }

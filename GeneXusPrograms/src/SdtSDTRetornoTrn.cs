@@ -50,6 +50,7 @@ namespace GeneXus.Programs
          AddObjectProperty("DocumentoItemId", gxTpr_Documentoitemid, false);
          AddObjectProperty("FinanceiroId", gxTpr_Financeiroid, false);
          AddObjectProperty("MovimentoCaixaId", gxTpr_Movimentocaixaid, false);
+         AddObjectProperty("CancelamentoId", gxTpr_Cancelamentoid, false);
          if ( gxTv_SdtSDTRetornoTrn_Erros != null )
          {
             AddObjectProperty("Erros", gxTv_SdtSDTRetornoTrn_Erros, false);
@@ -161,6 +162,19 @@ namespace GeneXus.Programs
          }
       }
 
+      [SoapElement(ElementName = "CancelamentoId")]
+      [XmlElement(ElementName = "CancelamentoId")]
+      public long gxTpr_Cancelamentoid
+      {
+         get {
+            return gxTv_SdtSDTRetornoTrn_Cancelamentoid ;
+         }
+         set {
+            gxTv_SdtSDTRetornoTrn_Cancelamentoid = value;
+            SetDirty("Cancelamentoid");
+         }
+      }
+
       [SoapElement(ElementName = "Erros")]
       [XmlArray(ElementName = "Erros")]
       [XmlArrayItem(ElementName = "Item", IsNullable=false )]
@@ -198,6 +212,7 @@ namespace GeneXus.Programs
       protected short gxTv_SdtSDTRetornoTrn_Documentoitemid ;
       protected long gxTv_SdtSDTRetornoTrn_Financeiroid ;
       protected long gxTv_SdtSDTRetornoTrn_Movimentocaixaid ;
+      protected long gxTv_SdtSDTRetornoTrn_Cancelamentoid ;
       protected GxSimpleCollection<string> gxTv_SdtSDTRetornoTrn_Erros=null ;
       private static Hashtable mapper;
    }
