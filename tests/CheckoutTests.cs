@@ -53,6 +53,7 @@ public partial class CheckoutTests : IDisposable
    public void Dispose( )
    {
       Scalar($"DELETE FROM MovimentoCaixa WHERE MovimentoCaixaId = {MovimentoCaixa}");
+      Scalar($"DELETE FROM DocumentoItem WHERE DocumentoId IN (SELECT DocumentoId FROM Documento INNER JOIN Transacao ON TransacaoId = DocumentoTransacaoId WHERE TransacaoUsuarioId = {Usuario})");
       Scalar($"DELETE FROM Documento WHERE DocumentoTransacaoId IN (SELECT TransacaoId FROM Transacao WHERE TransacaoUsuarioId = {Usuario})");
       Scalar($"DELETE FROM Natureza WHERE NaturezaId = {Natureza}; DELETE FROM TabelaPreco WHERE TabelaPrecoId = {TabelaPreco}; DELETE FROM UnidadeNegocio WHERE UnidadeNegocioId = {TabelaPreco}; DELETE FROM UnidadeFederativa WHERE UnidadeFederativaId = {TabelaPreco}");
       Scalar($"DELETE FROM Transacao WHERE TransacaoUsuarioId = {Usuario}");

@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Web;
 using GeneXus.Application;
+using GeneXus.Encryption;
+using GeneXus.Programs.administrativo;
 using GeneXus.Programs;
 using GeneXus.Programs.frentecaixa;
 using GeneXus.Programs.sessao;
@@ -114,6 +118,72 @@ public partial class CheckoutTests
          context.GetSession().Remove("wwpcontext");
          context.SetCookie("wwpcontext", "", "", DateTime.MinValue, "", 0);
          context.CloseConnections();
+      }
+   }
+
+   // The product screen (frentecaixa.selecionarproduto.aspx?InDocumentoId,InFiltro, part 077) as
+   // the operator of the open till asks for it (a post of the fields given, with the event), and
+   // the HTML it draws (as sent).
+   static string PaginaProduto( Dictionary<string, string> campos = null, string evento = null )
+   {
+      string chave = Crypto.GetEncryptionKey();
+      string url = "frentecaixa.selecionarproduto.aspx0,caderno 7301";
+      string query = Uri.EscapeDataString(Cipher64.Encrypt64(url + Crypto.CheckSum(url, 6), chave));
+      string corpo = null;
+      if ( campos != null )
+      {
+         var partes = new List<string>();
+         foreach ( var f in campos )
+            partes.Add(HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value));
+         corpo = string.Join("&", partes) + "&_EventName=" + HttpUtility.UrlEncode(evento);
+      }
+      var pedido = new SelecionarVendedorTests.Pedido(query, corpo, "GX_SESSION_ID=" + Cipher64.Encrypt64(chave, Crypto.GetServerKey()), "frentecaixa.selecionarproduto.aspx");
+      var context = new GxContext();
+      context.HttpContext = new HttpContext(pedido);
+      new selecionarproduto(context).webExecute();
+      context.HttpContext.Response.Flush();
+      context.HttpContext = null;
+      context.CloseConnections();
+      return System.Text.Encoding.UTF8.GetString(pedido.Saida.ToArray());
+   }
+
+   // The job: the operator of the open till, with no sale yet, finds a product by the text typed
+   // on the sale screen and confirms it: the sale is started from the session context and the
+   // product added to it, one unit at its price.
+   [Fact]
+   public void SelecionarProduto_ConfirmedProductStartsSaleWithIt( )
+   {
+      Assert.True(AbrirCaixa(Usuario).gxTpr_Ok);
+      Semear();
+      VendaItensTests.Seed();
+      Scalar("UPDATE Produto SET ProdutoAtivo = true, ProdutoBusca = 'CADERNO 7301 FtsComPrecoFts' WHERE ProdutoId = 7301");
+      Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES ({Usuario}, 'F3201', 'LOJA 3201') ON CONFLICT DO NOTHING");
+      var context = new GxContext();
+      try
+      {
+         long filial;
+         new obterfilialatual(context).execute(out filial);
+         var contexto = new SdtContexto(context);
+         contexto.gxTpr_Tipo = "C";
+         contexto.gxTpr_Usuario.gxTpr_Usuarioid = Usuario;
+         contexto.gxTpr_Usuario.gxTpr_Usuarioativo = true;
+         contexto.gxTpr_Usuario.gxTpr_Usuariofilialid = filial;
+         contexto.gxTpr_Usuario.gxTpr_Usuariocontadiferencaid = 2;
+         contexto.gxTpr_Vendapendente.gxTpr_Tabelaprecoid = TabelaPreco;
+         new atualizarcontexto(context).execute(contexto);
+         string page = PaginaProduto();
+         Assert.Contains("Caderno", HttpUtility.HtmlDecode(page));
+         Dictionary<string, string> campos = Browser.Fields(page);
+         campos["vPRODUTOID"] = "7301";
+         PaginaProduto(campos, "E'DOCONFIRMAR'.");
+         Assert.Equal("7301 1.0000", Scalar($"SELECT DocumentoItemProdutoId || ' ' || DocumentoItemQuantidade FROM DocumentoItem INNER JOIN Documento USING (DocumentoId) INNER JOIN Transacao ON TransacaoId = DocumentoTransacaoId WHERE TransacaoUsuarioId = {Usuario}"));
+      }
+      finally
+      {
+         context.GetSession().Remove("wwpcontext");
+         context.SetCookie("wwpcontext", "", "", DateTime.MinValue, "", 0);
+         context.CloseConnections();
+         Scalar($"DELETE FROM Filial WHERE FilialId = {Usuario}");
       }
    }
 }

@@ -44,12 +44,12 @@ public class SelecionarVendedorTests : IDisposable
    /// <summary>A request of the page made in this process (a post when a body is given), with the
    /// session's key cookie and the query that checkout makes (document, item and filter encrypted
    /// with that key, with its checksum).</summary>
-   sealed class Pedido : HttpWorkerRequest
+   internal sealed class Pedido : HttpWorkerRequest
    {
-      readonly string query, body, cookie;
+      readonly string query, body, cookie, pagina;
       public readonly MemoryStream Saida = new MemoryStream();
-      public Pedido( string query, string body, string cookie ) { this.query = query; this.body = body; this.cookie = cookie; }
-      public override string GetUriPath( ) => "/frentecaixa.selecionarvendedor.aspx";
+      public Pedido( string query, string body, string cookie, string pagina = "frentecaixa.selecionarvendedor.aspx" ) { this.query = query; this.body = body; this.cookie = cookie; this.pagina = pagina; }
+      public override string GetUriPath( ) => "/" + pagina;
       public override string GetQueryString( ) => query;
       public override string GetRawUrl( ) => GetUriPath() + "?" + query;
       public override string GetHttpVerbName( ) => body == null ? "GET" : "POST";

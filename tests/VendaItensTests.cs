@@ -17,7 +17,7 @@ public class VendaItensTests
    // An empty open sale with its document, and a product of 10.00 with its state tax row for the
    // branch (no address, so state 0, taxation type 0): rate type T, ICMS 18%, 10% reduction for a
    // final consumer; delivered at the counter.
-   static void Seed( )
+   internal static void Seed( )
    {
       VendaComDocumento.Seed(Venda, 0m);
       Scalar($"INSERT INTO Marca (MarcaId, MarcaChave) VALUES ({Produto}, 'M') ON CONFLICT DO NOTHING");

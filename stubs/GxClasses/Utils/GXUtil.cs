@@ -24,6 +24,9 @@ namespace GeneXus.Utils
 
       public static string UrlEncode( string s ) => System.Web.HttpUtility.UrlEncode(s ?? "");
 
+      /// <summary>A value of a grid's column as the page writes it: HTML-encoded.</summary>
+      public static string ValueEncode( string s ) => System.Web.HttpUtility.HtmlEncode(s ?? "");
+
       /// <summary>The text with its accents taken off ("Ação" gives "Acao"); case is kept.</summary>
       public static string RemoveDiacritics( string s )
       {
