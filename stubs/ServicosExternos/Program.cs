@@ -1,8 +1,9 @@
 // Stand-in for the outside services that the point of sale calls and these machines don't have:
 // the back-office middleware (REST, /datasnap/rest/<Class>/<Method>, Middleware.cs) and the SOAP
-// services on port 8081 (the non-fiscal printer /soap/IImpressoraNaoFiscal/, WsNFis.cs). It
-// answers only the calls that the program makes, in the shape that the program reads back; it is
-// not the back-office system, the tax authority or a fiscal device, and checks no credentials.
+// services on port 8081 (the non-fiscal printer /soap/IImpressoraNaoFiscal/, WsNFis.cs; the fiscal
+// document service /soap/INFeWS/, WsDocFis.cs). It answers only the calls that the program makes,
+// in the shape that the program reads back; it is not the back-office system, the tax authority or
+// a fiscal device, and checks no credentials.
 // Usage: mono stubs/ServicosExternos/bin/ServicosExternos.exe [middleware port] [prints folder] [data file]
 // (other settings in App.config; relative paths are taken from stubs/ServicosExternos).
 using System;
@@ -29,8 +30,9 @@ namespace ServicosExternos
          string impressoes = Path.GetFullPath(Caminho(args.Length > 1 ? args[1] : Config("PastaImpressoes")));
          var middleware = new Middleware(Caminho(args.Length > 2 ? args[2] : Config("Dados")));
          var impressora = new WsNFis(impressoes);
+         var documentoFiscal = new WsDocFis();
          Servir(portaMiddleware, middleware.Atender);
-         Servir(int.Parse(Config("PortaSoap")), impressora.Atender);
+         Servir(int.Parse(Config("PortaSoap")), (pedido, corpo) => pedido.Url.AbsolutePath.StartsWith(WsDocFis.Caminho.TrimEnd('/')) ? documentoFiscal.Atender(pedido, corpo) : impressora.Atender(pedido, corpo));
          Console.WriteLine("ServicosExternos: middleware on http://127.0.0.1:" + portaMiddleware + "/datasnap/rest/, SOAP on http://127.0.0.1:" + Config("PortaSoap") + "/soap/, prints in " + impressoes);
          Thread.Sleep(Timeout.Infinite);
          return 0;
