@@ -2489,6 +2489,18 @@ CREATE TABLE FinanceiroCartaoManual (
    PRIMARY KEY (FinanceiroId, FinanceiroCartaoManualId)
 );
 
+-- TEF: the card payments (TEF) of a transaction, read by the SQL of externo.dpexternoobterteffinanceiro.
+CREATE TABLE TEF (
+   TEFId          bigint,
+   TEFTransacaoId bigint,
+   TEFSituacao    varchar(1),
+   TEFAutorizacao varchar(20),
+   TEFNSU         varchar(20),
+   TEFValor       numeric(14,2),
+   CartaoId       bigint,
+   PRIMARY KEY (TEFId)
+);
+
 -- PendenciaTEF: the pending card (TEF) operations, read by the SQL of
 -- administrativo.validarautorizacaosolicitada; a transaction's delete check looks for its own.
 CREATE TABLE PendenciaTEF (

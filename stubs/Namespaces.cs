@@ -76,6 +76,7 @@ namespace GeneXus.Security.ZipArchives { }
 namespace GeneXus.SOAP { }
 namespace GeneXus.SOAP.Messages { }
 namespace GeneXus.Search { }
+namespace GeneXus.Structs { }
 namespace GeneXus.Security { }
 namespace GeneXus.Server { }
 namespace GeneXus.Services { }

@@ -7,6 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;
+using GeneXus.Procedure;
 namespace GeneXus.Programs.externo
 {
 	/// <summary>

@@ -9,7 +9,7 @@ namespace GeneXus.Programs.externo {
 	/// period.
 	/// </summary>
 	public class dpexternoobterdocumentoemitidoitensfiscais__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper {
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		/// <summary>
 		/// Builds the SQL text at run time, because the WHERE clause depends on the transaction
 		/// type and the product type. Returns the SQL string together with a flag array that tells
@@ -90,7 +90,7 @@ namespace GeneXus.Programs.externo {
 		{
 			cursorDefinitions();
 			return new GeneXus.Data.NTier.ICursor[] {
-				new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+				new GeneXus.Data.NTier.ForEachCursor(def[0])
 			};
 		}
 
@@ -107,13 +107,13 @@ namespace GeneXus.Programs.externo {
 				 // product type is declared as a one-character VarChar and the id as an 18-digit
 				 // Int64.
 				 prmP002P2 = new Object[] {
-				new GeneXus.Data.ADO.ParDef("AV5DocumentoId",GeneXus.Data.GXType.Int64,18,0) ,
-				new GeneXus.Data.ADO.ParDef("AV8TipoProduto",GeneXus.Data.GXType.VarChar,1,0)
+				new GeneXus.Data.NTier.ParDef("AV5DocumentoId",GeneXus.Data.GXType.Int64,18,0) ,
+				new GeneXus.Data.NTier.ParDef("AV8TipoProduto",GeneXus.Data.GXType.VarChar,1,0)
 				} ;
 				// Statement "scmdbuf" marks the text as supplied by getDynamicStatement. 100 is
 				// the fetch buffer size and result caching is off.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P002P2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP002P2, 100,GxCacheFrequency.OFF ,true,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P002P2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP002P2, 100,GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
@@ -122,7 +122,7 @@ namespace GeneXus.Programs.externo {
 		/// Copies one fetched row into the caller's buffers. Each buf slot is a one-element array
 		/// of the exact type cast here, and the reads follow the select-list order.
 		/// </summary>
-		public void getResults( int cursor ,  GeneXus.Data.NTier.IFieldGetter rslt ,  Object[] buf )
+		public void getResults( int cursor ,  GeneXus.Data.IFieldGetter rslt ,  Object[] buf )
 		{
 			switch ( cursor )
 			{

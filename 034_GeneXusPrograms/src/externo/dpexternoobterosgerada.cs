@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Programs.frentecaixa;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
@@ -373,7 +374,7 @@ namespace GeneXus.Programs.externo {
       /// The fixed-length reads truncate at the given sizes: 30 for status and class names, 20 for
       /// keys, 50 for the responsible user nickname and key.
       /// </summary>
-      public override void getResults( int cursor ,
+      public void getResults( int cursor ,
                                        IFieldGetter rslt ,
                                        Object[] buf )
       {

@@ -1,5 +1,6 @@
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -3,6 +3,10 @@ using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.Types;
 using GeneXus.Utils;
+using GeneXus.Programs.externo;
+using GeneXus.Data.NTier;
+using GeneXus.Application;
+using GeneXus.Procedure;
 using GeneXus.Core.Web;
 using GeneXus.Http.Server;
 

@@ -3,6 +3,7 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs.frentecaixa {
    public class gerarxmldocumentofiscal : GXProcedure
    {
@@ -92,10 +93,10 @@ namespace GeneXus.Programs.frentecaixa {
          new GeneXus.Programs.administrativo.obterfilialatual(context ).execute( out  GXt_int3) ;
          AV23FilialId = GXt_int3;
          GXt_SdtSDTECF4 = AV26SDTECF;
-         new GeneXus.Programs.dpobterecfatual(context ).execute( out  GXt_SdtSDTECF4) ;
+         new dpobterecfatual(context ).execute( out  GXt_SdtSDTECF4) ;
          AV26SDTECF = GXt_SdtSDTECF4;
          GXt_SdtSDTFilial5 = AV25SDTFilial;
-         new GeneXus.Programs.dpobterfilial(context ).execute(  AV23FilialId, out  GXt_SdtSDTFilial5) ;
+         new dpobterfilial(context ).execute(  AV23FilialId, out  GXt_SdtSDTFilial5) ;
          AV25SDTFilial = GXt_SdtSDTFilial5;
          GXt_int3 = AV27UsuarioId;
          new GeneXus.Programs.administrativo.obterusuarioatual(context ).execute( out  GXt_int3) ;
@@ -107,10 +108,10 @@ namespace GeneXus.Programs.frentecaixa {
          new GeneXus.Programs.administrativo.dpobterambiente(context ).execute( out  GXt_SdtSDTAmbiente7) ;
          AV31SDTAmbiente = GXt_SdtSDTAmbiente7;
          GXt_int3 = AV38ConsumidorFinalId;
-         new GeneXus.Programs.obterconsumidorfinal(context ).execute( out  GXt_int3) ;
+         new obterconsumidorfinal(context ).execute( out  GXt_int3) ;
          AV38ConsumidorFinalId = GXt_int3;
          GXt_int3 = AV39ConsumidorEntregaId;
-         new GeneXus.Programs.obterconsumidorentrega(context ).execute( out  GXt_int3) ;
+         new obterconsumidorentrega(context ).execute( out  GXt_int3) ;
          AV39ConsumidorEntregaId = GXt_int3;
          AV46PrefixoPV = (short)(StringUtil.Len( AV25SDTFilial.gxTpr_Filialchave)+1);
          AV20SDTExternoTransacoes.gxTpr_Empresa = AV25SDTFilial.gxTpr_Filialchaveempresa;
@@ -136,13 +137,13 @@ namespace GeneXus.Programs.frentecaixa {
          if ( string.IsNullOrEmpty(StringUtil.RTrim( AV18SDTExternoDocumento.gxTpr_Omnichannel)) )
          {
             GXt_objcol_SdtSDTExternoFinanceiro10 = AV21SDTExternoFinanceiros;
-            new GeneXus.Programs.obterdocumentofiscalfinanceiros(context ).execute(  AV16Documento.gxTpr_Documentotransacaoid, out  GXt_objcol_SdtSDTExternoFinanceiro10) ;
+            new obterdocumentofiscalfinanceiros(context ).execute(  AV16Documento.gxTpr_Documentotransacaoid, out  GXt_objcol_SdtSDTExternoFinanceiro10) ;
             AV21SDTExternoFinanceiros = GXt_objcol_SdtSDTExternoFinanceiro10;
          }
          else
          {
             GXt_objcol_SdtSDTExternoFinanceiro10 = AV21SDTExternoFinanceiros;
-            new GeneXus.Programs.obterdocumentofiscalomnichannel(context ).execute(  AV16Documento.gxTpr_Documentotransacaoid, out  GXt_objcol_SdtSDTExternoFinanceiro10) ;
+            new obterdocumentofiscalomnichannel(context ).execute(  AV16Documento.gxTpr_Documentotransacaoid, out  GXt_objcol_SdtSDTExternoFinanceiro10) ;
             AV21SDTExternoFinanceiros = GXt_objcol_SdtSDTExternoFinanceiro10;
          }
          AV19SDTExternoTransacao.gxTpr_Lancamentosfinanceiros.gxTpr_Lancamentos = AV21SDTExternoFinanceiros;
@@ -150,7 +151,7 @@ namespace GeneXus.Programs.frentecaixa {
          if ( AV16Documento.gxTpr_Documentotransacaotipo == 103 )
          {
             GXt_char11 = AV32Moeda;
-            new GeneXus.Programs.obtersimbolomoedacorrente(context ).execute( out  GXt_char11) ;
+            new obtersimbolomoedacorrente(context ).execute( out  GXt_char11) ;
             AV32Moeda = " " + GXt_char11;
             // For transaction type 103, the approximate tax note is appended to the fiscal
             // observation, separated by ";" only if the observation already has text. The
@@ -294,7 +295,7 @@ namespace GeneXus.Programs.frentecaixa {
                AV45SDTExternoDocumentoDocItens.gxTpr_Tipoentrega = "0";
             }
             GXt_boolean1 = AV50IndicaEntrega;
-            new GeneXus.Programs.operacaocomentrega(context ).execute(  AV45SDTExternoDocumentoDocItens.gxTpr_Tipoentrega,  AV18SDTExternoDocumento.gxTpr_Televendas, out  GXt_boolean1) ;
+            new operacaocomentrega(context ).execute(  AV45SDTExternoDocumentoDocItens.gxTpr_Tipoentrega,  AV18SDTExternoDocumento.gxTpr_Televendas, out  GXt_boolean1) ;
             AV50IndicaEntrega = GXt_boolean1;
             if ( AV50IndicaEntrega && ! AV53EntregasDiferentes )
             {
@@ -351,7 +352,7 @@ namespace GeneXus.Programs.frentecaixa {
                {
                   AV45SDTExternoDocumentoDocItens = ((GeneXus.Programs.externo.SdtSDTExternoDocumentoEmitidoItem)AV18SDTExternoDocumento.gxTpr_Docemitidoitens.gxTpr_Itens.Item(AV82GXV2));
                   GXt_boolean1 = AV50IndicaEntrega;
-                  new GeneXus.Programs.operacaocomentrega(context ).execute(  AV45SDTExternoDocumentoDocItens.gxTpr_Tipoentrega,  AV18SDTExternoDocumento.gxTpr_Televendas, out  GXt_boolean1) ;
+                  new operacaocomentrega(context ).execute(  AV45SDTExternoDocumentoDocItens.gxTpr_Tipoentrega,  AV18SDTExternoDocumento.gxTpr_Televendas, out  GXt_boolean1) ;
                   AV50IndicaEntrega = GXt_boolean1;
                   if ( AV50IndicaEntrega )
                   {
@@ -382,7 +383,7 @@ namespace GeneXus.Programs.frentecaixa {
             GXt_char18 = AV48ObsPV;
             GXt_int19 = 0;
             new GeneXus.Programs.obterregimefiscal(context ).execute( out  GXt_int19) ;
-            new GeneXus.Programs.obternomedav(context ).execute(  GXt_int19,  "ou", out  GXt_char18) ;
+            new obternomedav(context ).execute(  GXt_int19,  "ou", out  GXt_char18) ;
             AV48ObsPV = GXt_char18+": "+AV48ObsPV;
             AV18SDTExternoDocumento.gxTpr_Observacaofiscal = AV18SDTExternoDocumento.gxTpr_Observacaofiscal+";"+AV48ObsPV;
          }
@@ -418,7 +419,7 @@ namespace GeneXus.Programs.frentecaixa {
          // Accents are removed from the serialized XML before it is Base64-encoded and sent.
          AV13XMLdaVenda = AV20SDTExternoTransacoes.ToXml(false, true, "", "");
          GXt_char18 = AV13XMLdaVenda;
-         new GeneXus.Programs.retiraracento(context ).execute(  true,  false,  AV13XMLdaVenda, out  GXt_char18) ;
+         new retiraracento(context ).execute(  true,  false,  AV13XMLdaVenda, out  GXt_char18) ;
          AV13XMLdaVenda = GXt_char18;
          if ( AV18SDTExternoDocumento.gxTpr_Docemitidoitens.gxTpr_Qtd > 100 )
          {
@@ -451,7 +452,7 @@ namespace GeneXus.Programs.frentecaixa {
          {
             AV70MotivoContingencia = "";
          }
-         new GeneXus.Programs.obtercertificadodigital(context ).execute( out  AV62SDTCertificadoDigital) ;
+         new obtercertificadodigital(context ).execute( out  AV62SDTCertificadoDigital) ;
          GXt_location2 = AV61Location;
          // The web service location is read again here. This replaces the object whose timeout was
          // scaled at line 367.

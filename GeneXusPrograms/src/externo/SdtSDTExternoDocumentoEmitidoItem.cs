@@ -177,6 +177,52 @@ namespace GeneXus.Programs.externo
          {
             AddObjectProperty("ItensCampanha", gxTv_SdtSDTExternoDocumentoEmitidoItem_Itenscampanha, false);
          }
+         AddObjectProperty("Itemfiscal", gxTpr_Itemfiscal, false);
+         AddObjectProperty("Pesoliquido", gxTpr_Pesoliquido, false);
+         AddObjectProperty("Pesobruto", gxTpr_Pesobruto, false);
+         AddObjectProperty("Referenciabasica", gxTpr_Referenciabasica, false);
+         AddObjectProperty("Divisao", gxTpr_Divisao, false);
+         AddObjectProperty("Subdivisao", gxTpr_Subdivisao, false);
+         AddObjectProperty("Nomedivisao", gxTpr_Nomedivisao, false);
+         AddObjectProperty("Nomesubdivisao", gxTpr_Nomesubdivisao, false);
+         AddObjectProperty("Eantributado", gxTpr_Eantributado, false);
+         AddObjectProperty("Codigofiscal", gxTpr_Codigofiscal, false);
+         AddObjectProperty("Baseipicalculado", gxTpr_Baseipicalculado, false);
+         AddObjectProperty("Aliquotaipicalculado", gxTpr_Aliquotaipicalculado, false);
+         AddObjectProperty("Valoripicalculado", gxTpr_Valoripicalculado, false);
+         AddObjectProperty("Baseretencao", gxTpr_Baseretencao, false);
+         AddObjectProperty("Aliquotapisretido", gxTpr_Aliquotapisretido, false);
+         AddObjectProperty("Aliquotacofinsretido", gxTpr_Aliquotacofinsretido, false);
+         AddObjectProperty("Aliquotacsllretido", gxTpr_Aliquotacsllretido, false);
+         AddObjectProperty("Valorpisretido", gxTpr_Valorpisretido, false);
+         AddObjectProperty("Valorcofinsretido", gxTpr_Valorcofinsretido, false);
+         AddObjectProperty("Valorcsllretido", gxTpr_Valorcsllretido, false);
+         AddObjectProperty("Valorfuturost", gxTpr_Valorfuturost, false);
+         AddObjectProperty("Entregachave", gxTpr_Entregachave, false);
+         AddObjectProperty("Entregacodigo", gxTpr_Entregacodigo, false);
+         AddObjectProperty("Entregadata", gxTpr_Entregadata, false);
+         AddObjectProperty("Periodochave", gxTpr_Periodochave, false);
+         AddObjectProperty("Periodo", gxTpr_Periodo, false);
+         AddObjectProperty("Modalidadebc", gxTpr_Modalidadebc, false);
+         AddObjectProperty("Modalidadebcst", gxTpr_Modalidadebcst, false);
+         AddObjectProperty("Produtosugerido", gxTpr_Produtosugerido, false);
+         AddObjectProperty("Valorcomissaosugeridos", gxTpr_Valorcomissaosugeridos, false);
+         AddObjectProperty("Aliquotaicmsdiferimento", gxTpr_Aliquotaicmsdiferimento, false);
+         AddObjectProperty("Valoricmsdiferido", gxTpr_Valoricmsdiferido, false);
+         AddObjectProperty("Valoricmssemdiferimento", gxTpr_Valoricmssemdiferimento, false);
+         AddObjectProperty("Baseicmsdestino", gxTpr_Baseicmsdestino, false);
+         AddObjectProperty("Percentualpartilhaicmsdest", gxTpr_Percentualpartilhaicmsdest, false);
+         AddObjectProperty("Aliquotapartilhaicmsdest", gxTpr_Aliquotapartilhaicmsdest, false);
+         AddObjectProperty("Aliquotapartilhaicmsinter", gxTpr_Aliquotapartilhaicmsinter, false);
+         AddObjectProperty("Valoricmsdest", gxTpr_Valoricmsdest, false);
+         AddObjectProperty("Valoricmsori", gxTpr_Valoricmsori, false);
+         AddObjectProperty("Percentualfundopobrezadest", gxTpr_Percentualfundopobrezadest, false);
+         AddObjectProperty("Valoricmsfundopobrezadest", gxTpr_Valoricmsfundopobrezadest, false);
+         AddObjectProperty("Exigibilidadeissqn", gxTpr_Exigibilidadeissqn, false);
+         AddObjectProperty("Basefundopobrezadest", gxTpr_Basefundopobrezadest, false);
+         AddObjectProperty("Codigobeneficiofiscal", gxTpr_Codigobeneficiofiscal, false);
+         AddObjectProperty("Valoricmsdesonerado", gxTpr_Valoricmsdesonerado, false);
+         AddObjectProperty("Motivodesoneracao", gxTpr_Motivodesoneracao, false);
          return  ;
       }
 
@@ -1901,6 +1947,604 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Itemfiscal")]
+      [XmlElement(ElementName = "Itemfiscal")]
+      public short gxTpr_Itemfiscal
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Itemfiscal ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Itemfiscal = value;
+            SetDirty("Itemfiscal");
+         }
+      }
+
+      [SoapElement(ElementName = "Pesoliquido")]
+      [XmlElement(ElementName = "Pesoliquido")]
+      public decimal gxTpr_Pesoliquido
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Pesoliquido ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Pesoliquido = value;
+            SetDirty("Pesoliquido");
+         }
+      }
+
+      [SoapElement(ElementName = "Pesobruto")]
+      [XmlElement(ElementName = "Pesobruto")]
+      public decimal gxTpr_Pesobruto
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Pesobruto ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Pesobruto = value;
+            SetDirty("Pesobruto");
+         }
+      }
+
+      [SoapElement(ElementName = "Referenciabasica")]
+      [XmlElement(ElementName = "Referenciabasica")]
+      public string gxTpr_Referenciabasica
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Referenciabasica ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Referenciabasica = value;
+            SetDirty("Referenciabasica");
+         }
+      }
+
+      [SoapElement(ElementName = "Divisao")]
+      [XmlElement(ElementName = "Divisao")]
+      public string gxTpr_Divisao
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Divisao ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Divisao = value;
+            SetDirty("Divisao");
+         }
+      }
+
+      [SoapElement(ElementName = "Subdivisao")]
+      [XmlElement(ElementName = "Subdivisao")]
+      public string gxTpr_Subdivisao
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Subdivisao ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Subdivisao = value;
+            SetDirty("Subdivisao");
+         }
+      }
+
+      [SoapElement(ElementName = "Nomedivisao")]
+      [XmlElement(ElementName = "Nomedivisao")]
+      public string gxTpr_Nomedivisao
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Nomedivisao ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Nomedivisao = value;
+            SetDirty("Nomedivisao");
+         }
+      }
+
+      [SoapElement(ElementName = "Nomesubdivisao")]
+      [XmlElement(ElementName = "Nomesubdivisao")]
+      public string gxTpr_Nomesubdivisao
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Nomesubdivisao ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Nomesubdivisao = value;
+            SetDirty("Nomesubdivisao");
+         }
+      }
+
+      [SoapElement(ElementName = "Eantributado")]
+      [XmlElement(ElementName = "Eantributado")]
+      public string gxTpr_Eantributado
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Eantributado ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Eantributado = value;
+            SetDirty("Eantributado");
+         }
+      }
+
+      [SoapElement(ElementName = "Codigofiscal")]
+      [XmlElement(ElementName = "Codigofiscal")]
+      public string gxTpr_Codigofiscal
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Codigofiscal ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Codigofiscal = value;
+            SetDirty("Codigofiscal");
+         }
+      }
+
+      [SoapElement(ElementName = "Baseipicalculado")]
+      [XmlElement(ElementName = "Baseipicalculado")]
+      public decimal gxTpr_Baseipicalculado
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Baseipicalculado ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Baseipicalculado = value;
+            SetDirty("Baseipicalculado");
+         }
+      }
+
+      [SoapElement(ElementName = "Aliquotaipicalculado")]
+      [XmlElement(ElementName = "Aliquotaipicalculado")]
+      public decimal gxTpr_Aliquotaipicalculado
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotaipicalculado ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotaipicalculado = value;
+            SetDirty("Aliquotaipicalculado");
+         }
+      }
+
+      [SoapElement(ElementName = "Valoripicalculado")]
+      [XmlElement(ElementName = "Valoripicalculado")]
+      public decimal gxTpr_Valoripicalculado
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoripicalculado ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoripicalculado = value;
+            SetDirty("Valoripicalculado");
+         }
+      }
+
+      [SoapElement(ElementName = "Baseretencao")]
+      [XmlElement(ElementName = "Baseretencao")]
+      public decimal gxTpr_Baseretencao
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Baseretencao ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Baseretencao = value;
+            SetDirty("Baseretencao");
+         }
+      }
+
+      [SoapElement(ElementName = "Aliquotapisretido")]
+      [XmlElement(ElementName = "Aliquotapisretido")]
+      public decimal gxTpr_Aliquotapisretido
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotapisretido ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotapisretido = value;
+            SetDirty("Aliquotapisretido");
+         }
+      }
+
+      [SoapElement(ElementName = "Aliquotacofinsretido")]
+      [XmlElement(ElementName = "Aliquotacofinsretido")]
+      public decimal gxTpr_Aliquotacofinsretido
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotacofinsretido ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotacofinsretido = value;
+            SetDirty("Aliquotacofinsretido");
+         }
+      }
+
+      [SoapElement(ElementName = "Aliquotacsllretido")]
+      [XmlElement(ElementName = "Aliquotacsllretido")]
+      public decimal gxTpr_Aliquotacsllretido
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotacsllretido ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotacsllretido = value;
+            SetDirty("Aliquotacsllretido");
+         }
+      }
+
+      [SoapElement(ElementName = "Valorpisretido")]
+      [XmlElement(ElementName = "Valorpisretido")]
+      public decimal gxTpr_Valorpisretido
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorpisretido ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorpisretido = value;
+            SetDirty("Valorpisretido");
+         }
+      }
+
+      [SoapElement(ElementName = "Valorcofinsretido")]
+      [XmlElement(ElementName = "Valorcofinsretido")]
+      public decimal gxTpr_Valorcofinsretido
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorcofinsretido ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorcofinsretido = value;
+            SetDirty("Valorcofinsretido");
+         }
+      }
+
+      [SoapElement(ElementName = "Valorcsllretido")]
+      [XmlElement(ElementName = "Valorcsllretido")]
+      public decimal gxTpr_Valorcsllretido
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorcsllretido ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorcsllretido = value;
+            SetDirty("Valorcsllretido");
+         }
+      }
+
+      [SoapElement(ElementName = "Valorfuturost")]
+      [XmlElement(ElementName = "Valorfuturost")]
+      public decimal gxTpr_Valorfuturost
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorfuturost ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorfuturost = value;
+            SetDirty("Valorfuturost");
+         }
+      }
+
+      [SoapElement(ElementName = "Entregachave")]
+      [XmlElement(ElementName = "Entregachave")]
+      public string gxTpr_Entregachave
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregachave ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregachave = value;
+            SetDirty("Entregachave");
+         }
+      }
+
+      [SoapElement(ElementName = "Entregacodigo")]
+      [XmlElement(ElementName = "Entregacodigo")]
+      public string gxTpr_Entregacodigo
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregacodigo ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregacodigo = value;
+            SetDirty("Entregacodigo");
+         }
+      }
+
+      [SoapElement(ElementName = "Entregadata")]
+      [XmlElement(ElementName = "Entregadata")]
+      public DateTime gxTpr_Entregadata
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregadata ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregadata = value;
+            SetDirty("Entregadata");
+         }
+      }
+
+      [SoapElement(ElementName = "Periodochave")]
+      [XmlElement(ElementName = "Periodochave")]
+      public string gxTpr_Periodochave
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Periodochave ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Periodochave = value;
+            SetDirty("Periodochave");
+         }
+      }
+
+      [SoapElement(ElementName = "Periodo")]
+      [XmlElement(ElementName = "Periodo")]
+      public string gxTpr_Periodo
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Periodo ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Periodo = value;
+            SetDirty("Periodo");
+         }
+      }
+
+      [SoapElement(ElementName = "Modalidadebc")]
+      [XmlElement(ElementName = "Modalidadebc")]
+      public short gxTpr_Modalidadebc
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Modalidadebc ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Modalidadebc = value;
+            SetDirty("Modalidadebc");
+         }
+      }
+
+      [SoapElement(ElementName = "Modalidadebcst")]
+      [XmlElement(ElementName = "Modalidadebcst")]
+      public short gxTpr_Modalidadebcst
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Modalidadebcst ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Modalidadebcst = value;
+            SetDirty("Modalidadebcst");
+         }
+      }
+
+      [SoapElement(ElementName = "Produtosugerido")]
+      [XmlElement(ElementName = "Produtosugerido")]
+      public bool gxTpr_Produtosugerido
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Produtosugerido ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Produtosugerido = value;
+            SetDirty("Produtosugerido");
+         }
+      }
+
+      [SoapElement(ElementName = "Valorcomissaosugeridos")]
+      [XmlElement(ElementName = "Valorcomissaosugeridos")]
+      public decimal gxTpr_Valorcomissaosugeridos
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorcomissaosugeridos ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorcomissaosugeridos = value;
+            SetDirty("Valorcomissaosugeridos");
+         }
+      }
+
+      [SoapElement(ElementName = "Aliquotaicmsdiferimento")]
+      [XmlElement(ElementName = "Aliquotaicmsdiferimento")]
+      public decimal gxTpr_Aliquotaicmsdiferimento
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotaicmsdiferimento ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotaicmsdiferimento = value;
+            SetDirty("Aliquotaicmsdiferimento");
+         }
+      }
+
+      [SoapElement(ElementName = "Valoricmsdiferido")]
+      [XmlElement(ElementName = "Valoricmsdiferido")]
+      public decimal gxTpr_Valoricmsdiferido
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsdiferido ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsdiferido = value;
+            SetDirty("Valoricmsdiferido");
+         }
+      }
+
+      [SoapElement(ElementName = "Valoricmssemdiferimento")]
+      [XmlElement(ElementName = "Valoricmssemdiferimento")]
+      public decimal gxTpr_Valoricmssemdiferimento
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmssemdiferimento ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmssemdiferimento = value;
+            SetDirty("Valoricmssemdiferimento");
+         }
+      }
+
+      [SoapElement(ElementName = "Baseicmsdestino")]
+      [XmlElement(ElementName = "Baseicmsdestino")]
+      public decimal gxTpr_Baseicmsdestino
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Baseicmsdestino ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Baseicmsdestino = value;
+            SetDirty("Baseicmsdestino");
+         }
+      }
+
+      [SoapElement(ElementName = "Percentualpartilhaicmsdest")]
+      [XmlElement(ElementName = "Percentualpartilhaicmsdest")]
+      public decimal gxTpr_Percentualpartilhaicmsdest
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Percentualpartilhaicmsdest ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Percentualpartilhaicmsdest = value;
+            SetDirty("Percentualpartilhaicmsdest");
+         }
+      }
+
+      [SoapElement(ElementName = "Aliquotapartilhaicmsdest")]
+      [XmlElement(ElementName = "Aliquotapartilhaicmsdest")]
+      public decimal gxTpr_Aliquotapartilhaicmsdest
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotapartilhaicmsdest ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotapartilhaicmsdest = value;
+            SetDirty("Aliquotapartilhaicmsdest");
+         }
+      }
+
+      [SoapElement(ElementName = "Aliquotapartilhaicmsinter")]
+      [XmlElement(ElementName = "Aliquotapartilhaicmsinter")]
+      public decimal gxTpr_Aliquotapartilhaicmsinter
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotapartilhaicmsinter ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotapartilhaicmsinter = value;
+            SetDirty("Aliquotapartilhaicmsinter");
+         }
+      }
+
+      [SoapElement(ElementName = "Valoricmsdest")]
+      [XmlElement(ElementName = "Valoricmsdest")]
+      public decimal gxTpr_Valoricmsdest
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsdest ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsdest = value;
+            SetDirty("Valoricmsdest");
+         }
+      }
+
+      [SoapElement(ElementName = "Valoricmsori")]
+      [XmlElement(ElementName = "Valoricmsori")]
+      public decimal gxTpr_Valoricmsori
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsori ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsori = value;
+            SetDirty("Valoricmsori");
+         }
+      }
+
+      [SoapElement(ElementName = "Percentualfundopobrezadest")]
+      [XmlElement(ElementName = "Percentualfundopobrezadest")]
+      public decimal gxTpr_Percentualfundopobrezadest
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Percentualfundopobrezadest ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Percentualfundopobrezadest = value;
+            SetDirty("Percentualfundopobrezadest");
+         }
+      }
+
+      [SoapElement(ElementName = "Valoricmsfundopobrezadest")]
+      [XmlElement(ElementName = "Valoricmsfundopobrezadest")]
+      public decimal gxTpr_Valoricmsfundopobrezadest
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsfundopobrezadest ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsfundopobrezadest = value;
+            SetDirty("Valoricmsfundopobrezadest");
+         }
+      }
+
+      [SoapElement(ElementName = "Exigibilidadeissqn")]
+      [XmlElement(ElementName = "Exigibilidadeissqn")]
+      public short gxTpr_Exigibilidadeissqn
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Exigibilidadeissqn ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Exigibilidadeissqn = value;
+            SetDirty("Exigibilidadeissqn");
+         }
+      }
+
+      [SoapElement(ElementName = "Basefundopobrezadest")]
+      [XmlElement(ElementName = "Basefundopobrezadest")]
+      public decimal gxTpr_Basefundopobrezadest
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Basefundopobrezadest ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Basefundopobrezadest = value;
+            SetDirty("Basefundopobrezadest");
+         }
+      }
+
+      [SoapElement(ElementName = "Codigobeneficiofiscal")]
+      [XmlElement(ElementName = "Codigobeneficiofiscal")]
+      public string gxTpr_Codigobeneficiofiscal
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Codigobeneficiofiscal ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Codigobeneficiofiscal = value;
+            SetDirty("Codigobeneficiofiscal");
+         }
+      }
+
+      [SoapElement(ElementName = "Valoricmsdesonerado")]
+      [XmlElement(ElementName = "Valoricmsdesonerado")]
+      public decimal gxTpr_Valoricmsdesonerado
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsdesonerado ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsdesonerado = value;
+            SetDirty("Valoricmsdesonerado");
+         }
+      }
+
+      [SoapElement(ElementName = "Motivodesoneracao")]
+      [XmlElement(ElementName = "Motivodesoneracao")]
+      public short gxTpr_Motivodesoneracao
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoEmitidoItem_Motivodesoneracao ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoEmitidoItem_Motivodesoneracao = value;
+            SetDirty("Motivodesoneracao");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -1908,6 +2552,19 @@ namespace GeneXus.Programs.externo
 
       public void initialize( )
       {
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Referenciabasica = "";
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Divisao = "";
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Subdivisao = "";
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Nomedivisao = "";
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Nomesubdivisao = "";
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Eantributado = "";
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Codigofiscal = "";
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregachave = "";
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregacodigo = "";
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregadata = (DateTime)(DateTime.MinValue);
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Periodochave = "";
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Periodo = "";
+         gxTv_SdtSDTExternoDocumentoEmitidoItem_Codigobeneficiofiscal = "";
          gxTv_SdtSDTExternoDocumentoEmitidoItem_Produtochave = "";
          gxTv_SdtSDTExternoDocumentoEmitidoItem_Produtonome = "";
          gxTv_SdtSDTExternoDocumentoEmitidoItem_Produtokitchave = "";
@@ -2084,6 +2741,52 @@ namespace GeneXus.Programs.externo
       protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsefetivo ;
       protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsultimacompra ;
       protected GXBaseCollection<SdtSDTExternoDocumentoEmitidoItem_ItensCampanhaItem> gxTv_SdtSDTExternoDocumentoEmitidoItem_Itenscampanha=null ;
+      protected short gxTv_SdtSDTExternoDocumentoEmitidoItem_Itemfiscal ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Pesoliquido ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Pesobruto ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Referenciabasica ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Divisao ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Subdivisao ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Nomedivisao ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Nomesubdivisao ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Eantributado ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Codigofiscal ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Baseipicalculado ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotaipicalculado ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoripicalculado ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Baseretencao ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotapisretido ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotacofinsretido ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotacsllretido ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorpisretido ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorcofinsretido ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorcsllretido ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorfuturost ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregachave ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregacodigo ;
+      protected DateTime gxTv_SdtSDTExternoDocumentoEmitidoItem_Entregadata ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Periodochave ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Periodo ;
+      protected short gxTv_SdtSDTExternoDocumentoEmitidoItem_Modalidadebc ;
+      protected short gxTv_SdtSDTExternoDocumentoEmitidoItem_Modalidadebcst ;
+      protected bool gxTv_SdtSDTExternoDocumentoEmitidoItem_Produtosugerido ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valorcomissaosugeridos ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotaicmsdiferimento ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsdiferido ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmssemdiferimento ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Baseicmsdestino ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Percentualpartilhaicmsdest ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotapartilhaicmsdest ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Aliquotapartilhaicmsinter ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsdest ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsori ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Percentualfundopobrezadest ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsfundopobrezadest ;
+      protected short gxTv_SdtSDTExternoDocumentoEmitidoItem_Exigibilidadeissqn ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Basefundopobrezadest ;
+      protected string gxTv_SdtSDTExternoDocumentoEmitidoItem_Codigobeneficiofiscal ;
+      protected decimal gxTv_SdtSDTExternoDocumentoEmitidoItem_Valoricmsdesonerado ;
+      protected short gxTv_SdtSDTExternoDocumentoEmitidoItem_Motivodesoneracao ;
       private static Hashtable mapper;
    }
 }

@@ -18,6 +18,21 @@ namespace GeneXus.Data.NTier
       {
       }
 
+      /// <summary>A cursor given with no parameter definitions binds its values in the order of the
+      /// statement's :name placeholders, each typed by its value (size -1).</summary>
+      public CursorDef( string name, string stmt, bool current, int errMask, bool hasNested, IDataStoreHelper parent )
+         : this(name, stmt, current, errMask, hasNested, parent, Placeholders(stmt), 1, 0, false, false)
+      {
+      }
+
+      static Object[] Placeholders( string stmt )
+      {
+         System.Collections.Generic.List<Object> defs = new System.Collections.Generic.List<Object>();
+         foreach ( System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(stmt, @"(?<!:):(\w+)") )
+            defs.Add(new ParDef(m.Groups[1].Value, GeneXus.Data.GXType.VarChar, -1, 0));
+         return defs.ToArray();
+      }
+
       public CursorDef( string name, string stmt, int errMask, Object[] parmBinds )
          : this(name, stmt, false, errMask, false, null, parmBinds, 1, 0, false, false)
       {

@@ -229,6 +229,11 @@ namespace GeneXus.Data.NTier
                return;
             if ( value is DateTime d && d == DateTime.MinValue )
                value = null;
+            if ( def.Size < 0 )
+            {
+               cmd.Parameters.AddWithValue(def.Name, value ?? DBNull.Value);
+               return;
+            }
             NpgsqlParameter p = cmd.Parameters.Add(def.Name, DbType(def.GxType));
             p.Value = value == null ? DBNull.Value : Convert(def.GxType, value);
          }

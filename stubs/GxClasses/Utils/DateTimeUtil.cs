@@ -18,6 +18,8 @@ namespace GeneXus.Utils
       public static DateTime DAdd( DateTime d, int days ) => d == DateTime.MinValue ? d : d.AddDays(days);
       public static DateTime DAdd( DateTime d, long days ) => DAdd(d, (int)days);
       public static DateTime DAdd( DateTime d, decimal days ) => DAdd(d, (int)days);
+      /// <summary>The date and time moved by the seconds given.</summary>
+      public static DateTime TAdd( DateTime d, int seconds ) => d == DateTime.MinValue ? d : d.AddSeconds(seconds);
       /// <summary>The days from d2 to d1, by date (an empty date counts as no difference).</summary>
       public static int DDiff( DateTime d1, DateTime d2 ) => d1 == DateTime.MinValue || d2 == DateTime.MinValue ? 0 : (int)(d1.Date - d2.Date).TotalDays;
       /// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>

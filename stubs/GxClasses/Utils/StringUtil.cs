@@ -14,6 +14,11 @@ namespace GeneXus.Utils
       public static string RTrim( string s ) => (s ?? "").TrimEnd(' ');
       public static string LTrim( string s ) => (s ?? "").TrimStart(' ');
       public static string Trim( string s ) => (s ?? "").Trim(' ');
+      public static string ToBase64( string s ) => Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(s ?? ""));
+      public static string FromBase64( string s )
+      {
+         try { return System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(s ?? "")); } catch ( FormatException ) { return ""; }
+      }
       public static int Len( string s ) => (s ?? "").Length;
       public static string CharAt( string s, int pos ) => Substring(s, pos, 1);
       public static string Upper( string s ) => (s ?? "").ToUpperInvariant();
