@@ -176,6 +176,25 @@ public class ServicosExternosTests : IDisposable
       }
    }
 
+   // The fiscal document of a sale built by frentecaixa.gerarxmldocumentofiscal through the fiscal
+   // document service's client (SdtWsDocFis at api.obterlocationwsdocfis): the NFC-e XML with the
+   // access key of the branch's state and CNPJ, model 65, the series and the document's number.
+   [Fact]
+   public void DocumentoFiscal_XmlDaVendaComChaveDeAcesso( )
+   {
+      const long documento = 3412;
+      VendaComDocumento.Seed(documento, 10);
+      using ( new Servicos(filial, pasta, Path.Combine(pasta, "dados.json")) )
+      {
+         var context = new GxContext();
+         var retorno = new SdtSDTRetornoAutorizacaoFiscal(context);
+         new gerarxmldocumentofiscal(context).execute(documento, false, false, ref retorno);
+         context.CloseConnections();
+         Assert.True(retorno.gxTpr_Ok, string.Join("|", retorno.gxTpr_Erros.Cast<string>()));
+         Assert.Contains("<infNFe Id=\"NFe", retorno.gxTpr_Xmldanfce);
+      }
+   }
+
    // A notification submitted from a session is kept for that session alone, as its page reads it.
    [Fact]
    public void Notificacao_EnviadaELidaNaSuaSessao( )

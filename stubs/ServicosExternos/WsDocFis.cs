@@ -1,9 +1,11 @@
 // Stand-in for the fiscal document SOAP service (/soap/INFeWS/ on port 8081), the operation that
-// GeneXus.Programs.SdtWsDocFis calls. It is not the tax authority: GeraXMLBase64 reads the sale's
+// GeneXus.Programs.SdtWsDocFis calls. It neither signs nor authorizes (the tax authority's
+// authorization is the middleware's TNFeAPI/AutenticaSEFAZ): GeraXMLBase64 reads the sale's
 // transaction XML (Base64, as frentecaixa.gerarxmldocumentofiscal sends it), builds the document's
-// access key from the issuer, state, model, series and number it holds (normal or contingency
-// emission), and answers the document's XML with an authorization protocol, in Base64. A transaction
-// that can't be read, or with no document or no item, answers the rejection text instead.
+// access key from the issuer's state and CNPJ, the model, series and number it holds and the emission
+// (normal, or contingency with its date and reason), and answers the document's XML (NFe/infNFe with
+// that key, the transaction inside) in Base64. A transaction that can't be read, or with no document
+// or no item, answers the rejection text instead.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -11,7 +13,6 @@ using System.Linq;
 using System.Net;
 using System.Security;
 using System.Text;
-using System.Threading;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -27,8 +28,6 @@ namespace ServicosExternos
          {"CE","23"},{"RN","24"},{"PB","25"},{"PE","26"},{"AL","27"},{"SE","28"},{"BA","29"},{"MG","31"},{"ES","32"},
          {"RJ","33"},{"SP","35"},{"PR","41"},{"SC","42"},{"RS","43"},{"MS","50"},{"MT","51"},{"GO","52"},{"DF","53"}
       };
-      long protocolos;
-
       public Resposta Atender( HttpListenerRequest pedido, string corpo )
       {
          var xml = new XmlDocument();
@@ -51,7 +50,7 @@ namespace ServicosExternos
          return Retorno(operacao, resultado);
       }
 
-      /// <summary>The authorized document (Base64), or the rejection text.</summary>
+      /// <summary>The document's XML (Base64), or the rejection text.</summary>
       string Autorizar( string transacao, string dataContingencia, string motivo, string dataAtual )
       {
          XElement raiz = XElement.Parse(transacao);
@@ -76,11 +75,8 @@ namespace ServicosExternos
          string codigo = Digitos(Valor(raiz.Element("Transacoes")?.Elements().FirstOrDefault(), "Id"), 8);
          string chave = uf + emissao.ToString("yyMM") + Digitos(Valor(emitente, "Cnpj"), 14) + modelo + Digitos(Valor(documento, "Seriecodigo"), 3) + numero + (contingencia ? "9" : "1") + codigo;
          chave += DigitoModulo11(chave);
-         string protocolo = uf + emissao.ToString("yy") + "1" + Interlocked.Increment(ref protocolos).ToString("D10");
-         string nota = "<nfeProc versao=\"4.00\"><NFe><infNFe Id=\"NFe" + chave + "\" versao=\"4.00\">" + raiz.ToString(SaveOptions.DisableFormatting) + "</infNFe></NFe>"
-            + "<protNFe versao=\"4.00\"><infProt><tpAmb>2</tpAmb><chNFe>" + chave + "</chNFe><dhRecbto>" + emissao.ToString("yyyy-MM-ddTHH:mm:ss") + "</dhRecbto><nProt>" + protocolo + "</nProt>"
-            + (contingencia ? "<cStat>150</cStat><xMotivo>Autorizado o uso da NF-e, autorização fora de prazo (" + SecurityElement.Escape(motivo) + ")</xMotivo>" : "<cStat>100</cStat><xMotivo>Autorizado o uso da NF-e</xMotivo>")
-            + "</infProt></protNFe></nfeProc>";
+         string nota = "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infNFe Id=\"NFe" + chave + "\" versao=\"4.00\"><ide><cUF>" + uf + "</cUF><cNF>" + codigo + "</cNF><mod>" + modelo + "</mod><serie>" + int.Parse(chave.Substring(22, 3)) + "</serie><nNF>" + int.Parse(numero) + "</nNF><dhEmi>" + emissao.ToString("yyyy-MM-ddTHH:mm:ss") + "</dhEmi><tpEmis>" + (contingencia ? "9" : "1") + "</tpEmis><cDV>" + chave.Substring(43) + "</cDV>"
+            + (contingencia ? "<dhCont>" + dc.ToString("yyyy-MM-ddTHH:mm:ss") + "</dhCont><xJust>" + SecurityElement.Escape(motivo) + "</xJust>" : "") + "</ide>" + raiz.ToString(SaveOptions.DisableFormatting) + "</infNFe></NFe>";
          return Convert.ToBase64String(Encoding.UTF8.GetBytes(nota));
       }
 
