@@ -47,6 +47,7 @@ namespace GeneXus.Data.NTier.ADO { }
 namespace GeneXus.Data.Types { }
 namespace GeneXus.Date { }
 namespace GeneXus.Db { }
+namespace GeneXus.Db.Remote { }
 namespace GeneXus.Distributed { }
 namespace GeneXus.Encryption { }
 namespace GeneXus.Graphics { }
@@ -97,6 +98,7 @@ namespace GeneXus.Window { }
 namespace GeneXus.XML { }
 namespace GeneXus.Xml { }
 namespace com.genexus { }
+namespace com.genexus.ldap { }
 namespace Jayrock.Json { }
 namespace GeneXus.Messages { }
 namespace GeneXus.Secure { }
@@ -134,6 +136,7 @@ namespace GeneXus.WebControls.SpaceWeb { }
 namespace GeneXus.Web.Controls { }
 namespace GeneXus.Builder { }
 namespace com.genexus.webpanels { }
+namespace general { }
 namespace GeneXus.Programs.Common { }
 namespace GeneXus.Programs.db { }
 namespace GAM { }
@@ -327,3 +330,4 @@ namespace GeneXus.WebSockets.NativeClient { }
 namespace GeneXus.WebSockets.NativeServer { }
 namespace GeneXus.Data.NTier.SqlDataStoreProviders { }
 namespace GeneXus.Programs.seguranca { }
+namespace GxEncrypt { }
