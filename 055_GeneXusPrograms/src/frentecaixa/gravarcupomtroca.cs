@@ -1,6 +1,7 @@
 namespace GeneXus.Programs.frentecaixa {
    using System;
    using System.Xml.Serialization;
+   using System.ServiceModel;
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Data;
