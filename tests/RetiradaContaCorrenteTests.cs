@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using GeneXus.Application;
+using GeneXus.Core.genexus.server;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using GeneXus.Programs.frentecaixa;
+using GeneXus.Utils;
+using Npgsql;
+using Xunit;
+
+// Part 040: frentecaixa.gravarretiradacontacorrente, a withdrawal from a customer's current
+// account: a credit entry on the account's means (obtermeiocontacorrente) and a debit entry on the
+// cash means of the current currency (obtermeiomoedacorrente), both through gravarfinanceiro, then
+// the transaction finished and committed with "ContaCorrenteFinalizada"; the first failure rolls
+// back and notifies "Erro".
+public class RetiradaContaCorrenteTests
+{
+   const long Caixa = 4001, Transacao = 4001, Conta = 4001, MeioConta = 4001, MeioDinheiro = 4002, Moeda = 4001;
+
+   static object Scalar( string sql )
+   {
+      using ( var c = new NpgsqlConnection(GxDataStore.ConnectionString) )
+      {
+         c.Open();
+         using ( var cmd = new NpgsqlCommand(sql, c) )
+            return cmd.ExecuteScalar();
+      }
+   }
+
+   // An open account withdrawal (403) of a register, the account with its means (type F), a cash
+   // means in the currency that obtermoedaidcorrente gives, and a cash plan.
+   public RetiradaContaCorrenteTests( )
+   {
+      Scalar($"INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES ({Moeda}, 'BRL', 'REAL', 'R$', true) ON CONFLICT DO NOTHING");
+      long moeda = new obtermoedaidcorrente(new GxContext()).executeUdp();
+      Scalar($"INSERT INTO ContaCorrente (ContaCorrenteId, ContaCorrenteChave, ContaCorrenteNome, ContaCorrenteAtiva) VALUES ({Conta}, '4001', 'CREDITO CLIENTE', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioExigeComplemento, MeioAtivo) VALUES ({MeioConta}, 'CONTA 040', 'F', {Conta}, false, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioTipoTrocoAceito, MeioAVista, MeioAtivo) VALUES ({MeioDinheiro}, 'DINHEIRO 040', 'R', {moeda}, 9, true, true) ON CONFLICT (MeioId) DO UPDATE SET MeioTipoId = {moeda}");
+      Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoUsaDinheiro, PlanoIntervaloParcelas) VALUES (4001, 'AV401', true, 'A VISTA', true, 30) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Caixa (CaixaId, CaixaSituacao) VALUES ({Caixa}, 'A') ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor, TransacaoResumoCaixa) VALUES ({Transacao}, 403, 'A', LOCALTIMESTAMP(0), {Caixa}, 1, 1, 0, '6') ON CONFLICT (TransacaoId) DO UPDATE SET TransacaoSituacao = 'A', TransacaoCupomId = NULL");
+      Scalar($"DELETE FROM FinanceiroCCC WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao})");
+      Scalar($"DELETE FROM FinanceiroMoeda WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao})");
+      Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao}");
+   }
+
+   static string Gravar( long conta, decimal valor, string avisoFinal )
+   {
+      var context = new GxContext();
+      int antes = SdtSocket.Kept(context.ClientId).Count;
+      new CacheAPI().Set("mensagem-recebida:" + avisoFinal, "true", 0);
+      var retirada = new SdtSDTContaCorrenteTrn(context);
+      retirada.gxTpr_Transacaoid = Transacao;
+      retirada.gxTpr_Contacorrenteid = conta;
+      retirada.gxTpr_Participanteid = 1;
+      retirada.gxTpr_Transacaovalor = valor;
+      new gravarretiradacontacorrente(context).execute(retirada);
+      context.CloseConnections();
+      IList<SdtNotificationInfo> avisos = SdtSocket.Kept(context.ClientId);
+      return avisos[avisos.Count - 1].gxTpr_Id + " " + avisos[avisos.Count - 1].gxTpr_Message;
+   }
+
+   // The job: the credit on the account and the debit in cash, for the value, and the withdrawal
+   // finished.
+   [Fact]
+   public void GravarRetiradaContaCorrente_CreditsAccountDebitsCashAndFinishes( )
+   {
+      string aviso = Gravar(Conta, 30.00m, "ContaCorrenteFinalizada");
+      Assert.StartsWith("ContaCorrenteFinalizada", aviso);
+      Assert.Equal("C", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroMeioId = {MeioConta}"));
+      Assert.Equal("D", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroMeioId = {MeioDinheiro}"));
+      Assert.Equal(-30.00m, Scalar($"SELECT FinanceiroValorEntrada FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroMeioId = {MeioDinheiro}"));
+      Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}"));
+   }
+
+   // An account without a means gives no credit entry: its error is notified, nothing is kept and
+   // the withdrawal stays open.
+   [Fact]
+   public void GravarRetiradaContaCorrente_AccountWithoutMeans_RollsBack( )
+   {
+      Assert.StartsWith("Erro {\"TransacaoId\":4001,\"Mensagem\":\"Erro ao gerar financeiro: ", Gravar(4099, 30.00m, "Erro"));
+      Assert.Equal(0L, Scalar($"SELECT COUNT(*) FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao}"));
+      Assert.Equal("A", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}"));
+   }
+}
