@@ -84,3 +84,58 @@ public class RetiradaContaCorrenteTests
       Assert.Equal("A", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}"));
    }
 }
+
+// Part 040: frentecaixa.validarclientedocumento, which checks the document of a current account's
+// customer (with obterparticipanteidpelodocumento and landatecderecosparticipante, written from
+// it).
+public class ValidarClienteDocumentoTests
+{
+   static object Scalar( string sql )
+   {
+      using ( var c = new NpgsqlConnection(GxDataStore.ConnectionString) )
+      {
+         c.Open();
+         using ( var cmd = new NpgsqlCommand(sql, c) )
+            return cmd.ExecuteScalar();
+      }
+   }
+
+   // Three customers: an active one with a valid CPF, an inactive one, and an active one with a
+   // CPF whose check digits are wrong; an address of the first under a CNPJ.
+   public ValidarClienteDocumentoTests( )
+   {
+      Scalar("INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteTipoPessoa, ParticipanteAtivo, ParticipanteEstrangeiro, ParticipanteDocumento, ParticipantePlanoId, ParticipanteContaCorrentePreferencialId) VALUES (4011, '4011', 'Ana', 0, true, false, '40104010444', 1, 1), (4012, '4012', 'Bia', 0, false, false, '40204020433', 1, 1), (4013, '4013', 'Caio', 0, true, false, '40104010445', 1, 1) ON CONFLICT DO NOTHING");
+      Scalar("INSERT INTO Endereco (ParticipanteId, EnderecoId, EnderecoChave, EnderecoDocumento) VALUES (4011, 2, 'E4011/2', '40104010000191') ON CONFLICT DO NOTHING");
+   }
+
+   static SdtSDTRetornoValidarClienteDocumento Validar( string documento )
+   {
+      return new validarclientedocumento(new GxContext()).executeUdp(documento);
+   }
+
+   // The job: a valid CPF of an active customer is accepted, and so is a CNPJ under which one of
+   // its addresses is registered; both give the customer.
+   [Fact]
+   public void ValidarClienteDocumento_AcceptsActiveCustomerByCpfOrAddressCnpj( )
+   {
+      foreach ( string documento in new[] { " 40104010444 ", "40104010000191" } )
+      {
+         SdtSDTRetornoValidarClienteDocumento retorno = Validar(documento);
+         Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros.ToArray()));
+         Assert.Equal(4011L, retorno.gxTpr_Participanteid);
+      }
+   }
+
+   // Refused, with one error each: no document, no customer with it, an inactive customer, and a
+   // CPF whose check digits are wrong.
+   [Fact]
+   public void ValidarClienteDocumento_RefusesMissingUnknownInactiveOrInvalid( )
+   {
+      Assert.Equal("Documento do participante não informado.", Validar("  ").gxTpr_Erros.ToArray()[0]);
+      Assert.Equal("Cliente não encontrado. Documento: 40104010446", Validar("40104010446").gxTpr_Erros.ToArray()[0]);
+      Assert.EndsWith(" está desativado.", Validar("40204020433").gxTpr_Erros.ToArray()[0]);
+      Assert.Equal("CPF informado não é válido. Documento: 40104010445", Validar("40104010445").gxTpr_Erros.ToArray()[0]);
+      Assert.False(Validar("40104010445").gxTpr_Ok);
+      Assert.Equal(0L, Validar("40104010445").gxTpr_Participanteid);
+   }
+}

@@ -58,6 +58,7 @@ namespace GeneXus.Programs
          AddObjectProperty("ParticipanteEmail", gxTpr_Participanteemail, false);
          AddObjectProperty("ParticipanteEstadoCivil", gxTpr_Participanteestadocivil, false);
          AddObjectProperty("ParticipanteEstrangeiro", gxTpr_Participanteestrangeiro, false);
+         AddObjectProperty("ParticipanteAtivo", gxTpr_Participanteativo, false);
          AddObjectProperty("ParticipanteConsumidorFinal", gxTpr_Participanteconsumidorfinal, false);
          AddObjectProperty("ParticipanteFidelizacaoId", gxTpr_Participantefidelizacaoid, false);
          AddObjectProperty("ParticipanteId", gxTpr_Participanteid, false);
@@ -268,6 +269,18 @@ namespace GeneXus.Programs
          set {
             gxTv_SdtSDTParticipante_Participanteestrangeiro = value;
             SetDirty("Participanteestrangeiro");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteAtivo")]
+      [XmlElement(ElementName = "ParticipanteAtivo")]
+      public bool gxTpr_Participanteativo
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteativo ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteativo = value;
+            SetDirty("Participanteativo");
          }
       }
       [SoapElement(ElementName = "ParticipanteFidelizacaoId")]
@@ -597,6 +610,7 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTParticipante_Participanteemail ;
       protected short gxTv_SdtSDTParticipante_Participanteestadocivil ;
       protected bool gxTv_SdtSDTParticipante_Participanteestrangeiro ;
+      protected bool gxTv_SdtSDTParticipante_Participanteativo ;
       protected bool gxTv_SdtSDTParticipante_Participanteconsumidorfinal ;
       protected long gxTv_SdtSDTParticipante_Participantefidelizacaoid ;
       protected long gxTv_SdtSDTParticipante_Participanteid ;

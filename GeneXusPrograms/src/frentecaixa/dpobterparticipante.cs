@@ -52,6 +52,7 @@ namespace GeneXus.Programs.frentecaixa {
             Gxm2rootcol.gxTpr_Participanteid = P000L2_A2ParticipanteId[0];
             Gxm2rootcol.gxTpr_Participantechave = P000L2_A3ParticipanteChave[0];
             Gxm2rootcol.gxTpr_Participanteestrangeiro = P000L2_A5ParticipanteEstrangeiro[0];
+            Gxm2rootcol.gxTpr_Participanteativo = P000L2_A36ParticipanteAtivo[0];
             Gxm2rootcol.gxTpr_Participantedocumento2tipo = P000L2_A6ParticipanteDocumento2Tipo[0];
             Gxm2rootcol.gxTpr_Participantedocumento2nome = P000L2_A7ParticipanteDocumento2Nome[0];
             Gxm2rootcol.gxTpr_Participantedocumento2emissao = P000L2_A8ParticipanteDocumento2Emissao[0];
@@ -105,7 +106,7 @@ namespace GeneXus.Programs.frentecaixa {
                P000L2_A9ParticipanteDocumento2Orgao, P000L2_A10ParticipanteDocumento2UF, new long[1], new bool[1], new bool[1], new long[1], new string[1], new string[1], P000L2_A16ParticipanteSuframa, new string[1],
                P000L2_A18ParticipantePaisId, new bool[1], new long[1], new string[1], P000L2_A21ParticipanteEmail, new bool[1], new bool[1], new string[1], P000L2_A25ParticipanteOptanteMEI, P000L2_A26ParticipanteSimplesNacional,
                P000L2_A27ParticipanteCelular, P000L2_A28ParticipanteCelularDDD, P000L2_A29ParticipanteLimiteCredito, P000L2_A30ParticipanteObservacao, P000L2_A31ParticipanteDataNascimento, P000L2_A32ParticipanteEstadoCivil, P000L2_A33ParticipanteSexo, P000L2_A34ParticipanteFidelizacaoId, new bool[1], new bool[1],
-               new bool[1], new string[1], new bool[1], new string[1], new bool[1], new string[1], new bool[1], new string[1], P000L2_A44ParticipanteDocumento2, new string[1],
+               P000L2_A36ParticipanteAtivo, new string[1], new bool[1], new string[1], new bool[1], new string[1], new bool[1], new string[1], P000L2_A44ParticipanteDocumento2, new string[1],
                P000L2_A46ParticipanteDocumento, P000L2_A47ParticipanteNomeFantasia, new short[1], P000L2_A49ParticipanteRazaoSocial
                }
             }
@@ -119,6 +120,7 @@ namespace GeneXus.Programs.frentecaixa {
       private long[] P000L2_A2ParticipanteId = new long[1] ;
       private string[] P000L2_A3ParticipanteChave = new string[1] ;
       private bool[] P000L2_A5ParticipanteEstrangeiro = new bool[1] ;
+      private bool[] P000L2_A36ParticipanteAtivo = new bool[1] ;
       private string[] P000L2_A6ParticipanteDocumento2Tipo = new string[1] ;
       private string[] P000L2_A7ParticipanteDocumento2Nome = new string[1] ;
       private DateTime[] P000L2_A8ParticipanteDocumento2Emissao = new DateTime[1] ;
