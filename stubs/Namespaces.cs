@@ -54,6 +54,7 @@ namespace GeneXus.Http { }
 namespace GeneXus.Http.Client { }
 namespace GeneXus.Http.DataService { }
 namespace GeneXus.Http.Server { }
+namespace GeneXus.Http.Proxy { }
 namespace GeneXus.Http.WebSockets { }
 namespace GeneXus.Http.WSRest { }
 namespace GeneXus.Images { }

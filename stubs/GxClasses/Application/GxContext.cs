@@ -192,6 +192,7 @@ namespace GeneXus.Application
       /// <summary>Every answer is the whole page drawn again, so a refresh or a loaded grid line asks for nothing more.</summary>
       public void DoAjaxRefresh( ) { }
       public void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row ) { }
+      public void DoAjaxRefreshCmp( string sPrefix ) { }
 
       /// <summary>
       /// Without script a popup opens in the page's own window: the page goes to it, and the page that

@@ -51,6 +51,7 @@ namespace GeneXus.Application
       void PushCurrentUrl( );
       void DoAjaxRefresh( );
       void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row );
+      void DoAjaxRefreshCmp( string sPrefix );
       void PopUp( string url, Object[] returnParms );
       void setWebReturnParms( Object[] returnParms );
       void setWebReturnParmsMetadata( Object[] returnParmsMetadata );
