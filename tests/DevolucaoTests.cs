@@ -274,4 +274,48 @@ public class DevolucaoTests
       dados.FromJSonString(new GxContext().GetSession().Get("FrenteCaixa.Devolucao"));
       Assert.Equal(5202, dados.gxTpr_Selecionardocumento.gxTpr_Documentotemporarioid);
    }
+
+   // The step "select item" (051) of the document chosen, its items asked of the back office:
+   // Enter with nothing to give back, or more than is left of an item, stays with a message; with
+   // a quantity typed it goes on with the value returned kept in the wizard's session.
+   [Fact]
+   public void SelecionarItem_ValidaQuantidadesEGuardaOValor( )
+   {
+      Operador();
+      DocumentoTemporario(5301, 5301);
+      var dados = new SdtDevolucaoData(new GxContext());
+      dados.gxTpr_Selecionardocumento.gxTpr_Documentotemporarioid = 5301;
+      new GxContext().GetSession().Set("FrenteCaixa.Devolucao", dados.ToJSonString(false, true));
+      string itens = "[{\"Item\":1,\"DescricaoProduto\":\"CALCA\",\"EspecificacaoProduto\":\"P\",\"UnidadeProduto\":\"UN\",\"QuantidadeMov\":2,"
+         + "\"ValorUnitario\":40.2,\"QtdDevolvida\":0,\"QtdDevolver\":0,\"ChaveProduto\":\"P5301\",\"ChaveItemDocumento\":\"DI5301\"}]";
+      var context = new GxContext();
+      long filial = new GeneXus.Programs.administrativo.obterfilialatual(context).executeUdp();
+      context.CloseConnections();
+      string destino, passo = "SelecionarDocumento,SelecionarItem,false,0";
+      using ( var retaguarda = new ValeTrocaTests.Retaguarda("[]", itens) )
+      {
+         Scalar($"UPDATE Filial SET FilialMiddleIP = '127.0.0.1', FilialMiddlePorta = {retaguarda.Port} WHERE FilialId = {filial}");
+         try
+         {
+            string page = Pagina(passo, out destino);
+            Assert.Contains("CALCA - P", page);
+            var campos = Browser.Fields(page);
+            page = System.Web.HttpUtility.HtmlDecode(Pagina(passo, out destino, campos, "W0010EENTER."));
+            Assert.Contains("Informe a quantidade a devolver de algum item.", page);
+            campos["W0010SDTDOCUMENTOTEMPORARIOITENS__DOCUMENTOTEMPORARIOITEMQUANTIDADEADEVOLVER_0001"] = "3";
+            page = System.Web.HttpUtility.HtmlDecode(Pagina(passo, out destino, campos, "W0010EENTER."));
+            Assert.Contains("A quantidade a devolver do item 1 é maior que a disponível.", page);
+            campos["W0010SDTDOCUMENTOTEMPORARIOITENS__DOCUMENTOTEMPORARIOITEMQUANTIDADEADEVOLVER_0001"] = "2";
+            Pagina(passo, out destino, campos, "W0010EENTER.");
+         }
+         finally
+         {
+            Scalar($"UPDATE Filial SET FilialMiddleIP = NULL, FilialMiddlePorta = NULL WHERE FilialId = {filial}");
+         }
+      }
+      Assert.StartsWith("frentecaixa.devolucao.aspx?", destino);
+      dados.FromJSonString(new GxContext().GetSession().Get("FrenteCaixa.Devolucao"));
+      Assert.Equal(80.40m, dados.gxTpr_Selecionaritem.gxTpr_Devolucaovalor);
+      Assert.Equal((short)2, ((SdtSDTDocumentoTemporarioItem)dados.gxTpr_Selecionaritem.gxTpr_Sdtdocumentotemporarioitens.Item(1)).gxTpr_Documentotemporarioitemquantidadeadevolver);
+   }
 }

@@ -34,11 +34,12 @@ namespace GeneXus.Programs.frentecaixa
          AV5SDTValores = new SdtSDTValores(context);
       }
 
-      /// <summary>The component's prefix in its page, and the values it shows.</summary>
+      /// <summary>The component's prefix in its page, and the values it shows (the returns step's
+      /// list of texts, devolucaoselecionaritem's, leaves them hidden).</summary>
       public override void componentprepare( Object[] obj )
       {
          sPrefix = (String)getParm(obj,0) + (String)getParm(obj,1);
-         if ( obj.Length > 2 )
+         if ( ( obj.Length > 2 ) && ( getParm(obj,2) is SdtSDTValores ) )
          {
             AV5SDTValores = (SdtSDTValores)getParm(obj,2);
          }
