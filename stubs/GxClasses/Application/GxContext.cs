@@ -194,6 +194,7 @@ namespace GeneXus.Application
       public void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row ) { }
       /// <summary>The page drawn again carries the focused control in GX_FocusControl.</summary>
       public void DoAjaxSetFocus( string control ) { }
+      public void DoAjaxRefreshCmp( string sPrefix ) { }
 
       /// <summary>
       /// Without script a popup opens in the page's own window: the page goes to it, and the page that
