@@ -93,8 +93,8 @@ public class DevolucaoTests
    // cancellation (situation "D", type 301) of the open return transaction, a credit in the
    // purchase voucher means, one cancellation item for the item returned, and the return
    // transaction is closed; the final notice is "DevolucaoFinalizada". (The voucher means is the
-   // first active one by its id, as obtermeiodevolucao takes it.)
-   const long Retorno = 5101, Motivo = 5101, MeioVale = 51, Conta = 5101, Caixa = 5101, Moeda = 5101, Plano = 5101, Cliente = 5101;
+   // first active one by its id, as obtermeiodevolucao takes it: below the other tests' ones.)
+   const long Retorno = 5101, Motivo = 5101, MeioVale = 4100, Conta = 5101, Caixa = 5101, Moeda = 5101, Plano = 5101, Cliente = 5101;
 
    static IList<string> Devolver( long transacao, long motivo, string avisoFinal )
    {
