@@ -4,12 +4,12 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Utils;
-namespace GeneXus.Programs.frentecaixa
+namespace GeneXus.Programs
 {
    /// <summary>
-   /// A deposit in or a withdrawal from a customer's current account at the till, as the current
-   /// account's payment page hands it to gravardepositocontacorrente (and the withdrawal to
-   /// gravarretiradacontacorrente): the transaction, the account, the customer and the value.
+   /// A movement of a customer's current account at the till, written from its callers
+   /// (gravarretiradacontacorrente, the page meiopagamentocontacorrente): the transaction it is
+   /// made in, the account, the customer and the value.
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTContaCorrenteTrn")]
