@@ -11,7 +11,7 @@ using Xunit;
 // database with db/schema.sql loaded.
 public class AdicionarPromocoesVendaTests
 {
-   const long Venda = 3601, Produto = 3601, Promocao = 3601;
+   const long Venda = 3602, Produto = 3602, Promocao = 3602;
 
    static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
 

@@ -282,7 +282,7 @@ namespace GeneXus.Programs.frentecaixa {
                AssignProp("", false, divProduto_Internalname, "Class", divProduto_Class, !bGXsfl_45_Refreshing);
             }
             GXt_char1 = AV22UnidadesDescricao;
-            new GeneXus.Programs.descrevernumero(context ).execute(  ((SdtSDTCheckout_Item)AV9SDTCheckout.CurrentItem).gxTpr_Vendaitemquantidade,  4, out  GXt_char1) ;
+            new GeneXus.Programs.frentecaixa.descrevernumero(context ).execute(  ((SdtSDTCheckout_Item)AV9SDTCheckout.CurrentItem).gxTpr_Vendaitemquantidade,  4, out  GXt_char1) ;
             // Builds the row text from the quantity written out, the unit and the formatted unit
             // price. For example: "<quantity text> UN por R$ 12.50 cada".
             AV22UnidadesDescricao = StringUtil.Format( "%1 %2 por %3 cada", GXt_char1, ((SdtSDTCheckout_Item)AV9SDTCheckout.CurrentItem).gxTpr_Vendaitemprodutounidade, context.localUtil.Format( ((SdtSDTCheckout_Item)AV9SDTCheckout.CurrentItem).gxTpr_Vendaitemvalor, "R$ Z,ZZZ,ZZ9.99"), "", "", "", "", "", "");
@@ -341,7 +341,7 @@ namespace GeneXus.Programs.frentecaixa {
          else
          {
             GXt_SdtSDTRetornoValor4 = AV64SDTRetornoValor;
-            new GeneXus.Programs.obterdavs(context ).execute( out  GXt_SdtSDTRetornoValor4) ;
+            new GeneXus.Programs.frentecaixa.obterdavs(context ).execute( out  GXt_SdtSDTRetornoValor4) ;
             AV64SDTRetornoValor = GXt_SdtSDTRetornoValor4;
             if ( ! AV64SDTRetornoValor.gxTpr_Ok )
             {

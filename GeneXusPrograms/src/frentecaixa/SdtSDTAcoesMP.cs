@@ -8,7 +8,8 @@ namespace GeneXus.Programs.frentecaixa
 {
    /// <summary>
    /// The actions that a page hands to its master page: which refresh of the sale screen it asks
-   /// for (AtualizacaoMP).
+   /// for (AtualizacaoMP), and the master page's elements it takes off (Remover; checkout
+   /// removes 0 at its start).
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTAcoesMP")]
@@ -44,6 +45,10 @@ namespace GeneXus.Programs.frentecaixa
       public override void ToJSON( bool includeState)
       {
          AddObjectProperty("AtualizacaoMP", gxTpr_Atualizacaomp, false);
+         if ( gxTv_SdtSDTAcoesMP_Remover != null )
+         {
+            AddObjectProperty("Remover", gxTv_SdtSDTAcoesMP_Remover, false);
+         }
          return  ;
       }
 
@@ -60,6 +65,24 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "Remover")]
+      [XmlArray(ElementName = "Remover")]
+      [XmlArrayItemAttribute(ElementName = "Item", IsNullable=false)]
+      public GxSimpleCollection<short> gxTpr_Remover
+      {
+         get {
+            if ( gxTv_SdtSDTAcoesMP_Remover == null )
+            {
+               gxTv_SdtSDTAcoesMP_Remover = new GxSimpleCollection<short>();
+            }
+            return gxTv_SdtSDTAcoesMP_Remover ;
+         }
+         set {
+            gxTv_SdtSDTAcoesMP_Remover = value;
+            SetDirty("Remover");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -71,6 +94,7 @@ namespace GeneXus.Programs.frentecaixa
       }
 
       protected short gxTv_SdtSDTAcoesMP_Atualizacaomp ;
+      protected GxSimpleCollection<short> gxTv_SdtSDTAcoesMP_Remover=null ;
       private static Hashtable mapper;
    }
 }
