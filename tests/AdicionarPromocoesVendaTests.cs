@@ -1,17 +1,20 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Programs.frentecaixa;
+using GeneXus.Programs.sessao;
+using GeneXus.Utils;
 using Xunit;
 
 // The discounts of a sale before it is finalized: frentecaixa.adicionarpromocoesvenda totals the
 // items' promotions (dpobterpromocoesproduto), the campaigns in force
 // (dpobtertcommercecalculadesccampanhain) and hands the items' discounts on; frentecaixa.
-// iniciarfinalizacaovenda runs it after the customer, stock and services checks. Needs the
-// database with db/schema.sql loaded.
+// iniciarfinalizacaovenda runs it after the customer, stock and services checks; the sale
+// screen's pre-sales (obterdavs). Needs the database with db/schema.sql loaded.
 public class AdicionarPromocoesVendaTests
 {
-   const long Venda = 3602, Produto = 3602, Promocao = 3602;
+   const long Venda = 3602, Produto = 3602, Promocao = 3602, Dav = 3604;
 
    static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
 
@@ -105,5 +108,35 @@ public class AdicionarPromocoesVendaTests
       context.CloseConnections();
       Assert.Equal(0, retorno.gxTpr_Status);
       Assert.Contains("middleware", string.Join("; ", retorno.gxTpr_Erros.ToArray()));
+   }
+
+   // The DAV button of the sale screen (frentecaixa.obterdavs): in a sale context with no
+   // pre-sale server, the pre-sales kept on this store (dpobterdavslocais) go to the session.
+   [Fact]
+   public void ObterDAVs_DAVsLocaisNaSessao( )
+   {
+      VendaComDocumento.Seed(Dav, 30m);
+      Scalar($"UPDATE Transacao SET TransacaoTipo = 50 WHERE TransacaoId = {Dav}");
+      var context = new GxContext();
+      var contexto = new SdtContexto(context);
+      contexto.gxTpr_Tipo = "T";
+      new atualizarcontexto(context).execute(contexto);
+      try
+      {
+         new obterdavs(context).execute(out SdtSDTRetornoValor retorno);
+         Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros.ToArray()));
+         var davs = new GXBaseCollection<SdtSDTTmpDocumentoRetaguarda>(context, "SDTTmpDocumentoRetaguarda", "TotaliPoS");
+         davs.FromJSonString(context.GetSession().Get("PoS.SK.DAVs"));
+         SdtSDTTmpDocumentoRetaguarda dav = davs.Cast<SdtSDTTmpDocumentoRetaguarda>().Single(d => d.gxTpr_Tmpdoc_chave == "7" + Dav);
+         Assert.Equal(30m, dav.gxTpr_Tmpdoc_valor);
+         Assert.Equal("A", dav.gxTpr_Tmpdoc_situacao);
+         Assert.Equal(Dav, dav.gxTpr_Tmptrn_id);
+      }
+      finally
+      {
+         context.GetSession().Remove("wwpcontext");
+         context.CloseConnections();
+         Scalar($"DELETE FROM Documento WHERE DocumentoId = {Dav}; DELETE FROM Transacao WHERE TransacaoId = {Dav}");
+      }
    }
 }
