@@ -56,10 +56,18 @@ public partial class CheckoutTests
          Assert.Contains("<h2>Caderno 3603</h2>", page);
          Assert.Contains("value=\"R3603\"", page);
 
-         // Opened again, the screen shows the open sale with its item and total.
+         // A second item comes into focus; a line selected in the grid takes the focus back.
+         campos = Browser.Fields(Checkout());
+         campos["vCOMANDO"] = "R3603";
+         page = Checkout(campos, "EENTER.");
+         Assert.Contains("id=\"vVENDAITEMQUANTIDADE\" value=\"1\"", page);
+         page = PaginaOperador.Abrir("frentecaixa.checkout", "", c => new checkout(c), out _, Browser.Fields(page), "ETOTALIFSGRIDUTILS.ROWSELECTED.", "1");
+         Assert.Contains("id=\"vVENDAITEMQUANTIDADE\" value=\"2\"", page);
+
+         // Opened again, the screen shows the open sale with its items and total.
          page = HttpUtility.HtmlDecode(Checkout());
          Assert.Contains("Caderno 3603", page);
-         Assert.Contains("id=\"vDOCUMENTOTOTALITENS\" value=\"20,00\"", page);
+         Assert.Contains("id=\"vDOCUMENTOTOTALITENS\" value=\"30,00\"", page);
       }
       finally
       {
