@@ -55,6 +55,7 @@ namespace GeneXus.Http { }
 namespace GeneXus.Http.Client { }
 namespace GeneXus.Http.DataService { }
 namespace GeneXus.Http.Server { }
+namespace GeneXus.Http.Proxy { }
 namespace GeneXus.Http.WebSockets { }
 namespace GeneXus.Http.WSRest { }
 namespace GeneXus.Images { }
@@ -77,6 +78,7 @@ namespace GeneXus.Security.ZipArchives { }
 namespace GeneXus.SOAP { }
 namespace GeneXus.SOAP.Messages { }
 namespace GeneXus.Search { }
+namespace GeneXus.Structs { }
 namespace GeneXus.Security { }
 namespace GeneXus.Server { }
 namespace GeneXus.Services { }
