@@ -264,7 +264,7 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// Refresh: the open sale read into the grid of products (S172), the item in focus kept
+      /// Refresh: the open sale read into the grid of products (S182), the item in focus kept
       /// when it is still in the sale, and the reservation's button (S132).
       /// </summary>
       protected void E26172( )
