@@ -61,16 +61,16 @@ public class RetiradaContaCorrenteTests
       return avisos[avisos.Count - 1].gxTpr_Id + " " + avisos[avisos.Count - 1].gxTpr_Message;
    }
 
-   // The job: the credit on the account and the debit in cash, for the value, and the withdrawal
-   // finished.
+   // The job: the credit on the account and the debit in cash (the first cash means of the current
+   // currency, which may be another test's), for the value, and the withdrawal finished.
    [Fact]
    public void GravarRetiradaContaCorrente_CreditsAccountDebitsCashAndFinishes( )
    {
       string aviso = Gravar(Conta, 30.00m, "ContaCorrenteFinalizada");
       Assert.StartsWith("ContaCorrenteFinalizada", aviso);
       Assert.Equal("C", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroMeioId = {MeioConta}"));
-      Assert.Equal("D", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroMeioId = {MeioDinheiro}"));
-      Assert.Equal(-30.00m, Scalar($"SELECT FinanceiroValorEntrada FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroMeioId = {MeioDinheiro}"));
+      Assert.Equal("D", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroMeioId <> {MeioConta}"));
+      Assert.Equal(-30.00m, Scalar($"SELECT FinanceiroValorEntrada FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroMeioId <> {MeioConta}"));
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}"));
    }
 
