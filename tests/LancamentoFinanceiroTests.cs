@@ -31,7 +31,7 @@ public class LancamentoFinanceiroTests
       Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioTipoTrocoAceito, MeioAVista) VALUES ({Dinheiro}, 'DINHEIRO', 'R', {Real}, 9, true) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas) VALUES ({Plano}, 'AV66', true, 'A VISTA', 30) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Caixa (CaixaId, CaixaSituacao) VALUES ({Caixa}, 'A') ON CONFLICT DO NOTHING");
-      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId) VALUES ({Transacao}, 99, 'A', CURRENT_DATE, {Caixa}) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId) VALUES ({Transacao}, 99, 'A', CURRENT_DATE, {Caixa}) ON CONFLICT (TransacaoId) DO UPDATE SET TransacaoTipo = 99, TransacaoSituacao = 'A', TransacaoCaixaId = {Caixa}");
    }
 
    static SdtSDTFinanceiroTrn Entrada( IGxContext context, string tipo, decimal valor )
