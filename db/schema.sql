@@ -141,6 +141,19 @@ CREATE TABLE Filial (
    PRIMARY KEY (FilialId)
 );
 
+-- NumeracaoNota: the document numberings of a branch (series, fiscal printer, model), read by the
+-- SQL of api.commerce.dpobternumeracoesnota.
+CREATE TABLE NumeracaoNota (
+   NumeracaoNotaId          bigint,
+   NumeracaoNotaChave       varchar(20),
+   NumeracaoNotaFilialId    bigint,
+   NumeracaoNotaSerie       varchar(20),
+   NumeracaoNotaNumeroECF   varchar(20),
+   NumeracaoNotaCodigoSerie varchar(20),
+   NumeracaoNotaModeloNota  smallint,
+   PRIMARY KEY (NumeracaoNotaId)
+);
+
 -- Usuario: written by usuario and usuario_bc, read by the SQL of caixa, caixa_bc, dpobterdocumento,
 -- dpobterfilial, obterusuario. New users take their key from the identity (currval('public.UsuarioId')).
 CREATE TABLE Usuario (
@@ -1494,6 +1507,20 @@ CREATE TABLE Promocao (
    PromocaoProdutoId bigint,
    PromocaoChave varchar(20),
    PromocaoPlanoId   bigint,
+   PromocaoValidadeDesde          timestamp,
+   PromocaoValidadeAte            timestamp,
+   PromocaoFilialId               bigint DEFAULT 0,
+   PromocaoUnidadeFederativaId    bigint DEFAULT 0,
+   PromocaoTabelaPrecoId          bigint DEFAULT 0,
+   PromocaoClasse1Id              bigint DEFAULT 0,
+   PromocaoClasse2Id              bigint DEFAULT 0,
+   PromocaoClasse3Id              bigint DEFAULT 0,
+   PromocaoClasse4Id              bigint DEFAULT 0,
+   PromocaoDepartamentoId         bigint DEFAULT 0,
+   PromocaoMarcaId                bigint DEFAULT 0,
+   PromocaoMultiploQuantidade     numeric(14,4) DEFAULT 0,
+   PromocaoPercentual             numeric(8,4) DEFAULT 0,
+   PromocaoValor                  numeric(14,2) DEFAULT 0,
    PRIMARY KEY (PromocaoId)
 );
 
@@ -2169,6 +2196,7 @@ CREATE TABLE CampanhaPromocao (
    CampanhaPromocaoCanalAplicacao    varchar(1),
    CampanhaPromocaoFilialAplicacaoId bigint,
    CampanhaPromocaoTabelaPrecoId     bigint,
+   CampanhaPromocaoTipoAplicacao     varchar(1),
    PRIMARY KEY (CampanhaPromocaoId)
 );
 
@@ -2245,6 +2273,14 @@ CREATE TABLE DocumentoImpostosValidade (
 CREATE TABLE DocumentoOSClasse1 (
    DocumentoOSClasse1Id bigint,
    PRIMARY KEY (DocumentoOSClasse1Id)
+);
+
+-- OsClasse1: the service-order classes (id 1 is the default one), read by the SQL of
+-- frentecaixa.obterusaos.
+CREATE TABLE OsClasse1 (
+   OsClasse1Id    bigint,
+   OsClasse1Ativo boolean,
+   PRIMARY KEY (OsClasse1Id)
 );
 
 -- DocumentoOSClasse2: read by the SQL of documento and documento_bc.
@@ -2471,6 +2507,18 @@ CREATE TABLE FinanceiroCartaoManual (
    FinanceiroCartaoManualAssinatura  varchar(50),
    CartaoId                          bigint,
    PRIMARY KEY (FinanceiroId, FinanceiroCartaoManualId)
+);
+
+-- TEF: the card payments (TEF) of a transaction, read by the SQL of externo.dpexternoobterteffinanceiro.
+CREATE TABLE TEF (
+   TEFId          bigint,
+   TEFTransacaoId bigint,
+   TEFSituacao    varchar(1),
+   TEFAutorizacao varchar(20),
+   TEFNSU         varchar(20),
+   TEFValor       numeric(14,2),
+   CartaoId       bigint,
+   PRIMARY KEY (TEFId)
 );
 
 -- PendenciaTEF: the pending card (TEF) operations, read by the SQL of

@@ -51,6 +51,8 @@ namespace GeneXus.Application
       void PushCurrentUrl( );
       void DoAjaxRefresh( );
       void DoAjaxLoad( int gridId, GeneXus.WebControls.GXWebRow row );
+      void DoAjaxSetFocus( string control );
+      void DoAjaxRefreshCmp( string sPrefix );
       void PopUp( string url, Object[] returnParms );
       void setWebReturnParms( Object[] returnParms );
       void setWebReturnParmsMetadata( Object[] returnParmsMetadata );
