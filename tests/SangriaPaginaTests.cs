@@ -119,10 +119,14 @@ public class SangriaPaginaTests : IDisposable
 
    static string Html( Pedido pedido ) => HttpUtility.HtmlDecode(System.Text.Encoding.UTF8.GetString(pedido.Saida.ToArray()));
 
-   // The form offers the withdrawal kinds only; Pular only when opened from the till's closing.
+   // The page answers at its URL through the web host (with no operator signed in there, the
+   // master page draws its refusal); for the operator the form offers the withdrawal kinds only,
+   // and Pular only when opened from the till's closing.
    [Fact]
    public void PaginaSangria_OfereceTiposDeRetiradaEPularNoFechamento( )
    {
+      using ( var host = new Host() )
+         Assert.Contains("<title>Sangria</title>", new Browser("http://127.0.0.1:" + host.Port + "/frentecaixa.sangria.aspx").Get());
       string page = Html(Pagina(1));
       Assert.Contains("RECOLHIMENTO 33", page);
       Assert.DoesNotContain("TROCO 33", page);
