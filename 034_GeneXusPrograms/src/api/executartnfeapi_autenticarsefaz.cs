@@ -1,6 +1,8 @@
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 using GeneXus.Web;
 using System;
 namespace GeneXus.Programs.api {

@@ -145,7 +145,7 @@ namespace GeneXus.Programs.externo
 		private bool A2337EnderecoAtivo ;
 		private string AV10EnderecoChave ;
 		private string A829EnderecoChave ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
+		private IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
 		private bool[] P00C62_A2337EnderecoAtivo ;
 		private long[] P00C62_A188ParticipanteId ;

@@ -160,7 +160,7 @@ namespace GeneXus.Programs.externo
 		private decimal A3217PendenciaCaixaFinanceiroPendenciaValor ;
 		private string scmdbuf ;
 		private string A3221PendenciaCaixaSolucao ;
-		private GeneXus.Data.IGxDataStore dsDefault ;
+		private IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
 		private short[] P001N2_A319PendenciaCaixaFinanceiroPendenciaId ;
 		private long[] P001N2_A317PendenciaCaixaTransacaoId ;

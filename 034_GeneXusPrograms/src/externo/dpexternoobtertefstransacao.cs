@@ -3,6 +3,8 @@ using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.Types;
 using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Procedure;
 using GeneXus.Core.Web;
 using GeneXus.Http.Server;
 using GeneXus.Data.NTier;

@@ -269,7 +269,7 @@ namespace GeneXus.Programs.externo {
       private string A852CartaoChave ;
       private string A2495FinanceiraChave ;
       private string A1103OutroMeioChave ;
-      private GeneXus.Data.IGxDataStore dsDefault ;
+      private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private long[] P00BD2_A219PortadorId ;
       private string[] P00BD2_A863PortadorChave ;

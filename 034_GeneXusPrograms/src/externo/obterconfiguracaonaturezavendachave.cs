@@ -3,6 +3,7 @@ using GeneXus.Programs.externo;
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -202,7 +202,7 @@ namespace GeneXus.Programs.api
 
       [SoapElement(ElementName = "NumeroCFe")]
       [XmlElement(ElementName = "NumeroCFe")]
-      public string gxTpr_Numerocfe
+      public int gxTpr_Numerocfe
       {
          get {
             return gxTv_SdtSDTValidarRetornoAutenticacao_Numerocfe ;
@@ -215,7 +215,7 @@ namespace GeneXus.Programs.api
 
       [SoapElement(ElementName = "NumeroSAT")]
       [XmlElement(ElementName = "NumeroSAT")]
-      public string gxTpr_Numerosat
+      public long gxTpr_Numerosat
       {
          get {
             return gxTv_SdtSDTValidarRetornoAutenticacao_Numerosat ;
@@ -228,7 +228,7 @@ namespace GeneXus.Programs.api
 
       [SoapElement(ElementName = "NumeroSessao")]
       [XmlElement(ElementName = "NumeroSessao")]
-      public string gxTpr_Numerosessao
+      public long gxTpr_Numerosessao
       {
          get {
             return gxTv_SdtSDTValidarRetornoAutenticacao_Numerosessao ;
@@ -241,7 +241,7 @@ namespace GeneXus.Programs.api
 
       [SoapElement(ElementName = "CodigoRetorno")]
       [XmlElement(ElementName = "CodigoRetorno")]
-      public string gxTpr_Codigoretorno
+      public int gxTpr_Codigoretorno
       {
          get {
             return gxTv_SdtSDTValidarRetornoAutenticacao_Codigoretorno ;
@@ -254,7 +254,7 @@ namespace GeneXus.Programs.api
 
       [SoapElement(ElementName = "CodigoErro")]
       [XmlElement(ElementName = "CodigoErro")]
-      public string gxTpr_Codigoerro
+      public int gxTpr_Codigoerro
       {
          get {
             return gxTv_SdtSDTValidarRetornoAutenticacao_Codigoerro ;
@@ -350,11 +350,6 @@ namespace GeneXus.Programs.api
          gxTv_SdtSDTValidarRetornoAutenticacao_Xmlnota = "";
          gxTv_SdtSDTValidarRetornoAutenticacao_Xmldocumentofiscal = "";
          gxTv_SdtSDTValidarRetornoAutenticacao_Xmlimportacao = "";
-         gxTv_SdtSDTValidarRetornoAutenticacao_Numerocfe = "";
-         gxTv_SdtSDTValidarRetornoAutenticacao_Numerosat = "";
-         gxTv_SdtSDTValidarRetornoAutenticacao_Numerosessao = "";
-         gxTv_SdtSDTValidarRetornoAutenticacao_Codigoretorno = "";
-         gxTv_SdtSDTValidarRetornoAutenticacao_Codigoerro = "";
          gxTv_SdtSDTValidarRetornoAutenticacao_Mensagemretorno = "";
          gxTv_SdtSDTValidarRetornoAutenticacao_Mensagemerro = "";
          gxTv_SdtSDTValidarRetornoAutenticacao_Mensagemsistema = "";
@@ -371,11 +366,11 @@ namespace GeneXus.Programs.api
       protected string gxTv_SdtSDTValidarRetornoAutenticacao_Xmlnota ;
       protected string gxTv_SdtSDTValidarRetornoAutenticacao_Xmldocumentofiscal ;
       protected string gxTv_SdtSDTValidarRetornoAutenticacao_Xmlimportacao ;
-      protected string gxTv_SdtSDTValidarRetornoAutenticacao_Numerocfe ;
-      protected string gxTv_SdtSDTValidarRetornoAutenticacao_Numerosat ;
-      protected string gxTv_SdtSDTValidarRetornoAutenticacao_Numerosessao ;
-      protected string gxTv_SdtSDTValidarRetornoAutenticacao_Codigoretorno ;
-      protected string gxTv_SdtSDTValidarRetornoAutenticacao_Codigoerro ;
+      protected int gxTv_SdtSDTValidarRetornoAutenticacao_Numerocfe ;
+      protected long gxTv_SdtSDTValidarRetornoAutenticacao_Numerosat ;
+      protected long gxTv_SdtSDTValidarRetornoAutenticacao_Numerosessao ;
+      protected int gxTv_SdtSDTValidarRetornoAutenticacao_Codigoretorno ;
+      protected int gxTv_SdtSDTValidarRetornoAutenticacao_Codigoerro ;
       protected string gxTv_SdtSDTValidarRetornoAutenticacao_Mensagemretorno ;
       protected string gxTv_SdtSDTValidarRetornoAutenticacao_Mensagemerro ;
       protected string gxTv_SdtSDTValidarRetornoAutenticacao_Mensagemsistema ;

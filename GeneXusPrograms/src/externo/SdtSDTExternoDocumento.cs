@@ -43,17 +43,32 @@ namespace GeneXus.Programs.externo
       public override void ToJSON( bool includeState)
       {
          AddObjectProperty("Numero", gxTpr_Numero, false);
-         AddObjectProperty("Id", gxTpr_Id, false);
-         AddObjectProperty("Tipooperacao", gxTpr_Tipooperacao, false);
          AddObjectProperty("Seriechave", gxTpr_Seriechave, false);
+         AddObjectProperty("Id", gxTpr_Id, false);
+         if ( gxTv_SdtSDTExternoDocumento_Docemitidoitens != null )
+         {
+            AddObjectProperty("Docemitidoitens", gxTv_SdtSDTExternoDocumento_Docemitidoitens, false);
+         }
+         AddObjectProperty("Enderecodecobrancachave", gxTpr_Enderecodecobrancachave, false);
+         AddObjectProperty("Enderecodefaturachave", gxTpr_Enderecodefaturachave, false);
+         AddObjectProperty("Enderecodeentregachave", gxTpr_Enderecodeentregachave, false);
+         AddObjectProperty("Tabeladeprecoschave", gxTpr_Tabeladeprecoschave, false);
+         AddObjectProperty("Inscricaoestadual", gxTpr_Inscricaoestadual, false);
+         if ( gxTv_SdtSDTExternoDocumento_Docemitidocomissoes != null )
+         {
+            AddObjectProperty("Docemitidocomissoes", gxTv_SdtSDTExternoDocumento_Docemitidocomissoes, false);
+         }
+         if ( gxTv_SdtSDTExternoDocumento_Os != null )
+         {
+            AddObjectProperty("Os", gxTv_SdtSDTExternoDocumento_Os, false);
+         }
+         AddObjectProperty("Totalitens", gxTpr_Totalitens, false);
+         AddObjectProperty("Tipooperacao", gxTpr_Tipooperacao, false);
          AddObjectProperty("Seriecodigo", gxTpr_Seriecodigo, false);
          AddObjectProperty("Modelo", gxTpr_Modelo, false);
          AddObjectProperty("Transacaotipo", gxTpr_Transacaotipo, false);
          AddObjectProperty("Situacao", gxTpr_Situacao, false);
          AddObjectProperty("Datahorasefaz", gxTpr_Datahorasefaz, false);
-         AddObjectProperty("Enderecodefaturachave", gxTpr_Enderecodefaturachave, false);
-         AddObjectProperty("Enderecodeentregachave", gxTpr_Enderecodeentregachave, false);
-         AddObjectProperty("Enderecodecobrancachave", gxTpr_Enderecodecobrancachave, false);
          AddObjectProperty("Enderecodefaturaid", gxTpr_Enderecodefaturaid, false);
          AddObjectProperty("Enderecodeentregaid", gxTpr_Enderecodeentregaid, false);
          AddObjectProperty("Enderecodecobrancaid", gxTpr_Enderecodecobrancaid, false);
@@ -66,10 +81,7 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Naturezatipo", gxTpr_Naturezatipo, false);
          AddObjectProperty("Consumolocal", gxTpr_Consumolocal, false);
          AddObjectProperty("Consumofinal", gxTpr_Consumofinal, false);
-         AddObjectProperty("Tabeladeprecoschave", gxTpr_Tabeladeprecoschave, false);
          AddObjectProperty("Participantedocumento", gxTpr_Participantedocumento, false);
-         AddObjectProperty("Inscricaoestadual", gxTpr_Inscricaoestadual, false);
-         AddObjectProperty("Totalitens", gxTpr_Totalitens, false);
          AddObjectProperty("Descontos", gxTpr_Descontos, false);
          AddObjectProperty("Descontofechamento", gxTpr_Descontofechamento, false);
          AddObjectProperty("Descontopromocoesitens", gxTpr_Descontopromocoesitens, false);
@@ -137,14 +149,6 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Descontofidelidade", gxTpr_Descontofidelidade, false);
          AddObjectProperty("Descontofidelidadefatorconversao", gxTpr_Descontofidelidadefatorconversao, false);
          AddObjectProperty("Descontofidelidadepontos", gxTpr_Descontofidelidadepontos, false);
-         if ( gxTv_SdtSDTExternoDocumento_Docemitidocomissoes != null )
-         {
-            AddObjectProperty("Docemitidocomissoes", gxTv_SdtSDTExternoDocumento_Docemitidocomissoes, false);
-         }
-         if ( gxTv_SdtSDTExternoDocumento_Docemitidoitens != null )
-         {
-            AddObjectProperty("Docemitidoitens", gxTv_SdtSDTExternoDocumento_Docemitidoitens, false);
-         }
          if ( gxTv_SdtSDTExternoDocumento_Emitente != null )
          {
             AddObjectProperty("Emitente", gxTv_SdtSDTExternoDocumento_Emitente, false);
@@ -157,10 +161,6 @@ namespace GeneXus.Programs.externo
          if ( gxTv_SdtSDTExternoDocumento_Entrega != null )
          {
             AddObjectProperty("Entrega", gxTv_SdtSDTExternoDocumento_Entrega, false);
-         }
-         if ( gxTv_SdtSDTExternoDocumento_Os != null )
-         {
-            AddObjectProperty("Os", gxTv_SdtSDTExternoDocumento_Os, false);
          }
          return  ;
       }
@@ -178,6 +178,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Seriechave")]
+      [XmlElement(ElementName = "Seriechave")]
+      public string gxTpr_Seriechave
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumento_Seriechave ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Seriechave = value;
+            SetDirty("Seriechave");
+         }
+      }
+
       [SoapElement(ElementName = "Id")]
       [XmlElement(ElementName = "Id")]
       public long gxTpr_Id
@@ -191,6 +204,135 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Docemitidoitens")]
+      [XmlElement(ElementName = "Docemitidoitens")]
+      public SdtSDTExternoDocumento_Docemitidoitens gxTpr_Docemitidoitens
+      {
+         get {
+            if ( gxTv_SdtSDTExternoDocumento_Docemitidoitens == null )
+            {
+               gxTv_SdtSDTExternoDocumento_Docemitidoitens = new SdtSDTExternoDocumento_Docemitidoitens(context);
+            }
+            return gxTv_SdtSDTExternoDocumento_Docemitidoitens ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Docemitidoitens = value;
+            SetDirty("Docemitidoitens");
+         }
+      }
+
+      [SoapElement(ElementName = "Enderecodecobrancachave")]
+      [XmlElement(ElementName = "Enderecodecobrancachave")]
+      public string gxTpr_Enderecodecobrancachave
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumento_Enderecodecobrancachave ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Enderecodecobrancachave = value;
+            SetDirty("Enderecodecobrancachave");
+         }
+      }
+
+      [SoapElement(ElementName = "Enderecodefaturachave")]
+      [XmlElement(ElementName = "Enderecodefaturachave")]
+      public string gxTpr_Enderecodefaturachave
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumento_Enderecodefaturachave ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Enderecodefaturachave = value;
+            SetDirty("Enderecodefaturachave");
+         }
+      }
+
+      [SoapElement(ElementName = "Enderecodeentregachave")]
+      [XmlElement(ElementName = "Enderecodeentregachave")]
+      public string gxTpr_Enderecodeentregachave
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumento_Enderecodeentregachave ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Enderecodeentregachave = value;
+            SetDirty("Enderecodeentregachave");
+         }
+      }
+
+      [SoapElement(ElementName = "Tabeladeprecoschave")]
+      [XmlElement(ElementName = "Tabeladeprecoschave")]
+      public string gxTpr_Tabeladeprecoschave
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumento_Tabeladeprecoschave ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Tabeladeprecoschave = value;
+            SetDirty("Tabeladeprecoschave");
+         }
+      }
+
+      [SoapElement(ElementName = "Inscricaoestadual")]
+      [XmlElement(ElementName = "Inscricaoestadual")]
+      public string gxTpr_Inscricaoestadual
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumento_Inscricaoestadual ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Inscricaoestadual = value;
+            SetDirty("Inscricaoestadual");
+         }
+      }
+
+      [SoapElement(ElementName = "Docemitidocomissoes")]
+      [XmlElement(ElementName = "Docemitidocomissoes")]
+      public SdtSDTExternoDocumento_Docemitidocomissoes gxTpr_Docemitidocomissoes
+      {
+         get {
+            if ( gxTv_SdtSDTExternoDocumento_Docemitidocomissoes == null )
+            {
+               gxTv_SdtSDTExternoDocumento_Docemitidocomissoes = new SdtSDTExternoDocumento_Docemitidocomissoes(context);
+            }
+            return gxTv_SdtSDTExternoDocumento_Docemitidocomissoes ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Docemitidocomissoes = value;
+            SetDirty("Docemitidocomissoes");
+         }
+      }
+
+      [SoapElement(ElementName = "Os")]
+      [XmlElement(ElementName = "Os")]
+      public SdtSDTExternoOS gxTpr_Os
+      {
+         get {
+            if ( gxTv_SdtSDTExternoDocumento_Os == null )
+            {
+               gxTv_SdtSDTExternoDocumento_Os = new SdtSDTExternoOS(context);
+            }
+            return gxTv_SdtSDTExternoDocumento_Os ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Os = value;
+            SetDirty("Os");
+         }
+      }
+
+      [SoapElement(ElementName = "Totalitens")]
+      [XmlElement(ElementName = "Totalitens")]
+      public decimal gxTpr_Totalitens
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumento_Totalitens ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Totalitens = value;
+            SetDirty("Totalitens");
+         }
+      }
+
       [SoapElement(ElementName = "Tipooperacao")]
       [XmlElement(ElementName = "Tipooperacao")]
       public string gxTpr_Tipooperacao
@@ -201,19 +343,6 @@ namespace GeneXus.Programs.externo
          set {
             gxTv_SdtSDTExternoDocumento_Tipooperacao = value;
             SetDirty("Tipooperacao");
-         }
-      }
-
-      [SoapElement(ElementName = "Seriechave")]
-      [XmlElement(ElementName = "Seriechave")]
-      public string gxTpr_Seriechave
-      {
-         get {
-            return gxTv_SdtSDTExternoDocumento_Seriechave ;
-         }
-         set {
-            gxTv_SdtSDTExternoDocumento_Seriechave = value;
-            SetDirty("Seriechave");
          }
       }
 
@@ -279,45 +408,6 @@ namespace GeneXus.Programs.externo
          set {
             gxTv_SdtSDTExternoDocumento_Datahorasefaz = value;
             SetDirty("Datahorasefaz");
-         }
-      }
-
-      [SoapElement(ElementName = "Enderecodefaturachave")]
-      [XmlElement(ElementName = "Enderecodefaturachave")]
-      public string gxTpr_Enderecodefaturachave
-      {
-         get {
-            return gxTv_SdtSDTExternoDocumento_Enderecodefaturachave ;
-         }
-         set {
-            gxTv_SdtSDTExternoDocumento_Enderecodefaturachave = value;
-            SetDirty("Enderecodefaturachave");
-         }
-      }
-
-      [SoapElement(ElementName = "Enderecodeentregachave")]
-      [XmlElement(ElementName = "Enderecodeentregachave")]
-      public string gxTpr_Enderecodeentregachave
-      {
-         get {
-            return gxTv_SdtSDTExternoDocumento_Enderecodeentregachave ;
-         }
-         set {
-            gxTv_SdtSDTExternoDocumento_Enderecodeentregachave = value;
-            SetDirty("Enderecodeentregachave");
-         }
-      }
-
-      [SoapElement(ElementName = "Enderecodecobrancachave")]
-      [XmlElement(ElementName = "Enderecodecobrancachave")]
-      public string gxTpr_Enderecodecobrancachave
-      {
-         get {
-            return gxTv_SdtSDTExternoDocumento_Enderecodecobrancachave ;
-         }
-         set {
-            gxTv_SdtSDTExternoDocumento_Enderecodecobrancachave = value;
-            SetDirty("Enderecodecobrancachave");
          }
       }
 
@@ -477,19 +567,6 @@ namespace GeneXus.Programs.externo
          }
       }
 
-      [SoapElement(ElementName = "Tabeladeprecoschave")]
-      [XmlElement(ElementName = "Tabeladeprecoschave")]
-      public string gxTpr_Tabeladeprecoschave
-      {
-         get {
-            return gxTv_SdtSDTExternoDocumento_Tabeladeprecoschave ;
-         }
-         set {
-            gxTv_SdtSDTExternoDocumento_Tabeladeprecoschave = value;
-            SetDirty("Tabeladeprecoschave");
-         }
-      }
-
       [SoapElement(ElementName = "Participantedocumento")]
       [XmlElement(ElementName = "Participantedocumento")]
       public string gxTpr_Participantedocumento
@@ -500,32 +577,6 @@ namespace GeneXus.Programs.externo
          set {
             gxTv_SdtSDTExternoDocumento_Participantedocumento = value;
             SetDirty("Participantedocumento");
-         }
-      }
-
-      [SoapElement(ElementName = "Inscricaoestadual")]
-      [XmlElement(ElementName = "Inscricaoestadual")]
-      public string gxTpr_Inscricaoestadual
-      {
-         get {
-            return gxTv_SdtSDTExternoDocumento_Inscricaoestadual ;
-         }
-         set {
-            gxTv_SdtSDTExternoDocumento_Inscricaoestadual = value;
-            SetDirty("Inscricaoestadual");
-         }
-      }
-
-      [SoapElement(ElementName = "Totalitens")]
-      [XmlElement(ElementName = "Totalitens")]
-      public decimal gxTpr_Totalitens
-      {
-         get {
-            return gxTv_SdtSDTExternoDocumento_Totalitens ;
-         }
-         set {
-            gxTv_SdtSDTExternoDocumento_Totalitens = value;
-            SetDirty("Totalitens");
          }
       }
 
@@ -1365,40 +1416,6 @@ namespace GeneXus.Programs.externo
          }
       }
 
-      [SoapElement(ElementName = "Docemitidocomissoes")]
-      [XmlElement(ElementName = "Docemitidocomissoes")]
-      public SdtSDTExternoDocumento_Docemitidocomissoes gxTpr_Docemitidocomissoes
-      {
-         get {
-            if ( gxTv_SdtSDTExternoDocumento_Docemitidocomissoes == null )
-            {
-               gxTv_SdtSDTExternoDocumento_Docemitidocomissoes = new SdtSDTExternoDocumento_Docemitidocomissoes(context);
-            }
-            return gxTv_SdtSDTExternoDocumento_Docemitidocomissoes ;
-         }
-         set {
-            gxTv_SdtSDTExternoDocumento_Docemitidocomissoes = value;
-            SetDirty("Docemitidocomissoes");
-         }
-      }
-
-      [SoapElement(ElementName = "Docemitidoitens")]
-      [XmlElement(ElementName = "Docemitidoitens")]
-      public SdtSDTExternoDocumento_Docemitidoitens gxTpr_Docemitidoitens
-      {
-         get {
-            if ( gxTv_SdtSDTExternoDocumento_Docemitidoitens == null )
-            {
-               gxTv_SdtSDTExternoDocumento_Docemitidoitens = new SdtSDTExternoDocumento_Docemitidoitens(context);
-            }
-            return gxTv_SdtSDTExternoDocumento_Docemitidoitens ;
-         }
-         set {
-            gxTv_SdtSDTExternoDocumento_Docemitidoitens = value;
-            SetDirty("Docemitidoitens");
-         }
-      }
-
       [SoapElement(ElementName = "Emitente")]
       [XmlElement(ElementName = "Emitente")]
       public SdtSDTExternoEmitente gxTpr_Emitente
@@ -1463,23 +1480,6 @@ namespace GeneXus.Programs.externo
          }
       }
 
-      [SoapElement(ElementName = "Os")]
-      [XmlElement(ElementName = "Os")]
-      public SdtSDTExternoOS gxTpr_Os
-      {
-         get {
-            if ( gxTv_SdtSDTExternoDocumento_Os == null )
-            {
-               gxTv_SdtSDTExternoDocumento_Os = new SdtSDTExternoOS(context);
-            }
-            return gxTv_SdtSDTExternoDocumento_Os ;
-         }
-         set {
-            gxTv_SdtSDTExternoDocumento_Os = value;
-            SetDirty("Os");
-         }
-      }
-
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -1487,13 +1487,15 @@ namespace GeneXus.Programs.externo
 
       public void initialize( )
       {
-         gxTv_SdtSDTExternoDocumento_Tipooperacao = "";
          gxTv_SdtSDTExternoDocumento_Seriechave = "";
-         gxTv_SdtSDTExternoDocumento_Seriecodigo = "";
-         gxTv_SdtSDTExternoDocumento_Datahorasefaz = (DateTime)(DateTime.MinValue);
+         gxTv_SdtSDTExternoDocumento_Enderecodecobrancachave = "";
          gxTv_SdtSDTExternoDocumento_Enderecodefaturachave = "";
          gxTv_SdtSDTExternoDocumento_Enderecodeentregachave = "";
-         gxTv_SdtSDTExternoDocumento_Enderecodecobrancachave = "";
+         gxTv_SdtSDTExternoDocumento_Tabeladeprecoschave = "";
+         gxTv_SdtSDTExternoDocumento_Inscricaoestadual = "";
+         gxTv_SdtSDTExternoDocumento_Tipooperacao = "";
+         gxTv_SdtSDTExternoDocumento_Seriecodigo = "";
+         gxTv_SdtSDTExternoDocumento_Datahorasefaz = (DateTime)(DateTime.MinValue);
          gxTv_SdtSDTExternoDocumento_Indicadorchave = "";
          gxTv_SdtSDTExternoDocumento_Planochave = "";
          gxTv_SdtSDTExternoDocumento_Naturezachave = "";
@@ -1501,9 +1503,7 @@ namespace GeneXus.Programs.externo
          gxTv_SdtSDTExternoDocumento_Estadualcfop = "";
          gxTv_SdtSDTExternoDocumento_Interestadualcfop = "";
          gxTv_SdtSDTExternoDocumento_Naturezatipo = "";
-         gxTv_SdtSDTExternoDocumento_Tabeladeprecoschave = "";
          gxTv_SdtSDTExternoDocumento_Participantedocumento = "";
-         gxTv_SdtSDTExternoDocumento_Inscricaoestadual = "";
          gxTv_SdtSDTExternoDocumento_Motivodevolucaochave = "";
          gxTv_SdtSDTExternoDocumento_Observacao = "";
          gxTv_SdtSDTExternoDocumento_Observacaofiscal = "";
@@ -1527,17 +1527,23 @@ namespace GeneXus.Programs.externo
       }
 
       protected int gxTv_SdtSDTExternoDocumento_Numero ;
-      protected long gxTv_SdtSDTExternoDocumento_Id ;
-      protected string gxTv_SdtSDTExternoDocumento_Tipooperacao ;
       protected string gxTv_SdtSDTExternoDocumento_Seriechave ;
+      protected long gxTv_SdtSDTExternoDocumento_Id ;
+      protected SdtSDTExternoDocumento_Docemitidoitens gxTv_SdtSDTExternoDocumento_Docemitidoitens=null ;
+      protected string gxTv_SdtSDTExternoDocumento_Enderecodecobrancachave ;
+      protected string gxTv_SdtSDTExternoDocumento_Enderecodefaturachave ;
+      protected string gxTv_SdtSDTExternoDocumento_Enderecodeentregachave ;
+      protected string gxTv_SdtSDTExternoDocumento_Tabeladeprecoschave ;
+      protected string gxTv_SdtSDTExternoDocumento_Inscricaoestadual ;
+      protected SdtSDTExternoDocumento_Docemitidocomissoes gxTv_SdtSDTExternoDocumento_Docemitidocomissoes=null ;
+      protected SdtSDTExternoOS gxTv_SdtSDTExternoDocumento_Os=null ;
+      protected decimal gxTv_SdtSDTExternoDocumento_Totalitens ;
+      protected string gxTv_SdtSDTExternoDocumento_Tipooperacao ;
       protected string gxTv_SdtSDTExternoDocumento_Seriecodigo ;
       protected short gxTv_SdtSDTExternoDocumento_Modelo ;
       protected short gxTv_SdtSDTExternoDocumento_Transacaotipo ;
       protected short gxTv_SdtSDTExternoDocumento_Situacao ;
       protected DateTime gxTv_SdtSDTExternoDocumento_Datahorasefaz ;
-      protected string gxTv_SdtSDTExternoDocumento_Enderecodefaturachave ;
-      protected string gxTv_SdtSDTExternoDocumento_Enderecodeentregachave ;
-      protected string gxTv_SdtSDTExternoDocumento_Enderecodecobrancachave ;
       protected short gxTv_SdtSDTExternoDocumento_Enderecodefaturaid ;
       protected short gxTv_SdtSDTExternoDocumento_Enderecodeentregaid ;
       protected short gxTv_SdtSDTExternoDocumento_Enderecodecobrancaid ;
@@ -1550,10 +1556,7 @@ namespace GeneXus.Programs.externo
       protected string gxTv_SdtSDTExternoDocumento_Naturezatipo ;
       protected bool gxTv_SdtSDTExternoDocumento_Consumolocal ;
       protected bool gxTv_SdtSDTExternoDocumento_Consumofinal ;
-      protected string gxTv_SdtSDTExternoDocumento_Tabeladeprecoschave ;
       protected string gxTv_SdtSDTExternoDocumento_Participantedocumento ;
-      protected string gxTv_SdtSDTExternoDocumento_Inscricaoestadual ;
-      protected decimal gxTv_SdtSDTExternoDocumento_Totalitens ;
       protected decimal gxTv_SdtSDTExternoDocumento_Descontos ;
       protected decimal gxTv_SdtSDTExternoDocumento_Descontofechamento ;
       protected decimal gxTv_SdtSDTExternoDocumento_Descontopromocoesitens ;
@@ -1618,13 +1621,10 @@ namespace GeneXus.Programs.externo
       protected decimal gxTv_SdtSDTExternoDocumento_Descontofidelidade ;
       protected decimal gxTv_SdtSDTExternoDocumento_Descontofidelidadefatorconversao ;
       protected long gxTv_SdtSDTExternoDocumento_Descontofidelidadepontos ;
-      protected SdtSDTExternoDocumento_Docemitidocomissoes gxTv_SdtSDTExternoDocumento_Docemitidocomissoes=null ;
-      protected SdtSDTExternoDocumento_Docemitidoitens gxTv_SdtSDTExternoDocumento_Docemitidoitens=null ;
       protected SdtSDTExternoEmitente gxTv_SdtSDTExternoDocumento_Emitente=null ;
       protected string gxTv_SdtSDTExternoDocumento_Autorizacoesxml ;
       protected SdtSDTExternoDestinatario gxTv_SdtSDTExternoDocumento_Destinatario=null ;
       protected SdtSDTExternoEntrega gxTv_SdtSDTExternoDocumento_Entrega=null ;
-      protected SdtSDTExternoOS gxTv_SdtSDTExternoDocumento_Os=null ;
       private static Hashtable mapper;
    }
 }

@@ -42,9 +42,23 @@ namespace GeneXus.Programs.externo
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("Id", gxTpr_Id, false);
          AddObjectProperty("Vendedorchave", gxTpr_Vendedorchave, false);
          AddObjectProperty("Valor", gxTpr_Valor, false);
          return  ;
+      }
+
+      [SoapElement(ElementName = "Id")]
+      [XmlElement(ElementName = "Id")]
+      public short gxTpr_Id
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoComissao_Id ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoComissao_Id = value;
+            SetDirty("Id");
+         }
       }
 
       [SoapElement(ElementName = "Vendedorchave")]
@@ -84,6 +98,7 @@ namespace GeneXus.Programs.externo
          return  ;
       }
 
+      protected short gxTv_SdtSDTExternoDocumentoComissao_Id ;
       protected string gxTv_SdtSDTExternoDocumentoComissao_Vendedorchave ;
       protected decimal gxTv_SdtSDTExternoDocumentoComissao_Valor ;
       private static Hashtable mapper;

@@ -42,12 +42,25 @@ namespace GeneXus.Programs.externo
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("Qtd", gxTpr_Qtd, false);
          if ( gxTv_SdtSDTExternoDocumento_Docemitidocomissoes_Comissoes != null )
          {
             AddObjectProperty("Comissoes", gxTv_SdtSDTExternoDocumento_Docemitidocomissoes_Comissoes, false);
          }
-         AddObjectProperty("Qtd", gxTpr_Qtd, false);
          return  ;
+      }
+
+      [SoapElement(ElementName = "Qtd")]
+      [XmlElement(ElementName = "Qtd")]
+      public int gxTpr_Qtd
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumento_Docemitidocomissoes_Qtd ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Docemitidocomissoes_Qtd = value;
+            SetDirty("Qtd");
+         }
       }
 
       [SoapElement(ElementName = "Comissoes")]
@@ -68,19 +81,6 @@ namespace GeneXus.Programs.externo
          }
       }
 
-      [SoapElement(ElementName = "Qtd")]
-      [XmlElement(ElementName = "Qtd")]
-      public int gxTpr_Qtd
-      {
-         get {
-            return gxTv_SdtSDTExternoDocumento_Docemitidocomissoes_Qtd ;
-         }
-         set {
-            gxTv_SdtSDTExternoDocumento_Docemitidocomissoes_Qtd = value;
-            SetDirty("Qtd");
-         }
-      }
-
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -91,8 +91,8 @@ namespace GeneXus.Programs.externo
          return  ;
       }
 
-      protected GXBaseCollection<SdtSDTExternoDocumentoComissao> gxTv_SdtSDTExternoDocumento_Docemitidocomissoes_Comissoes=null ;
       protected int gxTv_SdtSDTExternoDocumento_Docemitidocomissoes_Qtd ;
+      protected GXBaseCollection<SdtSDTExternoDocumentoComissao> gxTv_SdtSDTExternoDocumento_Docemitidocomissoes_Comissoes=null ;
       private static Hashtable mapper;
    }
 }

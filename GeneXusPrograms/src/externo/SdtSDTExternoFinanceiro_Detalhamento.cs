@@ -42,6 +42,18 @@ namespace GeneXus.Programs.externo
 
       public override void ToJSON( bool includeState)
       {
+         if ( gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cambio != null )
+         {
+            AddObjectProperty("Cambio", gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cambio, false);
+         }
+         if ( gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente != null )
+         {
+            AddObjectProperty("Contacorrente", gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente, false);
+         }
+         if ( gxTv_SdtSDTExternoFinanceiro_Detalhamento_Outrosmeios != null )
+         {
+            AddObjectProperty("Outrosmeios", gxTv_SdtSDTExternoFinanceiro_Detalhamento_Outrosmeios, false);
+         }
          if ( gxTv_SdtSDTExternoFinanceiro_Detalhamento_Tef != null )
          {
             AddObjectProperty("Tef", gxTv_SdtSDTExternoFinanceiro_Detalhamento_Tef, false);
@@ -49,10 +61,6 @@ namespace GeneXus.Programs.externo
          if ( gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cartaomanual != null )
          {
             AddObjectProperty("Cartaomanual", gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cartaomanual, false);
-         }
-         if ( gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente != null )
-         {
-            AddObjectProperty("Contacorrente", gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente, false);
          }
          if ( gxTv_SdtSDTExternoFinanceiro_Detalhamento_Carne != null )
          {
@@ -67,6 +75,57 @@ namespace GeneXus.Programs.externo
             AddObjectProperty("Titulos", gxTv_SdtSDTExternoFinanceiro_Detalhamento_Titulos, false);
          }
          return  ;
+      }
+
+      [SoapElement(ElementName = "Cambio")]
+      [XmlElement(ElementName = "Cambio")]
+      public SdtSDTExternoFinanceiroCambio gxTpr_Cambio
+      {
+         get {
+            if ( gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cambio == null )
+            {
+               gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cambio = new SdtSDTExternoFinanceiroCambio(context);
+            }
+            return gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cambio ;
+         }
+         set {
+            gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cambio = value;
+            SetDirty("Cambio");
+         }
+      }
+
+      [SoapElement(ElementName = "Contacorrente")]
+      [XmlElement(ElementName = "Contacorrente")]
+      public SdtSDTExternoFinanceiroCCC gxTpr_Contacorrente
+      {
+         get {
+            if ( gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente == null )
+            {
+               gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente = new SdtSDTExternoFinanceiroCCC(context);
+            }
+            return gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente ;
+         }
+         set {
+            gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente = value;
+            SetDirty("Contacorrente");
+         }
+      }
+
+      [SoapElement(ElementName = "Outrosmeios")]
+      [XmlElement(ElementName = "Outrosmeios")]
+      public SdtSDTExternoFinanceiroOutros gxTpr_Outrosmeios
+      {
+         get {
+            if ( gxTv_SdtSDTExternoFinanceiro_Detalhamento_Outrosmeios == null )
+            {
+               gxTv_SdtSDTExternoFinanceiro_Detalhamento_Outrosmeios = new SdtSDTExternoFinanceiroOutros(context);
+            }
+            return gxTv_SdtSDTExternoFinanceiro_Detalhamento_Outrosmeios ;
+         }
+         set {
+            gxTv_SdtSDTExternoFinanceiro_Detalhamento_Outrosmeios = value;
+            SetDirty("Outrosmeios");
+         }
       }
 
       [SoapElement(ElementName = "Tef")]
@@ -100,23 +159,6 @@ namespace GeneXus.Programs.externo
          set {
             gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cartaomanual = value;
             SetDirty("Cartaomanual");
-         }
-      }
-
-      [SoapElement(ElementName = "Contacorrente")]
-      [XmlElement(ElementName = "Contacorrente")]
-      public SdtSDTExternoFinanceiroCCC gxTpr_Contacorrente
-      {
-         get {
-            if ( gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente == null )
-            {
-               gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente = new SdtSDTExternoFinanceiroCCC(context);
-            }
-            return gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente ;
-         }
-         set {
-            gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente = value;
-            SetDirty("Contacorrente");
          }
       }
 
@@ -184,9 +226,11 @@ namespace GeneXus.Programs.externo
          return  ;
       }
 
+      protected SdtSDTExternoFinanceiroCambio gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cambio=null ;
+      protected SdtSDTExternoFinanceiroCCC gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente=null ;
+      protected SdtSDTExternoFinanceiroOutros gxTv_SdtSDTExternoFinanceiro_Detalhamento_Outrosmeios=null ;
       protected SdtSDTExternoTEF gxTv_SdtSDTExternoFinanceiro_Detalhamento_Tef=null ;
       protected SdtSDTExternoFinanceiroCartaoManual gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cartaomanual=null ;
-      protected SdtSDTExternoFinanceiroCCC gxTv_SdtSDTExternoFinanceiro_Detalhamento_Contacorrente=null ;
       protected GXBaseCollection<SdtSDTExternoFinanceiroCarteira> gxTv_SdtSDTExternoFinanceiro_Detalhamento_Carne=null ;
       protected GXBaseCollection<SdtSDTExternoFinanceiroCheque> gxTv_SdtSDTExternoFinanceiro_Detalhamento_Cheques=null ;
       protected GXBaseCollection<SdtSDTExternoFinanceiroTitulo> gxTv_SdtSDTExternoFinanceiro_Detalhamento_Titulos=null ;

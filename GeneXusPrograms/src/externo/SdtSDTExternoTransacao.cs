@@ -42,44 +42,134 @@ namespace GeneXus.Programs.externo
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("Versaobase", gxTpr_Versaobase, false);
+         AddObjectProperty("Tipo", gxTpr_Tipo, false);
+         AddObjectProperty("Portadorchave", gxTpr_Portadorchave, false);
+         AddObjectProperty("Situacao", gxTpr_Situacao, false);
+         AddObjectProperty("Valor", gxTpr_Valor, false);
          AddObjectProperty("Id", gxTpr_Id, false);
+         if ( gxTv_SdtSDTExternoTransacao_Operacao != null )
+         {
+            AddObjectProperty("Operacao", gxTv_SdtSDTExternoTransacao_Operacao, false);
+         }
+         if ( gxTv_SdtSDTExternoTransacao_Cuponsdesconto != null )
+         {
+            AddObjectProperty("Cuponsdesconto", gxTv_SdtSDTExternoTransacao_Cuponsdesconto, false);
+         }
+         if ( gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros != null )
+         {
+            AddObjectProperty("Lancamentosfinanceiros", gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros, false);
+         }
+         if ( gxTv_SdtSDTExternoTransacao_Autorizacoes != null )
+         {
+            AddObjectProperty("Autorizacoes", gxTv_SdtSDTExternoTransacao_Autorizacoes, false);
+         }
+         if ( gxTv_SdtSDTExternoTransacao_Bloqueios != null )
+         {
+            AddObjectProperty("Bloqueios", gxTv_SdtSDTExternoTransacao_Bloqueios, false);
+         }
+         if ( gxTv_SdtSDTExternoTransacao_Logs != null )
+         {
+            AddObjectProperty("Logs", gxTv_SdtSDTExternoTransacao_Logs, false);
+         }
+         AddObjectProperty("Cro", gxTpr_Cro, false);
+         AddObjectProperty("Caixaid", gxTpr_Caixaid, false);
+         AddObjectProperty("Coo", gxTpr_Coo, false);
+         AddObjectProperty("Ccf", gxTpr_Ccf, false);
+         AddObjectProperty("Participantechave", gxTpr_Participantechave, false);
+         AddObjectProperty("Participanteid", gxTpr_Participanteid, false);
+         AddObjectProperty("Datafiscal", gxTpr_Datafiscal, false);
+         AddObjectProperty("Observacao", gxTpr_Observacao, false);
+         if ( gxTv_SdtSDTExternoTransacao_Enderecos != null )
+         {
+            AddObjectProperty("Enderecos", gxTv_SdtSDTExternoTransacao_Enderecos, false);
+         }
+         if ( gxTv_SdtSDTExternoTransacao_Participante != null )
+         {
+            AddObjectProperty("Participante", gxTv_SdtSDTExternoTransacao_Participante, false);
+         }
          AddObjectProperty("Idnoservidor", gxTpr_Idnoservidor, false);
          AddObjectProperty("Instalacao", gxTpr_Instalacao, false);
-         AddObjectProperty("Coo", gxTpr_Coo, false);
          AddObjectProperty("Conteudo", gxTpr_Conteudo, false);
          AddObjectProperty("Idanterior", gxTpr_Idanterior, false);
          AddObjectProperty("Vinculoid", gxTpr_Vinculoid, false);
          AddObjectProperty("Versaosistema", gxTpr_Versaosistema, false);
          AddObjectProperty("Ecfativo", gxTpr_Ecfativo, false);
-         AddObjectProperty("Cro", gxTpr_Cro, false);
          AddObjectProperty("Gnf", gxTpr_Gnf, false);
-         AddObjectProperty("Ccf", gxTpr_Ccf, false);
          AddObjectProperty("Grg", gxTpr_Grg, false);
          AddObjectProperty("Cdc", gxTpr_Cdc, false);
          AddObjectProperty("Inicio", gxTpr_Inicio, false);
          AddObjectProperty("Fim", gxTpr_Fim, false);
-         AddObjectProperty("Caixaid", gxTpr_Caixaid, false);
-         AddObjectProperty("Datafiscal", gxTpr_Datafiscal, false);
          AddObjectProperty("Usuariochave", gxTpr_Usuariochave, false);
-         AddObjectProperty("Portadorchave", gxTpr_Portadorchave, false);
          AddObjectProperty("Uninegchave", gxTpr_Uninegchave, false);
-         AddObjectProperty("Participantechave", gxTpr_Participantechave, false);
-         AddObjectProperty("Participanteid", gxTpr_Participanteid, false);
-         AddObjectProperty("Valor", gxTpr_Valor, false);
-         AddObjectProperty("Tipo", gxTpr_Tipo, false);
-         AddObjectProperty("Situacao", gxTpr_Situacao, false);
          AddObjectProperty("Motivofechamento", gxTpr_Motivofechamento, false);
-         AddObjectProperty("Observacao", gxTpr_Observacao, false);
          AddObjectProperty("Erro", gxTpr_Erro, false);
-         if ( gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros != null )
-         {
-            AddObjectProperty("Lancamentosfinanceiros", gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros, false);
-         }
-         if ( gxTv_SdtSDTExternoTransacao_Operacao != null )
-         {
-            AddObjectProperty("Operacao", gxTv_SdtSDTExternoTransacao_Operacao, false);
-         }
          return  ;
+      }
+
+      [SoapElement(ElementName = "Versaobase")]
+      [XmlElement(ElementName = "Versaobase")]
+      public short gxTpr_Versaobase
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Versaobase ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Versaobase = value;
+            SetDirty("Versaobase");
+         }
+      }
+
+      [SoapElement(ElementName = "Tipo")]
+      [XmlElement(ElementName = "Tipo")]
+      public short gxTpr_Tipo
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Tipo ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Tipo = value;
+            SetDirty("Tipo");
+         }
+      }
+
+      [SoapElement(ElementName = "Portadorchave")]
+      [XmlElement(ElementName = "Portadorchave")]
+      public string gxTpr_Portadorchave
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Portadorchave ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Portadorchave = value;
+            SetDirty("Portadorchave");
+         }
+      }
+
+      [SoapElement(ElementName = "Situacao")]
+      [XmlElement(ElementName = "Situacao")]
+      public string gxTpr_Situacao
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Situacao ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Situacao = value;
+            SetDirty("Situacao");
+         }
+      }
+
+      [SoapElement(ElementName = "Valor")]
+      [XmlElement(ElementName = "Valor")]
+      public decimal gxTpr_Valor
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Valor ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Valor = value;
+            SetDirty("Valor");
+         }
       }
 
       [SoapElement(ElementName = "Id")]
@@ -92,6 +182,248 @@ namespace GeneXus.Programs.externo
          set {
             gxTv_SdtSDTExternoTransacao_Id = value;
             SetDirty("Id");
+         }
+      }
+
+      [SoapElement(ElementName = "Operacao")]
+      [XmlElement(ElementName = "Operacao")]
+      public SdtSDTExternoTransacao_Operacao gxTpr_Operacao
+      {
+         get {
+            if ( gxTv_SdtSDTExternoTransacao_Operacao == null )
+            {
+               gxTv_SdtSDTExternoTransacao_Operacao = new SdtSDTExternoTransacao_Operacao(context);
+            }
+            return gxTv_SdtSDTExternoTransacao_Operacao ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Operacao = value;
+            SetDirty("Operacao");
+         }
+      }
+
+      [SoapElement(ElementName = "Cuponsdesconto")]
+      [XmlArray(ElementName = "Cuponsdesconto")]
+      [XmlArrayItemAttribute(ElementName = "SDTExternoCupomDesconto", IsNullable=false)]
+      public GXBaseCollection<SdtSDTExternoCupomDesconto> gxTpr_Cuponsdesconto
+      {
+         get {
+            if ( gxTv_SdtSDTExternoTransacao_Cuponsdesconto == null )
+            {
+               gxTv_SdtSDTExternoTransacao_Cuponsdesconto = new GXBaseCollection<SdtSDTExternoCupomDesconto>( context, "SDTExternoCupomDesconto", "");
+            }
+            return gxTv_SdtSDTExternoTransacao_Cuponsdesconto ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Cuponsdesconto = value;
+            SetDirty("Cuponsdesconto");
+         }
+      }
+
+      [SoapElement(ElementName = "Lancamentosfinanceiros")]
+      [XmlElement(ElementName = "Lancamentosfinanceiros")]
+      public SdtSDTExternoTransacao_Lancamentosfinanceiros gxTpr_Lancamentosfinanceiros
+      {
+         get {
+            if ( gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros == null )
+            {
+               gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros = new SdtSDTExternoTransacao_Lancamentosfinanceiros(context);
+            }
+            return gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros = value;
+            SetDirty("Lancamentosfinanceiros");
+         }
+      }
+
+      [SoapElement(ElementName = "Autorizacoes")]
+      [XmlElement(ElementName = "Autorizacoes")]
+      public SdtSDTExternoTransacao_Autorizacoes gxTpr_Autorizacoes
+      {
+         get {
+            if ( gxTv_SdtSDTExternoTransacao_Autorizacoes == null )
+            {
+               gxTv_SdtSDTExternoTransacao_Autorizacoes = new SdtSDTExternoTransacao_Autorizacoes(context);
+            }
+            return gxTv_SdtSDTExternoTransacao_Autorizacoes ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Autorizacoes = value;
+            SetDirty("Autorizacoes");
+         }
+      }
+
+      [SoapElement(ElementName = "Bloqueios")]
+      [XmlElement(ElementName = "Bloqueios")]
+      public SdtSDTExternoTransacao_Bloqueios gxTpr_Bloqueios
+      {
+         get {
+            if ( gxTv_SdtSDTExternoTransacao_Bloqueios == null )
+            {
+               gxTv_SdtSDTExternoTransacao_Bloqueios = new SdtSDTExternoTransacao_Bloqueios(context);
+            }
+            return gxTv_SdtSDTExternoTransacao_Bloqueios ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Bloqueios = value;
+            SetDirty("Bloqueios");
+         }
+      }
+
+      [SoapElement(ElementName = "Logs")]
+      [XmlElement(ElementName = "Logs")]
+      public SdtSDTExternoTransacao_Logs gxTpr_Logs
+      {
+         get {
+            if ( gxTv_SdtSDTExternoTransacao_Logs == null )
+            {
+               gxTv_SdtSDTExternoTransacao_Logs = new SdtSDTExternoTransacao_Logs(context);
+            }
+            return gxTv_SdtSDTExternoTransacao_Logs ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Logs = value;
+            SetDirty("Logs");
+         }
+      }
+
+      [SoapElement(ElementName = "Cro")]
+      [XmlElement(ElementName = "Cro")]
+      public short gxTpr_Cro
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Cro ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Cro = value;
+            SetDirty("Cro");
+         }
+      }
+
+      [SoapElement(ElementName = "Caixaid")]
+      [XmlElement(ElementName = "Caixaid")]
+      public long gxTpr_Caixaid
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Caixaid ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Caixaid = value;
+            SetDirty("Caixaid");
+         }
+      }
+
+      [SoapElement(ElementName = "Coo")]
+      [XmlElement(ElementName = "Coo")]
+      public int gxTpr_Coo
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Coo ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Coo = value;
+            SetDirty("Coo");
+         }
+      }
+
+      [SoapElement(ElementName = "Ccf")]
+      [XmlElement(ElementName = "Ccf")]
+      public int gxTpr_Ccf
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Ccf ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Ccf = value;
+            SetDirty("Ccf");
+         }
+      }
+
+      [SoapElement(ElementName = "Participantechave")]
+      [XmlElement(ElementName = "Participantechave")]
+      public string gxTpr_Participantechave
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Participantechave ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Participantechave = value;
+            SetDirty("Participantechave");
+         }
+      }
+
+      [SoapElement(ElementName = "Participanteid")]
+      [XmlElement(ElementName = "Participanteid")]
+      public long gxTpr_Participanteid
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Participanteid ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Participanteid = value;
+            SetDirty("Participanteid");
+         }
+      }
+
+      [SoapElement(ElementName = "Datafiscal")]
+      [XmlElement(ElementName = "Datafiscal")]
+      public DateTime gxTpr_Datafiscal
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Datafiscal ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Datafiscal = value;
+            SetDirty("Datafiscal");
+         }
+      }
+
+      [SoapElement(ElementName = "Observacao")]
+      [XmlElement(ElementName = "Observacao")]
+      public string gxTpr_Observacao
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacao_Observacao ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Observacao = value;
+            SetDirty("Observacao");
+         }
+      }
+
+      [SoapElement(ElementName = "Enderecos")]
+      [XmlArray(ElementName = "Enderecos")]
+      [XmlArrayItemAttribute(ElementName = "SDTExternoEndereco", IsNullable=false)]
+      public GXBaseCollection<SdtSDTExternoEndereco> gxTpr_Enderecos
+      {
+         get {
+            if ( gxTv_SdtSDTExternoTransacao_Enderecos == null )
+            {
+               gxTv_SdtSDTExternoTransacao_Enderecos = new GXBaseCollection<SdtSDTExternoEndereco>( context, "SDTExternoEndereco", "");
+            }
+            return gxTv_SdtSDTExternoTransacao_Enderecos ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Enderecos = value;
+            SetDirty("Enderecos");
+         }
+      }
+
+      [SoapElement(ElementName = "Participante")]
+      [XmlElement(ElementName = "Participante")]
+      public SdtSDTExternoParticipante gxTpr_Participante
+      {
+         get {
+            if ( gxTv_SdtSDTExternoTransacao_Participante == null )
+            {
+               gxTv_SdtSDTExternoTransacao_Participante = new SdtSDTExternoParticipante(context);
+            }
+            return gxTv_SdtSDTExternoTransacao_Participante ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacao_Participante = value;
+            SetDirty("Participante");
          }
       }
 
@@ -118,19 +450,6 @@ namespace GeneXus.Programs.externo
          set {
             gxTv_SdtSDTExternoTransacao_Instalacao = value;
             SetDirty("Instalacao");
-         }
-      }
-
-      [SoapElement(ElementName = "Coo")]
-      [XmlElement(ElementName = "Coo")]
-      public int gxTpr_Coo
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Coo ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Coo = value;
-            SetDirty("Coo");
          }
       }
 
@@ -199,19 +518,6 @@ namespace GeneXus.Programs.externo
          }
       }
 
-      [SoapElement(ElementName = "Cro")]
-      [XmlElement(ElementName = "Cro")]
-      public short gxTpr_Cro
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Cro ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Cro = value;
-            SetDirty("Cro");
-         }
-      }
-
       [SoapElement(ElementName = "Gnf")]
       [XmlElement(ElementName = "Gnf")]
       public int gxTpr_Gnf
@@ -222,19 +528,6 @@ namespace GeneXus.Programs.externo
          set {
             gxTv_SdtSDTExternoTransacao_Gnf = value;
             SetDirty("Gnf");
-         }
-      }
-
-      [SoapElement(ElementName = "Ccf")]
-      [XmlElement(ElementName = "Ccf")]
-      public int gxTpr_Ccf
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Ccf ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Ccf = value;
-            SetDirty("Ccf");
          }
       }
 
@@ -290,32 +583,6 @@ namespace GeneXus.Programs.externo
          }
       }
 
-      [SoapElement(ElementName = "Caixaid")]
-      [XmlElement(ElementName = "Caixaid")]
-      public long gxTpr_Caixaid
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Caixaid ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Caixaid = value;
-            SetDirty("Caixaid");
-         }
-      }
-
-      [SoapElement(ElementName = "Datafiscal")]
-      [XmlElement(ElementName = "Datafiscal")]
-      public DateTime gxTpr_Datafiscal
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Datafiscal ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Datafiscal = value;
-            SetDirty("Datafiscal");
-         }
-      }
-
       [SoapElement(ElementName = "Usuariochave")]
       [XmlElement(ElementName = "Usuariochave")]
       public string gxTpr_Usuariochave
@@ -326,19 +593,6 @@ namespace GeneXus.Programs.externo
          set {
             gxTv_SdtSDTExternoTransacao_Usuariochave = value;
             SetDirty("Usuariochave");
-         }
-      }
-
-      [SoapElement(ElementName = "Portadorchave")]
-      [XmlElement(ElementName = "Portadorchave")]
-      public string gxTpr_Portadorchave
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Portadorchave ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Portadorchave = value;
-            SetDirty("Portadorchave");
          }
       }
 
@@ -355,71 +609,6 @@ namespace GeneXus.Programs.externo
          }
       }
 
-      [SoapElement(ElementName = "Participantechave")]
-      [XmlElement(ElementName = "Participantechave")]
-      public string gxTpr_Participantechave
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Participantechave ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Participantechave = value;
-            SetDirty("Participantechave");
-         }
-      }
-
-      [SoapElement(ElementName = "Participanteid")]
-      [XmlElement(ElementName = "Participanteid")]
-      public long gxTpr_Participanteid
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Participanteid ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Participanteid = value;
-            SetDirty("Participanteid");
-         }
-      }
-
-      [SoapElement(ElementName = "Valor")]
-      [XmlElement(ElementName = "Valor")]
-      public decimal gxTpr_Valor
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Valor ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Valor = value;
-            SetDirty("Valor");
-         }
-      }
-
-      [SoapElement(ElementName = "Tipo")]
-      [XmlElement(ElementName = "Tipo")]
-      public short gxTpr_Tipo
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Tipo ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Tipo = value;
-            SetDirty("Tipo");
-         }
-      }
-
-      [SoapElement(ElementName = "Situacao")]
-      [XmlElement(ElementName = "Situacao")]
-      public string gxTpr_Situacao
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Situacao ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Situacao = value;
-            SetDirty("Situacao");
-         }
-      }
-
       [SoapElement(ElementName = "Motivofechamento")]
       [XmlElement(ElementName = "Motivofechamento")]
       public short gxTpr_Motivofechamento
@@ -430,19 +619,6 @@ namespace GeneXus.Programs.externo
          set {
             gxTv_SdtSDTExternoTransacao_Motivofechamento = value;
             SetDirty("Motivofechamento");
-         }
-      }
-
-      [SoapElement(ElementName = "Observacao")]
-      [XmlElement(ElementName = "Observacao")]
-      public string gxTpr_Observacao
-      {
-         get {
-            return gxTv_SdtSDTExternoTransacao_Observacao ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Observacao = value;
-            SetDirty("Observacao");
          }
       }
 
@@ -459,40 +635,6 @@ namespace GeneXus.Programs.externo
          }
       }
 
-      [SoapElement(ElementName = "Lancamentosfinanceiros")]
-      [XmlElement(ElementName = "Lancamentosfinanceiros")]
-      public SdtSDTExternoTransacao_Lancamentosfinanceiros gxTpr_Lancamentosfinanceiros
-      {
-         get {
-            if ( gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros == null )
-            {
-               gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros = new SdtSDTExternoTransacao_Lancamentosfinanceiros(context);
-            }
-            return gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros = value;
-            SetDirty("Lancamentosfinanceiros");
-         }
-      }
-
-      [SoapElement(ElementName = "Operacao")]
-      [XmlElement(ElementName = "Operacao")]
-      public SdtSDTExternoTransacao_Operacao gxTpr_Operacao
-      {
-         get {
-            if ( gxTv_SdtSDTExternoTransacao_Operacao == null )
-            {
-               gxTv_SdtSDTExternoTransacao_Operacao = new SdtSDTExternoTransacao_Operacao(context);
-            }
-            return gxTv_SdtSDTExternoTransacao_Operacao ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacao_Operacao = value;
-            SetDirty("Operacao");
-         }
-      }
-
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -500,52 +642,59 @@ namespace GeneXus.Programs.externo
 
       public void initialize( )
       {
+         gxTv_SdtSDTExternoTransacao_Portadorchave = "";
+         gxTv_SdtSDTExternoTransacao_Situacao = "";
+         gxTv_SdtSDTExternoTransacao_Participantechave = "";
+         gxTv_SdtSDTExternoTransacao_Datafiscal = (DateTime)(DateTime.MinValue);
+         gxTv_SdtSDTExternoTransacao_Observacao = "";
          gxTv_SdtSDTExternoTransacao_Conteudo = "";
          gxTv_SdtSDTExternoTransacao_Versaosistema = "";
          gxTv_SdtSDTExternoTransacao_Inicio = (DateTime)(DateTime.MinValue);
          gxTv_SdtSDTExternoTransacao_Fim = (DateTime)(DateTime.MinValue);
-         gxTv_SdtSDTExternoTransacao_Datafiscal = (DateTime)(DateTime.MinValue);
          gxTv_SdtSDTExternoTransacao_Usuariochave = "";
-         gxTv_SdtSDTExternoTransacao_Portadorchave = "";
          gxTv_SdtSDTExternoTransacao_Uninegchave = "";
-         gxTv_SdtSDTExternoTransacao_Participantechave = "";
-         gxTv_SdtSDTExternoTransacao_Situacao = "";
-         gxTv_SdtSDTExternoTransacao_Observacao = "";
          gxTv_SdtSDTExternoTransacao_Erro = "";
          return  ;
       }
 
+      protected short gxTv_SdtSDTExternoTransacao_Versaobase ;
+      protected short gxTv_SdtSDTExternoTransacao_Tipo ;
+      protected string gxTv_SdtSDTExternoTransacao_Portadorchave ;
+      protected string gxTv_SdtSDTExternoTransacao_Situacao ;
+      protected decimal gxTv_SdtSDTExternoTransacao_Valor ;
       protected long gxTv_SdtSDTExternoTransacao_Id ;
+      protected SdtSDTExternoTransacao_Operacao gxTv_SdtSDTExternoTransacao_Operacao=null ;
+      protected GXBaseCollection<SdtSDTExternoCupomDesconto> gxTv_SdtSDTExternoTransacao_Cuponsdesconto=null ;
+      protected SdtSDTExternoTransacao_Lancamentosfinanceiros gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros=null ;
+      protected SdtSDTExternoTransacao_Autorizacoes gxTv_SdtSDTExternoTransacao_Autorizacoes=null ;
+      protected SdtSDTExternoTransacao_Bloqueios gxTv_SdtSDTExternoTransacao_Bloqueios=null ;
+      protected SdtSDTExternoTransacao_Logs gxTv_SdtSDTExternoTransacao_Logs=null ;
+      protected short gxTv_SdtSDTExternoTransacao_Cro ;
+      protected long gxTv_SdtSDTExternoTransacao_Caixaid ;
+      protected int gxTv_SdtSDTExternoTransacao_Coo ;
+      protected int gxTv_SdtSDTExternoTransacao_Ccf ;
+      protected string gxTv_SdtSDTExternoTransacao_Participantechave ;
+      protected long gxTv_SdtSDTExternoTransacao_Participanteid ;
+      protected DateTime gxTv_SdtSDTExternoTransacao_Datafiscal ;
+      protected string gxTv_SdtSDTExternoTransacao_Observacao ;
+      protected GXBaseCollection<SdtSDTExternoEndereco> gxTv_SdtSDTExternoTransacao_Enderecos=null ;
+      protected SdtSDTExternoParticipante gxTv_SdtSDTExternoTransacao_Participante=null ;
       protected long gxTv_SdtSDTExternoTransacao_Idnoservidor ;
       protected short gxTv_SdtSDTExternoTransacao_Instalacao ;
-      protected int gxTv_SdtSDTExternoTransacao_Coo ;
       protected string gxTv_SdtSDTExternoTransacao_Conteudo ;
       protected long gxTv_SdtSDTExternoTransacao_Idanterior ;
       protected long gxTv_SdtSDTExternoTransacao_Vinculoid ;
       protected string gxTv_SdtSDTExternoTransacao_Versaosistema ;
       protected bool gxTv_SdtSDTExternoTransacao_Ecfativo ;
-      protected short gxTv_SdtSDTExternoTransacao_Cro ;
       protected int gxTv_SdtSDTExternoTransacao_Gnf ;
-      protected int gxTv_SdtSDTExternoTransacao_Ccf ;
       protected int gxTv_SdtSDTExternoTransacao_Grg ;
       protected int gxTv_SdtSDTExternoTransacao_Cdc ;
       protected DateTime gxTv_SdtSDTExternoTransacao_Inicio ;
       protected DateTime gxTv_SdtSDTExternoTransacao_Fim ;
-      protected long gxTv_SdtSDTExternoTransacao_Caixaid ;
-      protected DateTime gxTv_SdtSDTExternoTransacao_Datafiscal ;
       protected string gxTv_SdtSDTExternoTransacao_Usuariochave ;
-      protected string gxTv_SdtSDTExternoTransacao_Portadorchave ;
       protected string gxTv_SdtSDTExternoTransacao_Uninegchave ;
-      protected string gxTv_SdtSDTExternoTransacao_Participantechave ;
-      protected long gxTv_SdtSDTExternoTransacao_Participanteid ;
-      protected decimal gxTv_SdtSDTExternoTransacao_Valor ;
-      protected short gxTv_SdtSDTExternoTransacao_Tipo ;
-      protected string gxTv_SdtSDTExternoTransacao_Situacao ;
       protected short gxTv_SdtSDTExternoTransacao_Motivofechamento ;
-      protected string gxTv_SdtSDTExternoTransacao_Observacao ;
       protected string gxTv_SdtSDTExternoTransacao_Erro ;
-      protected SdtSDTExternoTransacao_Lancamentosfinanceiros gxTv_SdtSDTExternoTransacao_Lancamentosfinanceiros=null ;
-      protected SdtSDTExternoTransacao_Operacao gxTv_SdtSDTExternoTransacao_Operacao=null ;
       private static Hashtable mapper;
    }
 }

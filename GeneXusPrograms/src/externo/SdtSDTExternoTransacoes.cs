@@ -42,30 +42,35 @@ namespace GeneXus.Programs.externo
 
       public override void ToJSON( bool includeState)
       {
-         AddObjectProperty("Empresa", gxTpr_Empresa, false);
-         AddObjectProperty("Filial", gxTpr_Filial, false);
-         AddObjectProperty("Ecf", gxTpr_Ecf, false);
-         AddObjectProperty("Laboratorio", gxTpr_Laboratorio, false);
-         AddObjectProperty("Geradoem", gxTpr_Geradoem, false);
-         AddObjectProperty("Geradopor", gxTpr_Geradopor, false);
-         AddObjectProperty("Qtd", gxTpr_Qtd, false);
          if ( gxTv_SdtSDTExternoTransacoes_Transacoes != null )
          {
             AddObjectProperty("Transacoes", gxTv_SdtSDTExternoTransacoes_Transacoes, false);
          }
+         AddObjectProperty("Filial", gxTpr_Filial, false);
+         AddObjectProperty("Ecf", gxTpr_Ecf, false);
+         AddObjectProperty("Empresa", gxTpr_Empresa, false);
+         AddObjectProperty("Laboratorio", gxTpr_Laboratorio, false);
+         AddObjectProperty("Geradoem", gxTpr_Geradoem, false);
+         AddObjectProperty("Geradopor", gxTpr_Geradopor, false);
+         AddObjectProperty("Qtd", gxTpr_Qtd, false);
          return  ;
       }
 
-      [SoapElement(ElementName = "Empresa")]
-      [XmlElement(ElementName = "Empresa")]
-      public string gxTpr_Empresa
+      [SoapElement(ElementName = "Transacoes")]
+      [XmlArray(ElementName = "Transacoes")]
+      [XmlArrayItemAttribute(ElementName = "SDTExternoTransacao", IsNullable=false)]
+      public GXBaseCollection<SdtSDTExternoTransacao> gxTpr_Transacoes
       {
          get {
-            return gxTv_SdtSDTExternoTransacoes_Empresa ;
+            if ( gxTv_SdtSDTExternoTransacoes_Transacoes == null )
+            {
+               gxTv_SdtSDTExternoTransacoes_Transacoes = new GXBaseCollection<SdtSDTExternoTransacao>( context, "SDTExternoTransacao", "");
+            }
+            return gxTv_SdtSDTExternoTransacoes_Transacoes ;
          }
          set {
-            gxTv_SdtSDTExternoTransacoes_Empresa = value;
-            SetDirty("Empresa");
+            gxTv_SdtSDTExternoTransacoes_Transacoes = value;
+            SetDirty("Transacoes");
          }
       }
 
@@ -92,6 +97,19 @@ namespace GeneXus.Programs.externo
          set {
             gxTv_SdtSDTExternoTransacoes_Ecf = value;
             SetDirty("Ecf");
+         }
+      }
+
+      [SoapElement(ElementName = "Empresa")]
+      [XmlElement(ElementName = "Empresa")]
+      public string gxTpr_Empresa
+      {
+         get {
+            return gxTv_SdtSDTExternoTransacoes_Empresa ;
+         }
+         set {
+            gxTv_SdtSDTExternoTransacoes_Empresa = value;
+            SetDirty("Empresa");
          }
       }
 
@@ -136,7 +154,7 @@ namespace GeneXus.Programs.externo
 
       [SoapElement(ElementName = "Qtd")]
       [XmlElement(ElementName = "Qtd")]
-      public int gxTpr_Qtd
+      public long gxTpr_Qtd
       {
          get {
             return gxTv_SdtSDTExternoTransacoes_Qtd ;
@@ -147,24 +165,6 @@ namespace GeneXus.Programs.externo
          }
       }
 
-      [SoapElement(ElementName = "Transacoes")]
-      [XmlArray(ElementName = "Transacoes")]
-      [XmlArrayItemAttribute(ElementName = "SDTExternoTransacao", IsNullable=false)]
-      public GXBaseCollection<SdtSDTExternoTransacao> gxTpr_Transacoes
-      {
-         get {
-            if ( gxTv_SdtSDTExternoTransacoes_Transacoes == null )
-            {
-               gxTv_SdtSDTExternoTransacoes_Transacoes = new GXBaseCollection<SdtSDTExternoTransacao>( context, "SDTExternoTransacao", "");
-            }
-            return gxTv_SdtSDTExternoTransacoes_Transacoes ;
-         }
-         set {
-            gxTv_SdtSDTExternoTransacoes_Transacoes = value;
-            SetDirty("Transacoes");
-         }
-      }
-
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -172,22 +172,22 @@ namespace GeneXus.Programs.externo
 
       public void initialize( )
       {
-         gxTv_SdtSDTExternoTransacoes_Empresa = "";
          gxTv_SdtSDTExternoTransacoes_Filial = "";
          gxTv_SdtSDTExternoTransacoes_Ecf = "";
+         gxTv_SdtSDTExternoTransacoes_Empresa = "";
          gxTv_SdtSDTExternoTransacoes_Geradoem = (DateTime)(DateTime.MinValue);
          gxTv_SdtSDTExternoTransacoes_Geradopor = "";
          return  ;
       }
 
-      protected string gxTv_SdtSDTExternoTransacoes_Empresa ;
+      protected GXBaseCollection<SdtSDTExternoTransacao> gxTv_SdtSDTExternoTransacoes_Transacoes=null ;
       protected string gxTv_SdtSDTExternoTransacoes_Filial ;
       protected string gxTv_SdtSDTExternoTransacoes_Ecf ;
+      protected string gxTv_SdtSDTExternoTransacoes_Empresa ;
       protected bool gxTv_SdtSDTExternoTransacoes_Laboratorio ;
       protected DateTime gxTv_SdtSDTExternoTransacoes_Geradoem ;
       protected string gxTv_SdtSDTExternoTransacoes_Geradopor ;
-      protected int gxTv_SdtSDTExternoTransacoes_Qtd ;
-      protected GXBaseCollection<SdtSDTExternoTransacao> gxTv_SdtSDTExternoTransacoes_Transacoes=null ;
+      protected long gxTv_SdtSDTExternoTransacoes_Qtd ;
       private static Hashtable mapper;
    }
 }

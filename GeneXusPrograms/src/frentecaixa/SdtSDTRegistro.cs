@@ -46,6 +46,7 @@ namespace GeneXus.Programs.frentecaixa
          AddObjectProperty("Chave", gxTpr_Chave, false);
          AddObjectProperty("Nome", gxTpr_Nome, false);
          AddObjectProperty("Valor", gxTpr_Valor, false);
+         AddObjectProperty("Dados", gxTpr_Dados, false);
          return  ;
       }
 
@@ -88,6 +89,19 @@ namespace GeneXus.Programs.frentecaixa
          }
       }
 
+      [SoapElement(ElementName = "Dados")]
+      [XmlElement(ElementName = "Dados")]
+      public string gxTpr_Dados
+      {
+         get {
+            return gxTv_SdtSDTRegistro_Dados ;
+         }
+         set {
+            gxTv_SdtSDTRegistro_Dados = value;
+            SetDirty("Dados");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -95,6 +109,7 @@ namespace GeneXus.Programs.frentecaixa
 
       public void initialize( )
       {
+         gxTv_SdtSDTRegistro_Dados = "";
          gxTv_SdtSDTRegistro_Chave = "";
          gxTv_SdtSDTRegistro_Nome = "";
          gxTv_SdtSDTRegistro_Valor = 0;
@@ -104,6 +119,7 @@ namespace GeneXus.Programs.frentecaixa
       protected string gxTv_SdtSDTRegistro_Chave ;
       protected string gxTv_SdtSDTRegistro_Nome ;
       protected decimal gxTv_SdtSDTRegistro_Valor ;
+      protected string gxTv_SdtSDTRegistro_Dados ;
       private static Hashtable mapper;
    }
 }

@@ -10,5 +10,6 @@ namespace GeneXus.Data
       public const int GX_MASKFOREIGNKEY = 16;
       public const int GX_MASKKEEPSTATS = 32;
       public const int GX_NOMASK_FRMLOGF = 64;
+      public const int GX_MASKDUPKEYREAD = 128;
    }
 }
