@@ -69,7 +69,7 @@ public class ServicosExternosTests : IDisposable
 
    /// <summary>The stand-in (stubs/ServicosExternos/bin/ServicosExternos.exe) on a free middleware
    /// port that the branch points at, its SOAP services on 8081, printing into the test's folder.</summary>
-   sealed class Servicos : IDisposable
+   internal sealed class Servicos : IDisposable
    {
       readonly Process process;
       public readonly int Porta;
@@ -173,25 +173,6 @@ public class ServicosExternosTests : IDisposable
          Assert.Single(impressos);
          Assert.Equal("CUPOM 1401" + Environment.NewLine + "TOTAL 14,50" + Environment.NewLine, File.ReadAllText(impressos[0]));
          context.CloseConnections();
-      }
-   }
-
-   // The fiscal document of a sale built by frentecaixa.gerarxmldocumentofiscal through the fiscal
-   // document service's client (SdtWsDocFis at api.obterlocationwsdocfis): the NFC-e XML with the
-   // access key of the branch's state and CNPJ, model 65, the series and the document's number.
-   [Fact]
-   public void DocumentoFiscal_XmlDaVendaComChaveDeAcesso( )
-   {
-      const long documento = 3412;
-      VendaComDocumento.Seed(documento, 10);
-      using ( new Servicos(filial, pasta, Path.Combine(pasta, "dados.json")) )
-      {
-         var context = new GxContext();
-         var retorno = new SdtSDTRetornoAutorizacaoFiscal(context);
-         new gerarxmldocumentofiscal(context).execute(documento, false, false, ref retorno);
-         context.CloseConnections();
-         Assert.True(retorno.gxTpr_Ok, string.Join("|", retorno.gxTpr_Erros.Cast<string>()));
-         Assert.Contains("<infNFe Id=\"NFe", retorno.gxTpr_Xmldanfce);
       }
    }
 
