@@ -12,13 +12,20 @@ using Xunit;
 // checkout's start, and waits for their notifications reloading itself.
 public partial class InicializarSistemaTests
 {
-   /// <summary>A request of the page made in this process, keeping where it sends the browser.</summary>
-   sealed class PedidoAbertura : HttpWorkerRequest
+   /// <summary>A request of the page (the opening, or the one given with its query) made in this
+   /// process, keeping where it sends the browser.</summary>
+   internal sealed class PedidoAbertura : HttpWorkerRequest
    {
+      readonly string caminho, consulta;
       public readonly MemoryStream Saida = new MemoryStream();
       public string Destino = "";
-      public override string GetUriPath( ) => "/frentecaixa.abertura.aspx";
-      public override string GetQueryString( ) => "";
+      public PedidoAbertura( string caminho = "/frentecaixa.abertura.aspx", string consulta = "" )
+      {
+         this.caminho = caminho;
+         this.consulta = consulta;
+      }
+      public override string GetUriPath( ) => caminho;
+      public override string GetQueryString( ) => consulta;
       public override string GetRawUrl( ) => GetUriPath();
       public override string GetFilePath( ) => GetUriPath();
       public override string GetAppPath( ) => "/";
@@ -39,7 +46,7 @@ public partial class InicializarSistemaTests
    }
 
    // The operator signed in the session context (the process's, outside a request).
-   static void OperadorAbertura( )
+   internal static void OperadorAbertura( )
    {
       var context = new GxContext();
       new obterfilialatual(context).execute(out long filial);

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading;
+using System.Web;
 using GeneXus.Programs.administrativo;
 using GeneXus.Application;
 using GeneXus.Programs;
@@ -10,7 +12,7 @@ using GeneXus.Utils;
 using Xunit;
 
 // Finishing a sale (part 034): the document numbered by its series (adicionarnumeracaodocumento),
-// and the sale finished through frentecaixa.finalizarvenda.
+// and the sale finished through frentecaixa.finalizarvenda and its waiting page.
 // Needs the database with db/schema.sql loaded.
 public class FinalizarVendaTests
 {
@@ -41,11 +43,23 @@ public class FinalizarVendaTests
 
 public partial class CheckoutTests
 {
-   // The job: a sale of the open till, with an item of a product in stock, finished through
-   // finalizarvenda as the sale screen submits it (with the outside services' stand-in for its
-   // printing): the document authorized (a manual note, type 1, needs no fiscal document), the
-   // stock taken off the branch's balance, the sale finished and "VendaFinalizada" reported with
-   // status 1.
+   // The job: a sale of the open till, with an item of a product in stock, finished through the
+   // page that waits for it (issue 15), which submits finalizarvenda (with the outside services'
+   // stand-in for its printing) and, once "VendaFinalizada" comes with status 1, sends the browser
+   // to the sale screen: the document authorized (a manual note, type 1, needs no fiscal
+   // document), the stock taken off the branch's balance, the sale finished.
+   static InicializarSistemaTests.PedidoAbertura PaginaAguardarFinalizacao( long documento )
+   {
+      var pedido = new InicializarSistemaTests.PedidoAbertura("/frentecaixa.aguardarfinalizacaovenda.aspx", documento.ToString());
+      var context = new GxContext();
+      context.HttpContext = new HttpContext(pedido);
+      new aguardarfinalizacaovenda(context).webExecute();
+      context.HttpContext.Response.Flush();
+      context.HttpContext = null;
+      context.CloseConnections();
+      return pedido;
+   }
+
    [Fact]
    public void FinalizarVenda_FinishesTheSaleTakesTheStockAndReportsIt( )
    {
@@ -75,12 +89,15 @@ public partial class CheckoutTests
       {
          using ( new ServicosExternosTests.Servicos(filial, pasta, Path.Combine(pasta, "dados.json")) )
          {
-            var context = new GxContext();
-            int antes = SdtSocket.Kept(context.ClientId).Count;
-            new CacheAPI().Set("mensagem-recebida:VendaFinalizada", "true", 0);
-            new finalizarvenda(context).execute(Contexto(context, "", false, ""), documento);
-            List<string> notificacoes = Notificacoes(context, antes);
-            Assert.StartsWith($"VendaFinalizada {{\"TransacaoId\":{venda.gxTpr_Transacaoid},\"Mensagem\":\"{{\\\"Status\\\":1,", notificacoes[notificacoes.Count - 1]);
+            InicializarSistemaTests.OperadorAbertura();
+            var pedido = PaginaAguardarFinalizacao(documento);
+            Assert.Contains("Finalizando venda...", System.Text.Encoding.UTF8.GetString(pedido.Saida.ToArray()));
+            for ( int i = 0; i < 120 && pedido.Destino == ""; i++ )
+            {
+               Thread.Sleep(250);
+               pedido = PaginaAguardarFinalizacao(documento);
+            }
+            Assert.EndsWith("frentecaixa.checkout.aspx", pedido.Destino);
          }
          Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {venda.gxTpr_Transacaoid}"));
          Assert.Equal(1m, Scalar($"SELECT SaldoEstoque FROM Saldo WHERE SaldoProdutoId = {produto}"));
