@@ -55,6 +55,7 @@ namespace GeneXus.Http { }
 namespace GeneXus.Http.Client { }
 namespace GeneXus.Http.DataService { }
 namespace GeneXus.Http.Server { }
+namespace GeneXus.Http.Proxy { }
 namespace GeneXus.Http.WebSockets { }
 namespace GeneXus.Http.WSRest { }
 namespace GeneXus.Images { }
@@ -331,3 +332,6 @@ namespace GeneXus.WebSockets.NativeServer { }
 namespace GeneXus.Data.NTier.SqlDataStoreProviders { }
 namespace GeneXus.Programs.seguranca { }
 namespace GxEncrypt { }
+namespace GeneXus.Http.Servlet { }
+namespace GeneXus.SoapFramework { }
+namespace GeneXus.XtendedClasses { }

@@ -35,6 +35,7 @@ public class GravarRecebimentoTests : IDisposable
    public void Dispose( )
    {
       new GxContext().GetSession().Remove("wwpcontext");
+      new GxContext().GetSession().Remove("FrenteCaixa.AguardarRecebimento.Etapa");
       Scalar($"DELETE FROM Recebimento WHERE TransacaoId = {Transacao}; DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}");
       Scalar($"DELETE FROM Meio WHERE MeioId BETWEEN 6101 AND 6103; DELETE FROM ParcelasAReceber WHERE ParcelasAReceberParticipanteId = {Participante}");
    }
@@ -101,12 +102,13 @@ public class GravarRecebimentoTests : IDisposable
       Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM Recebimento WHERE RecebimentoChave = 'K6105'"));
    }
 
-   // The page answering a request of the operator for the receipt (a post of the fields given,
-   // with the event), and the HTML it draws.
-   static string Pagina( Dictionary<string, string> campos = null, string evento = null )
+   // The page answering a request of the operator made in this process, with the link that the
+   // pages opening it make (its parameters encrypted with the session's key), a post of the fields
+   // given with the event; and the HTML it draws.
+   internal static string Pedir( string pagina, string parametros, Func<GxContext, GeneXus.Http.GXDataArea> criar, Dictionary<string, string> campos = null, string evento = null )
    {
       string chave = Crypto.GetEncryptionKey();
-      string url = "frentecaixa.meiopagamentorecebimentos.aspx" + Transacao;
+      string url = pagina + parametros;
       string query = Uri.EscapeDataString(Cipher64.Encrypt64(url + Crypto.CheckSum(url, 6), chave));
       string corpo = null;
       if ( campos != null )
@@ -120,12 +122,15 @@ public class GravarRecebimentoTests : IDisposable
       var pedido = new MeioPagamentoPaginaTests.Pedido(query, corpo, "GX_SESSION_ID=" + Cipher64.Encrypt64(chave, Crypto.GetServerKey()));
       var context = new GxContext();
       context.HttpContext = new HttpContext(pedido);
-      new meiopagamentorecebimentos(context).webExecute();
+      criar(context).webExecute();
       context.HttpContext.Response.Flush();
       context.HttpContext = null;
       context.CloseConnections();
       return System.Text.Encoding.UTF8.GetString(pedido.Saida.ToArray());
    }
+
+   static string Pagina( Dictionary<string, string> campos = null, string evento = null ) =>
+      Pedir("frentecaixa.meiopagamentorecebimentos.aspx", Transacao.ToString(), c => new meiopagamentorecebimentos(c), campos, evento);
 
    // The means of the first level for the receipt (not a group's means); a means chosen with
    // Enter goes on to its plans; Escape at the first level cancels the receipt's transaction
@@ -149,19 +154,24 @@ public class GravarRecebimentoTests : IDisposable
    }
 
    // Once the entries pay the receipt's value, the page runs gravarrecebimento with the
-   // customer's chosen bills and goes to the waiting page: the chosen bill is received and the
+   // customer's chosen bills and goes to the waiting page, which reloads until the receipt's end is
+   // notified and then goes back to the sale screen: the chosen bill is received and the
    // transaction closed.
    [Fact]
-   public void PaginaMeiosRecebimento_PagoGravaOsRecebimentos( )
+   public void PaginaMeiosRecebimento_PagoGravaOsRecebimentosEAguarda( )
    {
       MeioPagamentoPaginaTests.Operador();
-      new CacheAPI().Set("mensagem-recebida:RecebimentoFinalizado", "true", 0);
       Scalar($"INSERT INTO Financeiro (FinanceiroTransacaoId, FinanceiroMeioId, FinanceiroPlanoId, FinanceiroDebitoCredito, FinanceiroSituacao, FinanceiroValorEntrada, FinanceiroValorPrimeira, FinanceiroQuantidadeParcelas, FinanceiroValorParcelas, FinanceiroLancamentoCompleto) VALUES ({Transacao}, 6101, 1, 'C', 'N', 50, 0, 0, 0, true)");
       Scalar("INSERT INTO ParcelasAReceber (ParcelasAReceberDocumento, ParcelasAReceberTipo, ParcelasAReceberChave, ParcelasAReceberParcela, ParcelasAReceberSituacao, ParcelasAReceberSituacaoRetaguarda, ParcelasAReceberBaixasExternas, ParcelasAReceberVencimento, ParcelasAReceberValorOriginal, ParcelasAReceberValorRecebido, ParcelasAReceberSelected, ParcelasAReceberMoedaId, ParcelasAReceberFilialId, ParcelasAreceberPlanoId, ParcelasAReceberParticipanteId) VALUES "
          + $"('D61', 1, 'K6111', '1/2', 'A', 'A', 0, DATE '2026-03-10', 50, 50, true, {Moeda}, 1, 1, {Participante}), ('D61', 1, 'K6112', '2/2', 'A', 'A', 0, DATE '2026-04-10', 50, 50, false, {Moeda}, 1, 1, {Participante})");
       Assert.Contains("frentecaixa.aguardarrecebimento.aspx?", Pagina());
-      for ( int i = 0; i < 100 && "A".Equals(Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}")); i++ )
-         Thread.Sleep(200);
+      string espera = "";
+      for ( int i = 0; i < 80 && !espera.Contains("frentecaixa.checkout.aspx"); i++ )
+      {
+         espera = Pedir("frentecaixa.aguardarrecebimento.aspx", "1", c => new aguardarrecebimento(c));
+         Thread.Sleep(250);
+      }
+      Assert.Contains("frentecaixa.checkout.aspx", espera);
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}"));
       Assert.Equal("K6111", Scalar($"SELECT string_agg(RecebimentoChave, '|') FROM Recebimento WHERE TransacaoId = {Transacao}"));
    }

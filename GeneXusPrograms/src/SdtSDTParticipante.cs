@@ -58,6 +58,7 @@ namespace GeneXus.Programs
          AddObjectProperty("ParticipanteEmail", gxTpr_Participanteemail, false);
          AddObjectProperty("ParticipanteEstadoCivil", gxTpr_Participanteestadocivil, false);
          AddObjectProperty("ParticipanteEstrangeiro", gxTpr_Participanteestrangeiro, false);
+         AddObjectProperty("ParticipanteAtivo", gxTpr_Participanteativo, false);
          AddObjectProperty("ParticipanteConsumidorFinal", gxTpr_Participanteconsumidorfinal, false);
          AddObjectProperty("ParticipanteFidelizacaoId", gxTpr_Participantefidelizacaoid, false);
          AddObjectProperty("ParticipanteId", gxTpr_Participanteid, false);
@@ -69,6 +70,7 @@ namespace GeneXus.Programs
          AddObjectProperty("ParticipanteRazaoSocial", gxTpr_Participanterazaosocial, false);
          AddObjectProperty("ParticipanteSexo", gxTpr_Participantesexo, false);
          AddObjectProperty("ParticipanteSimplesNacional", gxTpr_Participantesimplesnacional, false);
+         AddObjectProperty("ParticipanteTemSPC", gxTpr_Participantetemspc, false);
          AddObjectProperty("ParticipanteSuframa", gxTpr_Participantesuframa, false);
          AddObjectProperty("ParticipanteNome", gxTpr_Participantenome, false);
          AddObjectProperty("ParticipanteChave", gxTpr_Participantechave, false);
@@ -270,6 +272,18 @@ namespace GeneXus.Programs
             SetDirty("Participanteestrangeiro");
          }
       }
+      [SoapElement(ElementName = "ParticipanteAtivo")]
+      [XmlElement(ElementName = "ParticipanteAtivo")]
+      public bool gxTpr_Participanteativo
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participanteativo ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participanteativo = value;
+            SetDirty("Participanteativo");
+         }
+      }
       [SoapElement(ElementName = "ParticipanteFidelizacaoId")]
       [XmlElement(ElementName = "ParticipanteFidelizacaoId")]
       public long gxTpr_Participantefidelizacaoid
@@ -388,6 +402,18 @@ namespace GeneXus.Programs
          set {
             gxTv_SdtSDTParticipante_Participantesimplesnacional = value;
             SetDirty("Participantesimplesnacional");
+         }
+      }
+      [SoapElement(ElementName = "ParticipanteTemSPC")]
+      [XmlElement(ElementName = "ParticipanteTemSPC")]
+      public bool gxTpr_Participantetemspc
+      {
+         get {
+            return gxTv_SdtSDTParticipante_Participantetemspc ;
+         }
+         set {
+            gxTv_SdtSDTParticipante_Participantetemspc = value;
+            SetDirty("Participantetemspc");
          }
       }
       [SoapElement(ElementName = "ParticipanteSuframa")]
@@ -597,6 +623,7 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTParticipante_Participanteemail ;
       protected short gxTv_SdtSDTParticipante_Participanteestadocivil ;
       protected bool gxTv_SdtSDTParticipante_Participanteestrangeiro ;
+      protected bool gxTv_SdtSDTParticipante_Participanteativo ;
       protected bool gxTv_SdtSDTParticipante_Participanteconsumidorfinal ;
       protected long gxTv_SdtSDTParticipante_Participantefidelizacaoid ;
       protected long gxTv_SdtSDTParticipante_Participanteid ;
@@ -608,6 +635,7 @@ namespace GeneXus.Programs
       protected string gxTv_SdtSDTParticipante_Participanterazaosocial ;
       protected short gxTv_SdtSDTParticipante_Participantesexo ;
       protected bool gxTv_SdtSDTParticipante_Participantesimplesnacional ;
+      protected bool gxTv_SdtSDTParticipante_Participantetemspc ;
       protected int gxTv_SdtSDTParticipante_Participantesuframa ;
       protected string gxTv_SdtSDTParticipante_Participantenome ;
       protected string gxTv_SdtSDTParticipante_Participantechave ;
