@@ -325,3 +325,5 @@ namespace GeneXus.WebSockets.NativeClient { }
 namespace GeneXus.WebSockets.NativeServer { }
 namespace GeneXus.Data.NTier.SqlDataStoreProviders { }
 namespace GeneXus.Programs.seguranca { }
+namespace GeneXus.Http.WebControls { }
+namespace GeneXus.Optimizer { }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Encryption;
+using GeneXus.Http;
 using GeneXus.Programs.administrativo;
 using GeneXus.Programs;
 using GeneXus.Programs.frentecaixa;
@@ -121,13 +122,12 @@ public partial class CheckoutTests
       }
    }
 
-   // The product screen (frentecaixa.selecionarproduto.aspx?InDocumentoId,InFiltro, part 077) as
-   // the operator of the open till asks for it (a post of the fields given, with the event), and
-   // the HTML it draws (as sent).
-   static string PaginaProduto( Dictionary<string, string> campos = null, string evento = null )
+   // A page of the sale (a post of the fields given, with the event) as the operator of the open
+   // till asks for it by its link (parameters encrypted with the session's key), and the HTML it
+   // draws (as sent).
+   static string Pagina( Func<GxContext, GXDataArea> pagina, string url, Dictionary<string, string> campos = null, string evento = null, GxContext context = null )
    {
       string chave = Crypto.GetEncryptionKey();
-      string url = "frentecaixa.selecionarproduto.aspx0,caderno 7301";
       string query = Uri.EscapeDataString(Cipher64.Encrypt64(url + Crypto.CheckSum(url, 6), chave));
       string corpo = null;
       if ( campos != null )
@@ -137,53 +137,109 @@ public partial class CheckoutTests
             partes.Add(HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value));
          corpo = string.Join("&", partes) + "&_EventName=" + HttpUtility.UrlEncode(evento);
       }
-      var pedido = new SelecionarVendedorTests.Pedido(query, corpo, "GX_SESSION_ID=" + Cipher64.Encrypt64(chave, Crypto.GetServerKey()), "frentecaixa.selecionarproduto.aspx");
-      var context = new GxContext();
+      var pedido = new SelecionarVendedorTests.Pedido(query, corpo, "GX_SESSION_ID=" + Cipher64.Encrypt64(chave, Crypto.GetServerKey()), url.Substring(0, url.IndexOf(".aspx") + 5));
+      context = context ?? new GxContext();
       context.HttpContext = new HttpContext(pedido);
-      new selecionarproduto(context).webExecute();
+      pagina(context).webExecute();
       context.HttpContext.Response.Flush();
       context.HttpContext = null;
       context.CloseConnections();
       return System.Text.Encoding.UTF8.GetString(pedido.Saida.ToArray());
    }
 
-   // The job: the operator of the open till, with no sale yet, finds a product by the text typed
-   // on the sale screen and confirms it: the sale is started from the session context and the
-   // product added to it, one unit at its price.
-   [Fact]
-   public void SelecionarProduto_ConfirmedProductStartsSaleWithIt( )
+   // The operator of the open till signed into the session context at a branch of his own, with no
+   // sale yet (the pending sale at the seeded price table), and a product of 10.00 with its taxes.
+   static void Operador( GxContext context )
    {
       Assert.True(AbrirCaixa(Usuario).gxTpr_Ok);
       Semear();
       VendaItensTests.Seed();
-      Scalar("UPDATE Produto SET ProdutoAtivo = true, ProdutoBusca = 'CADERNO 7301 FtsComPrecoFts' WHERE ProdutoId = 7301");
       Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES ({Usuario}, 'F3201', 'LOJA 3201') ON CONFLICT DO NOTHING");
+      long filial;
+      new obterfilialatual(context).execute(out filial);
+      var contexto = new SdtContexto(context);
+      contexto.gxTpr_Tipo = "C";
+      contexto.gxTpr_Usuario.gxTpr_Usuarioid = Usuario;
+      contexto.gxTpr_Usuario.gxTpr_Usuarioativo = true;
+      contexto.gxTpr_Usuario.gxTpr_Usuariofilialid = filial;
+      contexto.gxTpr_Usuario.gxTpr_Usuariocontadiferencaid = 2;
+      contexto.gxTpr_Vendapendente.gxTpr_Tabelaprecoid = TabelaPreco;
+      new atualizarcontexto(context).execute(contexto);
+   }
+
+   static void Sair( GxContext context )
+   {
+      context.GetSession().Remove("wwpcontext");
+      context.SetCookie("wwpcontext", "", "", DateTime.MinValue, "", 0);
+      context.CloseConnections();
+      Scalar($"DELETE FROM Filial WHERE FilialId = {Usuario}");
+   }
+
+   static object ItensDaVenda( ) => Scalar($"SELECT COALESCE(string_agg(DocumentoItemProdutoId || ' ' || DocumentoItemQuantidade || ' ' || DocumentoItemValorTotal, '; '), '') FROM DocumentoItem INNER JOIN Documento USING (DocumentoId) INNER JOIN Transacao ON TransacaoId = DocumentoTransacaoId WHERE TransacaoUsuarioId = {Usuario}");
+
+   // The job (frentecaixa.selecionarproduto.aspx?InDocumentoId,InFiltro, part 077): the operator
+   // of the open till, with no sale yet, finds a product by the text typed on the sale screen and
+   // confirms it: the sale is started from the session context and the product added to it, one
+   // unit at its price.
+   [Fact]
+   public void SelecionarProduto_ConfirmedProductStartsSaleWithIt( )
+   {
       var context = new GxContext();
       try
       {
-         long filial;
-         new obterfilialatual(context).execute(out filial);
-         var contexto = new SdtContexto(context);
-         contexto.gxTpr_Tipo = "C";
-         contexto.gxTpr_Usuario.gxTpr_Usuarioid = Usuario;
-         contexto.gxTpr_Usuario.gxTpr_Usuarioativo = true;
-         contexto.gxTpr_Usuario.gxTpr_Usuariofilialid = filial;
-         contexto.gxTpr_Usuario.gxTpr_Usuariocontadiferencaid = 2;
-         contexto.gxTpr_Vendapendente.gxTpr_Tabelaprecoid = TabelaPreco;
-         new atualizarcontexto(context).execute(contexto);
-         string page = PaginaProduto();
+         Operador(context);
+         Scalar("UPDATE Produto SET ProdutoAtivo = true, ProdutoBusca = 'CADERNO 7301 FtsComPrecoFts' WHERE ProdutoId = 7301");
+         string page = Pagina(c => new selecionarproduto(c), "frentecaixa.selecionarproduto.aspx0,caderno 7301");
          Assert.Contains("Caderno", HttpUtility.HtmlDecode(page));
          Dictionary<string, string> campos = Browser.Fields(page);
          campos["vPRODUTOID"] = "7301";
-         PaginaProduto(campos, "E'DOCONFIRMAR'.");
-         Assert.Equal("7301 1.0000", Scalar($"SELECT DocumentoItemProdutoId || ' ' || DocumentoItemQuantidade FROM DocumentoItem INNER JOIN Documento USING (DocumentoId) INNER JOIN Transacao ON TransacaoId = DocumentoTransacaoId WHERE TransacaoUsuarioId = {Usuario}"));
+         Pagina(c => new selecionarproduto(c), "frentecaixa.selecionarproduto.aspx0,caderno 7301", campos, "E'DOCONFIRMAR'.");
+         Assert.Equal("7301 1.0000 10.00", ItensDaVenda());
       }
       finally
       {
-         context.GetSession().Remove("wwpcontext");
-         context.SetCookie("wwpcontext", "", "", DateTime.MinValue, "", 0);
-         context.CloseConnections();
-         Scalar($"DELETE FROM Filial WHERE FilialId = {Usuario}");
+         Sair(context);
+      }
+   }
+
+   // The job (frentecaixa.selecionaritens.aspx?TmpTransacaoId, as checkout opens it with 0 for the
+   // one DAV that obterdavs kept in the session): the DAV's normal items are listed, all chosen at
+   // the start; confirming with none chosen is refused with the page's message, and confirming the
+   // chosen ones brings them into the sale, started from the session context, in their quantity
+   // at the DAV's total; the browser goes on to the sale screen.
+   [Fact]
+   public void SelecionarItens_ChosenDavItemsGoIntoSale( )
+   {
+      const long Dav = 3202;
+      var context = new GxContext();
+      try
+      {
+         Operador(context);
+         VendaComDocumento.Seed(Dav, 18m);
+         Scalar($"UPDATE Transacao SET TransacaoTipo = 50, TransacaoCaixaId = NULL WHERE TransacaoId = {Dav}");
+         Scalar($"INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProdutoId, DocumentoItemQuantidade, DocumentoItemValorTotal, DocumentoItemSituacao, DocumentoItemFormadorPreco) VALUES ({Dav}, 1, 7301, 2, 18, 'N', 'A'), ({Dav}, 2, 7301, 5, 50, 'C', 'A')");
+         context.GetSession().Set("PoS.SK.DAVs", $"[{{\"TmpTrn_Id\":{Dav}}}]");
+         string page = Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0");
+         Dictionary<string, string> campos = Browser.Fields(page);
+         var estado = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(campos["GXState"]);
+         Assert.Contains("\"Idx\":1", estado["vITENSSELECIONADOS"]);
+         Assert.DoesNotContain("\"Idx\":2", estado["vSDTSELECIONARITENS"]);
+
+         campos["vITENSSELECIONADOS"] = "[]";
+         Assert.Contains("Selecione pelo menos um item.", HttpUtility.HtmlDecode(Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0", campos, "E'DOCONFIRMAR'.")));
+         Assert.Equal("", ItensDaVenda());
+
+         campos.Remove("vITENSSELECIONADOS");
+         var pedido = new GxContext();
+         Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0", campos, "E'DOCONFIRMAR'.", pedido);
+         Assert.Equal("frentecaixa.checkout.aspx", pedido.wjLoc);
+         Assert.Equal("7301 2.0000 18.00", ItensDaVenda());
+      }
+      finally
+      {
+         context.GetSession().Remove("PoS.SK.DAVs");
+         Scalar($"DELETE FROM DocumentoItem WHERE DocumentoId = {Dav}; DELETE FROM Documento WHERE DocumentoId = {Dav}; DELETE FROM Transacao WHERE TransacaoId = {Dav}");
+         Sair(context);
       }
    }
 }

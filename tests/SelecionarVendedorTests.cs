@@ -52,6 +52,8 @@ public class SelecionarVendedorTests : IDisposable
       public override string GetUriPath( ) => "/" + pagina;
       public override string GetQueryString( ) => query;
       public override string GetRawUrl( ) => GetUriPath() + "?" + query;
+      public override string GetFilePath( ) => GetUriPath();
+      public override string GetAppPath( ) => "/";
       public override string GetHttpVerbName( ) => body == null ? "GET" : "POST";
       public override string GetHttpVersion( ) => "HTTP/1.0";
       public override string GetRemoteAddress( ) => "127.0.0.1";

@@ -216,13 +216,13 @@ namespace GeneXus.Programs.frentecaixa {
          while ( AV34GXV1 <= AV25SDTSelecionarItens.Count )
          {
             AV25SDTSelecionarItens.CurrentItem = (SdtSDTSelecionarItens_Item)((SdtSDTSelecionarItens_Item)AV25SDTSelecionarItens.Item(AV34GXV1));
-            AV19ProdutoImagem = new GeneXus.Programs.obterimagemproduto(context).executeUdp( ((SdtSDTSelecionarItens_Item)AV25SDTSelecionarItens.CurrentItem).gxTpr_Produtoid);
+            AV19ProdutoImagem = new GeneXus.Programs.frentecaixa.obterimagemproduto(context).executeUdp( ((SdtSDTSelecionarItens_Item)AV25SDTSelecionarItens.CurrentItem).gxTpr_Produtoid);
             AssignAttri("", false, edtavProdutoimagem_Internalname, AV19ProdutoImagem);
             GXt_char1 = "";
-            new GeneXus.Programs.obterimagemproduto(context ).execute(  ((SdtSDTSelecionarItens_Item)AV25SDTSelecionarItens.CurrentItem).gxTpr_Produtoid, out  GXt_char1) ;
+            new GeneXus.Programs.frentecaixa.obterimagemproduto(context ).execute(  ((SdtSDTSelecionarItens_Item)AV25SDTSelecionarItens.CurrentItem).gxTpr_Produtoid, out  GXt_char1) ;
             AV47Produtoimagem_GXI = GXDbFile.PathToUrl( GXt_char1, (IGxContext)null);
             GXt_char1 = AV29QtdDescricao;
-            new GeneXus.Programs.descrevernumero(context ).execute(  ((SdtSDTSelecionarItens_Item)AV25SDTSelecionarItens.CurrentItem).gxTpr_Produtoquantidade, 4, out  GXt_char1) ;
+            new GeneXus.Programs.frentecaixa.descrevernumero(context ).execute(  ((SdtSDTSelecionarItens_Item)AV25SDTSelecionarItens.CurrentItem).gxTpr_Produtoquantidade, 4, out  GXt_char1) ;
             AV29QtdDescricao = GXt_char1;
             AssignAttri("", false, edtavQtddescricao_Internalname, AV29QtdDescricao);
             /* Load Method */

@@ -281,5 +281,8 @@ namespace GeneXus.Application
 
       /// <summary>The other sizes of an image for a responsive page: the stand-in keeps each image in one size, so there are none.</summary>
       public string GetImageSrcSet( string url ) => "";
+
+      /// <summary>An image's path as a link relative to the application (PathUtil.RelativePath).</summary>
+      public string PathToRelativeUrl( string path ) => PathUtil.RelativePath(path);
    }
 }

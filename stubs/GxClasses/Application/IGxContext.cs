@@ -77,5 +77,6 @@ namespace GeneXus.Application
       string GetRequestQueryString( );
       void SetWrapped( bool wrapped );
       string GetImageSrcSet( string url );
+      string PathToRelativeUrl( string path );
    }
 }

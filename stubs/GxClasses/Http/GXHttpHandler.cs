@@ -130,7 +130,7 @@ namespace GeneXus.Http
       }
 
       /// <summary>The web component of that name (namespace.name below the program's namespace), or the empty one when the program has no such class.</summary>
-      protected GXWebComponent getWebComponent( Type caller, string nameSpace, string name, Object[] ctorArgs )
+      protected static GXWebComponent getWebComponent( Type caller, string nameSpace, string name, Object[] ctorArgs )
       {
          Type t = caller.Assembly.GetType(nameSpace + "." + name, false, true);
          return t == null ? new GXNullWebComponent() : (GXWebComponent)Activator.CreateInstance(t, ctorArgs);

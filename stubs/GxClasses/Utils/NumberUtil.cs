@@ -41,6 +41,8 @@ namespace GeneXus.Utils
       public static decimal Trunc( decimal value, int dec ) => Math.Truncate(value * Pow(dec)) / Pow(dec);
       public static decimal Round( decimal value, int dec ) => Math.Round(value, dec, MidpointRounding.AwayFromZero);
       public static long Int( long value ) => value;
+      /// <summary>The quotient, 0 for a divisor of 0.</summary>
+      public static decimal Div( decimal a, decimal b ) => b == 0 ? 0 : a / b;
 
       static decimal Pow( int dec )
       {

@@ -41,7 +41,7 @@ namespace GeneXus.WebControls
                   GxWebOutput.Write(context, "<img id=\"" + HttpUtility.HtmlAttributeEncode((string)props[0]) + "\" src=\"" + HttpUtility.HtmlAttributeEncode((string)props[1]) + "\" class=\"" + HttpUtility.HtmlAttributeEncode((string)props[22]) + "\"/>\n");
                return;
          }
-         string name = kind == "edit" ? "gx_single_line_edit" : kind == "combobox" ? "gx_combobox_ctrl1" : kind == "html_label" ? "gx_label_element" : "gx_" + kind;
+         string name = kind == "edit" ? "gx_single_line_edit" : kind == "combobox" ? "gx_combobox_ctrl1" : kind == "checkbox" ? "gx_checkbox_ctrl" : kind == "html_label" ? "gx_label_element" : "gx_" + kind;
          MethodInfo m = typeof(GeneXus.Programs.GxWebStd).GetMethod(name);
          ParameterInfo[] ps = m.GetParameters();
          Object[] args = new Object[ps.Length];
