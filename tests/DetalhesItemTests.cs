@@ -14,7 +14,7 @@ public class DetalhesItemTests
    static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
 
    // A sale of 30.00 whose document holds one item: 3 units at 10.00, its price set by the table.
-   static void Seed( )
+   internal static void Seed( )
    {
       VendaComDocumento.Seed(Venda, 30m);
       Scalar($"INSERT INTO Marca (MarcaId, MarcaChave) VALUES ({Produto}, 'M') ON CONFLICT DO NOTHING");

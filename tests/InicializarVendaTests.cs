@@ -242,4 +242,34 @@ public partial class CheckoutTests
          Sair(context);
       }
    }
+
+   // The job (frentecaixa.detalharitem.aspx?DocumentoId,DocumentoItemId, issue 15, as the sale
+   // screen opens it): the item's details are shown, and the quantity, discount and note confirmed
+   // are saved with the total they give (gravardetalhesitem); the browser goes back to the sale
+   // screen. With no item chosen the page says so.
+   [Fact]
+   public void DetalharItem_ConfirmedDetailsAreSaved( )
+   {
+      var context = new GxContext();
+      try
+      {
+         Operador(context);
+         DetalhesItemTests.Seed();
+         Assert.Contains("Selecione um item.", HttpUtility.HtmlDecode(Pagina(c => new detalharitem(c), "frentecaixa.detalharitem.aspx4301,0")));
+         string page = Pagina(c => new detalharitem(c), "frentecaixa.detalharitem.aspx4301,1");
+         Assert.Contains("Caneta", HttpUtility.HtmlDecode(page));
+         Dictionary<string, string> campos = Browser.Fields(page);
+         campos["vQUANTIDADE"] = "5";
+         campos["vDESCONTO"] = "2";
+         campos["vOBSERVACAO"] = "Embrulhar para presente";
+         var pedido = new GxContext();
+         Pagina(c => new detalharitem(c), "frentecaixa.detalharitem.aspx4301,1", campos, "E'DOCONFIRMAR'.", pedido);
+         Assert.Equal("frentecaixa.checkout.aspx", pedido.wjLoc);
+         Assert.Equal("5.0000 2.00 48.00 Embrulhar para presente", Scalar("SELECT DocumentoItemQuantidade || ' ' || DocumentoItemDesconto || ' ' || DocumentoItemValorTotal || ' ' || DocumentoItemObservacao FROM DocumentoItem WHERE DocumentoId = 4301 AND DocumentoItemId = 1"));
+      }
+      finally
+      {
+         Sair(context);
+      }
+   }
 }
