@@ -204,8 +204,8 @@ public partial class CheckoutTests
 
    // The job (frentecaixa.selecionaritens.aspx?TmpTransacaoId, as checkout opens it with 0 for the
    // one DAV that obterdavs kept in the session): the DAV's normal items are listed, all chosen at
-   // the start; confirming with none chosen is refused with the page's message, and confirming the
-   // chosen ones brings them into the sale, started from the session context, in their quantity
+   // the start; confirming with none chosen is refused with the page's message, all of them are
+   // unchosen at once, and confirming the chosen ones brings them into the sale, started from the session context, in their quantity
    // at the DAV's total; the browser goes on to the sale screen.
    [Fact]
    public void SelecionarItens_ChosenDavItemsGoIntoSale( )
@@ -228,8 +228,10 @@ public partial class CheckoutTests
          campos["vITENSSELECIONADOS"] = "[]";
          Assert.Contains("Selecione pelo menos um item.", HttpUtility.HtmlDecode(Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0", campos, "E'DOCONFIRMAR'.")));
          Assert.Equal("", ItensDaVenda());
-
          campos.Remove("vITENSSELECIONADOS");
+         page = Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0", campos, "E'DOADICIONARREMOVERTODOS'.");
+         Assert.Equal("[]", Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(Browser.Fields(page)["GXState"])["vITENSSELECIONADOS"]);
+
          var pedido = new GxContext();
          Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0", campos, "E'DOCONFIRMAR'.", pedido);
          Assert.Equal("frentecaixa.checkout.aspx", pedido.wjLoc);

@@ -102,6 +102,11 @@ namespace GeneXus.Programs.frentecaixa {
          context.wbHandled = 0;
          wbErr = false;
          STRUP3B0( ) ;
+         // The first load (IsStart) chooses every item; a post carries on from the lists posted.
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            AV11IsStart = StringUtil.StrToBool( cgiGet( "vISSTART"));
+         }
       }
 
       protected void WS3B2( )
@@ -368,14 +373,15 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// The end of the form: the values that the next post reads back (both lists, the filter
-      /// drawn, the grids' first lines and page sizes) in hidden fields.
+      /// The end of the form: the values that the next post reads back (both lists, whether the
+      /// first load is still to come, the grids' first lines and page sizes) in hidden fields.
       /// </summary>
       public override void RenderHtmlCloseForm( )
       {
          GxWebStd.gx_hidden_field( context, "GX_FocusControl", GX_FocusControl);
          GxWebStd.gx_hidden_field( context, "vSDTSELECIONARITENS", AV25SDTSelecionarItens.ToJSonString(false));
          GxWebStd.gx_hidden_field( context, "vITENSSELECIONADOS", AV16ItensSelecionados.ToJSonString(false));
+         GxWebStd.gx_hidden_field( context, "vISSTART", StringUtil.BoolToStr( AV11IsStart));
          GxWebStd.gx_hidden_field( context, "GRIDITENS_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRIDITENS_nFirstRecordOnPage), 15, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "GRIDITENSSELECIONADOS_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRIDITENSSELECIONADOS_nFirstRecordOnPage), 15, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "GRIDITENS_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGriditens_Rows), 6, 0, ".", "")));
