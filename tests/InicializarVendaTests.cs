@@ -10,9 +10,10 @@ using GeneXus.Programs.frentecaixa;
 using GeneXus.Programs.sessao;
 using Xunit;
 
-// Part 073: starting a sale on the open till (frentecaixa.inicializarvenda) and concluding the
-// operation of a transaction (concluiroperacao). Runs with the other tests of CheckoutTests,
-// alone, with every other till closed.
+// Part 073: starting a sale on the open till (frentecaixa.inicializarvenda), concluding the
+// operation of a transaction (concluiroperacao) and the items page of a pre-sale (selecionaritens);
+// part 077: the sale of the session context and the product screen; the item details page
+// (detalharitem). Runs with the other tests of CheckoutTests, alone, with every other till closed.
 public partial class CheckoutTests
 {
    const long Serie = 1, Natureza = 3201, TabelaPreco = 3201;
