@@ -334,3 +334,6 @@ namespace GeneXus.Programs.seguranca { }
 namespace GeneXus.Http.WebControls { }
 namespace GeneXus.Optimizer { }
 namespace GxEncrypt { }
+namespace GeneXus.Http.Servlet { }
+namespace GeneXus.SoapFramework { }
+namespace GeneXus.XtendedClasses { }
