@@ -331,6 +331,8 @@ namespace GeneXus.WebSockets.NativeClient { }
 namespace GeneXus.WebSockets.NativeServer { }
 namespace GeneXus.Data.NTier.SqlDataStoreProviders { }
 namespace GeneXus.Programs.seguranca { }
+namespace GeneXus.Http.WebControls { }
+namespace GeneXus.Optimizer { }
 namespace GxEncrypt { }
 namespace GeneXus.Http.Servlet { }
 namespace GeneXus.SoapFramework { }
