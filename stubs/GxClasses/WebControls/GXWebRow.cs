@@ -41,6 +41,14 @@ namespace GeneXus.WebControls
                   GxWebOutput.Write(context, "<img id=\"" + HttpUtility.HtmlAttributeEncode((string)props[0]) + "\" src=\"" + HttpUtility.HtmlAttributeEncode((string)props[1]) + "\" class=\"" + HttpUtility.HtmlAttributeEncode((string)props[22]) + "\"/>\n");
                return;
          }
+         // A later generator gives an edit one more text before its click handler (the handler then
+         // stands where the script's code is): that text is no property of the drawing.
+         if ( kind == "edit" && props.Length > 10 && props[10] is string )
+         {
+            var list = new System.Collections.Generic.List<Object>(props);
+            list.RemoveAt(9);
+            props = list.ToArray();
+         }
          string name = kind == "edit" ? "gx_single_line_edit" : kind == "combobox" ? "gx_combobox_ctrl1" : kind == "html_label" ? "gx_label_element" : "gx_" + kind;
          MethodInfo m = typeof(GeneXus.Programs.GxWebStd).GetMethod(name);
          ParameterInfo[] ps = m.GetParameters();

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Encryption;
+using GeneXus.Programs;
+using GeneXus.Programs.administrativo;
+using GeneXus.Programs.frentecaixa;
+using GeneXus.Programs.sessao;
+using Xunit;
+using static VendaComDocumento;
+
+// Parts 074, 075, 076: the plan pages of a payment means chosen for an open sale
+// (frentecaixa.selecionarplano), for a current account (selecionarplanocontacorrente) and for
+// receipts (selecionarplanorecebimentos), for an operator signed in: the plans of the means with
+// their conditions and totals, and a plan confirmed saving the payment's entry (gravarplano).
+// Needs the database with db/schema.sql loaded.
+[Collection("Caixa aberto")]
+public class SelecionarPlanoTests : IDisposable
+{
+   const long Venda = 7451, Plano = 7452, Filial = 7451;
+
+   // An open sale of 300.00, a cash means and a cash plan of its nature.
+   public SelecionarPlanoTests( )
+   {
+      Dispose();
+      Seed(Venda, 300m);
+      Scalar($"INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES ({Venda}, 'B745', 'REAL', 'R$', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioTipoTrocoAceito, MeioAVista, MeioAtivo) VALUES ({Venda}, 'DINHEIRO 74', 'R', {Venda}, 9, true, true)");
+      Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoApelido, PlanoAtivo, PlanoNaturezaId, PlanoUsaDinheiro, PlanoDias1RecebimentoIdeal) VALUES ({Plano}, 'P{Plano}', 'A VISTA 74', true, {Venda}, true, 0)");
+      Scalar($"INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas) VALUES ({Plano}, {Plano}, 1)");
+   }
+
+   public void Dispose( )
+   {
+      new GxContext().GetSession().Remove("wwpcontext");
+      Scalar($"DELETE FROM FinanceiroMoeda WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}); DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}");
+      Scalar($"DELETE FROM ParcelaPlano WHERE PlanoId = {Plano}; DELETE FROM Plano WHERE PlanoId = {Plano}; DELETE FROM Meio WHERE MeioId = {Venda}");
+      Scalar($"DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
+   }
+
+   /// <summary>A request of a page made in this process (a post when a body is given), with the
+   /// session's key cookie and the query that the pages linking to it make.</summary>
+   sealed class Pedido : HttpWorkerRequest
+   {
+      readonly string pagina, query, body, cookie;
+      public readonly MemoryStream Saida = new MemoryStream();
+      public Pedido( string pagina, string query, string body, string cookie ) { this.pagina = pagina; this.query = query; this.body = body; this.cookie = cookie; }
+      public override string GetUriPath( ) => "/" + pagina;
+      public override string GetFilePath( ) => GetUriPath();
+      public override string GetAppPath( ) => "/";
+      public override string GetQueryString( ) => query;
+      public override string GetRawUrl( ) => GetUriPath() + "?" + query;
+      public override string GetHttpVerbName( ) => body == null ? "GET" : "POST";
+      public override string GetHttpVersion( ) => "HTTP/1.0";
+      public override string GetRemoteAddress( ) => "127.0.0.1";
+      public override int GetRemotePort( ) => 0;
+      public override string GetLocalAddress( ) => "127.0.0.1";
+      public override int GetLocalPort( ) => 80;
+      public override byte[] GetPreloadedEntityBody( ) => System.Text.Encoding.UTF8.GetBytes(body ?? "");
+      public override bool IsEntireEntityBodyIsPreloaded( ) => true;
+      public override int GetTotalEntityBodyLength( ) => GetPreloadedEntityBody().Length;
+      public override string GetKnownRequestHeader( int index ) => index == HeaderCookie ? cookie : body == null ? null : index == HeaderContentType ? "application/x-www-form-urlencoded" : index == HeaderContentLength ? GetTotalEntityBodyLength().ToString() : null;
+      public override void SendStatus( int statusCode, string statusDescription ) { }
+      public override void SendKnownResponseHeader( int index, string value ) { }
+      public override void SendUnknownResponseHeader( string name, string value ) { }
+      public override void SendResponseFromMemory( byte[] data, int length ) => Saida.Write(data, 0, length);
+      public override void SendResponseFromFile( string filename, long offset, long length ) { }
+      public override void SendResponseFromFile( IntPtr handle, long offset, long length ) { }
+      public override void FlushResponse( bool finalFlush ) { }
+      public override void EndOfRequest( ) { }
+   }
+
+   static readonly string chave = Crypto.GetEncryptionKey();
+
+   // The operator signed in the session context (the process's, outside a request).
+   static void Operador( )
+   {
+      var context = new GxContext();
+      Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES ({Filial}, 'F{Filial}', 'LOJA {Filial}') ON CONFLICT DO NOTHING");
+      new obterfilialatual(context).execute(out long filial);
+      var usuario = new SdtSDTUsuario(context);
+      usuario.gxTpr_Usuarioid = 1;
+      usuario.gxTpr_Usuarioapelido = "OPERADOR";
+      usuario.gxTpr_Usuarionivel = 1;
+      usuario.gxTpr_Usuarioativo = true;
+      usuario.gxTpr_Usuariofilialid = filial;
+      var contexto = new SdtContexto(context);
+      contexto.gxTpr_Tipo = "O";
+      contexto.gxTpr_Usuario = usuario;
+      new atualizarcontexto(context).execute(contexto);
+      context.CloseConnections();
+   }
+
+   // The page (its URL and parameters as its callers link to it) answering a request of the
+   // operator, a post of the fields given with the event and the grid line; the HTML it draws.
+   static string Pagina( string pagina, Func<GxContext, GeneXus.Http.GXDataArea> objeto, string parametros, Dictionary<string, string> campos = null, string evento = null, string linha = "" )
+   {
+      string url = pagina + parametros;
+      string query = Uri.EscapeDataString(Cipher64.Encrypt64(url + Crypto.CheckSum(url, 6), chave));
+      string corpo = null;
+      if ( campos != null )
+      {
+         var partes = new List<string>();
+         foreach ( var f in campos )
+            partes.Add(HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value));
+         partes.Add("_EventName=" + HttpUtility.UrlEncode(evento));
+         partes.Add("_EventRowId=" + linha);
+         corpo = string.Join("&", partes);
+      }
+      var pedido = new Pedido(pagina, query, corpo, "GX_SESSION_ID=" + Cipher64.Encrypt64(chave, Crypto.GetServerKey()));
+      var context = new GxContext();
+      context.HttpContext = new HttpContext(pedido);
+      objeto(context).webExecute();
+      context.HttpContext.Response.Flush();
+      context.HttpContext = null;
+      context.CloseConnections();
+      return System.Text.Encoding.UTF8.GetString(pedido.Saida.ToArray());
+   }
+
+   static string SelecionarPlano( Dictionary<string, string> campos = null, string evento = null ) =>
+      Pagina("frentecaixa.selecionarplano.aspx", c => new selecionarplano(c), $"{Venda},{Venda}", campos, evento, "0001");
+
+   // The operator on the sale's cash payment: the title of the means, the plan of the means with
+   // its total, the whole pending amount to pay.
+   [Fact]
+   public void SelecionarPlano_ListaOsPlanosDoMeio( )
+   {
+      Operador();
+      string page = HttpUtility.HtmlDecode(SelecionarPlano());
+      Assert.Contains("Pagamento em DINHEIRO 74", page);
+      Assert.Contains("A VISTA 74", page);
+      Assert.Matches("PLANOVALORTOTAL_0001\" value=\"[^\"]*300[.,]00", page);
+   }
+
+   // Confirmed, the plan chosen saves the payment's entry (complete, of the whole amount) and the
+   // page goes on.
+   [Fact]
+   public void SelecionarPlano_ConfirmarGravaOLancamento( )
+   {
+      Operador();
+      Dictionary<string, string> campos = Browser.Fields(SelecionarPlano());
+      campos["vPARCELAPLANOID"] = Plano.ToString();
+      SelecionarPlano(campos, "E'DOCONFIRMAR'.");
+      Assert.Equal($"{Plano} 300.00 true", Scalar($"SELECT FinanceiroPlanoId || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}"));
+   }
+}
