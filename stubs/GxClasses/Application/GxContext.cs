@@ -114,6 +114,9 @@ namespace GeneXus.Application
 
       public string convertURL( string url ) => url;
 
+      /// <summary>The URL of a file of the web folder, relative to it (a URL is kept as it is).</summary>
+      public string PathToRelativeUrl( string path ) => path ?? "";
+
       public void SetSubmitInitialConfig( IGxContext context )
       {
          theme = context.GetTheme();

@@ -35,6 +35,7 @@ namespace GeneXus.Application
       string GetTheme( );
       string GetImagePath( string id, string kbId, string theme );
       string convertURL( string url );
+      string PathToRelativeUrl( string path );
       void SetSubmitInitialConfig( IGxContext context );
       string GetMessage( string id );
       string GetMessage( string id, string arg );

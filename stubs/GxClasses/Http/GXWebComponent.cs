@@ -71,6 +71,11 @@ namespace GeneXus.Http
       {
       }
 
+      /// <summary>An event that the page posted to the component (its prefix); one that handles none does nothing.</summary>
+      public virtual void componentprocess( string sPPrefix, string sPSFPrefix, string sCompEvt )
+      {
+      }
+
       /// <summary>Writes the scripts of the component; this host runs no page script.</summary>
       public virtual void componentjscripts( )
       {

@@ -114,11 +114,14 @@ namespace GeneXus.Programs
          GxWebOutput.Write(context, sb.Append("</select>\n").ToString());
       }
 
-      /// <summary>A check box posting checkedValue when checked; unchecked it posts nothing.</summary>
+      /// <summary>A check box posting checkedValue when checked; unchecked it posts nothing. A hidden one posts its value still.</summary>
       public static void gx_checkbox_ctrl( IGxContext context, string id, string value, string caption, string tooltip, int visible, int enabled, string checkedValue, string uncheckedValue, string style, string cls, string p12, string p13, string tags )
       {
          if ( visible == 0 )
+         {
+            GxWebOutput.Write(context, "<input type=\"hidden\" name=\"" + A(id) + "\" value=\"" + A(StringUtil.StrCmp(value, checkedValue) == 0 ? checkedValue : uncheckedValue) + "\"/>\n");
             return;
+         }
          GxWebOutput.Write(context, "<input type=\"checkbox\" name=\"" + A(id) + "\" id=\"" + A(id) + "\" value=\"" + A(checkedValue) + "\"" + (StringUtil.StrCmp(value, checkedValue) == 0 ? " checked=\"checked\"" : "") + (enabled == 0 ? " disabled=\"disabled\"" : "") + "/>" + H(caption) + "\n");
       }
 

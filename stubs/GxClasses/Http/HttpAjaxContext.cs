@@ -13,6 +13,9 @@ namespace GeneXus.Http
          this.context = context;
       }
 
+      /// <summary>A grid's lines for the client's script: none, as the grid is drawn on the server (see GXWebGrid).</summary>
+      public string getJSONContainerResponse( GeneXus.WebControls.GXWebGrid grid ) => "";
+
       public void ajax_rspStartCmp( string cmpPrefix )
       {
          GxWebOutput.Write(context, "<div id=\"gxHTMLWrp" + System.Web.HttpUtility.HtmlAttributeEncode(cmpPrefix) + "\">\n");

@@ -12,6 +12,8 @@ namespace GeneXus.Utils
       public static DateTime ServerNow( IGxContext context, IDataStoreProvider dataStore ) => Now(context);
       public static DateTime ServerNow( IGxContext context, string dataStore ) => Now(context);
       public static DateTime ResetTime( DateTime d ) => d.Date;
+      /// <summary>The time of day alone (on the empty date).</summary>
+      public static DateTime ResetDate( DateTime d ) => DateTime.MinValue.Add(d.TimeOfDay);
       /// <summary>The date and time to the millisecond (what a timestamp keeps past that is dropped).</summary>
       public static DateTime ResetMicroseconds( DateTime d ) => new DateTime(d.Ticks / TimeSpan.TicksPerMillisecond * TimeSpan.TicksPerMillisecond);
       public static DateTime AddMth( DateTime d, int months ) => d == DateTime.MinValue ? d : d.AddMonths(months);

@@ -45,6 +45,10 @@ namespace GeneXus.WebControls
       {
       }
 
+      public void Clear( )
+      {
+      }
+
       /// <summary>Closes a cell, line or table of a free-style line that a line opened.</summary>
       public void CloseTag( string tag )
       {
