@@ -28,6 +28,7 @@ namespace EldeRen.XML { }
 namespace GeneXus { }
 namespace GeneXus.Administration { }
 namespace GeneXus.Application { }
+namespace GeneXus.Application.Model { }
 namespace GeneXus.Artech.Mobile.Sanitation { }
 namespace GeneXus.Artech.Procedure.Providers { }
 namespace GeneXus.Artech.Security { }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Programs.frentecaixa;
@@ -6,7 +7,8 @@ using Xunit;
 
 // What the payment-plan details (frentecaixa.detalharplanopagamento) rest on: an installment
 // option of a plan (dpobterparcelaplano, table ParcelaPlano) and cancelling the sale's other
-// incomplete entries (cancelaroutroslancamentosincompletos). Needs db/schema.sql loaded.
+// incomplete entries (cancelaroutroslancamentosincompletos); the page itself. Needs db/schema.sql
+// loaded.
 public class DetalharPlanoPagamentoTests
 {
    const long Transacao = 4501, Plano = 4501, Meio = 4501, Participante = 4501;
@@ -65,5 +67,50 @@ public class DetalharPlanoPagamentoTests
       new cancelaroutroslancamentosincompletos(context).execute(Transacao, 4502);
       context.CloseConnections();
       Assert.Equal("N,N,C,C", Situacoes());
+   }
+
+   // The operator details a cash payment of a sale of 300.00 left incomplete by the plan page:
+   // the intended value; a discount typed is taken off the total; Confirmar saves the entry
+   // complete with it and routes the sale back to its payment means.
+   [Fact]
+   public void PaginaDetalharPlanoPagamento_DescontoEConfirmacao( )
+   {
+      const long Venda = 4511;
+      Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}");
+      VendaComDocumento.Seed(Venda, 300m);
+      Scalar($"INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES ({Venda}, 'B45', 'REAL', 'R$', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioTipoTrocoAceito, MeioAVista) VALUES ({Venda}, 'DINHEIRO 45', 'R', {Venda}, 9, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas) VALUES ({Venda}, {Venda}, 1) ON CONFLICT DO NOTHING");
+      Scalar($"UPDATE Plano SET PlanoUsaDinheiro = true WHERE PlanoId = {Venda}");
+      var context = new GxContext();
+      var plano = new SdtSDTPlanoTrn(context);
+      plano.gxTpr_Transacaoid = Venda;
+      plano.gxTpr_Meioid = Venda;
+      plano.gxTpr_Parcelaplanoid = Venda;
+      plano.gxTpr_Valorparcial = 300m;
+      new gravarplano(context).execute(plano, out SdtSDTRetornoCondicional retorno);
+      context.CloseConnections();
+      PaginaOperador.Operador();
+      string redirecao;
+      string Pagina( Dictionary<string, string> campos = null, string evento = null ) => PaginaOperador.Abrir("frentecaixa.detalharplanopagamento", $"{Venda},{Venda},{Venda}", c => new detalharplanopagamento(c), out redirecao, campos, evento);
+      try
+      {
+         string page = Pagina();
+         Assert.Contains("value=\"300,00\"", page);
+         Dictionary<string, string> campos = Browser.Fields(page);
+         campos["vFINANCEIROVALORDESCONTO"] = "30,00";
+         page = Pagina(campos, "EVFINANCEIROVALORDESCONTO.CONTROLVALUECHANGING.");
+         campos = Browser.Fields(page);
+         Assert.Equal("270,00", campos["vFINANCEIROVALORTOTAL"]);
+         Assert.Equal("10,00", campos["vFINANCEIROVALORDESCONTOPORCENTAGEM"]);
+         Pagina(campos, "E'DOCONFIRMAR'.");
+         Assert.StartsWith("frentecaixa.meiopagamento.aspx?", redirecao);
+         Assert.Equal("30.00 true", Scalar($"SELECT FinanceiroValorDesconto || ' ' || FinanceiroLancamentoCompleto FROM Financeiro WHERE FinanceiroTransacaoId = {Venda} AND FinanceiroSituacao <> 'C'"));
+      }
+      finally
+      {
+         new GxContext().GetSession().Remove("wwpcontext");
+         Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}; DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
+      }
    }
 }
