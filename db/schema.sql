@@ -2849,8 +2849,9 @@ $$ LANGUAGE plpgsql;
 INSERT INTO Filial (FilialId, FilialChave, FilialApelido, FilialMiddleIP, FilialMiddlePorta) VALUES (1, '1', 'MATRIZ', '127.0.0.1', 8082);
 
 -- The terminal's environment (administrativo.dpobterambiente reads row 1): its server, where the
--- SOAP services answer on port 8081, is this machine.
-INSERT INTO Ambiente (AmbienteId, AmbienteServidorNome) VALUES (1, '127.0.0.1');
+-- SOAP services answer on port 8081 (the tax service at the server's port, the local service at
+-- its own), is this machine.
+INSERT INTO Ambiente (AmbienteId, AmbienteServidorNome, AmbienteServidorPorta, AmbienteWsLocalPorta) VALUES (1, '127.0.0.1', 8081, 8081);
 
 -- The operator's participant, whose names caixa.aspx shows as the operator's name
 -- (CaixaUsuarioParticipanteNome and CaixaUsuarioParticipanteSobrenome).

@@ -42,8 +42,8 @@ public class ComplementarChequeTests : IDisposable
 
    public void Dispose( )
    {
-      Scalar($"DELETE FROM FinanceiroCheque WHERE FinanceiroId IN ({Financeiro}, {Financeiro + 1}); DELETE FROM Financeiro WHERE FinanceiroId IN ({Financeiro}, {Financeiro + 1}); DELETE FROM Participante WHERE ParticipanteId = {Participante}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}; DELETE FROM Caixa WHERE CaixaId = {Caixa}; DELETE FROM Meio WHERE MeioId = {Meio}; DELETE FROM Filial WHERE FilialId = {Caixa}");
-      new GxContext().GetSession().Remove("wwpcontext");
+      Scalar($"DELETE FROM FinanceiroCheque WHERE FinanceiroId IN ({Financeiro}, {Financeiro + 1}); DELETE FROM Financeiro WHERE FinanceiroId IN ({Financeiro}, {Financeiro + 1}); DELETE FROM Participante WHERE ParticipanteId = {Participante}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}; DELETE FROM Caixa WHERE CaixaId = {Caixa}; DELETE FROM Meio WHERE MeioId = {Meio}");
+      PaginaOperador.Sair();
       context.CloseConnections();
    }
 
@@ -166,12 +166,6 @@ public class ComplementarChequeTests : IDisposable
       return PaginaOperador.Abrir("frentecaixa.complementarcheque", $"{Transacao},{Financeiro}", c => new complementarcheque(c), out redirecao, campos, evento);
    }
 
-   static void OperadorNaFilial( )
-   {
-      Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES ({Caixa}, 'F3801', 'LOJA 3801') ON CONFLICT DO NOTHING");
-      PaginaOperador.Operador();
-   }
-
    // The operator on the page: the cheque's amount in words; its CMC7 line read fills bank,
    // agency, account and number; confirmed with the document, the cheque is saved and the
    // browser goes back to the payment means of the sale.
@@ -179,7 +173,7 @@ public class ComplementarChequeTests : IDisposable
    public void PaginaComplementarCheque_LeALinhaEConfirma( )
    {
       Lancamento(Financeiro);
-      OperadorNaFilial();
+      PaginaOperador.Operador();
       string page = Pagina(out string redirecao);
       Assert.Contains("** CINQUENTA REAIS **", HttpUtility.HtmlDecode(page));
       Dictionary<string, string> campos = Browser.Fields(page);
@@ -202,7 +196,7 @@ public class ComplementarChequeTests : IDisposable
    {
       Lancamento(Financeiro);
       Scalar($"INSERT INTO FinanceiroCheque (FinanceiroId, FinanceiroChequeId, FinanceiroChequeValor, FinanceiroChequeVencimento, FinanceiroChequeSituacao, FinanceiroChequeCompensacao, FinanceiroChequeBanco, FinanceiroChequeAgencia, FinanceiroChequeC1, FinanceiroChequeConta, FinanceiroChequeNumero, FinanceiroChequeC3, FinanceiroChequeAlteracoes, FinanceiroChequeUnicidadeId) VALUES ({Financeiro}, 2, 20.3, '2026-02-05', 'I', 0, 0, 0, 0, 0, 0, 0, 0, 0)");
-      OperadorNaFilial();
+      PaginaOperador.Operador();
       string page = Pagina(out string redirecao);
       Assert.Contains("current-step", page);
       Assert.DoesNotContain("VINTE", page);

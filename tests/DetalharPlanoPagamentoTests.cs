@@ -109,7 +109,7 @@ public class DetalharPlanoPagamentoTests
       }
       finally
       {
-         new GxContext().GetSession().Remove("wwpcontext");
+         PaginaOperador.Sair();
          Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}; DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
       }
    }

@@ -20,7 +20,7 @@ public class ImpressaoRelatoriosTests : System.IDisposable
 
    public void Dispose( )
    {
-      new GxContext().GetSession().Remove("wwpcontext");
+      PaginaOperador.Sair();
       Scalar("DELETE FROM Transacao WHERE TransacaoId BETWEEN 5401 AND 5403; DELETE FROM Cupom WHERE CupomId BETWEEN 5401 AND 5403");
    }
 

@@ -46,10 +46,13 @@ static class PaginaOperador
 
    static readonly string chave = Crypto.GetEncryptionKey();
 
+   const long Filial = 9038;
+
    /// <summary>The operator signed in the session context (the process's, outside a request), at
-   /// the current branch.</summary>
+   /// the current branch (a shop's branch added when there is none but the head office).</summary>
    public static void Operador( )
    {
+      VendaComDocumento.Scalar($"INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES ({Filial}, 'F{Filial}', 'LOJA {Filial}') ON CONFLICT DO NOTHING");
       var context = new GxContext();
       new obterfilialatual(context).execute(out long filial);
       var usuario = new SdtSDTUsuario(context);
@@ -64,6 +67,13 @@ static class PaginaOperador
       contexto.gxTpr_Usuario = usuario;
       new atualizarcontexto(context).execute(contexto);
       context.CloseConnections();
+   }
+
+   /// <summary>The operator signed out, the branch added for it removed.</summary>
+   public static void Sair( )
+   {
+      new GxContext().GetSession().Remove("wwpcontext");
+      VendaComDocumento.Scalar($"DELETE FROM Filial WHERE FilialId = {Filial}");
    }
 
    /// <summary>The page (its name, as in its URL) answering the operator's request with its

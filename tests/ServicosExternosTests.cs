@@ -20,7 +20,8 @@ using Xunit;
 // Issue 14: the outside services through the program's own clients, against the stand-in
 // stubs/ServicosExternos started by the test: the back-office middleware (administrativo.executarmiddleware
 // over frentecaixa.enviarrequisicaoretaguarda), the non-fiscal printer (SdtWsNFis at the location of
-// api.obterlocationwsnfis), and the notifications that enviarnotificacao keeps for its session.
+// api.obterlocationwsnfis), the tax service (SdtWsTax through calcularimpostos), the till's local
+// service (SdtWsLocal through consultarwslocal), and the notifications that enviarnotificacao keeps for its session.
 // Needs the database with db/schema.sql loaded.
 public class ServicosExternosTests : IDisposable
 {
@@ -54,8 +55,8 @@ public class ServicosExternosTests : IDisposable
       }
       ip = Scalar($"SELECT FilialMiddleIP FROM Filial WHERE FilialId = {filial}");
       porta = Scalar($"SELECT FilialMiddlePorta FROM Filial WHERE FilialId = {filial}");
-      servidor = Scalar("SELECT AmbienteServidorNome FROM Ambiente WHERE AmbienteId = 1");
-      Scalar("INSERT INTO Ambiente (AmbienteId, AmbienteServidorNome) VALUES (1, '127.0.0.1') ON CONFLICT (AmbienteId) DO UPDATE SET AmbienteServidorNome = '127.0.0.1'");
+      servidor = Scalar("SELECT AmbienteServidorNome || ',' || COALESCE(AmbienteServidorPorta, 0) || ',' || COALESCE(AmbienteWsLocalPorta, 0) FROM Ambiente WHERE AmbienteId = 1");
+      Scalar("INSERT INTO Ambiente (AmbienteId, AmbienteServidorNome, AmbienteServidorPorta, AmbienteWsLocalPorta) VALUES (1, '127.0.0.1', 8081, 8081) ON CONFLICT (AmbienteId) DO UPDATE SET AmbienteServidorNome = '127.0.0.1', AmbienteServidorPorta = 8081, AmbienteWsLocalPorta = 8081");
    }
 
    public void Dispose( )
@@ -63,7 +64,8 @@ public class ServicosExternosTests : IDisposable
       Scalar($"UPDATE Filial SET FilialMiddleIP = :v WHERE FilialId = {filial}", ip);
       Scalar($"UPDATE Filial SET FilialMiddlePorta = :v WHERE FilialId = {filial}", porta);
       Scalar("DELETE FROM Filial WHERE FilialId = 1401");
-      Scalar("UPDATE Ambiente SET AmbienteServidorNome = :v WHERE AmbienteId = 1", servidor);
+      string[] ambiente = ((string)servidor ?? "127.0.0.1,0,0").Split(',');
+      Scalar($"UPDATE Ambiente SET AmbienteServidorNome = :v, AmbienteServidorPorta = NULLIF({ambiente[1]}, 0), AmbienteWsLocalPorta = NULLIF({ambiente[2]}, 0) WHERE AmbienteId = 1", ambiente[0]);
       Directory.Delete(pasta, true);
    }
 
@@ -172,6 +174,93 @@ public class ServicosExternosTests : IDisposable
          string[] impressos = Directory.GetFiles(pasta, "*ImprimeTextoNaoFiscal.txt");
          Assert.Single(impressos);
          Assert.Equal("CUPOM 1401" + Environment.NewLine + "TOTAL 14,50" + Environment.NewLine, File.ReadAllText(impressos[0]));
+         context.CloseConnections();
+      }
+   }
+
+   // A sale's taxes computed by the tax service's stand-in from its item's value and rates: ICMS
+   // 18% of 100.00 with no reduction, PIS 1.65% and COFINS 7.6%, saved on the item.
+   [Fact]
+   public void Impostos_CalculadosPorItemESalvos( )
+   {
+      const long Venda = 1411;
+      VendaComDocumento.Seed(Venda, 100m);
+      Scalar($"INSERT INTO CFOP (CFOPId, CFOPDentroVendaRevenda, CFOPDentroVendaCF) VALUES ({Venda}, '5102', '5102') ON CONFLICT DO NOTHING");
+      Scalar($"DELETE FROM DocumentoItem WHERE DocumentoId = {Venda}; DELETE FROM Produto WHERE ProdutoId = {Venda}; DELETE FROM ImpostoUF WHERE ImpostoUFId = {Venda}");
+      Scalar($"INSERT INTO ImpostoUF (ImpostoUFId, ImpostoUFUnidadeFederativaId, ImpostoUFAliquotaICMS, ImpostoUFReducaoBase, ImpostoUFTipoICMS, ImpostoUFCFOPId) VALUES ({Venda}, 1, 18, 0, '0', {Venda})");
+      Scalar($"INSERT INTO Marca (MarcaId, MarcaChave) VALUES ({Venda}, 'M') ON CONFLICT DO NOTHING; INSERT INTO Departamento (DepartamentoId, DepartamentoChave) VALUES ({Venda}, 'D') ON CONFLICT DO NOTHING");
+      for ( int k = 1; k <= 4; k++ )
+         Scalar($"INSERT INTO Classe{k} (Classe{k}Id, Classe{k}Chave) VALUES ({Venda}, 'C{k}') ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoNome, ProdutoControleEstoque, ProdutoKit, ProdutoMarcaId, ProdutoClasse1Id, ProdutoClasse2Id, ProdutoClasse3Id, ProdutoClasse4Id, ProdutoDepartamentoId) VALUES ({Venda}, 'P{Venda}', 'Caneta', 1, false, {Venda}, {Venda}, {Venda}, {Venda}, {Venda}, {Venda})");
+      var contexto = new GxContext();
+      var novo = new SdtDocumentoItem(contexto);
+      novo.gxTpr_Documentoid = Venda;
+      novo.gxTpr_Documentoitemprodutoid = Venda;
+      novo.gxTpr_Impostoorigemid = Venda;
+      novo.gxTpr_Documentoitemproduto = "Caneta";
+      novo.gxTpr_Documentoitemtipoproduto = "0";
+      novo.gxTpr_Documentoitemtipoicms = "0";
+      novo.gxTpr_Documentoitemcalculost = "R";
+      novo.gxTpr_Documentoitemformadorpreco = "T";
+      novo.gxTpr_Documentoitemcstipi = "53";
+      novo.gxTpr_Documentoitemsituacaoiss = "N";
+      novo.gxTpr_Documentoitemcstpis = "01";
+      novo.gxTpr_Documentoitemcstcofins = "01";
+      novo.gxTpr_Documentoitemtipoentrega = "N";
+      novo.gxTpr_Documentoitemunidade = "UN";
+      novo.gxTpr_Documentoitemquantidade = 1;
+      novo.gxTpr_Documentoitemvalorunitario = 100;
+      novo.gxTpr_Documentoitemvalortotal = 100;
+      novo.gxTpr_Documentoitemaliquotapis = 1.65m;
+      novo.gxTpr_Documentoitemaliquotacofins = 7.6m;
+      novo.Save();
+      Assert.True(novo.Success(), string.Join("; ", Array.ConvertAll(novo.GetMessages().ToArray(), m => m.gxTpr_Description)));
+      contexto.CommitDataStores();
+      contexto.CloseConnections();
+      try
+      {
+         using ( new Servicos(filial, pasta, Path.Combine(pasta, "dados.json")) )
+         {
+            var context = new GxContext();
+            SdtSDTRetornoTrn r = new calcularimpostos(context).executeUdp(Venda);
+            context.CloseConnections();
+            Assert.True(r.gxTpr_Ok, string.Join("|", r.gxTpr_Erros.Cast<string>()));
+            Assert.Equal("5102 00 18.0000 1.6500 7.6000", Scalar($"SELECT DocumentoItemNaturezaFiscal || ' ' || DocumentoItemCSTICMS || ' ' || DocumentoItemValorICMS || ' ' || DocumentoItemValorPIS || ' ' || DocumentoItemValorCOFINS FROM DocumentoItem WHERE DocumentoId = {Venda}"));
+         }
+      }
+      finally
+      {
+         Scalar($"DELETE FROM DocumentoItem WHERE DocumentoId = {Venda}; DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
+      }
+   }
+
+   // The campaign discount of the till's local service: a campaign of the sale with a rule in the
+   // stand-in's data file takes its percentage off each item; one the file has no rule for applies
+   // nothing.
+   [Fact]
+   public void ServicoLocal_DescontoDeCampanhaPelasRegras( )
+   {
+      string dados = Path.Combine(pasta, "dados.json");
+      File.WriteAllText(dados, "{\"TCommerceLocalAPI/CalculaDescontoDaCampanha\":[{\"CampanhaDescontoChave\":\"NATAL\",\"PercentualDesconto\":10,\"ValorMinimo\":50}]}");
+      using ( new Servicos(filial, pasta, dados) )
+      {
+         var context = new GxContext();
+         SdtTCommerceCalculaDescCampanhaOut Calcular( string campanha )
+         {
+            var requisicao = new SdtSDTWsLocal(context);
+            requisicao.gxTpr_Api = "TCommerceLocalAPI";
+            requisicao.gxTpr_Endpoint = "CalculaDescontoDaCampanha";
+            requisicao.gxTpr_Requisicao = "{\"Documento\":{\"ValorTotal\":80,\"Itens\":[{\"NumeroItem\":1,\"ValorTotal\":30},{\"NumeroItem\":2,\"ValorTotal\":50}]},\"Campanhas\":[{\"CampanhaDescontoChave\":\"" + campanha + "\"}]}";
+            var r = new consultarwslocal(context).executeUdp(requisicao);
+            Assert.True(r.gxTpr_Ok, string.Join("|", r.gxTpr_Erros.Cast<string>()));
+            var saida = new SdtTCommerceCalculaDescCampanhaOut(context);
+            saida.FromJSonString(r.gxTpr_Dados, null);
+            return saida;
+         }
+         SdtTCommerceCalculaDescCampanhaOut natal = Calcular("NATAL");
+         Assert.True(natal.gxTpr_Temcampanhaaplicada);
+         Assert.Equal(new[] { -3m, -5m }, natal.gxTpr_Itens.Cast<SdtTCommerceCalculaDescCampanhaOut_ItensItem>().Select(i => i.gxTpr_Valordescontoacrescimoaplicados));
+         Assert.False(Calcular("PASCOA").gxTpr_Temcampanhaaplicada);
          context.CloseConnections();
       }
    }

@@ -1,6 +1,7 @@
 // Stand-in for the outside services that the point of sale calls and these machines don't have:
 // the back-office middleware (REST, /datasnap/rest/<Class>/<Method>, Middleware.cs) and the SOAP
-// services on port 8081 (the non-fiscal printer /soap/IImpressoraNaoFiscal/, WsNFis.cs). It
+// services on port 8081 (the non-fiscal printer /soap/IImpressoraNaoFiscal/, WsNFis.cs; the tax
+// calculation /soap/ITImpostosWS, WsTax.cs; the terminal's local service /soap/IWsLocal/, WsLocal.cs). It
 // answers only the calls that the program makes, in the shape that the program reads back; it is
 // not the back-office system, the tax authority or a fiscal device, and checks no credentials.
 // Usage: mono stubs/ServicosExternos/bin/ServicosExternos.exe [middleware port] [prints folder] [data file]
@@ -30,7 +31,18 @@ namespace ServicosExternos
          var middleware = new Middleware(Caminho(args.Length > 2 ? args[2] : Config("Dados")));
          var impressora = new WsNFis(impressoes);
          Servir(portaMiddleware, middleware.Atender);
-         Servir(int.Parse(Config("PortaSoap")), impressora.Atender);
+         // The SOAP services of port 8081, each at its path.
+         var soap = new System.Collections.Generic.Dictionary<string, Func<HttpListenerRequest, string, Resposta>>();
+         soap["/soap/IImpressoraNaoFiscal"] = impressora.Atender;
+         soap["/soap/ITImpostosWS"] = new WsTax().Atender;
+         soap["/soap/IWsLocal"] = new WsLocal(Caminho(args.Length > 2 ? args[2] : Config("Dados"))).Atender;
+         Servir(int.Parse(Config("PortaSoap")), ( pedido, corpo ) =>
+         {
+            foreach ( var servico in soap )
+               if ( pedido.Url.AbsolutePath.StartsWith(servico.Key) )
+                  return servico.Value(pedido, corpo);
+            return WsNFis.Falha("Serviço desconhecido: " + pedido.Url.AbsolutePath);
+         });
          Console.WriteLine("ServicosExternos: middleware on http://127.0.0.1:" + portaMiddleware + "/datasnap/rest/, SOAP on http://127.0.0.1:" + Config("PortaSoap") + "/soap/, prints in " + impressoes);
          Thread.Sleep(Timeout.Infinite);
          return 0;
@@ -41,6 +53,8 @@ namespace ServicosExternos
       {
          var listener = new HttpListener();
          listener.Prefixes.Add("http://127.0.0.1:" + porta + "/");
+         // The till's local service is called at localhost (SdtWsLocal).
+         listener.Prefixes.Add("http://localhost:" + porta + "/");
          listener.Start();
          new Thread(() =>
          {

@@ -71,12 +71,12 @@ namespace ServicosExternos
          return Retorno(operacao, "OK");
       }
 
-      static Resposta Retorno( XmlElement operacao, string valor )
+      internal static Resposta Retorno( XmlElement operacao, string valor )
       {
          return Soap("<ns:" + operacao.LocalName + "Response xmlns:ns=\"" + operacao.NamespaceURI + "\"><return>" + System.Security.SecurityElement.Escape(valor) + "</return></ns:" + operacao.LocalName + "Response>", 200);
       }
 
-      static Resposta Falha( string mensagem )
+      internal static Resposta Falha( string mensagem )
       {
          return Soap("<soap:Fault><faultcode>soap:Client</faultcode><faultstring>" + System.Security.SecurityElement.Escape(mensagem) + "</faultstring></soap:Fault>", 500);
       }
