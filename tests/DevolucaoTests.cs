@@ -318,4 +318,31 @@ public class DevolucaoTests
       Assert.Equal(80.40m, dados.gxTpr_Selecionaritem.gxTpr_Devolucaovalor);
       Assert.Equal((short)2, ((SdtSDTDocumentoTemporarioItem)dados.gxTpr_Selecionaritem.gxTpr_Sdtdocumentotemporarioitens.Item(1)).gxTpr_Documentotemporarioitemquantidadeadevolver);
    }
+
+   // The page's last step: Confirmar opens a return transaction for the operator and writes the
+   // return of the items chosen (gravardevolucao) with the reason and justification typed; then
+   // the sale screen.
+   [Fact]
+   public void DefinirComplemento_ConfirmarGravaADevolucao( )
+   {
+      Devolver(Retorno, Motivo, "DevolucaoFinalizada");
+      Operador();
+      var dados = new SdtDevolucaoData(new GxContext());
+      dados.gxTpr_Selecionardocumento.gxTpr_Documentotemporarioid = 5101;
+      dados.gxTpr_Selecionaritem.gxTpr_Devolucaovalor = 80.40m;
+      var item = new SdtSDTDocumentoTemporarioItem(new GxContext());
+      item.gxTpr_Documentotemporarioitemid = 1;
+      item.gxTpr_Documentotemporarioitemchaveproduto = "P5101";
+      item.gxTpr_Documentotemporarioitemvalorunitario = 80.40m;
+      item.gxTpr_Documentotemporarioitemquantidadeadevolver = 1;
+      dados.gxTpr_Selecionaritem.gxTpr_Sdtdocumentotemporarioitens.Add(item, 0);
+      new GxContext().GetSession().Set("FrenteCaixa.Devolucao", dados.ToJSonString(false, true));
+      new CacheAPI().Set("mensagem-recebida:DevolucaoFinalizada", "true", 0);
+      string destino;
+      var campos = new Dictionary<string, string> { ["vMOTIVODEVOLUCAOID"] = Motivo.ToString(), ["vDEVOLUCAOJUSTIFICATIVA"] = "Tamanho errado" };
+      Pagina("SelecionarItem,DefinirComplemento,false," + Cliente, out destino, campos, "E'DOCONFIRMAR'.");
+      Assert.Equal("frentecaixa.checkout.aspx", destino);
+      Assert.Equal("D|80.40", Scalar($"SELECT CancelamentoSituacao || '|' || CancelamentoValor FROM Cancelamento WHERE CancelamentoObservacao = 'Tamanho errado' ORDER BY CancelamentoId DESC LIMIT 1"));
+      Assert.Equal("", new GxContext().GetSession().Get("FrenteCaixa.Devolucao"));
+   }
 }
