@@ -16,8 +16,15 @@ using Xunit;
 // come from the back office (api.commerce.executarcommerceapi_dadosdevolucao through
 // TCommerceAPI/DadosDevolucao), answered here by the listener of ValeTrocaTests on 127.0.0.1.
 // Needs the database with db/schema.sql.
-public class DevolucaoTests
+public class DevolucaoTests : IDisposable
 {
+   // The session context and the wizard's data these tests write are the process's: leave none.
+   public void Dispose( )
+   {
+      new GxContext().GetSession().Remove("wwpcontext");
+      new GxContext().GetSession().Remove("FrenteCaixa.Devolucao");
+   }
+
    static object Scalar( string sql )
    {
       using ( var c = new NpgsqlConnection(GeneXus.Data.NTier.GxDataStore.ConnectionString) )
@@ -344,5 +351,18 @@ public class DevolucaoTests
       Assert.Equal("frentecaixa.checkout.aspx", destino);
       Assert.Equal("D|80.40", Scalar($"SELECT CancelamentoSituacao || '|' || CancelamentoValor FROM Cancelamento WHERE CancelamentoObservacao = 'Tamanho errado' ORDER BY CancelamentoId DESC LIMIT 1"));
       Assert.Equal("", new GxContext().GetSession().Get("FrenteCaixa.Devolucao"));
+   }
+
+   // The returns page at its URL through the web host: with no operator signed in, the
+   // point-of-sale master page draws its refusal in place of the steps.
+   [Fact]
+   public void PaginaDevolucao_RespondeNoHost( )
+   {
+      using ( var host = new Host() )
+      {
+         string page = System.Web.HttpUtility.HtmlDecode(new Browser("http://127.0.0.1:" + host.Port + "/frentecaixa.devolucao.aspx").Get());
+         Assert.Contains("Devolução", page);
+         Assert.DoesNotContain("GRIDDOCUMENTO", page);
+      }
    }
 }
