@@ -47,6 +47,7 @@ namespace GeneXus.Data.NTier.ADO { }
 namespace GeneXus.Data.Types { }
 namespace GeneXus.Date { }
 namespace GeneXus.Db { }
+namespace GeneXus.Db.Remote { }
 namespace GeneXus.Distributed { }
 namespace GeneXus.Encryption { }
 namespace GeneXus.Graphics { }
@@ -77,6 +78,7 @@ namespace GeneXus.Security.ZipArchives { }
 namespace GeneXus.SOAP { }
 namespace GeneXus.SOAP.Messages { }
 namespace GeneXus.Search { }
+namespace GeneXus.Structs { }
 namespace GeneXus.Security { }
 namespace GeneXus.Server { }
 namespace GeneXus.Services { }
@@ -97,6 +99,7 @@ namespace GeneXus.Window { }
 namespace GeneXus.XML { }
 namespace GeneXus.Xml { }
 namespace com.genexus { }
+namespace com.genexus.ldap { }
 namespace Jayrock.Json { }
 namespace GeneXus.Messages { }
 namespace GeneXus.Secure { }
@@ -134,6 +137,7 @@ namespace GeneXus.WebControls.SpaceWeb { }
 namespace GeneXus.Web.Controls { }
 namespace GeneXus.Builder { }
 namespace com.genexus.webpanels { }
+namespace general { }
 namespace GeneXus.Programs.Common { }
 namespace GeneXus.Programs.db { }
 namespace GAM { }
@@ -278,6 +282,7 @@ namespace GeneXus.Storage.GxS3 { }
 namespace GeneXus.Storage.GxAzure { }
 namespace GeneXus.Storage.GxSftp { }
 namespace GeneXus.XSLT { }
+namespace GeneXus.Programs.commons { }
 namespace GeneXus.Programs.configuracao { }
 namespace GeneXus.Programs.wwpbaseobjects { }
 namespace GeneXus.Web.GxModel { }
@@ -326,3 +331,4 @@ namespace GeneXus.WebSockets.NativeClient { }
 namespace GeneXus.WebSockets.NativeServer { }
 namespace GeneXus.Data.NTier.SqlDataStoreProviders { }
 namespace GeneXus.Programs.seguranca { }
+namespace GxEncrypt { }
