@@ -173,82 +173,10 @@ public class DevolucaoTests : IDisposable
       Assert.Equal("A", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Retorno + 1}"));
    }
 
-   /// <summary>A request of the returns page made in this process (a post when a body is given),
-   /// with the session's key cookie.</summary>
-   sealed class Pedido : System.Web.HttpWorkerRequest
-   {
-      readonly string query, body, cookie;
-      public readonly System.IO.MemoryStream Saida = new System.IO.MemoryStream();
-      public Pedido( string query, string body, string cookie ) { this.query = query; this.body = body; this.cookie = cookie; }
-      public override string GetUriPath( ) => "/frentecaixa.devolucao.aspx";
-      public override string GetFilePath( ) => GetUriPath();
-      public override string GetAppPath( ) => "/";
-      public override string GetQueryString( ) => query;
-      public override string GetRawUrl( ) => GetUriPath() + "?" + query;
-      public override string GetHttpVerbName( ) => body == null ? "GET" : "POST";
-      public override string GetHttpVersion( ) => "HTTP/1.0";
-      public override string GetRemoteAddress( ) => "127.0.0.1";
-      public override int GetRemotePort( ) => 0;
-      public override string GetLocalAddress( ) => "127.0.0.1";
-      public override int GetLocalPort( ) => 80;
-      public override byte[] GetPreloadedEntityBody( ) => System.Text.Encoding.UTF8.GetBytes(body ?? "");
-      public override bool IsEntireEntityBodyIsPreloaded( ) => true;
-      public override int GetTotalEntityBodyLength( ) => GetPreloadedEntityBody().Length;
-      public override string GetKnownRequestHeader( int index ) => index == HeaderCookie ? cookie : body == null ? null : index == HeaderContentType ? "application/x-www-form-urlencoded" : index == HeaderContentLength ? GetTotalEntityBodyLength().ToString() : null;
-      public override void SendStatus( int statusCode, string statusDescription ) { }
-      public override void SendKnownResponseHeader( int index, string value ) { }
-      public override void SendUnknownResponseHeader( string name, string value ) { }
-      public override void SendResponseFromMemory( byte[] data, int length ) => Saida.Write(data, 0, length);
-      public override void SendResponseFromFile( string filename, long offset, long length ) { }
-      public override void SendResponseFromFile( IntPtr handle, long offset, long length ) { }
-      public override void FlushResponse( bool finalFlush ) { }
-      public override void EndOfRequest( ) { }
-   }
-
-   // The operator signed in the session context (the process's, outside a request).
-   static void Operador( )
-   {
-      var context = new GxContext();
-      Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (5201, 'F5201', 'LOJA 5201') ON CONFLICT DO NOTHING");
-      new GeneXus.Programs.administrativo.obterfilialatual(context).execute(out long filial);
-      var usuario = new GeneXus.Programs.administrativo.SdtSDTUsuario(context);
-      usuario.gxTpr_Usuarioid = 1;
-      usuario.gxTpr_Usuarioapelido = "OPERADOR";
-      usuario.gxTpr_Usuarionivel = 1;
-      usuario.gxTpr_Usuarioativo = true;
-      usuario.gxTpr_Usuariofilialid = filial;
-      usuario.gxTpr_Usuariocontadiferencaid = 2;
-      var contexto = new GeneXus.Programs.sessao.SdtContexto(context);
-      contexto.gxTpr_Tipo = "O";
-      contexto.gxTpr_Usuario = usuario;
-      new GeneXus.Programs.sessao.atualizarcontexto(context).execute(contexto);
-      context.CloseConnections();
-   }
-
-   /// <summary>The returns page at a step (the link its steps make, encrypted with the session's
-   /// key) answering the operator (a post of the fields given with the event), the HTML it draws
-   /// and where it sends the operator.</summary>
-   static string Pagina( string passo, out string destino, Dictionary<string, string> campos = null, string evento = null )
-   {
-      string chave = GeneXus.Encryption.Crypto.GetEncryptionKey();
-      string url = "frentecaixa.devolucao.aspx" + passo;
-      string query = passo == "" ? "" : Uri.EscapeDataString(GeneXus.Encryption.Cipher64.Encrypt64(url + GeneXus.Encryption.Crypto.CheckSum(url, 6), chave));
-      string corpo = null;
-      if ( campos != null )
-      {
-         campos["_EventName"] = evento;
-         corpo = string.Join("&", System.Linq.Enumerable.Select(campos, f => System.Web.HttpUtility.UrlEncode(f.Key) + "=" + System.Web.HttpUtility.UrlEncode(f.Value)));
-      }
-      var pedido = new Pedido(query, corpo, "GX_SESSION_ID=" + GeneXus.Encryption.Cipher64.Encrypt64(chave, GeneXus.Encryption.Crypto.GetServerKey()));
-      var context = new GxContext();
-      context.HttpContext = new System.Web.HttpContext(pedido);
-      new devolucao(context).webExecute();
-      context.HttpContext.Response.Flush();
-      destino = context.wjLoc;
-      context.HttpContext = null;
-      context.CloseConnections();
-      return System.Text.Encoding.UTF8.GetString(pedido.Saida.ToArray());
-   }
+   /// <summary>The returns page at a step (the link its steps make) answering the operator (a post
+   /// of the fields given with the event), the HTML it draws and where it sends the operator.</summary>
+   static string Pagina( string passo, out string destino, Dictionary<string, string> campos = null, string evento = null ) =>
+      PaginaOperador.Abrir("frentecaixa.devolucao", passo, c => new devolucao(c), out destino, campos, evento);
 
    // The page's first step, "select document" (050), for the operator: the documents held for a
    // return whose customer holds the filter, all or, with Disponíveis, the finished ones only;
@@ -257,7 +185,7 @@ public class DevolucaoTests : IDisposable
    [Fact]
    public void SelecionarDocumento_ListaFiltraEEscolheODocumento( )
    {
-      Operador();
+      PaginaOperador.Operador();
       DocumentoTemporario(5201, 5201);
       DocumentoTemporario(5202, 5202);
       Scalar("UPDATE DocumentoTemporario SET DocumentoTemporarioSituacao = 'C' WHERE DocumentoTemporarioId = 5202");
@@ -289,7 +217,7 @@ public class DevolucaoTests : IDisposable
    [Fact]
    public void SelecionarItem_ValidaQuantidadesEGuardaOValor( )
    {
-      Operador();
+      PaginaOperador.Operador();
       DocumentoTemporario(5301, 5301);
       var dados = new SdtDevolucaoData(new GxContext());
       dados.gxTpr_Selecionardocumento.gxTpr_Documentotemporarioid = 5301;
@@ -334,7 +262,7 @@ public class DevolucaoTests : IDisposable
    public void DefinirComplemento_ConfirmarGravaADevolucao( )
    {
       Devolver(Retorno, Motivo, "DevolucaoFinalizada");
-      Operador();
+      PaginaOperador.Operador();
       var dados = new SdtDevolucaoData(new GxContext());
       dados.gxTpr_Selecionardocumento.gxTpr_Documentotemporarioid = 5101;
       dados.gxTpr_Selecionaritem.gxTpr_Devolucaovalor = 80.40m;
