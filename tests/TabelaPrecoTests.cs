@@ -12,7 +12,7 @@ using Xunit;
 // And the SQL formulas (obterformulasql through dpobtersql). These tests change the session
 // context and the register of this machine, so they run with the others that do, alone.
 [Collection("Caixa aberto")]
-public class TabelaPrecoTests : IDisposable
+public partial class TabelaPrecoTests : IDisposable
 {
    const long Venda = 7901, Varejo = 7901, Atacado = 7902, Caneta = 7901, Lapis = 7902;
 
