@@ -14,7 +14,7 @@ using Xunit;
 // (finalizartransacao) and commits, notifying "FormulaFinalizada"; when the transaction cannot be
 // finished it notifies "Erro" and rolls back (what the trace of finalizartransacao's error has
 // committed before stays: see part 035).
-public class FormulaTests
+public partial class FormulaTests
 {
    const long Caixa = 5201, Transacao = 5201, Sql = 5201, Adicional = 5201;
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Threading;
 using GeneXus.Programs.frentecaixa;
 using Xunit;
 
@@ -23,5 +24,32 @@ public partial class TabelaPrecoTests
       PaginaOperador.Abrir("frentecaixa.selecionartabelapreco", "", c => new selecionartabelapreco(c), out redirecao, campos, "E'DOCONFIRMAR'.");
       Assert.EndsWith("frentecaixa.checkout.aspx", redirecao);
       Assert.Equal(Atacado, TabelaDocumento());
+   }
+}
+
+public partial class FormulaTests
+{
+   // The formulas page: an add-on item's print format chosen shows its content; saved live, the
+   // page starts a transaction of formulas (892), submits gravarformula and reloads until the end
+   // is notified, then goes back to the sale screen.
+   [Fact]
+   public void PaginaFormulas_MostraEGravaOFormato( )
+   {
+      MeioPagamentoPaginaTests.Operador();
+      string redirecao;
+      var campos = new Dictionary<string, string> { { "vFORMULA", "2|A5201" } };
+      string page = PaginaOperador.Abrir("frentecaixa.selecionarformulas", "", c => new selecionarformulas(c), out redirecao, campos, "E'DOSELECIONAR'.");
+      Assert.Contains(">IMPRESSAO</textarea>", page);
+      campos["vCONTEUDO"] = "NOVO FORMATO";
+      PaginaOperador.Abrir("frentecaixa.selecionarformulas", "", c => new selecionarformulas(c), out redirecao, campos, "E'DOGRAVAR'.");
+      for ( int i = 0; i < 80 && string.IsNullOrEmpty(redirecao); i++ )
+      {
+         Thread.Sleep(250);
+         PaginaOperador.Abrir("frentecaixa.selecionarformulas", "", c => new selecionarformulas(c), out redirecao);
+      }
+      Assert.EndsWith("frentecaixa.checkout.aspx", redirecao);
+      Assert.Equal("NOVO FORMATO", Scalar($"SELECT AdicionalFormatoImpressao FROM Adicional WHERE AdicionalId = {Adicional}"));
+      Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoTipo = 892 AND TransacaoId <> {Transacao} ORDER BY TransacaoId DESC LIMIT 1"));
+      Scalar($"DELETE FROM Transacao WHERE TransacaoTipo = 892 AND TransacaoId <> {Transacao}");
    }
 }
