@@ -50,9 +50,11 @@ public class DepositoContaCorrenteTests : IDisposable
       Assert.Equal("C|3", Scalar($"SELECT TransacaoSituacao || '|' || TransacaoMotivoFechamento FROM Transacao WHERE TransacaoId = {Transacao}"));
    }
 
-   // With the deposit paid in, the page submits the deposit and goes to the waiting page: the
-   // account's means takes a debit entry of the deposit, whose current-account line takes the value
-   // off the customer's account, and the transaction is closed.
+   // With the deposit paid in, the page submits the deposit and goes to the waiting page
+   // (aguardardepositocontacorrente, issue 15), which reloads until the deposit's end is notified
+   // and goes back to the sale screen: the account's means takes a debit entry of the deposit,
+   // whose current-account line takes the value off the customer's account, and the transaction
+   // is closed.
    [Fact]
    public void PaginaMeiosDeposito_PagoGravaODeposito( )
    {
@@ -60,8 +62,13 @@ public class DepositoContaCorrenteTests : IDisposable
       new CacheAPI().Set("mensagem-recebida:ContaCorrenteFinalizada", "true", 0);
       Scalar($"INSERT INTO Financeiro (FinanceiroTransacaoId, FinanceiroMeioId, FinanceiroPlanoId, FinanceiroDebitoCredito, FinanceiroSituacao, FinanceiroValorEntrada, FinanceiroValorPrimeira, FinanceiroQuantidadeParcelas, FinanceiroValorParcelas, FinanceiroLancamentoCompleto) VALUES ({Transacao}, 6021, 1, 'C', 'N', 30, 0, 0, 0, true)");
       Assert.Contains("frentecaixa.aguardardepositocontacorrente.aspx?", Pagina());
-      for ( int i = 0; i < 100 && "A".Equals(Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}")); i++ )
-         Thread.Sleep(200);
+      string espera = "";
+      for ( int i = 0; i < 80 && !espera.Contains("frentecaixa.checkout.aspx"); i++ )
+      {
+         espera = GravarRecebimentoTests.Pedir("frentecaixa.aguardardepositocontacorrente.aspx", "1", c => new aguardardepositocontacorrente(c));
+         Thread.Sleep(250);
+      }
+      Assert.Contains("frentecaixa.checkout.aspx", espera);
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}"));
       Assert.Equal($"D|-30.00|{Participante}|{Conta}", Scalar("SELECT f.FinanceiroDebitoCredito || '|' || c.FinanceiroCCCValor || '|' || c.FinanceiroCCCParticipanteId || '|' || c.ContaCorrenteId"
          + $" FROM Financeiro f JOIN FinanceiroCCC c ON c.FinanceiroId = f.FinanceiroId WHERE f.FinanceiroTransacaoId = {Transacao} AND f.FinanceiroMeioId = 6022"));
