@@ -13,7 +13,7 @@ using Xunit;
 // (obterparcelamentotef, with dpobtercartao, CartaoTaxa and obterproximodiautil) for a receipt,
 // and the entry completed (completarlancamentofinanceiro). Needs the database with
 // db/schema.sql loaded.
-public class ComplementarFinanceiroManualTests : IDisposable
+public partial class ComplementarFinanceiroManualTests : IDisposable
 {
    const long Meio = 3701, Transacao = 3701, Deposito = 3702, Fechada = 3703, Portador = 3701, Cartao = 3701, Financeiro = 3701;
 
