@@ -44,12 +44,14 @@ namespace GeneXus.WebControls
          string name = kind == "edit" ? "gx_single_line_edit" : kind == "combobox" ? "gx_combobox_ctrl1" : kind == "checkbox" ? "gx_checkbox_ctrl" : kind == "html_label" ? "gx_label_element" : kind == "label" ? "gx_label_ctrl" : "gx_" + kind;
          MethodInfo m = typeof(GeneXus.Programs.GxWebStd).GetMethod(name);
          ParameterInfo[] ps = m.GetParameters();
-         // Some pieces give an edit one more text before its click code (a later generator's), some
-         // also one before its read-only class; they are dropped so that the others fall in their places.
-         if ( kind == "edit" && props.Length > ps.Length - 1 )
+         // Some pieces give an edit two more (empty) properties: one before its click code and one
+         // before its read-only class; a later generator gives it one more text before its click code
+         // (its click code then stands where the script's code is). They are dropped so that the
+         // others fall in their places.
+         if ( kind == "edit" && ( props.Length > ps.Length - 1 || props.Length > 10 && props[10] is string ) )
          {
             var l = new System.Collections.Generic.List<Object>(props);
-            if ( props.Length > ps.Length )
+            if ( props.Length > ps.Length - 1 )
                l.RemoveAt(14);
             l.RemoveAt(9);
             props = l.ToArray();
