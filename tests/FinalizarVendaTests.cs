@@ -110,4 +110,23 @@ public partial class CheckoutTests
          Directory.Delete(pasta, true);
       }
    }
+
+   // A sale that its validation refuses (a manual note without its number) is not finished: the
+   // page shows the error with the button back to the sale screen, and the sale stays open.
+   [Fact]
+   public void FinalizarVenda_RefusedSale_StaysOpenAndThePageShowsWhy( )
+   {
+      Assert.True(AbrirCaixa(Usuario).gxTpr_Ok);
+      SdtSDTRetornoTrn venda = InicializarVenda(0);
+      Scalar($"UPDATE Transacao SET TransacaoTipoVenda = 1 WHERE TransacaoId = {venda.gxTpr_Transacaoid}");
+      InicializarSistemaTests.OperadorAbertura();
+      string page = "";
+      for ( int i = 0; i < 120 && !page.Contains("BTNVOLTAR"); i++ )
+      {
+         Thread.Sleep(250);
+         page = System.Text.Encoding.UTF8.GetString(PaginaAguardarFinalizacao(venda.gxTpr_Documentoid).Saida.ToArray());
+      }
+      Assert.Contains("Número de nota manual é obrigatório.", page);
+      Assert.Equal("A", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {venda.gxTpr_Transacaoid}"));
+   }
 }
