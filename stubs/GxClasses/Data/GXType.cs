@@ -3,6 +3,6 @@ namespace GeneXus.Data
 {
    public enum GXType
    {
-      Number, Int16, Int32, Int64, Date, DateTime, DateTime2, Char, LongVarChar, VarChar, NVarChar, Boolean
+      Number, Int16, Int32, Int64, Date, DateTime, DateTime2, Char, LongVarChar, VarChar, NVarChar, Boolean, NChar
    }
 }
