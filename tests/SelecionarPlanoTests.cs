@@ -19,7 +19,7 @@ using static VendaComDocumento;
 [Collection("Caixa aberto")]
 public class SelecionarPlanoTests : IDisposable
 {
-   const long Venda = 7451, Plano = 7452, Filial = 7451;
+   const long Venda = 7451, Plano = 7452, Filial = 7451, Conta = 7461;
 
    // An open sale of 300.00, a cash means and a cash plan of its nature.
    public SelecionarPlanoTests( )
@@ -36,7 +36,8 @@ public class SelecionarPlanoTests : IDisposable
    {
       new GxContext().GetSession().Remove("wwpcontext");
       Scalar($"DELETE FROM FinanceiroMoeda WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}); DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}");
-      Scalar($"DELETE FROM ParcelaPlano WHERE PlanoId = {Plano}; DELETE FROM Plano WHERE PlanoId = {Plano}; DELETE FROM Meio WHERE MeioId = {Venda}");
+      Scalar($"DELETE FROM FinanceiroCCC WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}); DELETE FROM ParticipanteContaCorrente WHERE ParticipanteContaCorrenteId = {Conta}");
+      Scalar($"DELETE FROM ParcelaPlano WHERE PlanoId IN ({Plano}, {Conta}); DELETE FROM Plano WHERE PlanoId IN ({Plano}, {Conta}); DELETE FROM Meio WHERE MeioId IN ({Venda}, {Conta})");
       Scalar($"DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
    }
 
@@ -144,5 +145,20 @@ public class SelecionarPlanoTests : IDisposable
       campos["vPARCELAPLANOID"] = Plano.ToString();
       SelecionarPlano(campos, "E'DOCONFIRMAR'.");
       Assert.Equal($"{Plano} 300.00 true", Scalar($"SELECT FinanceiroPlanoId || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}"));
+   }
+
+   // Part 075: paid from a current account (means of type F on account 7461, with its balance up
+   // to date), the page lists the account's plans paid at once.
+   [Fact]
+   public void SelecionarPlanoContaCorrente_ListaOsPlanosDaConta( )
+   {
+      Operador();
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioTipoTrocoAceito, MeioAtivo) VALUES ({Conta}, 'CONTA 74', 'F', {Conta}, 0, true)");
+      Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoApelido, PlanoAtivo, PlanoUsaContaCorrente, PlanoContaCorrenteId, PlanoDias1RecebimentoIdeal) VALUES ({Conta}, 'P{Conta}', 'CONTA 74 A VISTA', true, true, {Conta}, 0)");
+      Scalar($"INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas) VALUES ({Conta}, {Conta}, 1)");
+      Scalar($"INSERT INTO ParticipanteContaCorrente (ParticipanteContaCorrenteId, ParticipanteContaCorrenteParticipanteId, ParticipanteContaCorrenteContaCorrenteId, ParticipanteContaCorrenteSaldo, ParticipanteContaCorrenteAtivo, ParticipanteContaCorrenteAtualizando, ParticipanteContaCorrenteAtualizacaoDataHora) VALUES ({Conta}, 0, {Conta}, 1000, true, false, now() + interval '1 day')");
+      string page = Pagina("frentecaixa.selecionarplanocontacorrente.aspx", c => new selecionarplanocontacorrente(c), $"{Venda},{Conta},{Conta}");
+      Assert.Contains("Pagamento em CONTA 74", HttpUtility.HtmlDecode(page));
+      Assert.Contains("CONTA 74 A VISTA", HttpUtility.HtmlDecode(page));
    }
 }

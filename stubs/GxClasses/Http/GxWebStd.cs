@@ -100,14 +100,21 @@ namespace GeneXus.Programs
       public static void gx_single_line_edit( IGxContext context, string id, string value, string formattedValue, string tags, string jsEvent, string link, string linkTarget, string tooltip, string placeholder, string jsonclick, int jsCode, string cls, string style, string roCls, string evtTags, string autoComplete, int visible, int enabled, int readOnly, string type, string inputMode, int size, string sizeUnit, int rows, string rowsUnit, int maxLength, int p28, int p29, int p30, int p31, int p32, int p33, bool p34, string p35, string align, bool p37, string p38, string help )
       {
          if ( visible == 0 )
+         {
+            // An invisible control is still in the form, and posts its value.
+            gx_hidden_field(context, id, value);
             return;
+         }
          GxWebOutput.Write(context, "<input type=\"" + (type == "password" ? "password" : "text") + "\" name=\"" + A(id) + "\" id=\"" + A(id) + "\" value=\"" + A(enabled != 0 || formattedValue.Length == 0 ? value : formattedValue) + "\"" + (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "") + (size > 0 ? " size=\"" + size + "\"" : "") + (string.IsNullOrEmpty(cls) ? "" : " class=\"" + A(cls) + "\"") + (enabled == 0 || readOnly != 0 ? " readonly=\"readonly\"" : "") + "/>\n");
       }
 
       public static void gx_combobox_ctrl1( IGxContext context, GXCombobox combo, string id, string value, int rows, string jsonclick, int jsCode, string jsEvent, string dataType, string tooltip, int visible, int enabled, int p13, int p14, int width, string widthUnit, int height, string heightUnit, string style, string cls, string roCls, string p22, string tags, string p24, bool p25, int p26, string help )
       {
          if ( visible == 0 )
+         {
+            gx_hidden_field(context, id, value);
             return;
+         }
          StringBuilder sb = new StringBuilder("<select name=\"" + A(id) + "\" id=\"" + A(id) + "\"" + (string.IsNullOrEmpty(cls) ? "" : " class=\"" + A(cls) + "\"") + (enabled == 0 ? " disabled=\"disabled\"" : "") + ">");
          foreach ( KeyValuePair<string, string> item in combo.Items )
             sb.Append("<option value=\"" + A(item.Key) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected=\"selected\"" : "") + ">" + H(item.Value) + "</option>");

@@ -40,7 +40,9 @@ namespace GeneXus.Utils
       public static decimal Val( string s ) => Val(s, ".");
       public static decimal Trunc( decimal value, int dec ) => Math.Truncate(value * Pow(dec)) / Pow(dec);
       public static decimal Round( decimal value, int dec ) => Math.Round(value, dec, MidpointRounding.AwayFromZero);
-      public static long Int( long value ) => value;
+      /// <summary>The whole part of a number, which the generated code reads as a decimal (to round
+      /// it) or adds to a whole number.</summary>
+      public static GxWhole Int( long value ) => new GxWhole(value);
 
       static decimal Pow( int dec )
       {
@@ -49,5 +51,22 @@ namespace GeneXus.Utils
             p *= 10;
          return p;
       }
+   }
+
+   /// <summary>A whole number as NumberUtil.Int gives it: a decimal, or a long when added to a whole number.</summary>
+   public struct GxWhole
+   {
+      readonly long value;
+
+      public GxWhole( long value )
+      {
+         this.value = value;
+      }
+
+      public static implicit operator decimal( GxWhole w ) => w.value;
+
+      public static long operator +( long a, GxWhole b ) => a + b.value;
+
+      public static long operator +( GxWhole a, long b ) => a.value + b;
    }
 }
