@@ -263,6 +263,7 @@ namespace GeneXus.Text { }
 namespace GeneXus.WebServiceClient { }
 namespace GxClasses.Domain { }
 namespace GeneXus.Expressions { }
+namespace GeneXus.Expression { }
 namespace GeneXus.Globalization { }
 namespace GeneXus.Http.Application { }
 namespace GeneXus.Http.GxNet { }

@@ -161,4 +161,15 @@ public class SelecionarPlanoTests : IDisposable
       Assert.Contains("Pagamento em CONTA 74", HttpUtility.HtmlDecode(page));
       Assert.Contains("CONTA 74 A VISTA", HttpUtility.HtmlDecode(page));
    }
+
+   // Part 076: a receipt paid in cash, the page lists the plans of the means (any nature).
+   [Fact]
+   public void SelecionarPlanoRecebimentos_ListaOsPlanosDoMeio( )
+   {
+      Operador();
+      Scalar($"UPDATE Plano SET PlanoNaturezaId = NULL WHERE PlanoId = {Plano}");
+      string page = HttpUtility.HtmlDecode(Pagina("frentecaixa.selecionarplanorecebimentos.aspx", c => new selecionarplanorecebimentos(c), $"{Venda},{Venda}"));
+      Assert.Contains("Pagamento em DINHEIRO 74", page);
+      Assert.Contains("A VISTA 74", page);
+   }
 }
