@@ -269,6 +269,7 @@ namespace GeneXus.Text { }
 namespace GeneXus.WebServiceClient { }
 namespace GxClasses.Domain { }
 namespace GeneXus.Expressions { }
+namespace GeneXus.Expression { }
 namespace GeneXus.Globalization { }
 namespace GeneXus.Http.Application { }
 namespace GeneXus.Http.GxNet { }
