@@ -1100,10 +1100,11 @@ CREATE TABLE PalavraImpropria (
    PRIMARY KEY (PalavraImpropriaId)
 );
 
--- Pais: read by the SQL of dpobterdocumento.
+-- Pais: read by the SQL of dpobterdocumento and of inserirclientedadosbasicos (its country list).
 CREATE TABLE Pais (
    PaisId      bigint,
    PaisApelido varchar(40),
+   PaisNome       varchar(100),
    PaisAtivo      boolean,
    PaisChave      varchar(100),
    PaisCodigoIBGE bigint,

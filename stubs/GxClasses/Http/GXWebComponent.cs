@@ -80,5 +80,58 @@ namespace GeneXus.Http
       public virtual void componentthemes( )
       {
       }
+
+      /// <summary>Runs an event that a page's script posts to the component alone; the stand-in's pages post whole forms, so the base does nothing.</summary>
+      public virtual void componentprocess( string sPPrefix, string sPSFPrefix, string sCompEvt )
+      {
+      }
+
+      /// <summary>Reads back the component's state kept in the page; the base keeps none.</summary>
+      public virtual void componentrestorestate( string sPPrefix, string sPSFPrefix )
+      {
+      }
+
+      /// <summary>The parameters of the component called alone as an object.</summary>
+      public virtual void setparameters( Object[] obj )
+      {
+      }
+
+      /// <summary>The component drawn inside another's request, as text; the base draws nothing.</summary>
+      public virtual string getresponse( string sGXDynURL ) => "";
+
+      /// <summary>The value of one of the component's controls or variables, as text; the base has none.</summary>
+      public virtual string getstring( string sGXControl ) => "";
+
+      /// <summary>Registers the component with its page's script, which does not run here.</summary>
+      protected void AddComponentObject( string cmpCtx, string objName, bool justCreated )
+      {
+      }
+
+      /// <summary>Keeps the component's messages for its page's script; the page draws them itself here.</summary>
+      protected void SaveComponentMsgList( string cmpCtx )
+      {
+      }
+
+      /// <summary>Whether the component's own link was made for the request; the stand-in makes none.</summary>
+      protected bool IsUrlCreated( ) => false;
+
+      /// <summary>A component's style sheets belong to the head of its page, which is already written: none is added.</summary>
+      protected void AddStyleSheetFile( string file, string query )
+      {
+      }
+
+      protected void AddThemeStyleSheetFile( string kbPrefix, string file, string query )
+      {
+      }
+
+      protected void CloseStyles( )
+      {
+      }
+
+      /// <summary>The query text that makes browsers reload the files after the program is rebuilt: the build time of the program.</summary>
+      protected string GetCacheInvalidationToken( )
+      {
+         return System.IO.File.GetLastWriteTimeUtc(GetType().Assembly.Location).Ticks.ToString();
+      }
    }
 }

@@ -3,5 +3,7 @@ namespace GeneXus.WebControls
 {
    public class GXCombobox : GXWebListControl
    {
+      /// <summary>The caption of the combo box's field, as its form labels it.</summary>
+      public string Caption { get; set; } = "";
    }
 }
