@@ -86,11 +86,6 @@ namespace GeneXus.Http
       {
       }
 
-      /// <summary>Runs an event that a page's script posts to the component alone; the stand-in's pages post whole forms, so the base does nothing.</summary>
-      public virtual void componentprocess( string sPPrefix, string sPSFPrefix, string sCompEvt )
-      {
-      }
-
       /// <summary>Reads back the component's state kept in the page; the base keeps none.</summary>
       public virtual void componentrestorestate( string sPPrefix, string sPSFPrefix )
       {
