@@ -11,7 +11,7 @@ using Xunit;
 // validarclientevenda, vendarequerpesagem) and the change of a sale's type with its series
 // (alterartipovenda, obterserietipovenda). The sales are rows inserted here with SQL, read back
 // through dpobterdocumento. Needs the database with db/schema.sql loaded.
-public class ComplementosVendaTests
+public partial class ComplementosVendaTests
 {
    // An open sale (type 99, register 1 by its operator on day 1) and its document; a finished
    // sale 3902 whose document holds the manual invoice 3901; a customer, a carrier, a product
