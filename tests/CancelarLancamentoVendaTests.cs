@@ -9,7 +9,7 @@ using Xunit;
 // (Financeiro) cancelled, resolves its pendency or cancels its cheques, gives its values back to
 // the sale (atualizarvalortrn), renumbers the entries left and settles the plan
 // (atualizarplanovenda). Needs the database with db/schema.sql loaded (cash register 1, day 1).
-public class CancelarLancamentoVendaTests
+public partial class CancelarLancamentoVendaTests
 {
    const long Transacao = 3501, Documento = 3501, Dinheiro = 3501, Pendente = 3502, Cheque = 3503, Plano = 3501, Participante = 3501;
 
