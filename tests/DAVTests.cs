@@ -14,7 +14,7 @@ using Xunit;
 // the check before one is edited (autorizaredicaodav) and its reopening for editing (editardav,
 // through transacao_bc); and the print text of a model (obtertextoimpressao). Needs the database
 // with db/schema.sql loaded.
-public class DAVTests : IDisposable
+public partial class DAVTests : IDisposable
 {
    const long Cliente = 7001;
    const long Entrega = 7002;
