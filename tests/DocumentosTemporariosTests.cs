@@ -6,7 +6,7 @@ using Xunit;
 
 // Part 071: frentecaixa.obterselecaodocumentostemporarios lists the DAVs that frentecaixa.obterdavs
 // keeps in the session ("PoS.SK.DAVs"), with the customer markup built by html.raiz/span/texto/finalizar.
-public class DocumentosTemporariosTests : IDisposable
+public partial class DocumentosTemporariosTests : IDisposable
 {
    readonly GxContext context = new GxContext();
 
