@@ -19,7 +19,7 @@ public partial class CancelarLancamentoVendaTests
    public void PaginaCancelarLancamento_CancelaOLancamentoOuTodos( )
    {
       Seed();
-      Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (3501, 'F3501', 'LOJA 3501') ON CONFLICT DO NOTHING");
+      Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (8001, 'F8001', 'LOJA 8001') ON CONFLICT DO NOTHING");
       PaginaOperador.Operador();
       string page = Pagina(out string redirecao);
       Assert.Contains("<tr><td>3</td>", page);

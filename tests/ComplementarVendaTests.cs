@@ -19,7 +19,7 @@ public partial class ComplementosVendaTests
    public void PaginaComplementarVenda_SalvaOsComplementosEVoltaAoPagamento( )
    {
       Sale(0, SerieNfe, Transportadora);
-      Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (3901, 'F3901', 'LOJA 3901') ON CONFLICT DO NOTHING");
+      Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (8001, 'F8001', 'LOJA 8001') ON CONFLICT DO NOTHING");
       PaginaOperador.Operador();
       string page = Pagina(out string redirecao);
       Dictionary<string, string> campos = Browser.Fields(page);

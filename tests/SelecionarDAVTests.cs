@@ -22,7 +22,7 @@ public partial class DAVTests
    {
       Prevenda(7001, "F", 1, usuario: 1);
       Prevenda(7002, "F", 1);
-      Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (7001, 'F7001', 'LOJA 7001') ON CONFLICT DO NOTHING");
+      Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (8001, 'F8001', 'LOJA 8001') ON CONFLICT DO NOTHING");
       PaginaOperador.Operador();
       string page = PaginaDav(out string redirecao);
       Assert.Contains("<td>7002</td>", page);

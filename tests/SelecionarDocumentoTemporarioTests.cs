@@ -19,7 +19,7 @@ public partial class DocumentosTemporariosTests
    public void PaginaSelecionarDocumentoTemporario_ListaEVaiParaOsItens( )
    {
       Selecionar("", true);
-      VendaComDocumento.Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (7101, 'F7101', 'LOJA 7101') ON CONFLICT DO NOTHING");
+      VendaComDocumento.Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (8001, 'F8001', 'LOJA 8001') ON CONFLICT DO NOTHING");
       PaginaOperador.Operador();
       try
       {
