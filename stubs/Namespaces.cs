@@ -28,6 +28,7 @@ namespace EldeRen.XML { }
 namespace GeneXus { }
 namespace GeneXus.Administration { }
 namespace GeneXus.Application { }
+namespace GeneXus.Application.Model { }
 namespace GeneXus.Artech.Mobile.Sanitation { }
 namespace GeneXus.Artech.Procedure.Providers { }
 namespace GeneXus.Artech.Security { }
@@ -331,6 +332,8 @@ namespace GeneXus.WebSockets.NativeClient { }
 namespace GeneXus.WebSockets.NativeServer { }
 namespace GeneXus.Data.NTier.SqlDataStoreProviders { }
 namespace GeneXus.Programs.seguranca { }
+namespace GeneXus.Http.WebControls { }
+namespace GeneXus.Optimizer { }
 namespace GxEncrypt { }
 namespace GeneXus.Http.Servlet { }
 namespace GeneXus.SoapFramework { }

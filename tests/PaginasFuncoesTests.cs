@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using System.Threading;
+using GeneXus.Programs.frentecaixa;
+using Xunit;
+
+// Issue 15: the pages of the function menu that the first commit lacks, in the point-of-sale
+// master page, for the operator signed in the session context.
+public partial class TabelaPrecoTests
+{
+   // The price table page lists the active tables; Confirmar with a table other than the
+   // register's asks the supervisor's leave (to the authorization page) and, once authorized,
+   // applies it to the open sale and goes back to the sale screen.
+   [Fact]
+   public void PaginaTabelaPreco_PedeAutorizacaoEAplicaATabela( )
+   {
+      MeioPagamentoPaginaTests.Operador();
+      string redirecao;
+      Assert.Contains(">Atacado</option>", PaginaOperador.Abrir("frentecaixa.selecionartabelapreco", "", c => new selecionartabelapreco(c), out redirecao));
+      var campos = new Dictionary<string, string> { { "vTABELAPRECOID", Atacado.ToString() } };
+      PaginaOperador.Abrir("frentecaixa.selecionartabelapreco", "", c => new selecionartabelapreco(c), out redirecao, campos, "E'DOCONFIRMAR'.");
+      Assert.EndsWith("administrativo.autorizar.aspx", redirecao);
+      Assert.Equal(Varejo, TabelaDocumento());
+      Scalar($"UPDATE Autorizacao SET AutorizacaoSituacao = '1', AutorizacaoSupervisorId = 2 WHERE AutorizacaoTransacaoId = {Venda}");
+      PaginaOperador.Abrir("frentecaixa.selecionartabelapreco", "", c => new selecionartabelapreco(c), out redirecao, campos, "E'DOCONFIRMAR'.");
+      Assert.EndsWith("frentecaixa.checkout.aspx", redirecao);
+      Assert.Equal(Atacado, TabelaDocumento());
+   }
+}
+
+public partial class FormulaTests
+{
+   // The formulas page: an add-on item's print format chosen shows its content; saved live, the
+   // page starts a transaction of formulas (892), submits gravarformula and reloads until the end
+   // is notified, then goes back to the sale screen.
+   [Fact]
+   public void PaginaFormulas_MostraEGravaOFormato( )
+   {
+      MeioPagamentoPaginaTests.Operador();
+      string redirecao;
+      var campos = new Dictionary<string, string> { { "vFORMULA", "2|A5201" } };
+      string page = PaginaOperador.Abrir("frentecaixa.selecionarformulas", "", c => new selecionarformulas(c), out redirecao, campos, "E'DOSELECIONAR'.");
+      Assert.Contains(">IMPRESSAO</textarea>", page);
+      campos["vCONTEUDO"] = "NOVO FORMATO";
+      PaginaOperador.Abrir("frentecaixa.selecionarformulas", "", c => new selecionarformulas(c), out redirecao, campos, "E'DOGRAVAR'.");
+      for ( int i = 0; i < 80 && string.IsNullOrEmpty(redirecao); i++ )
+      {
+         Thread.Sleep(250);
+         PaginaOperador.Abrir("frentecaixa.selecionarformulas", "", c => new selecionarformulas(c), out redirecao);
+      }
+      Assert.EndsWith("frentecaixa.checkout.aspx", redirecao);
+      Assert.Equal("NOVO FORMATO", Scalar($"SELECT AdicionalFormatoImpressao FROM Adicional WHERE AdicionalId = {Adicional}"));
+      Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoTipo = 892 AND TransacaoId <> {Transacao} ORDER BY TransacaoId DESC LIMIT 1"));
+      Scalar($"DELETE FROM Transacao WHERE TransacaoTipo = 892 AND TransacaoId <> {Transacao}");
+   }
+}
