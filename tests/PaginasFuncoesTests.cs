@@ -53,3 +53,30 @@ public partial class FormulaTests
       Scalar($"DELETE FROM Transacao WHERE TransacaoTipo = 892 AND TransacaoId <> {Transacao}");
    }
 }
+
+// Issue 15: the products by group (frentecaixa.selecionargrupoprodutos), linked by the sale screen
+// with its document.
+public class GrupoProdutosTests
+{
+   const long Grupo = 7301;
+
+   // The group's active products are listed once a group is chosen; Confirmar adds the one chosen
+   // to the sale and goes back to the sale screen; with no product it says so and stays.
+   [Fact]
+   public void PaginaGrupoProdutos_ListaOsProdutosEAdicionaOEscolhido( )
+   {
+      MeioPagamentoPaginaTests.Operador();
+      VendaItensTests.Seed();
+      VendaComDocumento.Scalar($"INSERT INTO GrupoImagem (GrupoImagemId, GrupoImagemChave, GrupoImagemDescricao, GrupoImagemAtivo) VALUES ({Grupo}, 'G{Grupo}', 'Papelaria', true) ON CONFLICT DO NOTHING; UPDATE Produto SET ProdutoGrupoImagemId = {Grupo}, ProdutoAtivo = true WHERE ProdutoId = 7301");
+      string redirecao, parametros = "7301";
+      Assert.Contains(">Papelaria</option>", PaginaOperador.Abrir("frentecaixa.selecionargrupoprodutos", parametros, c => new selecionargrupoprodutos(c), out redirecao));
+      var campos = new Dictionary<string, string> { { "vGRUPOIMAGEMID", Grupo.ToString() } };
+      Assert.Contains(">Caderno</option>", PaginaOperador.Abrir("frentecaixa.selecionargrupoprodutos", parametros, c => new selecionargrupoprodutos(c), out redirecao, campos, "E'DOSELECIONAR'."));
+      Assert.Contains("Selecione um produto.", PaginaOperador.Abrir("frentecaixa.selecionargrupoprodutos", parametros, c => new selecionargrupoprodutos(c), out redirecao, campos, "E'DOCONFIRMAR'."));
+      campos["vPRODUTOID"] = "7301";
+      PaginaOperador.Abrir("frentecaixa.selecionargrupoprodutos", parametros, c => new selecionargrupoprodutos(c), out redirecao, campos, "E'DOCONFIRMAR'.");
+      Assert.EndsWith("frentecaixa.checkout.aspx", redirecao);
+      Assert.Equal(10m, System.Convert.ToDecimal(VendaComDocumento.Scalar("SELECT TransacaoValor FROM Transacao WHERE TransacaoId = 7301")));
+      VendaComDocumento.Scalar($"DELETE FROM GrupoImagem WHERE GrupoImagemId = {Grupo}");
+   }
+}

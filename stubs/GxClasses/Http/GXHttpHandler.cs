@@ -91,9 +91,12 @@ namespace GeneXus.Http
          return nextPar < parms.Length ? HttpUtility.UrlDecode(parms[nextPar++]) : "";
       }
 
-      string DecryptedParms( string query )
+      // A link is keyed by the session's cookie, or by the site's key (as the sale screen links some pages).
+      string DecryptedParms( string query ) =>
+         DecryptedParms(query, Decrypt64(context.GetCookie("GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey())) ?? DecryptedParms(query, GeneXus.Encryption.Crypto.GetSiteKey());
+
+      string DecryptedParms( string query, string key )
       {
-         string key = Decrypt64(context.GetCookie("GX_SESSION_ID"), GeneXus.Encryption.Crypto.GetServerKey());
          string plain = Decrypt64(Uri.UnescapeDataString(query), key);
          if ( plain.Length <= 6 || GeneXus.Encryption.Crypto.CheckSum(plain.Substring(0, plain.Length - 6), 6) != plain.Substring(plain.Length - 6) )
             return null;
