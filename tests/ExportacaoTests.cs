@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using GeneXus.Application;
@@ -11,8 +12,8 @@ using GeneXus.Utils;
 using Npgsql;
 using Xunit;
 
-// The exports (part 021): externo.gravartxt writes the text of an export request to its file, as
-// exportartransacoes and gerarmodelointegracao hand it over; frentecaixa.dpobterfinanceirocheques
+// The exports (part 021): externo.gerarmodelointegracao writes the integration model file;
+// externo.gravartxt writes the text of an export request to its file, as the exports hand it over; frentecaixa.dpobterfinanceirocheques
 // reads the cheques of a payment entry. Needs the database with db/schema.sql loaded.
 public class ExportacaoTests
 {
@@ -35,6 +36,27 @@ public class ExportacaoTests
       requisicao.gxTpr_Dados = dados;
       new gravartxt(context).execute(acao, ref requisicao);
       return requisicao;
+   }
+
+   [Fact]
+   public void GerarModeloIntegracao_WritesTheSampleExportZipped( )
+   {
+      string zip = Path.Combine(Path.GetTempPath(), "MODELO.ZIP");
+      File.Delete(zip);
+      var requisicao = new gerarmodelointegracao(new GxContext()).executeUdp();
+      Assert.True(requisicao.gxTpr_Ok, string.Join("; ", requisicao.gxTpr_Erros.ToArray()));
+      Assert.Equal("MODELO.ZIP", requisicao.gxTpr_Nomearquivo);
+      Assert.False(File.Exists(Path.Combine(Path.GetTempPath(), "MODELO.XML")));
+      string xml;
+      using ( var arquivo = ZipFile.OpenRead(zip) )
+      using ( var leitor = new StreamReader(arquivo.Entries.Single().Open(), Encoding.GetEncoding("ISO-8859-1")) )
+         xml = leitor.ReadToEnd();
+      File.Delete(zip);
+      // Three copies of the one sample transaction, each with its three referenced documents.
+      Assert.Equal(3, xml.Split(new[] { "<Idnoservidor>123</Idnoservidor>" }, StringSplitOptions.None).Length - 1);
+      Assert.Equal(3, xml.Split(new[] { "<Modelo>CF</Modelo><Chaveautorizacao></Chaveautorizacao><Numeroecf>001</Numeroecf><Notaoucoo>12345678</Notaoucoo>" }, StringSplitOptions.None).Length - 1);
+      Assert.Contains("<Chaveautorizacao>12345678901234567890123456789012</Chaveautorizacao>", xml);
+      Assert.DoesNotContain("xsi:nil", xml);
    }
 
    [Fact]

@@ -44,6 +44,7 @@ namespace GeneXus.Programs.externo
       {
          AddObjectProperty("Usuarioid", gxTpr_Usuarioid, false);
          AddObjectProperty("Datafiscal", gxTpr_Datafiscal, false);
+         AddObjectProperty("Id", gxTpr_Id, false);
          return  ;
       }
 
@@ -73,6 +74,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Id")]
+      [XmlElement(ElementName = "Id")]
+      public long gxTpr_Id
+      {
+         get {
+            return gxTv_SdtSDTExternoAberturaCaixa_Id ;
+         }
+         set {
+            gxTv_SdtSDTExternoAberturaCaixa_Id = value;
+            SetDirty("Id");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -86,6 +100,7 @@ namespace GeneXus.Programs.externo
 
       protected long gxTv_SdtSDTExternoAberturaCaixa_Usuarioid ;
       protected DateTime gxTv_SdtSDTExternoAberturaCaixa_Datafiscal ;
+      protected long gxTv_SdtSDTExternoAberturaCaixa_Id ;
       private static Hashtable mapper;
    }
 }

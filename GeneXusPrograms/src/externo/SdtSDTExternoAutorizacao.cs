@@ -45,6 +45,7 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Tipo", gxTpr_Tipo, false);
          AddObjectProperty("Situacao", gxTpr_Situacao, false);
          AddObjectProperty("Valor", gxTpr_Valor, false);
+         AddObjectProperty("Id", gxTpr_Id, false);
          return  ;
       }
 
@@ -87,6 +88,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Id")]
+      [XmlElement(ElementName = "Id")]
+      public long gxTpr_Id
+      {
+         get {
+            return gxTv_SdtSDTExternoAutorizacao_Id ;
+         }
+         set {
+            gxTv_SdtSDTExternoAutorizacao_Id = value;
+            SetDirty("Id");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -101,6 +115,7 @@ namespace GeneXus.Programs.externo
       protected int gxTv_SdtSDTExternoAutorizacao_Tipo ;
       protected string gxTv_SdtSDTExternoAutorizacao_Situacao ;
       protected decimal gxTv_SdtSDTExternoAutorizacao_Valor ;
+      protected long gxTv_SdtSDTExternoAutorizacao_Id ;
       private static Hashtable mapper;
    }
 }

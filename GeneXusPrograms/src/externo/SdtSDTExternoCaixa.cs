@@ -61,6 +61,7 @@ namespace GeneXus.Programs.externo
          }
          AddObjectProperty("Datafiscal", gxTpr_Datafiscal, false);
          AddObjectProperty("Situacao", gxTpr_Situacao, false);
+         AddObjectProperty("Id", gxTpr_Id, false);
          return  ;
       }
 
@@ -174,6 +175,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Id")]
+      [XmlElement(ElementName = "Id")]
+      public long gxTpr_Id
+      {
+         get {
+            return gxTv_SdtSDTExternoCaixa_Id ;
+         }
+         set {
+            gxTv_SdtSDTExternoCaixa_Id = value;
+            SetDirty("Id");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -193,6 +207,7 @@ namespace GeneXus.Programs.externo
       protected GXBaseCollection<SdtSDTExternoRecebimentoPendencia> gxTv_SdtSDTExternoCaixa_Caixapendencias=null ;
       protected DateTime gxTv_SdtSDTExternoCaixa_Datafiscal ;
       protected string gxTv_SdtSDTExternoCaixa_Situacao ;
+      protected long gxTv_SdtSDTExternoCaixa_Id ;
       private static Hashtable mapper;
    }
 }

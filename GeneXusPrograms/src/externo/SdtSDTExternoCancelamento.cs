@@ -74,6 +74,10 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Registradoem", gxTpr_Registradoem, false);
          AddObjectProperty("Numerocfesat", gxTpr_Numerocfesat, false);
          AddObjectProperty("Chaveacesso", gxTpr_Chaveacesso, false);
+         if ( gxTv_SdtSDTExternoCancelamento_Cancelamentodevolucaobloqueios != null )
+         {
+            AddObjectProperty("Cancelamentodevolucaobloqueios", gxTv_SdtSDTExternoCancelamento_Cancelamentodevolucaobloqueios, false);
+         }
          return  ;
       }
 
@@ -424,6 +428,23 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Cancelamentodevolucaobloqueios")]
+      [XmlElement(ElementName = "Cancelamentodevolucaobloqueios")]
+      public SdtSDTExternoCancelamento_Cancelamentodevolucaobloqueios gxTpr_Cancelamentodevolucaobloqueios
+      {
+         get {
+            if ( gxTv_SdtSDTExternoCancelamento_Cancelamentodevolucaobloqueios == null )
+            {
+               gxTv_SdtSDTExternoCancelamento_Cancelamentodevolucaobloqueios = new SdtSDTExternoCancelamento_Cancelamentodevolucaobloqueios(context);
+            }
+            return gxTv_SdtSDTExternoCancelamento_Cancelamentodevolucaobloqueios ;
+         }
+         set {
+            gxTv_SdtSDTExternoCancelamento_Cancelamentodevolucaobloqueios = value;
+            SetDirty("Cancelamentodevolucaobloqueios");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -477,6 +498,7 @@ namespace GeneXus.Programs.externo
       protected DateTime gxTv_SdtSDTExternoCancelamento_Registradoem ;
       protected int gxTv_SdtSDTExternoCancelamento_Numerocfesat ;
       protected string gxTv_SdtSDTExternoCancelamento_Chaveacesso ;
+      protected SdtSDTExternoCancelamento_Cancelamentodevolucaobloqueios gxTv_SdtSDTExternoCancelamento_Cancelamentodevolucaobloqueios=null ;
       private static Hashtable mapper;
    }
 }

@@ -44,6 +44,7 @@ namespace GeneXus.Programs.externo
       {
          AddObjectProperty("Participantechave", gxTpr_Participantechave, false);
          AddObjectProperty("Valor", gxTpr_Valor, false);
+         AddObjectProperty("Valorsolicitado", gxTpr_Valorsolicitado, false);
          return  ;
       }
 
@@ -73,6 +74,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Valorsolicitado")]
+      [XmlElement(ElementName = "Valorsolicitado")]
+      public decimal gxTpr_Valorsolicitado
+      {
+         get {
+            return gxTv_SdtSDTExternoCredito_Valorsolicitado ;
+         }
+         set {
+            gxTv_SdtSDTExternoCredito_Valorsolicitado = value;
+            SetDirty("Valorsolicitado");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -86,6 +100,7 @@ namespace GeneXus.Programs.externo
 
       protected string gxTv_SdtSDTExternoCredito_Participantechave ;
       protected decimal gxTv_SdtSDTExternoCredito_Valor ;
+      protected decimal gxTv_SdtSDTExternoCredito_Valorsolicitado ;
       private static Hashtable mapper;
    }
 }

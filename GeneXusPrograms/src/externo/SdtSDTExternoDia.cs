@@ -47,6 +47,11 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Crz", gxTpr_Crz, false);
          AddObjectProperty("Ccf", gxTpr_Ccf, false);
          AddObjectProperty("Gnf", gxTpr_Gnf, false);
+         AddObjectProperty("Data", gxTpr_Data, false);
+         if ( gxTv_SdtSDTExternoDia_Diatotalizadores != null )
+         {
+            AddObjectProperty("Diatotalizadores", gxTv_SdtSDTExternoDia_Diatotalizadores, false);
+         }
          return  ;
       }
 
@@ -115,6 +120,37 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Data")]
+      [XmlElement(ElementName = "Data")]
+      public DateTime gxTpr_Data
+      {
+         get {
+            return gxTv_SdtSDTExternoDia_Data ;
+         }
+         set {
+            gxTv_SdtSDTExternoDia_Data = value;
+            SetDirty("Data");
+         }
+      }
+
+      [SoapElement(ElementName = "Diatotalizadores")]
+      [XmlArray(ElementName = "Diatotalizadores")]
+      [XmlArrayItemAttribute(ElementName = "SDTExternoTotalizador", IsNullable=false)]
+      public GXBaseCollection<SdtSDTExternoTotalizador> gxTpr_Diatotalizadores
+      {
+         get {
+            if ( gxTv_SdtSDTExternoDia_Diatotalizadores == null )
+            {
+               gxTv_SdtSDTExternoDia_Diatotalizadores = new GXBaseCollection<SdtSDTExternoTotalizador>( context, "SDTExternoTotalizador", "");
+            }
+            return gxTv_SdtSDTExternoDia_Diatotalizadores ;
+         }
+         set {
+            gxTv_SdtSDTExternoDia_Diatotalizadores = value;
+            SetDirty("Diatotalizadores");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -130,6 +166,8 @@ namespace GeneXus.Programs.externo
       protected int gxTv_SdtSDTExternoDia_Crz ;
       protected int gxTv_SdtSDTExternoDia_Ccf ;
       protected int gxTv_SdtSDTExternoDia_Gnf ;
+      protected DateTime gxTv_SdtSDTExternoDia_Data ;
+      protected GXBaseCollection<SdtSDTExternoTotalizador> gxTv_SdtSDTExternoDia_Diatotalizadores=null ;
       private static Hashtable mapper;
    }
 }

@@ -162,6 +162,14 @@ namespace GeneXus.Programs.externo
          {
             AddObjectProperty("Entrega", gxTv_SdtSDTExternoDocumento_Entrega, false);
          }
+         if ( gxTv_SdtSDTExternoDocumento_Docemitidobloqueios != null )
+         {
+            AddObjectProperty("Docemitidobloqueios", gxTv_SdtSDTExternoDocumento_Docemitidobloqueios, false);
+         }
+         if ( gxTv_SdtSDTExternoDocumento_Docsreferenciados != null )
+         {
+            AddObjectProperty("Docsreferenciados", gxTv_SdtSDTExternoDocumento_Docsreferenciados, false);
+         }
          return  ;
       }
 
@@ -1480,6 +1488,41 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Docemitidobloqueios")]
+      [XmlElement(ElementName = "Docemitidobloqueios")]
+      public SdtSDTExternoDocumento_Docemitidobloqueios gxTpr_Docemitidobloqueios
+      {
+         get {
+            if ( gxTv_SdtSDTExternoDocumento_Docemitidobloqueios == null )
+            {
+               gxTv_SdtSDTExternoDocumento_Docemitidobloqueios = new SdtSDTExternoDocumento_Docemitidobloqueios(context);
+            }
+            return gxTv_SdtSDTExternoDocumento_Docemitidobloqueios ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Docemitidobloqueios = value;
+            SetDirty("Docemitidobloqueios");
+         }
+      }
+
+      [SoapElement(ElementName = "Docsreferenciados")]
+      [XmlArray(ElementName = "Docsreferenciados")]
+      [XmlArrayItemAttribute(ElementName = "SDTExternoReferenciado", IsNullable=false)]
+      public GXBaseCollection<SdtSDTExternoReferenciado> gxTpr_Docsreferenciados
+      {
+         get {
+            if ( gxTv_SdtSDTExternoDocumento_Docsreferenciados == null )
+            {
+               gxTv_SdtSDTExternoDocumento_Docsreferenciados = new GXBaseCollection<SdtSDTExternoReferenciado>( context, "SDTExternoReferenciado", "");
+            }
+            return gxTv_SdtSDTExternoDocumento_Docsreferenciados ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumento_Docsreferenciados = value;
+            SetDirty("Docsreferenciados");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -1625,6 +1668,8 @@ namespace GeneXus.Programs.externo
       protected string gxTv_SdtSDTExternoDocumento_Autorizacoesxml ;
       protected SdtSDTExternoDestinatario gxTv_SdtSDTExternoDocumento_Destinatario=null ;
       protected SdtSDTExternoEntrega gxTv_SdtSDTExternoDocumento_Entrega=null ;
+      protected SdtSDTExternoDocumento_Docemitidobloqueios gxTv_SdtSDTExternoDocumento_Docemitidobloqueios=null ;
+      protected GXBaseCollection<SdtSDTExternoReferenciado> gxTv_SdtSDTExternoDocumento_Docsreferenciados=null ;
       private static Hashtable mapper;
    }
 }

@@ -50,7 +50,7 @@ namespace GeneXus.Programs.externo
 
       [SoapElement(ElementName = "Id")]
       [XmlElement(ElementName = "Id")]
-      public short gxTpr_Id
+      public long gxTpr_Id
       {
          get {
             return gxTv_SdtSDTExternoDocumentoComissao_Id ;
@@ -98,7 +98,7 @@ namespace GeneXus.Programs.externo
          return  ;
       }
 
-      protected short gxTv_SdtSDTExternoDocumentoComissao_Id ;
+      protected long gxTv_SdtSDTExternoDocumentoComissao_Id ;
       protected string gxTv_SdtSDTExternoDocumentoComissao_Vendedorchave ;
       protected decimal gxTv_SdtSDTExternoDocumentoComissao_Valor ;
       private static Hashtable mapper;

@@ -43,6 +43,7 @@ namespace GeneXus.Programs.externo
       public override void ToJSON( bool includeState)
       {
          AddObjectProperty("Transportadordocumento", gxTpr_Transportadordocumento, false);
+         AddObjectProperty("Qtdvolumes", gxTpr_Qtdvolumes, false);
          return  ;
       }
 
@@ -59,6 +60,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Qtdvolumes")]
+      [XmlElement(ElementName = "Qtdvolumes")]
+      public int gxTpr_Qtdvolumes
+      {
+         get {
+            return gxTv_SdtSDTExternoDocumentoFrete_Qtdvolumes ;
+         }
+         set {
+            gxTv_SdtSDTExternoDocumentoFrete_Qtdvolumes = value;
+            SetDirty("Qtdvolumes");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -71,6 +85,7 @@ namespace GeneXus.Programs.externo
       }
 
       protected string gxTv_SdtSDTExternoDocumentoFrete_Transportadordocumento ;
+      protected int gxTv_SdtSDTExternoDocumentoFrete_Qtdvolumes ;
       private static Hashtable mapper;
    }
 }

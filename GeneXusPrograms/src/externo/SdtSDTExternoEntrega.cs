@@ -50,6 +50,14 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Cep", gxTpr_Cep, false);
          AddObjectProperty("Codigoibgemunicipio", gxTpr_Codigoibgemunicipio, false);
          AddObjectProperty("Nomerecebedor", gxTpr_Nomerecebedor, false);
+         AddObjectProperty("Ddd", gxTpr_Ddd, false);
+         AddObjectProperty("Documento", gxTpr_Documento, false);
+         AddObjectProperty("Documento2", gxTpr_Documento2, false);
+         AddObjectProperty("Municipio", gxTpr_Municipio, false);
+         AddObjectProperty("Paischave", gxTpr_Paischave, false);
+         AddObjectProperty("Paisnome", gxTpr_Paisnome, false);
+         AddObjectProperty("Telefone", gxTpr_Telefone, false);
+         AddObjectProperty("Uf", gxTpr_Uf, false);
          return  ;
       }
 
@@ -157,6 +165,110 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Ddd")]
+      [XmlElement(ElementName = "Ddd")]
+      public string gxTpr_Ddd
+      {
+         get {
+            return gxTv_SdtSDTExternoEntrega_Ddd ;
+         }
+         set {
+            gxTv_SdtSDTExternoEntrega_Ddd = value;
+            SetDirty("Ddd");
+         }
+      }
+
+      [SoapElement(ElementName = "Documento")]
+      [XmlElement(ElementName = "Documento")]
+      public string gxTpr_Documento
+      {
+         get {
+            return gxTv_SdtSDTExternoEntrega_Documento ;
+         }
+         set {
+            gxTv_SdtSDTExternoEntrega_Documento = value;
+            SetDirty("Documento");
+         }
+      }
+
+      [SoapElement(ElementName = "Documento2")]
+      [XmlElement(ElementName = "Documento2")]
+      public string gxTpr_Documento2
+      {
+         get {
+            return gxTv_SdtSDTExternoEntrega_Documento2 ;
+         }
+         set {
+            gxTv_SdtSDTExternoEntrega_Documento2 = value;
+            SetDirty("Documento2");
+         }
+      }
+
+      [SoapElement(ElementName = "Municipio")]
+      [XmlElement(ElementName = "Municipio")]
+      public string gxTpr_Municipio
+      {
+         get {
+            return gxTv_SdtSDTExternoEntrega_Municipio ;
+         }
+         set {
+            gxTv_SdtSDTExternoEntrega_Municipio = value;
+            SetDirty("Municipio");
+         }
+      }
+
+      [SoapElement(ElementName = "Paischave")]
+      [XmlElement(ElementName = "Paischave")]
+      public string gxTpr_Paischave
+      {
+         get {
+            return gxTv_SdtSDTExternoEntrega_Paischave ;
+         }
+         set {
+            gxTv_SdtSDTExternoEntrega_Paischave = value;
+            SetDirty("Paischave");
+         }
+      }
+
+      [SoapElement(ElementName = "Paisnome")]
+      [XmlElement(ElementName = "Paisnome")]
+      public string gxTpr_Paisnome
+      {
+         get {
+            return gxTv_SdtSDTExternoEntrega_Paisnome ;
+         }
+         set {
+            gxTv_SdtSDTExternoEntrega_Paisnome = value;
+            SetDirty("Paisnome");
+         }
+      }
+
+      [SoapElement(ElementName = "Telefone")]
+      [XmlElement(ElementName = "Telefone")]
+      public string gxTpr_Telefone
+      {
+         get {
+            return gxTv_SdtSDTExternoEntrega_Telefone ;
+         }
+         set {
+            gxTv_SdtSDTExternoEntrega_Telefone = value;
+            SetDirty("Telefone");
+         }
+      }
+
+      [SoapElement(ElementName = "Uf")]
+      [XmlElement(ElementName = "Uf")]
+      public string gxTpr_Uf
+      {
+         get {
+            return gxTv_SdtSDTExternoEntrega_Uf ;
+         }
+         set {
+            gxTv_SdtSDTExternoEntrega_Uf = value;
+            SetDirty("Uf");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -171,6 +283,14 @@ namespace GeneXus.Programs.externo
          gxTv_SdtSDTExternoEntrega_Bairro = "";
          gxTv_SdtSDTExternoEntrega_Cep = "";
          gxTv_SdtSDTExternoEntrega_Nomerecebedor = "";
+         gxTv_SdtSDTExternoEntrega_Ddd = "";
+         gxTv_SdtSDTExternoEntrega_Documento = "";
+         gxTv_SdtSDTExternoEntrega_Documento2 = "";
+         gxTv_SdtSDTExternoEntrega_Municipio = "";
+         gxTv_SdtSDTExternoEntrega_Paischave = "";
+         gxTv_SdtSDTExternoEntrega_Paisnome = "";
+         gxTv_SdtSDTExternoEntrega_Telefone = "";
+         gxTv_SdtSDTExternoEntrega_Uf = "";
          return  ;
       }
 
@@ -182,6 +302,14 @@ namespace GeneXus.Programs.externo
       protected string gxTv_SdtSDTExternoEntrega_Cep ;
       protected long gxTv_SdtSDTExternoEntrega_Codigoibgemunicipio ;
       protected string gxTv_SdtSDTExternoEntrega_Nomerecebedor ;
+      protected string gxTv_SdtSDTExternoEntrega_Ddd ;
+      protected string gxTv_SdtSDTExternoEntrega_Documento ;
+      protected string gxTv_SdtSDTExternoEntrega_Documento2 ;
+      protected string gxTv_SdtSDTExternoEntrega_Municipio ;
+      protected string gxTv_SdtSDTExternoEntrega_Paischave ;
+      protected string gxTv_SdtSDTExternoEntrega_Paisnome ;
+      protected string gxTv_SdtSDTExternoEntrega_Telefone ;
+      protected string gxTv_SdtSDTExternoEntrega_Uf ;
       private static Hashtable mapper;
    }
 }

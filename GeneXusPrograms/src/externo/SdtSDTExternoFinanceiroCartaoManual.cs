@@ -45,6 +45,10 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Autorizacao", gxTpr_Autorizacao, false);
          AddObjectProperty("Nsu", gxTpr_Nsu, false);
          AddObjectProperty("Valor", gxTpr_Valor, false);
+         if ( gxTv_SdtSDTExternoFinanceiroCartaoManual_Parcelas != null )
+         {
+            AddObjectProperty("Parcelas", gxTv_SdtSDTExternoFinanceiroCartaoManual_Parcelas, false);
+         }
          return  ;
       }
 
@@ -87,6 +91,24 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Parcelas")]
+      [XmlArray(ElementName = "Parcelas")]
+      [XmlArrayItemAttribute(ElementName = "SDTExternoParcelaTEF", IsNullable=false)]
+      public GXBaseCollection<SdtSDTExternoParcelaTEF> gxTpr_Parcelas
+      {
+         get {
+            if ( gxTv_SdtSDTExternoFinanceiroCartaoManual_Parcelas == null )
+            {
+               gxTv_SdtSDTExternoFinanceiroCartaoManual_Parcelas = new GXBaseCollection<SdtSDTExternoParcelaTEF>( context, "SDTExternoParcelaTEF", "");
+            }
+            return gxTv_SdtSDTExternoFinanceiroCartaoManual_Parcelas ;
+         }
+         set {
+            gxTv_SdtSDTExternoFinanceiroCartaoManual_Parcelas = value;
+            SetDirty("Parcelas");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -102,6 +124,7 @@ namespace GeneXus.Programs.externo
       protected string gxTv_SdtSDTExternoFinanceiroCartaoManual_Autorizacao ;
       protected string gxTv_SdtSDTExternoFinanceiroCartaoManual_Nsu ;
       protected decimal gxTv_SdtSDTExternoFinanceiroCartaoManual_Valor ;
+      protected GXBaseCollection<SdtSDTExternoParcelaTEF> gxTv_SdtSDTExternoFinanceiroCartaoManual_Parcelas=null ;
       private static Hashtable mapper;
    }
 }

@@ -48,6 +48,7 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Numero", gxTpr_Numero, false);
          AddObjectProperty("Valor", gxTpr_Valor, false);
          AddObjectProperty("Vencimento", gxTpr_Vencimento, false);
+         AddObjectProperty("Id", gxTpr_Id, false);
          return  ;
       }
 
@@ -129,6 +130,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Id")]
+      [XmlElement(ElementName = "Id")]
+      public long gxTpr_Id
+      {
+         get {
+            return gxTv_SdtSDTExternoFinanceiroCheque_Id ;
+         }
+         set {
+            gxTv_SdtSDTExternoFinanceiroCheque_Id = value;
+            SetDirty("Id");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -146,6 +160,7 @@ namespace GeneXus.Programs.externo
       protected int gxTv_SdtSDTExternoFinanceiroCheque_Numero ;
       protected decimal gxTv_SdtSDTExternoFinanceiroCheque_Valor ;
       protected DateTime gxTv_SdtSDTExternoFinanceiroCheque_Vencimento ;
+      protected long gxTv_SdtSDTExternoFinanceiroCheque_Id ;
       private static Hashtable mapper;
    }
 }

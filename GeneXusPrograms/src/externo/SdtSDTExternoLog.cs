@@ -45,6 +45,7 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Datahora", gxTpr_Datahora, false);
          AddObjectProperty("Nivel", gxTpr_Nivel, false);
          AddObjectProperty("Mensagem", gxTpr_Mensagem, false);
+         AddObjectProperty("Id", gxTpr_Id, false);
          return  ;
       }
 
@@ -87,6 +88,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Id")]
+      [XmlElement(ElementName = "Id")]
+      public long gxTpr_Id
+      {
+         get {
+            return gxTv_SdtSDTExternoLog_Id ;
+         }
+         set {
+            gxTv_SdtSDTExternoLog_Id = value;
+            SetDirty("Id");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -102,6 +116,7 @@ namespace GeneXus.Programs.externo
       protected DateTime gxTv_SdtSDTExternoLog_Datahora ;
       protected short gxTv_SdtSDTExternoLog_Nivel ;
       protected string gxTv_SdtSDTExternoLog_Mensagem ;
+      protected long gxTv_SdtSDTExternoLog_Id ;
       private static Hashtable mapper;
    }
 }

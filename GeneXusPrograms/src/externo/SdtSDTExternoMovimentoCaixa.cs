@@ -45,6 +45,7 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Uso", gxTpr_Uso, false);
          AddObjectProperty("Valor", gxTpr_Valor, false);
          AddObjectProperty("Historico", gxTpr_Historico, false);
+         AddObjectProperty("Id", gxTpr_Id, false);
          return  ;
       }
 
@@ -87,6 +88,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Id")]
+      [XmlElement(ElementName = "Id")]
+      public long gxTpr_Id
+      {
+         get {
+            return gxTv_SdtSDTExternoMovimentoCaixa_Id ;
+         }
+         set {
+            gxTv_SdtSDTExternoMovimentoCaixa_Id = value;
+            SetDirty("Id");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -101,6 +115,7 @@ namespace GeneXus.Programs.externo
       protected short gxTv_SdtSDTExternoMovimentoCaixa_Uso ;
       protected decimal gxTv_SdtSDTExternoMovimentoCaixa_Valor ;
       protected string gxTv_SdtSDTExternoMovimentoCaixa_Historico ;
+      protected long gxTv_SdtSDTExternoMovimentoCaixa_Id ;
       private static Hashtable mapper;
    }
 }

@@ -42,7 +42,21 @@ namespace GeneXus.Programs.externo
 
       public override void ToJSON( bool includeState)
       {
+         AddObjectProperty("Valor", gxTpr_Valor, false);
          return  ;
+      }
+
+      [SoapElement(ElementName = "Valor")]
+      [XmlElement(ElementName = "Valor")]
+      public decimal gxTpr_Valor
+      {
+         get {
+            return gxTv_SdtSDTExternoParcelaTEF_Valor ;
+         }
+         set {
+            gxTv_SdtSDTExternoParcelaTEF_Valor = value;
+            SetDirty("Valor");
+         }
       }
 
       public override bool ShouldSerializeSdtJson( )
@@ -55,6 +69,7 @@ namespace GeneXus.Programs.externo
          return  ;
       }
 
+      protected decimal gxTv_SdtSDTExternoParcelaTEF_Valor ;
       private static Hashtable mapper;
    }
 }

@@ -46,6 +46,9 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Chave", gxTpr_Chave, false);
          AddObjectProperty("Documento", gxTpr_Documento, false);
          AddObjectProperty("Razaosocial", gxTpr_Razaosocial, false);
+         AddObjectProperty("Idinclusao", gxTpr_Idinclusao, false);
+         AddObjectProperty("Localinclusao", gxTpr_Localinclusao, false);
+         AddObjectProperty("Nomefantasia", gxTpr_Nomefantasia, false);
          return  ;
       }
 
@@ -101,6 +104,45 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Idinclusao")]
+      [XmlElement(ElementName = "Idinclusao")]
+      public short gxTpr_Idinclusao
+      {
+         get {
+            return gxTv_SdtSDTExternoParticipante_Idinclusao ;
+         }
+         set {
+            gxTv_SdtSDTExternoParticipante_Idinclusao = value;
+            SetDirty("Idinclusao");
+         }
+      }
+
+      [SoapElement(ElementName = "Localinclusao")]
+      [XmlElement(ElementName = "Localinclusao")]
+      public string gxTpr_Localinclusao
+      {
+         get {
+            return gxTv_SdtSDTExternoParticipante_Localinclusao ;
+         }
+         set {
+            gxTv_SdtSDTExternoParticipante_Localinclusao = value;
+            SetDirty("Localinclusao");
+         }
+      }
+
+      [SoapElement(ElementName = "Nomefantasia")]
+      [XmlElement(ElementName = "Nomefantasia")]
+      public string gxTpr_Nomefantasia
+      {
+         get {
+            return gxTv_SdtSDTExternoParticipante_Nomefantasia ;
+         }
+         set {
+            gxTv_SdtSDTExternoParticipante_Nomefantasia = value;
+            SetDirty("Nomefantasia");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -111,6 +153,8 @@ namespace GeneXus.Programs.externo
          gxTv_SdtSDTExternoParticipante_Chave = "";
          gxTv_SdtSDTExternoParticipante_Documento = "";
          gxTv_SdtSDTExternoParticipante_Razaosocial = "";
+         gxTv_SdtSDTExternoParticipante_Localinclusao = "";
+         gxTv_SdtSDTExternoParticipante_Nomefantasia = "";
          return  ;
       }
 
@@ -118,6 +162,9 @@ namespace GeneXus.Programs.externo
       protected string gxTv_SdtSDTExternoParticipante_Chave ;
       protected string gxTv_SdtSDTExternoParticipante_Documento ;
       protected string gxTv_SdtSDTExternoParticipante_Razaosocial ;
+      protected short gxTv_SdtSDTExternoParticipante_Idinclusao ;
+      protected string gxTv_SdtSDTExternoParticipante_Localinclusao ;
+      protected string gxTv_SdtSDTExternoParticipante_Nomefantasia ;
       private static Hashtable mapper;
    }
 }

@@ -46,6 +46,7 @@ namespace GeneXus.Programs.externo
          {
             AddObjectProperty("Tefs", gxTv_SdtSDTExternoRecargaTelefone_Tefs, false);
          }
+         AddObjectProperty("Valor", gxTpr_Valor, false);
          return  ;
       }
 
@@ -66,6 +67,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Valor")]
+      [XmlElement(ElementName = "Valor")]
+      public decimal gxTpr_Valor
+      {
+         get {
+            return gxTv_SdtSDTExternoRecargaTelefone_Valor ;
+         }
+         set {
+            gxTv_SdtSDTExternoRecargaTelefone_Valor = value;
+            SetDirty("Valor");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -77,6 +91,7 @@ namespace GeneXus.Programs.externo
       }
 
       protected SdtSDTExternoRecargaTelefone_Tefs gxTv_SdtSDTExternoRecargaTelefone_Tefs=null ;
+      protected decimal gxTv_SdtSDTExternoRecargaTelefone_Valor ;
       private static Hashtable mapper;
    }
 }

@@ -46,6 +46,7 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Parcela", gxTpr_Parcela, false);
          AddObjectProperty("Vencimento", gxTpr_Vencimento, false);
          AddObjectProperty("Valor", gxTpr_Valor, false);
+         AddObjectProperty("Id", gxTpr_Id, false);
          return  ;
       }
 
@@ -101,6 +102,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Id")]
+      [XmlElement(ElementName = "Id")]
+      public long gxTpr_Id
+      {
+         get {
+            return gxTv_SdtSDTExternoRecebimento_Id ;
+         }
+         set {
+            gxTv_SdtSDTExternoRecebimento_Id = value;
+            SetDirty("Id");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -118,6 +132,7 @@ namespace GeneXus.Programs.externo
       protected string gxTv_SdtSDTExternoRecebimento_Parcela ;
       protected DateTime gxTv_SdtSDTExternoRecebimento_Vencimento ;
       protected decimal gxTv_SdtSDTExternoRecebimento_Valor ;
+      protected long gxTv_SdtSDTExternoRecebimento_Id ;
       private static Hashtable mapper;
    }
 }

@@ -43,6 +43,7 @@ namespace GeneXus.Programs.externo
       public override void ToJSON( bool includeState)
       {
          AddObjectProperty("Idanterior", gxTpr_Idanterior, false);
+         AddObjectProperty("Transacaoid", gxTpr_Transacaoid, false);
          return  ;
       }
 
@@ -59,6 +60,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Transacaoid")]
+      [XmlElement(ElementName = "Transacaoid")]
+      public long gxTpr_Transacaoid
+      {
+         get {
+            return gxTv_SdtSDTExternoReimpressao_Transacaoid ;
+         }
+         set {
+            gxTv_SdtSDTExternoReimpressao_Transacaoid = value;
+            SetDirty("Transacaoid");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -70,6 +84,7 @@ namespace GeneXus.Programs.externo
       }
 
       protected long gxTv_SdtSDTExternoReimpressao_Idanterior ;
+      protected long gxTv_SdtSDTExternoReimpressao_Transacaoid ;
       private static Hashtable mapper;
    }
 }

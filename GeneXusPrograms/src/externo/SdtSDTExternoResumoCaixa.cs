@@ -46,6 +46,7 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Valorcontado", gxTpr_Valorcontado, false);
          AddObjectProperty("Valorapurado", gxTpr_Valorapurado, false);
          AddObjectProperty("Valorcancelado", gxTpr_Valorcancelado, false);
+         AddObjectProperty("Codigo", gxTpr_Codigo, false);
          return  ;
       }
 
@@ -101,6 +102,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Codigo")]
+      [XmlElement(ElementName = "Codigo")]
+      public string gxTpr_Codigo
+      {
+         get {
+            return gxTv_SdtSDTExternoResumoCaixa_Codigo ;
+         }
+         set {
+            gxTv_SdtSDTExternoResumoCaixa_Codigo = value;
+            SetDirty("Codigo");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -109,6 +123,7 @@ namespace GeneXus.Programs.externo
       public void initialize( )
       {
          gxTv_SdtSDTExternoResumoCaixa_Meiochave = "";
+         gxTv_SdtSDTExternoResumoCaixa_Codigo = "";
          return  ;
       }
 
@@ -116,6 +131,7 @@ namespace GeneXus.Programs.externo
       protected decimal gxTv_SdtSDTExternoResumoCaixa_Valorcontado ;
       protected decimal gxTv_SdtSDTExternoResumoCaixa_Valorapurado ;
       protected decimal gxTv_SdtSDTExternoResumoCaixa_Valorcancelado ;
+      protected string gxTv_SdtSDTExternoResumoCaixa_Codigo ;
       private static Hashtable mapper;
    }
 }

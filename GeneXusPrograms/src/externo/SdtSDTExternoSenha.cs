@@ -43,6 +43,7 @@ namespace GeneXus.Programs.externo
       public override void ToJSON( bool includeState)
       {
          AddObjectProperty("Usuariochave", gxTpr_Usuariochave, false);
+         AddObjectProperty("Nova", gxTpr_Nova, false);
          return  ;
       }
 
@@ -59,6 +60,19 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Nova")]
+      [XmlElement(ElementName = "Nova")]
+      public string gxTpr_Nova
+      {
+         get {
+            return gxTv_SdtSDTExternoSenha_Nova ;
+         }
+         set {
+            gxTv_SdtSDTExternoSenha_Nova = value;
+            SetDirty("Nova");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -67,10 +81,12 @@ namespace GeneXus.Programs.externo
       public void initialize( )
       {
          gxTv_SdtSDTExternoSenha_Usuariochave = "";
+         gxTv_SdtSDTExternoSenha_Nova = "";
          return  ;
       }
 
       protected string gxTv_SdtSDTExternoSenha_Usuariochave ;
+      protected string gxTv_SdtSDTExternoSenha_Nova ;
       private static Hashtable mapper;
    }
 }

@@ -60,6 +60,10 @@ namespace GeneXus.Programs.externo
          AddObjectProperty("Bandeira", gxTpr_Bandeira, false);
          AddObjectProperty("Documentocredenciadora", gxTpr_Documentocredenciadora, false);
          AddObjectProperty("Codigocredenciadora", gxTpr_Codigocredenciadora, false);
+         if ( gxTv_SdtSDTExternoTEF_Parcelas != null )
+         {
+            AddObjectProperty("Parcelas", gxTv_SdtSDTExternoTEF_Parcelas, false);
+         }
          return  ;
       }
 
@@ -263,6 +267,24 @@ namespace GeneXus.Programs.externo
          }
       }
 
+      [SoapElement(ElementName = "Parcelas")]
+      [XmlArray(ElementName = "Parcelas")]
+      [XmlArrayItemAttribute(ElementName = "SDTExternoParcelaTEF", IsNullable=false)]
+      public GXBaseCollection<SdtSDTExternoParcelaTEF> gxTpr_Parcelas
+      {
+         get {
+            if ( gxTv_SdtSDTExternoTEF_Parcelas == null )
+            {
+               gxTv_SdtSDTExternoTEF_Parcelas = new GXBaseCollection<SdtSDTExternoParcelaTEF>( context, "SDTExternoParcelaTEF", "");
+            }
+            return gxTv_SdtSDTExternoTEF_Parcelas ;
+         }
+         set {
+            gxTv_SdtSDTExternoTEF_Parcelas = value;
+            SetDirty("Parcelas");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -297,6 +319,7 @@ namespace GeneXus.Programs.externo
       protected string gxTv_SdtSDTExternoTEF_Bandeira ;
       protected string gxTv_SdtSDTExternoTEF_Documentocredenciadora ;
       protected string gxTv_SdtSDTExternoTEF_Codigocredenciadora ;
+      protected GXBaseCollection<SdtSDTExternoParcelaTEF> gxTv_SdtSDTExternoTEF_Parcelas=null ;
       private static Hashtable mapper;
    }
 }

@@ -330,12 +330,12 @@ namespace GeneXus.Programs.externo
 
       [SoapElement(ElementName = "Valepresente")]
       [XmlElement(ElementName = "Valepresente")]
-      public SdtSDTExternoTransacao_Operacao_Valepresente gxTpr_Valepresente
+      public SdtSDTExternoValePresente gxTpr_Valepresente
       {
          get {
             if ( gxTv_SdtSDTExternoTransacao_Operacao_Valepresente == null )
             {
-               gxTv_SdtSDTExternoTransacao_Operacao_Valepresente = new SdtSDTExternoTransacao_Operacao_Valepresente(context);
+               gxTv_SdtSDTExternoTransacao_Operacao_Valepresente = new SdtSDTExternoValePresente(context);
             }
             return gxTv_SdtSDTExternoTransacao_Operacao_Valepresente ;
          }
@@ -505,7 +505,7 @@ namespace GeneXus.Programs.externo
       protected GXBaseCollection<SdtSDTExternoRecebimentoPendencia> gxTv_SdtSDTExternoTransacao_Operacao_Recebimentospendencias=null ;
       protected SdtSDTExternoRecargaTelefone gxTv_SdtSDTExternoTransacao_Operacao_Recargatelefone=null ;
       protected SdtSDTExternoValeGas gxTv_SdtSDTExternoTransacao_Operacao_Valegas=null ;
-      protected SdtSDTExternoTransacao_Operacao_Valepresente gxTv_SdtSDTExternoTransacao_Operacao_Valepresente=null ;
+      protected SdtSDTExternoValePresente gxTv_SdtSDTExternoTransacao_Operacao_Valepresente=null ;
       protected SdtSDTExternoTransacao_Operacao_Tefadministrativo gxTv_SdtSDTExternoTransacao_Operacao_Tefadministrativo=null ;
       protected SdtSDTExternoReimpressao gxTv_SdtSDTExternoTransacao_Operacao_Reimpressao=null ;
       protected SdtSDTExternoFormula gxTv_SdtSDTExternoTransacao_Operacao_Formula=null ;

@@ -70,7 +70,7 @@ namespace GeneXus.Programs.externo
 
       [SoapElement(ElementName = "Qtd")]
       [XmlElement(ElementName = "Qtd")]
-      public int gxTpr_Qtd
+      public long gxTpr_Qtd
       {
          get {
             return gxTv_SdtSDTExternoTransacao_Operacao_Tefadministrativo_Qtd ;
@@ -92,7 +92,7 @@ namespace GeneXus.Programs.externo
       }
 
       protected GXBaseCollection<SdtSDTExternoTEF> gxTv_SdtSDTExternoTransacao_Operacao_Tefadministrativo_Tefs=null ;
-      protected int gxTv_SdtSDTExternoTransacao_Operacao_Tefadministrativo_Qtd ;
+      protected long gxTv_SdtSDTExternoTransacao_Operacao_Tefadministrativo_Qtd ;
       private static Hashtable mapper;
    }
 }

@@ -70,7 +70,7 @@ namespace GeneXus.Programs.externo
 
       [SoapElement(ElementName = "Qtd")]
       [XmlElement(ElementName = "Qtd")]
-      public int gxTpr_Qtd
+      public long gxTpr_Qtd
       {
          get {
             return gxTv_SdtSDTExternoValeGas_Tefs_Qtd ;
@@ -92,7 +92,7 @@ namespace GeneXus.Programs.externo
       }
 
       protected GXBaseCollection<SdtSDTExternoTEF> gxTv_SdtSDTExternoValeGas_Tefs_Tefs=null ;
-      protected int gxTv_SdtSDTExternoValeGas_Tefs_Qtd ;
+      protected long gxTv_SdtSDTExternoValeGas_Tefs_Qtd ;
       private static Hashtable mapper;
    }
 }

@@ -10,16 +10,16 @@ namespace GeneXus.Programs.externo
    /// The card payments of a gift voucher and their count.
    /// </summary>
    [XmlSerializerFormat]
-   [XmlRoot(ElementName = "SDTExternoTransacao_Operacao_Valepresente_Tefs")]
-   [XmlType(TypeName =  "SDTExternoTransacao_Operacao_Valepresente_Tefs", Namespace = "GardaRex")]
+   [XmlRoot(ElementName = "SDTExternoValePresente_Tefs")]
+   [XmlType(TypeName =  "SDTExternoValePresente_Tefs", Namespace = "GardaRex")]
    [Serializable]
-   public class SdtSDTExternoTransacao_Operacao_Valepresente_Tefs : GxUserType
+   public class SdtSDTExternoValePresente_Tefs : GxUserType
    {
-      public SdtSDTExternoTransacao_Operacao_Valepresente_Tefs( )
+      public SdtSDTExternoValePresente_Tefs( )
       {
       }
 
-      public SdtSDTExternoTransacao_Operacao_Valepresente_Tefs( IGxContext context )
+      public SdtSDTExternoValePresente_Tefs( IGxContext context )
       {
          this.context = context;
          initialize();
@@ -42,9 +42,9 @@ namespace GeneXus.Programs.externo
 
       public override void ToJSON( bool includeState)
       {
-         if ( gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs_Tefs != null )
+         if ( gxTv_SdtSDTExternoValePresente_Tefs_Tefs != null )
          {
-            AddObjectProperty("Tefs", gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs_Tefs, false);
+            AddObjectProperty("Tefs", gxTv_SdtSDTExternoValePresente_Tefs_Tefs, false);
          }
          AddObjectProperty("Qtd", gxTpr_Qtd, false);
          return  ;
@@ -56,27 +56,27 @@ namespace GeneXus.Programs.externo
       public GXBaseCollection<SdtSDTExternoTEF> gxTpr_Tefs
       {
          get {
-            if ( gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs_Tefs == null )
+            if ( gxTv_SdtSDTExternoValePresente_Tefs_Tefs == null )
             {
-               gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs_Tefs = new GXBaseCollection<SdtSDTExternoTEF>( context, "SDTExternoTEF", "");
+               gxTv_SdtSDTExternoValePresente_Tefs_Tefs = new GXBaseCollection<SdtSDTExternoTEF>( context, "SDTExternoTEF", "");
             }
-            return gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs_Tefs ;
+            return gxTv_SdtSDTExternoValePresente_Tefs_Tefs ;
          }
          set {
-            gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs_Tefs = value;
+            gxTv_SdtSDTExternoValePresente_Tefs_Tefs = value;
             SetDirty("Tefs");
          }
       }
 
       [SoapElement(ElementName = "Qtd")]
       [XmlElement(ElementName = "Qtd")]
-      public int gxTpr_Qtd
+      public long gxTpr_Qtd
       {
          get {
-            return gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs_Qtd ;
+            return gxTv_SdtSDTExternoValePresente_Tefs_Qtd ;
          }
          set {
-            gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs_Qtd = value;
+            gxTv_SdtSDTExternoValePresente_Tefs_Qtd = value;
             SetDirty("Qtd");
          }
       }
@@ -91,8 +91,8 @@ namespace GeneXus.Programs.externo
          return  ;
       }
 
-      protected GXBaseCollection<SdtSDTExternoTEF> gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs_Tefs=null ;
-      protected int gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs_Qtd ;
+      protected GXBaseCollection<SdtSDTExternoTEF> gxTv_SdtSDTExternoValePresente_Tefs_Tefs=null ;
+      protected long gxTv_SdtSDTExternoValePresente_Tefs_Qtd ;
       private static Hashtable mapper;
    }
 }

@@ -10,16 +10,16 @@ namespace GeneXus.Programs.externo
    /// The gift voucher of an exported transaction and its card payments.
    /// </summary>
    [XmlSerializerFormat]
-   [XmlRoot(ElementName = "SDTExternoTransacao_Operacao_Valepresente")]
-   [XmlType(TypeName =  "SDTExternoTransacao_Operacao_Valepresente", Namespace = "GardaRex")]
+   [XmlRoot(ElementName = "SDTExternoValePresente")]
+   [XmlType(TypeName =  "SDTExternoValePresente", Namespace = "GardaRex")]
    [Serializable]
-   public class SdtSDTExternoTransacao_Operacao_Valepresente : GxUserType
+   public class SdtSDTExternoValePresente : GxUserType
    {
-      public SdtSDTExternoTransacao_Operacao_Valepresente( )
+      public SdtSDTExternoValePresente( )
       {
       }
 
-      public SdtSDTExternoTransacao_Operacao_Valepresente( IGxContext context )
+      public SdtSDTExternoValePresente( IGxContext context )
       {
          this.context = context;
          initialize();
@@ -44,9 +44,9 @@ namespace GeneXus.Programs.externo
       {
          AddObjectProperty("Correspondente", gxTpr_Correspondente, false);
          AddObjectProperty("Valor", gxTpr_Valor, false);
-         if ( gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs != null )
+         if ( gxTv_SdtSDTExternoValePresente_Tefs != null )
          {
-            AddObjectProperty("Tefs", gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs, false);
+            AddObjectProperty("Tefs", gxTv_SdtSDTExternoValePresente_Tefs, false);
          }
          return  ;
       }
@@ -56,10 +56,10 @@ namespace GeneXus.Programs.externo
       public string gxTpr_Correspondente
       {
          get {
-            return gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Correspondente ;
+            return gxTv_SdtSDTExternoValePresente_Correspondente ;
          }
          set {
-            gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Correspondente = value;
+            gxTv_SdtSDTExternoValePresente_Correspondente = value;
             SetDirty("Correspondente");
          }
       }
@@ -69,27 +69,27 @@ namespace GeneXus.Programs.externo
       public decimal gxTpr_Valor
       {
          get {
-            return gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Valor ;
+            return gxTv_SdtSDTExternoValePresente_Valor ;
          }
          set {
-            gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Valor = value;
+            gxTv_SdtSDTExternoValePresente_Valor = value;
             SetDirty("Valor");
          }
       }
 
       [SoapElement(ElementName = "Tefs")]
       [XmlElement(ElementName = "Tefs")]
-      public SdtSDTExternoTransacao_Operacao_Valepresente_Tefs gxTpr_Tefs
+      public SdtSDTExternoValePresente_Tefs gxTpr_Tefs
       {
          get {
-            if ( gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs == null )
+            if ( gxTv_SdtSDTExternoValePresente_Tefs == null )
             {
-               gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs = new SdtSDTExternoTransacao_Operacao_Valepresente_Tefs(context);
+               gxTv_SdtSDTExternoValePresente_Tefs = new SdtSDTExternoValePresente_Tefs(context);
             }
-            return gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs ;
+            return gxTv_SdtSDTExternoValePresente_Tefs ;
          }
          set {
-            gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs = value;
+            gxTv_SdtSDTExternoValePresente_Tefs = value;
             SetDirty("Tefs");
          }
       }
@@ -101,13 +101,13 @@ namespace GeneXus.Programs.externo
 
       public void initialize( )
       {
-         gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Correspondente = "";
+         gxTv_SdtSDTExternoValePresente_Correspondente = "";
          return  ;
       }
 
-      protected string gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Correspondente ;
-      protected decimal gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Valor ;
-      protected SdtSDTExternoTransacao_Operacao_Valepresente_Tefs gxTv_SdtSDTExternoTransacao_Operacao_Valepresente_Tefs=null ;
+      protected string gxTv_SdtSDTExternoValePresente_Correspondente ;
+      protected decimal gxTv_SdtSDTExternoValePresente_Valor ;
+      protected SdtSDTExternoValePresente_Tefs gxTv_SdtSDTExternoValePresente_Tefs=null ;
       private static Hashtable mapper;
    }
 }
