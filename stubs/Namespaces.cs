@@ -28,6 +28,7 @@ namespace EldeRen.XML { }
 namespace GeneXus { }
 namespace GeneXus.Administration { }
 namespace GeneXus.Application { }
+namespace GeneXus.Application.Model { }
 namespace GeneXus.Artech.Mobile.Sanitation { }
 namespace GeneXus.Artech.Procedure.Providers { }
 namespace GeneXus.Artech.Security { }
@@ -268,6 +269,7 @@ namespace GeneXus.Text { }
 namespace GeneXus.WebServiceClient { }
 namespace GxClasses.Domain { }
 namespace GeneXus.Expressions { }
+namespace GeneXus.Expression { }
 namespace GeneXus.Globalization { }
 namespace GeneXus.Http.Application { }
 namespace GeneXus.Http.GxNet { }
@@ -337,3 +339,19 @@ namespace GxEncrypt { }
 namespace GeneXus.Http.Servlet { }
 namespace GeneXus.SoapFramework { }
 namespace GeneXus.XtendedClasses { }
+namespace GeneXus.Builtin { }
+namespace GeneXus.Procedure.Internal { }
+namespace GeneXus.Programs.adapter { }
+namespace GeneXus.Programs.admin { }
+namespace GeneXus.Programs.auth { }
+namespace GeneXus.Programs.cliente { }
+namespace GeneXus.Programs.configuracaofiscal { }
+namespace GeneXus.Programs.configuracoes { }
+namespace GeneXus.Programs.file { }
+namespace GeneXus.Programs.grupocliente { }
+namespace GeneXus.Programs.outros { }
+namespace GeneXus.Programs.pessoasistema { }
+namespace GeneXus.Programs.preferencias { }
+namespace GeneXus.Programs.reports { }
+namespace GeneXus.Programs.servicos { }
+namespace GeneXus.Programs.webhook { }

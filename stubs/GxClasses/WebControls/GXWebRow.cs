@@ -45,11 +45,14 @@ namespace GeneXus.WebControls
          MethodInfo m = typeof(GeneXus.Programs.GxWebStd).GetMethod(name);
          ParameterInfo[] ps = m.GetParameters();
          // Some pieces give an edit two more (empty) properties: one before its click code and one
-         // before its read-only class; they are dropped so that the others fall in their places.
-         if ( kind == "edit" && props.Length > ps.Length - 1 )
+         // before its read-only class; a later generator gives it one more text before its click code
+         // (its click code then stands where the script's code is). They are dropped so that the
+         // others fall in their places.
+         if ( kind == "edit" && ( props.Length > ps.Length - 1 || props.Length > 10 && props[10] is string ) )
          {
             var l = new System.Collections.Generic.List<Object>(props);
-            l.RemoveAt(14);
+            if ( props.Length > ps.Length - 1 )
+               l.RemoveAt(14);
             l.RemoveAt(9);
             props = l.ToArray();
          }
