@@ -56,6 +56,7 @@ namespace GeneXus.Http { }
 namespace GeneXus.Http.Client { }
 namespace GeneXus.Http.DataService { }
 namespace GeneXus.Http.Server { }
+namespace GeneXus.Http.Proxy { }
 namespace GeneXus.Http.WebSockets { }
 namespace GeneXus.Http.WSRest { }
 namespace GeneXus.Images { }
@@ -78,6 +79,7 @@ namespace GeneXus.Security.ZipArchives { }
 namespace GeneXus.SOAP { }
 namespace GeneXus.SOAP.Messages { }
 namespace GeneXus.Search { }
+namespace GeneXus.Structs { }
 namespace GeneXus.Security { }
 namespace GeneXus.Server { }
 namespace GeneXus.Services { }
@@ -331,3 +333,6 @@ namespace GeneXus.WebSockets.NativeServer { }
 namespace GeneXus.Data.NTier.SqlDataStoreProviders { }
 namespace GeneXus.Programs.seguranca { }
 namespace GxEncrypt { }
+namespace GeneXus.Http.Servlet { }
+namespace GeneXus.SoapFramework { }
+namespace GeneXus.XtendedClasses { }

@@ -1,9 +1,10 @@
 // Stand-in for the outside services that the point of sale calls and these machines don't have:
 // the back-office middleware (REST, /datasnap/rest/<Class>/<Method>, Middleware.cs) and the SOAP
-// services on port 8081 (the non-fiscal printer /soap/IImpressoraNaoFiscal/, WsNFis.cs; the tax
-// calculation /soap/ITImpostosWS, WsTax.cs; the terminal's local service /soap/IWsLocal/, WsLocal.cs). It
-// answers only the calls that the program makes, in the shape that the program reads back; it is
-// not the back-office system, the tax authority or a fiscal device, and checks no credentials.
+// services on port 8081 (the non-fiscal printer /soap/IImpressoraNaoFiscal/, WsNFis.cs; the fiscal
+// document service /soap/INFeWS/, WsDocFis.cs; the tax calculation /soap/ITImpostosWS, WsTax.cs;
+// the terminal's local service /soap/IWsLocal/, WsLocal.cs). It answers only the calls that the
+// program makes, in the shape that the program reads back; it is not the back-office system, the
+// tax authority or a fiscal device, and checks no credentials.
 // Usage: mono stubs/ServicosExternos/bin/ServicosExternos.exe [middleware port] [prints folder] [data file]
 // (other settings in App.config; relative paths are taken from stubs/ServicosExternos).
 using System;
@@ -30,10 +31,12 @@ namespace ServicosExternos
          string impressoes = Path.GetFullPath(Caminho(args.Length > 1 ? args[1] : Config("PastaImpressoes")));
          var middleware = new Middleware(Caminho(args.Length > 2 ? args[2] : Config("Dados")));
          var impressora = new WsNFis(impressoes);
+         var documentoFiscal = new WsDocFis();
          Servir(portaMiddleware, middleware.Atender);
          // The SOAP services of port 8081, each at its path.
          var soap = new System.Collections.Generic.Dictionary<string, Func<HttpListenerRequest, string, Resposta>>();
          soap["/soap/IImpressoraNaoFiscal"] = impressora.Atender;
+         soap[WsDocFis.Caminho.TrimEnd('/')] = documentoFiscal.Atender;
          soap["/soap/ITImpostosWS"] = new WsTax().Atender;
          soap["/soap/IWsLocal"] = new WsLocal(Caminho(args.Length > 2 ? args[2] : Config("Dados"))).Atender;
          Servir(int.Parse(Config("PortaSoap")), ( pedido, corpo ) =>
