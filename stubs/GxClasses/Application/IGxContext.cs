@@ -35,7 +35,6 @@ namespace GeneXus.Application
       string GetTheme( );
       string GetImagePath( string id, string kbId, string theme );
       string convertURL( string url );
-      string PathToRelativeUrl( string path );
       void SetSubmitInitialConfig( IGxContext context );
       string GetMessage( string id );
       string GetMessage( string id, string arg );
@@ -80,5 +79,6 @@ namespace GeneXus.Application
       string GetRequestQueryString( );
       void SetWrapped( bool wrapped );
       string GetImageSrcSet( string url );
+      string PathToRelativeUrl( string path );
    }
 }

@@ -1,10 +1,9 @@
-// Stand-in for the generator's runtime: the URL of an image or file that the program keeps
-// (its path as the web folder serves it).
-using GeneXus.Application;
+// Stand-in for the generator's runtime: a file kept in the database or the application's folder;
+// PathToUrl gives its path as a link relative to the application (PathUtil.RelativePath).
 namespace GeneXus.Utils
 {
-   public static class GXDbFile
+   public class GXDbFile
    {
-      public static string PathToUrl( string path, IGxContext context ) => path ?? "";
+      public static string PathToUrl( string path, GeneXus.Application.IGxContext context ) => PathUtil.RelativePath(path);
    }
 }

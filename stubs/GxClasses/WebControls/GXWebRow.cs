@@ -44,12 +44,14 @@ namespace GeneXus.WebControls
          string name = kind == "edit" ? "gx_single_line_edit" : kind == "combobox" ? "gx_combobox_ctrl1" : kind == "checkbox" ? "gx_checkbox_ctrl" : kind == "html_label" ? "gx_label_element" : kind == "label" ? "gx_label_ctrl" : "gx_" + kind;
          MethodInfo m = typeof(GeneXus.Programs.GxWebStd).GetMethod(name);
          ParameterInfo[] ps = m.GetParameters();
-         // Some pieces give an edit two more (empty) properties: one before its click code and one
-         // before its read-only class; they are dropped so that the others fall in their places.
-         if ( kind == "edit" && props.Length > ps.Length - 1 )
+         // Some pieces give an edit one more text before its click code (a later generator's), some
+         // also one before its read-only class; they are dropped so that the others fall in their places.
+         // An edit gives all but its help: 37 properties, 38 with the first extra, 39 with both.
+         if ( kind == "edit" && props.Length > ps.Length - 2 )
          {
             var l = new System.Collections.Generic.List<Object>(props);
-            l.RemoveAt(14);
+            if ( props.Length > ps.Length - 1 )
+               l.RemoveAt(14);
             l.RemoveAt(9);
             props = l.ToArray();
          }
