@@ -12,7 +12,7 @@ using Xunit;
 public class IniciarCupomTrocaTests : IDisposable
 {
    // A sale (model 3, number 170017) with its item 1, and the code printed for that item.
-   const long Venda = 1701, Documento = 1701;
+   const long Venda = 1791, Documento = 1791;
    const string Codigo = "2001001300000170017001";
 
    static object Scalar( string sql )
@@ -31,7 +31,7 @@ public class IniciarCupomTrocaTests : IDisposable
    {
       Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor, TransacaoResumoCaixa) VALUES ({Venda}, 102, 'F', LOCALTIMESTAMP(0), 1, 1, 10, 'X') ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Documento (DocumentoId, DocumentoTransacaoId, DocumentoNumero) VALUES ({Documento}, {Venda}, 170017) ON CONFLICT DO NOTHING");
-      Scalar($"INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProduto, DocumentoItemValorUnitario, DocumentoItemQuantidade) VALUES ({Documento}, 1, 'P1701', 10, 1) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProduto, DocumentoItemValorUnitario, DocumentoItemQuantidade) VALUES ({Documento}, 1, 'P1791', 10, 1) ON CONFLICT DO NOTHING");
       Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (5951, 'F5951', 'LOJA 5951') ON CONFLICT DO NOTHING");
       PaginaOperador.Operador();
    }
