@@ -16,8 +16,8 @@ namespace GeneXus.Programs.frentecaixa {
    /// operator reads the voucher's code (as decomporvaletroca splits it); Confirmar finds its sale's
    /// document and item (obterdocumentovaletrocalocal), keeps them in the web session and opens
    /// selecionarcliente. DefinirComplemento: the reason and the justification; Confirmar opens a
-   /// transaction of the function (320) and writes the item's return as a purchase voucher for the
-   /// customer (gravardevolucao), then the sale screen.
+   /// return transaction (type 301, as devolucao) and writes the item's return as a purchase
+   /// voucher for the customer (gravardevolucao), then the sale screen.
    /// </summary>
    public class restituirvaletroca : GXDataArea, IRequiresSessionState
    {
@@ -114,9 +114,10 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// 'DOCONFIRMAR' of DefinirComplemento: a transaction of the function (320) is opened for the
-      /// operator and the voucher's item returned (gravardevolucao, which notifies its outcome) to
-      /// the customer with the reason and justification; then the sale screen.
+      /// 'DOCONFIRMAR' of DefinirComplemento: a return transaction (type 301, the only one that
+      /// gravardevolucao's cancellation takes) is opened for the operator and the voucher's item
+      /// returned (gravardevolucao, which notifies its outcome) to the customer with the reason
+      /// and justification; then the sale screen.
       /// </summary>
       protected void E12RV2( )
       {
@@ -125,7 +126,7 @@ namespace GeneXus.Programs.frentecaixa {
          AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemquantidadeadevolver = AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemquantidadeitem;
          AV20Valor = AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemvalorunitario*AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemquantidadeadevolver;
          new GeneXus.Programs.sessao.carregarcontexto(context ).execute( out  AV17Contexto) ;
-         AV18SDTInicializaTrn.gxTpr_Transacaotipo = 320;
+         AV18SDTInicializaTrn.gxTpr_Transacaotipo = 301;
          AV18SDTInicializaTrn.gxTpr_Transacaousuarioid = AV17Contexto.gxTpr_Usuario.gxTpr_Usuarioid;
          AV18SDTInicializaTrn.gxTpr_Transacaoparticipanteid = AV10ParticipanteId;
          AV18SDTInicializaTrn.gxTpr_Transacaovalor = AV20Valor;
