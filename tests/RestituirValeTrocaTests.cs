@@ -30,9 +30,9 @@ public class RestituirValeTrocaTests : IDisposable
    [Fact]
    public void RestituirValeTroca_ValeLidoGuardaODocumentoEPedeOCliente( )
    {
-      Scalar("INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor, TransacaoResumoCaixa) VALUES (3201, 102, 'F', LOCALTIMESTAMP(0), 1, 1, 10, 'X') ON CONFLICT DO NOTHING");
-      Scalar("INSERT INTO Documento (DocumentoId, DocumentoTransacaoId, DocumentoNumero) VALUES (3201, 3201, 320017) ON CONFLICT DO NOTHING");
-      Scalar("INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProduto, DocumentoItemValorUnitario, DocumentoItemQuantidade) VALUES (3201, 1, 'P3201', 10, 1) ON CONFLICT DO NOTHING");
+      Scalar("INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor, TransacaoResumoCaixa) VALUES (3291, 102, 'F', LOCALTIMESTAMP(0), 1, 1, 10, 'X') ON CONFLICT DO NOTHING");
+      Scalar("INSERT INTO Documento (DocumentoId, DocumentoTransacaoId, DocumentoNumero) VALUES (3291, 3291, 320017) ON CONFLICT DO NOTHING");
+      Scalar("INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProduto, DocumentoItemValorUnitario, DocumentoItemQuantidade) VALUES (3291, 1, 'P3291', 10, 1) ON CONFLICT DO NOTHING");
       Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (5951, 'F5951', 'LOJA 5951') ON CONFLICT DO NOTHING");
       PaginaOperador.Operador();
       string redirecao;
@@ -40,6 +40,6 @@ public class RestituirValeTrocaTests : IDisposable
       Assert.Contains("frentecaixa.selecionarcliente.aspx?", redirecao);
       var guardado = new SdtSDTRetornoDocumentoValeTroca(new GxContext());
       guardado.FromJSonString(new GxContext().GetSession().Get("FrenteCaixa.RestituirValeTroca"), null);
-      Assert.Equal("P3201", guardado.gxTpr_Documentoitem.gxTpr_Documentotemporarioitemnomeproduto);
+      Assert.Equal("P3291", guardado.gxTpr_Documentoitem.gxTpr_Documentotemporarioitemnomeproduto);
    }
 }
