@@ -12,7 +12,8 @@ using GeneXus.Utils;
 using Npgsql;
 using Xunit;
 
-// The exports (part 021): externo.gerarmodelointegracao writes the integration model file;
+// The exports (part 021): externo.exportartransacoes writes a day's transactions, zipped;
+// externo.gerarmodelointegracao writes the integration model file;
 // externo.gravartxt writes the text of an export request to its file, as the exports hand it over; frentecaixa.dpobterfinanceirocheques
 // reads the cheques of a payment entry. Needs the database with db/schema.sql loaded.
 public class ExportacaoTests
@@ -100,5 +101,58 @@ public class ExportacaoTests
       Assert.Equal("23712340000001020000567890", lidos[1].gxTpr_Financeirochequecmc7);
       Assert.Equal(237, (int)lidos[1].gxTpr_Financeirochequebanco);
       Scalar("DELETE FROM FinanceiroCheque WHERE FinanceiroId IN (2101, 2102)");
+   }
+
+   const string Transacoes10601 = "INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoInstalacao, TransacaoSituacao, TransacaoInicio, TransacaoTrasmissaoRetaguarda) VALUES ";
+
+   [Fact]
+   public void ExportarTransacoes_WritesTheDaysBatchZipped( )
+   {
+      Scalar("DELETE FROM Transacao WHERE TransacaoId BETWEEN 10601 AND 10609");
+      // The day holds only an internal transaction (an empty one of this installation), which
+      // is not exported: the batch goes out with its header alone.
+      Scalar(Transacoes10601 + "(10601, 10, 0, 'F', '2021-03-05 10:00', 9)");
+      var context = new GxContext();
+      var requisicao = new SdtSDTExternoRequisicaoExportaTransacao(context);
+      requisicao.gxTpr_Data = new DateTime(2021, 3, 5, 14, 30, 0);
+      new exportartransacoes(context).execute(ref requisicao);
+      Scalar("DELETE FROM Transacao WHERE TransacaoId BETWEEN 10601 AND 10609");
+      Assert.True(requisicao.gxTpr_Ok, string.Join("; ", requisicao.gxTpr_Erros.ToArray()));
+      // The name tells the header's company, branch and printer (the current ones), the day and
+      // the log level.
+      var nome = System.Text.RegularExpressions.Regex.Match(requisicao.gxTpr_Nomearquivo, @"^QualedorPOS\.Empresa-(.*)\.Filial-(.*)\.ECF-(.*)\.Dia-05-03-2021\.LOG-0\.ZIP$");
+      Assert.True(nome.Success, requisicao.gxTpr_Nomearquivo);
+      Assert.Equal("", requisicao.gxTpr_Dados);
+      string zip = Path.Combine(Path.GetTempPath(), requisicao.gxTpr_Nomearquivo);
+      Assert.False(File.Exists(Path.ChangeExtension(zip, "xml")));
+      string xml;
+      using ( var arquivo = ZipFile.OpenRead(zip) )
+      using ( var leitor = new StreamReader(arquivo.Entries.Single().Open(), Encoding.GetEncoding("ISO-8859-1")) )
+         xml = leitor.ReadToEnd();
+      File.Delete(zip);
+      Assert.StartsWith("<?xml version=\"1.0\" encoding=\"ISO-8859-1\" ?>\r\n<SDTExternoTransacoes", xml);
+      Assert.Contains("<Filial>" + nome.Groups[2].Value + "</Filial><Ecf>" + nome.Groups[3].Value + "</Ecf><Empresa>" + nome.Groups[1].Value + "</Empresa>", xml);
+      Assert.Contains("<Qtd>0</Qtd>", xml);
+      Assert.DoesNotContain("<SDTExternoTransacao>", xml);
+   }
+
+   [Fact]
+   public void DpExternoObterTransacoesData_TakesTheDayOrThePendingOnesButNotTheInternalOnes( )
+   {
+      Scalar("DELETE FROM Transacao WHERE TransacaoId BETWEEN 10601 AND 10609");
+      Scalar(Transacoes10601 + "(10602, 104, 0, 'F', '2021-03-05 00:00', 1), (10603, 10, 0, 'F', '2021-03-05 09:00', 9), "
+         + "(10604, 10, 1, 'F', '2021-03-05 10:00', 1), (10605, 104, 0, 'F', '2021-03-06 00:00', 1), (10606, 101, 0, 'F', '2021-03-05 11:00', 9)");
+      var context = new GxContext();
+      Func<DateTime, DateTime, short, long[]> ler = ( inicio, fim, transmissao ) => {
+         new dpexternoobtertransacoesdata(context).execute(inicio, fim, 0, 10, transmissao, out GXBaseCollection<SdtSDTTransacao> lidas);
+         return lidas.Cast<SdtSDTTransacao>().Select(t => t.gxTpr_Transacaoid).Where(id => id >= 10601 && id <= 10609).ToArray();
+      };
+      // The day runs from its midnight to the next one, left out; an empty type 10 of this
+      // installation is internal, of another installation it goes.
+      Assert.Equal(new long[] { 10602, 10604, 10606 }, ler(new DateTime(2021, 3, 5), new DateTime(2021, 3, 6), 0));
+      // With no day, the ones pending to the back office, of any day.
+      Assert.Equal(new long[] { 10602, 10604, 10605 }, ler(DateTime.MinValue, DateTime.MinValue, 1));
+      context.CloseConnections();
+      Scalar("DELETE FROM Transacao WHERE TransacaoId BETWEEN 10601 AND 10609");
    }
 }
