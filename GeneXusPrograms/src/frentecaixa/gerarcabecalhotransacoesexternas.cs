@@ -61,7 +61,6 @@ namespace GeneXus.Programs.frentecaixa {
          AV9SDTExternoTransacoes.gxTpr_Laboratorio = GXt_boolean5;
          AV9SDTExternoTransacoes.gxTpr_Geradoem = DateTimeUtil.Now( context);
          AV9SDTExternoTransacoes.gxTpr_Geradopor = AV14SDTUsuario.gxTpr_Usuariochave;
-         AV9SDTExternoTransacoes.gxTpr_Qtd = 0;
          cleanup();
       }
 
