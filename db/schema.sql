@@ -2089,6 +2089,8 @@ CREATE TABLE Bloqueio (
    BloqueioId           bigint,
    BloqueioTransacaoId  bigint,
    BloqueioFinanceiroId bigint,
+   BloqueioChave        varchar(20),
+   BloqueioLiberado     boolean,
    PRIMARY KEY (BloqueioId)
 );
 

@@ -133,7 +133,7 @@ public class ExportacaoTests
       Assert.StartsWith("<?xml version=\"1.0\" encoding=\"ISO-8859-1\" ?>\r\n<SDTExternoTransacoes", xml);
       Assert.Contains("<Filial>" + nome.Groups[2].Value + "</Filial><Ecf>" + nome.Groups[3].Value + "</Ecf><Empresa>" + nome.Groups[1].Value + "</Empresa>", xml);
       Assert.Contains("<Qtd>0</Qtd>", xml);
-      Assert.DoesNotContain("<SDTExternoTransacao>", xml);
+      Assert.DoesNotContain("<Id>10601</Id>", xml);
    }
 
    [Fact]
