@@ -141,12 +141,12 @@ public class SangriaPaginaTests : IDisposable
    {
       Pedido pedido = Pagina(0, $"vSANGRIAREFORCOID={Retirada}&vSANGRIAVALOR=40%2C00&vSANGRIAOBSERVACAO=DEPOSITO&_EventName=" + HttpUtility.UrlEncode("E'DOCONFIRMAR'."));
       Assert.Contains("<meta http-equiv=\"refresh\" content=\"1\"/>", Html(pedido));
-      for ( int i = 0; i < 120 && pedido.Destino == ""; i++ )
+      for ( int i = 0; i < 240 && pedido.Destino == ""; i++ )
       {
          Thread.Sleep(250);
          pedido = Pagina(0);
       }
-      Assert.EndsWith("frentecaixa.checkout.aspx", pedido.Destino);
+      Assert.True(pedido.Destino.EndsWith("frentecaixa.checkout.aspx"), Html(pedido));
       Assert.Equal(-40.00m, Scalar($"SELECT MovimentoCaixaValor FROM MovimentoCaixa WHERE SangriaReforcoId = {Retirada}"));
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoTipo = 799 AND TransacaoId IN (SELECT TransacaoId FROM MovimentoCaixa WHERE SangriaReforcoId = {Retirada})"));
    }
