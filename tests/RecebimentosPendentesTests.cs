@@ -30,15 +30,15 @@ public class RecebimentosPendentesTests
       }
    }
 
-   // Answers the middleware's session call and the receivables query with the given receivables
-   // (JSON), and keeps the query's body.
-   sealed class Retaguarda : IDisposable
+   // Answers the middleware's session call and the receivables query (or the query named) with the
+   // given list (JSON), and keeps the query's body.
+   internal sealed class Retaguarda : IDisposable
    {
       readonly HttpListener listener = new HttpListener();
       public readonly int Port;
       public string Consulta = "";
 
-      public Retaguarda( string recebimentos )
+      public Retaguarda( string recebimentos, string metodo = "TCommerceAPI/ConsultaContasAReceber" )
       {
          for ( Port = 27801; ; Port++ )
          {
@@ -61,7 +61,7 @@ public class RecebimentosPendentesTests
                try { c = listener.GetContext(); } catch { return; }
                string body = new StreamReader(c.Request.InputStream).ReadToEnd();
                string livre = "{\"Id\":78}";
-               if ( c.Request.Url.AbsolutePath.EndsWith("TCommerceAPI/ConsultaContasAReceber") )
+               if ( c.Request.Url.AbsolutePath.EndsWith(metodo) )
                {
                   Consulta = body;
                   livre = recebimentos;
