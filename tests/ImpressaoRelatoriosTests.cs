@@ -48,4 +48,29 @@ public class ImpressaoRelatoriosTests : System.IDisposable
       Assert.Contains("CLIENTE 5401", page);
       Assert.DoesNotContain("CLIENTE 5402", page);
    }
+
+   // The printing settings that the page's button links to (no parameter) answer through the web
+   // host; the operator's Confirmar saves the printer and the A4 printer into the environment.
+   [Fact]
+   public void PaginaConfigurarImpressao_GravaAImpressoraNoAmbiente( )
+   {
+      using ( var host = new Host() )
+         Assert.Contains("<title>Configurar Impressão</title>", HttpUtility.HtmlDecode(new Browser("http://127.0.0.1:" + host.Port + "/frentecaixa.configurarimpressao.aspx").Get()));
+      PaginaOperador.Operador();
+      try
+      {
+         var campos = new Dictionary<string, string> { { "vAMBIENTEIMPRESSORAMODELO", "103" }, { "vAMBIENTEIMPRESSORAPORTA", "2" }, { "vAMBIENTEIMPRESSORAVELOCIDADE", "5" }, { "vAMBIENTEIMPRESSORATIMEOUT", "30" }, { "vAMBIENTEIMPRESSORAA4UTILIZA", "true" }, { "vAMBIENTEIMPRESSORAA4NOME", "LASER 54" }, { "vAMBIENTEIMPRESSORAA4NUMEROCOPIAS", "2" } };
+         string page = HttpUtility.HtmlDecode(PaginaOperador.Abrir("frentecaixa.configurarimpressao", "", c => new configurarimpressao(c), out string redirecao, campos, "E'DOCONFIRMAR'."));
+         Assert.Contains("Configuração atualizado com sucesso!", page);
+         Assert.Equal("103 2 5 t LASER 54 2", Scalar("SELECT concat_ws(' ', AmbienteImpressoraModelo, AmbienteImpressoraPorta, AmbienteImpressoraVelocidade, AmbienteImpressoraA4Utiliza, AmbienteImpressoraA4Nome, AmbienteImpressoraA4NumeroCopias) FROM Ambiente WHERE AmbienteId = 1"));
+         // The A4 printer in use needs a copy at least: ambiente_bc refuses it, and nothing is saved.
+         campos["vAMBIENTEIMPRESSORAA4NUMEROCOPIAS"] = "0";
+         Assert.Contains("Erro ao atualizar configuração.", HttpUtility.HtmlDecode(PaginaOperador.Abrir("frentecaixa.configurarimpressao", "", c => new configurarimpressao(c), out redirecao, campos, "E'DOCONFIRMAR'.")));
+         Assert.Equal((short)2, Scalar("SELECT AmbienteImpressoraA4NumeroCopias FROM Ambiente WHERE AmbienteId = 1"));
+      }
+      finally
+      {
+         Scalar("UPDATE Ambiente SET AmbienteImpressoraModelo = NULL, AmbienteImpressoraPorta = NULL, AmbienteImpressoraVelocidade = NULL, AmbienteImpressoraTimeOut = NULL, AmbienteImpressoraA4Utiliza = NULL, AmbienteImpressoraA4Nome = NULL, AmbienteImpressoraA4NumeroCopias = NULL WHERE AmbienteId = 1");
+      }
+   }
 }

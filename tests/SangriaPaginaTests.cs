@@ -14,7 +14,8 @@ using Npgsql;
 using Xunit;
 
 // Issue 15: the withdrawal page frentecaixa.sangria, opened by the function menu's links (1 from
-// the till's closing, 0 from the withdrawal), for an operator on the open till. Needs the
+// the till's closing, 0 from the withdrawal), and the supply page frentecaixa.reforco (function
+// 700, no parameter), for an operator on the open till. Needs the
 // database with db/schema.sql loaded.
 public class SangriaPaginaTests : IDisposable
 {
@@ -58,12 +59,13 @@ public class SangriaPaginaTests : IDisposable
 
    public void Dispose( )
    {
-      const string transacoes = "SELECT TransacaoId FROM MovimentoCaixa WHERE SangriaReforcoId = 3301";
+      const string transacoes = "SELECT TransacaoId FROM MovimentoCaixa WHERE SangriaReforcoId IN (3301, 3302)";
       Scalar($"DELETE FROM FinanceiroMoeda WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId IN ({transacoes}))");
       Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId IN ({transacoes})");
       Scalar($"DELETE FROM Transacao WHERE TransacaoId IN ({transacoes})");
-      Scalar("DELETE FROM MovimentoCaixa WHERE SangriaReforcoId = 3301");
+      Scalar("DELETE FROM MovimentoCaixa WHERE SangriaReforcoId IN (3301, 3302)");
       new GxContext().GetSession().Remove("FrenteCaixa.Sangria.Etapa");
+      new GxContext().GetSession().Remove("FrenteCaixa.Reforco.Etapa");
    }
 
    /// <summary>A request of the page made in this process (a post when a body is given), with the
@@ -149,5 +151,30 @@ public class SangriaPaginaTests : IDisposable
       Assert.EndsWith("frentecaixa.checkout.aspx", pedido.Destino);
       Assert.Equal(-40.00m, Scalar($"SELECT MovimentoCaixaValor FROM MovimentoCaixa WHERE SangriaReforcoId = {Retirada}"));
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoTipo = 799 AND TransacaoId IN (SELECT TransacaoId FROM MovimentoCaixa WHERE SangriaReforcoId = {Retirada})"));
+   }
+
+   // The supply page answers through the web host and offers the supply kinds only; the operator
+   // confirms a supply of 50,00, which gravarsangria saves as a credit in a finished supply
+   // transaction (700), and the page goes back to the sale screen.
+   [Fact]
+   public void PaginaReforco_GravaOSuprimentoEVoltaParaAVenda( )
+   {
+      using ( var host = new Host() )
+         Assert.Contains("<title>Reforço</title>", HttpUtility.HtmlDecode(new Browser("http://127.0.0.1:" + host.Port + "/frentecaixa.reforco.aspx").Get()));
+      string redirecao, page = HttpUtility.HtmlDecode(PaginaOperador.Abrir("frentecaixa.reforco", "", c => new reforco(c), out redirecao));
+      Assert.Contains("TROCO 33", page);
+      Assert.DoesNotContain("RECOLHIMENTO 33", page);
+      var campos = new Dictionary<string, string> { { "vSANGRIAREFORCOID", Suprimento.ToString() }, { "vSANGRIAVALOR", "50,00" }, { "vSANGRIAOBSERVACAO", "TROCO" } };
+      PaginaOperador.Abrir("frentecaixa.reforco", "", c => new reforco(c), out redirecao, campos, "E'DOCONFIRMAR'.");
+      for ( int i = 0; i < 120 && string.IsNullOrEmpty(redirecao); i++ )
+      {
+         Thread.Sleep(250);
+         PaginaOperador.Abrir("frentecaixa.reforco", "", c => new reforco(c), out redirecao);
+      }
+      Assert.EndsWith("frentecaixa.checkout.aspx", redirecao);
+      const string transacao = "SELECT TransacaoId FROM MovimentoCaixa WHERE SangriaReforcoId = 3302";
+      Assert.Equal(50.00m, Scalar($"SELECT MovimentoCaixaValor FROM MovimentoCaixa WHERE SangriaReforcoId = {Suprimento}"));
+      Assert.Equal("C", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId IN ({transacao})"));
+      Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoTipo = 700 AND TransacaoId IN ({transacao})"));
    }
 }

@@ -8,8 +8,9 @@ namespace GeneXus.Programs.frentecaixa {
    using GeneXus.Data.NTier.ADO;
 
    /// <summary>
-   /// Records a cash withdrawal from the till in three steps: a debit financial entry, a debit cash
-   /// movement, then closing the transaction. Each step runs only if the one before succeeded, and
+   /// Records a cash withdrawal from the till, or a supply on a supply transaction (700), in three
+   /// steps: a debit (a supply's credit) financial entry, its cash movement, then closing the
+   /// transaction. Each step runs only if the one before succeeded, and
    /// a status notice is sent along the way.
    /// </summary>
    public class gravarsangria : GXProcedure
@@ -101,8 +102,9 @@ namespace GeneXus.Programs.frentecaixa {
          AV28SDTFinanceiroTrn.gxTpr_Financeiromeioid = AV18SDTMeio.gxTpr_Meioid;
          AV28SDTFinanceiroTrn.gxTpr_Financeiromeiotipoid = AV18SDTMeio.gxTpr_Meiotipoid;
          AV28SDTFinanceiroTrn.gxTpr_Financeiromeiotipo = AV18SDTMeio.gxTpr_Meiotipo;
-         // "D" marks the entry as a debit, meaning money taken out of the till.
-         AV28SDTFinanceiroTrn.gxTpr_Financeirodebitocredito = "D";
+         // "D" marks the entry as a debit, meaning money taken out of the till; on a supply
+         // transaction (700) it is a credit, "C", money put in.
+         AV28SDTFinanceiroTrn.gxTpr_Financeirodebitocredito = ((AV23SDTransacao.gxTpr_Transacaotipo==700) ? "C" : "D");
          // The same temporary holds both the cash-sale plan id and the final-consumer participant
          // id. It is reset to zero before each call so a failed lookup cannot carry over the
          // earlier value.
@@ -155,7 +157,7 @@ namespace GeneXus.Programs.frentecaixa {
             // Keeps the link to the withdrawal or top-up record, so the movement can be traced
             // back to it.
             AV34SDTMovimentoCaixaTrn.gxTpr_Sangriareforcoid = AV31SDTSangriaTrn.gxTpr_Sangriareforcoid;
-            AV34SDTMovimentoCaixaTrn.gxTpr_Debitocredito = "D";
+            AV34SDTMovimentoCaixaTrn.gxTpr_Debitocredito = AV28SDTFinanceiroTrn.gxTpr_Financeirodebitocredito;
             AV34SDTMovimentoCaixaTrn.gxTpr_Movimentocaixaidentificacao = "";
             AV34SDTMovimentoCaixaTrn.gxTpr_Movimentocaixaoffline = false;
             AV34SDTMovimentoCaixaTrn.gxTpr_Movimentocaixaidentificada = false;

@@ -1,0 +1,306 @@
+using System;
+using System.Collections.Generic;
+using System.Web.SessionState;
+using GeneXus.Application;
+using GeneXus.Core.genexus.server;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Metadata;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+namespace GeneXus.Programs.frentecaixa {
+   /// <summary>
+   /// The cash supply page (frentecaixa.reforco.aspx, no parameter), which the first commit lacks,
+   /// written like the withdrawal page sangria from the function menu's link to it (function 700):
+   /// the operator picks a supply kind (SangriaReforco of use 1 or 9), a value and a note;
+   /// Confirmar starts a supply transaction (700) and submits gravarsangria, which saves it as a
+   /// credit, and the page reloads each second until its "SangriaFinalizada" (back to the sale
+   /// screen) or "Erro" (shown with the form).
+   /// </summary>
+   public class reforco : GXDataArea, IRequiresSessionState
+   {
+      public reforco( )
+      {
+         context = new GxContext( ) ;
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true ;
+         context.SetDefaultTheme("FrenteCaixa", true);
+      }
+
+      public reforco( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false ;
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void execute( )
+      {
+         webExecute();
+      }
+
+      public override void webExecute( )
+      {
+         initialize();
+         MasterPageObj = (GXMasterPage) ClassLoader.GetInstance("frentecaixa.posmasterpage", "GeneXus.Programs.frentecaixa.posmasterpage", new Object[] {context});
+         MasterPageObj.setDataArea(this,false);
+         MasterPageObj.webExecute();
+         cleanup();
+      }
+
+      public override short ExecuteStartEvent( )
+      {
+         /* Execute Start event if defined. */
+         E11RF2 ();
+         return 0 ;
+      }
+
+      public override void DispatchEvents( )
+      {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
+            if ( StringUtil.StrCmp(cgiGet( "_EventName"), "E'DOCONFIRMAR'.") == 0 )
+            {
+               E12RF2 ();
+            }
+         }
+      }
+
+      /// <summary>
+      /// Start event: the kinds of movement offered; while a save runs (its step kept in the
+      /// session) the page reloads each second and reads the notifications that came since.
+      /// </summary>
+      protected void E11RF2( )
+      {
+         /* Start Routine */
+         new GeneXus.Programs.dpobtersangriareforco(context ).execute(  0,  0,  "", out  AV9SangriaReforcos) ;
+         cmbavSangriareforcoid.removeAllItems();
+         foreach ( SdtSDTSangriaReforco_SDTSangriaReforcoItem AV10SangriaReforco in AV9SangriaReforcos )
+         {
+            if ( AV10SangriaReforco.gxTpr_Sangriareforcoativo && ( ( AV10SangriaReforco.gxTpr_Sangriareforcouso == 1 ) || ( AV10SangriaReforco.gxTpr_Sangriareforcouso == 9 ) ) )
+            {
+               cmbavSangriareforcoid.addItem(StringUtil.LTrimStr( (decimal)(AV10SangriaReforco.gxTpr_Sangriareforcoid), 18, 0), AV10SangriaReforco.gxTpr_Sangriareforconome, 0);
+            }
+         }
+         AV13Etapa = AV12WebSession.Get("FrenteCaixa.Reforco.Etapa");
+         AV14Mensagem = AV12WebSession.Get("FrenteCaixa.Reforco.Mensagem");
+         if ( StringUtil.StrCmp(AV13Etapa, "Gravando") == 0 )
+         {
+            /* Execute user subroutine: 'LER NOTIFICACOES' */
+            S122 ();
+         }
+         if ( StringUtil.StrCmp(AV13Etapa, "Gravando") == 0 )
+         {
+            Form.Metaequiv.addItem("refresh", "1", 0);
+         }
+      }
+
+      /// <summary>
+      /// 'DOCONFIRMAR': the supply transaction (type 700) is started for the session's operator on
+      /// the open till, and its movement (kind, value, note) is submitted to gravarsangria.
+      /// </summary>
+      protected void E12RF2( )
+      {
+         AV15SangriaReforcoId = (long)(Math.Round(context.localUtil.CToN( cgiGet( cmbavSangriareforcoid_Internalname), ",", "."), 18, MidpointRounding.ToEven));
+         AV16SangriaValor = context.localUtil.CToN( cgiGet( edtavSangriavalor_Internalname), ",", ".");
+         AV17SangriaObservacao = cgiGet( edtavSangriaobservacao_Internalname);
+         new GeneXus.Programs.sessao.carregarcontexto(context ).execute( out  AV8Contexto) ;
+         AV18SDTInicializaTrn.gxTpr_Transacaotipo = 700;
+         AV18SDTInicializaTrn.gxTpr_Transacaousuarioid = AV8Contexto.gxTpr_Usuario.gxTpr_Usuarioid;
+         new inicializartransacao(context ).execute( AV18SDTInicializaTrn, out  AV19SDTRetornoTrn) ;
+         if ( ! AV19SDTRetornoTrn.gxTpr_Ok )
+         {
+            AV13Etapa = "Erro";
+            AV14Mensagem = new concatenarmensagens(context).executeUdp(  AV19SDTRetornoTrn.gxTpr_Erros, " ");
+         }
+         else
+         {
+            AV20SDTSangriaTrn.gxTpr_Transacaoid = AV19SDTRetornoTrn.gxTpr_Transacaoid;
+            AV20SDTSangriaTrn.gxTpr_Sangriareforcoid = AV15SangriaReforcoId;
+            AV20SDTSangriaTrn.gxTpr_Sangriavalor = AV16SangriaValor;
+            AV20SDTSangriaTrn.gxTpr_Sangriaobservacao = AV17SangriaObservacao;
+            /* Execute user subroutine: 'AGUARDAR' */
+            S112 ();
+            new gravarsangria(context ).executeSubmit(  AV20SDTSangriaTrn) ;
+         }
+         AV12WebSession.Set("FrenteCaixa.Reforco.Etapa", AV13Etapa);
+         AV12WebSession.Set("FrenteCaixa.Reforco.Mensagem", AV14Mensagem);
+      }
+
+      /// <summary>
+      /// 'AGUARDAR': the notifications already kept for the client are passed over, and the page
+      /// reloads until the save ends.
+      /// </summary>
+      protected void S112( )
+      {
+         AV21Lidas = SdtSocket.Kept(AV11Socket.gxTpr_Clientid).Count;
+         AV12WebSession.Set("FrenteCaixa.Reforco.Lidas", StringUtil.LTrimStr( (decimal)(AV21Lidas), 9, 0));
+         AV13Etapa = "Gravando";
+         AV14Mensagem = "Gravando...";
+         Form.Metaequiv.addItem("refresh", "1", 0);
+      }
+
+      /// <summary>
+      /// 'LER NOTIFICACOES': each notification kept since the save began is acknowledged; "Mensagem"
+      /// shows its text, "SangriaFinalizada" goes back to the sale screen, "Erro" shows the error
+      /// with the form.
+      /// </summary>
+      protected void S122( )
+      {
+         /* 'LER NOTIFICACOES' Routine */
+         AV21Lidas = (int)(NumberUtil.Val( AV12WebSession.Get("FrenteCaixa.Reforco.Lidas"), "."));
+         AV22Notificacoes = SdtSocket.Kept(AV11Socket.gxTpr_Clientid);
+         while ( ( AV21Lidas < AV22Notificacoes.Count ) && ! context.WillRedirect( ) )
+         {
+            AV23NotificationInfo = AV22Notificacoes[AV21Lidas];
+            AV21Lidas = (int)(AV21Lidas+1);
+            AV24Cache.Set("mensagem-recebida:"+AV23NotificationInfo.gxTpr_Id, "true", 0);
+            AV25SDTNotificacaoInfo.FromJSonString(AV23NotificationInfo.gxTpr_Message, null);
+            if ( StringUtil.StrCmp(AV23NotificationInfo.gxTpr_Id, "Mensagem") == 0 )
+            {
+               AV14Mensagem = AV25SDTNotificacaoInfo.gxTpr_Mensagem;
+            }
+            else if ( StringUtil.StrCmp(AV23NotificationInfo.gxTpr_Id, "SangriaFinalizada") == 0 )
+            {
+               AV13Etapa = "";
+               AV14Mensagem = "";
+               CallWebObject(formatLink("frentecaixa.checkout.aspx") );
+               context.wjLocDisableFrm = 1;
+            }
+            else if ( StringUtil.StrCmp(AV23NotificationInfo.gxTpr_Id, "Erro") == 0 )
+            {
+               AV13Etapa = "Erro";
+               AV14Mensagem = AV25SDTNotificacaoInfo.gxTpr_Mensagem;
+            }
+         }
+         AV12WebSession.Set("FrenteCaixa.Reforco.Lidas", StringUtil.LTrimStr( (decimal)(AV21Lidas), 9, 0));
+         AV12WebSession.Set("FrenteCaixa.Reforco.Etapa", AV13Etapa);
+         AV12WebSession.Set("FrenteCaixa.Reforco.Mensagem", AV14Mensagem);
+      }
+
+      public override void RenderHtmlHeaders( )
+      {
+         GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, true);
+      }
+
+      public override void RenderHtmlOpenForm( )
+      {
+         context.WriteHtmlText( "<title>") ;
+         context.SendWebValue( Form.Caption) ;
+         context.WriteHtmlTextNl( "</title>") ;
+         context.CloseHtmlHeader();
+         context.WriteHtmlText( "<body class=\"form-horizontal Form\">") ;
+         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" class=\"form-horizontal Form\" action=\""+GetSelfLink( )+"\">") ;
+      }
+
+      /// <summary>The step's message; outside a save, the kind, value and note with Confirmar.</summary>
+      public override void RenderHtmlContent( )
+      {
+         GxWebStd.gx_div_start( context, divLayoutmaintable_Internalname, 1, 0, "px", 0, "px", "Table", "start", "top", "", "", "div");
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
+         GxWebStd.gx_label_ctrl( context, lblMensagem_Internalname, AV14Mensagem, "", "", "", "'"+""+"'"+",false,"+"'"+""+"'", "", ((StringUtil.StrCmp(AV13Etapa, "Erro")==0) ? "ErrorViewer" : "TextBlock"), 0, "", 1, 1, 1, 0, "HLP_FrenteCaixa\\Reforco.htm");
+         if ( StringUtil.StrCmp(AV13Etapa, "Gravando") != 0 )
+         {
+            GxWebStd.gx_label_element( context, cmbavSangriareforcoid_Internalname, "Tipo", "col-sm-3 AttributeLabel", 1, true, "");
+            GxWebStd.gx_combobox_ctrl1( context, cmbavSangriareforcoid, cmbavSangriareforcoid_Internalname, StringUtil.LTrimStr( (decimal)(AV15SangriaReforcoId), 18, 0), 1, "", 0, "", "int", "", 1, 1, 0, 0, 0, "px", 0, "px", "", "Attribute", "", "", "", "", true, 0, "HLP_FrenteCaixa\\Reforco.htm");
+            GxWebStd.gx_label_element( context, edtavSangriavalor_Internalname, "Valor", "col-sm-3 AttributeLabel", 1, true, "");
+            GxWebStd.gx_single_line_edit( context, edtavSangriavalor_Internalname, StringUtil.LTrim( StringUtil.NToC( AV16SangriaValor, 14, 2, ",", "")), StringUtil.LTrim( StringUtil.NToC( AV16SangriaValor, 14, 2, ",", "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, 1, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_FrenteCaixa\\Reforco.htm");
+            GxWebStd.gx_label_element( context, edtavSangriaobservacao_Internalname, "Observação", "col-sm-3 AttributeLabel", 1, true, "");
+            GxWebStd.gx_single_line_edit( context, edtavSangriaobservacao_Internalname, AV17SangriaObservacao, AV17SangriaObservacao, "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, 1, 0, "text", "", 40, "chr", 1, "row", 254, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_FrenteCaixa\\Reforco.htm");
+            GxWebStd.gx_button_ctrl( context, bttBtnconfirmar_Internalname, "", "Confirmar", "", 0, "Confirmar", "", "", "ButtonMaterial", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'DOCONFIRMAR\\'."+"'", "", "", context.GetButtonType( ), "HLP_FrenteCaixa\\Reforco.htm");
+         }
+         GxWebStd.gx_div_end( context, "start", "top", "div");
+      }
+
+      public override void RenderHtmlCloseForm( )
+      {
+         context.WriteHtmlTextNl( "</form>") ;
+      }
+
+      public override bool HasEnterEvent( )
+      {
+         return false ;
+      }
+
+      public override GXWebForm GetForm( )
+      {
+         return Form ;
+      }
+
+      public override string GetSelfLink( )
+      {
+         return formatLink("frentecaixa.reforco.aspx") ;
+      }
+
+      public override string GetPgmname( )
+      {
+         return "FrenteCaixa.Reforco" ;
+      }
+
+      public override string GetPgmdesc( )
+      {
+         return "Reforço" ;
+      }
+
+      public override void cleanup( )
+      {
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+      }
+
+      public override void initialize( )
+      {
+         Form = new GXWebForm();
+         Form.Caption = "Reforço";
+         AV8Contexto = new GeneXus.Programs.sessao.SdtContexto(context);
+         AV9SangriaReforcos = new GXBaseCollection<SdtSDTSangriaReforco_SDTSangriaReforcoItem>( context, "SDTSangriaReforcoItem", "GardaRex");
+         AV11Socket = new SdtSocket(context);
+         AV12WebSession = context.GetSession();
+         AV13Etapa = "";
+         AV14Mensagem = "";
+         AV17SangriaObservacao = "";
+         AV18SDTInicializaTrn = new SdtSDTInicializaTrn(context);
+         AV19SDTRetornoTrn = new SdtSDTRetornoTrn(context);
+         AV20SDTSangriaTrn = new SdtSDTSangriaTrn(context);
+         AV24Cache = new CacheAPI();
+         AV25SDTNotificacaoInfo = new SdtSDTNotificacaoInfo(context);
+         cmbavSangriareforcoid = new GXCombobox();
+         divLayoutmaintable_Internalname = "LAYOUTMAINTABLE";
+         lblMensagem_Internalname = "MENSAGEM";
+         cmbavSangriareforcoid_Internalname = "vSANGRIAREFORCOID";
+         edtavSangriavalor_Internalname = "vSANGRIAVALOR";
+         edtavSangriaobservacao_Internalname = "vSANGRIAOBSERVACAO";
+         bttBtnconfirmar_Internalname = "BTNCONFIRMAR";
+      }
+
+      private int AV21Lidas ;
+      private long AV15SangriaReforcoId ;
+      private decimal AV16SangriaValor ;
+      private string AV13Etapa ;
+      private string AV14Mensagem ;
+      private string AV17SangriaObservacao ;
+      private string divLayoutmaintable_Internalname ;
+      private string lblMensagem_Internalname ;
+      private string cmbavSangriareforcoid_Internalname ;
+      private string edtavSangriavalor_Internalname ;
+      private string edtavSangriaobservacao_Internalname ;
+      private string bttBtnconfirmar_Internalname ;
+      private GXWebForm Form ;
+      private GXCombobox cmbavSangriareforcoid ;
+      private IGxSession AV12WebSession ;
+      private IList<SdtNotificationInfo> AV22Notificacoes ;
+      private SdtNotificationInfo AV23NotificationInfo ;
+      private CacheAPI AV24Cache ;
+      private SdtSocket AV11Socket ;
+      private SdtSDTNotificacaoInfo AV25SDTNotificacaoInfo ;
+      private GXBaseCollection<SdtSDTSangriaReforco_SDTSangriaReforcoItem> AV9SangriaReforcos ;
+      private SdtSDTInicializaTrn AV18SDTInicializaTrn ;
+      private SdtSDTRetornoTrn AV19SDTRetornoTrn ;
+      private SdtSDTSangriaTrn AV20SDTSangriaTrn ;
+      private GeneXus.Programs.sessao.SdtContexto AV8Contexto ;
+      private IGxDataStore dsDefault ;
+   }
+}
