@@ -6,7 +6,8 @@ using Xunit;
 using static VendaComDocumento;
 
 // Part 054: the report printing page frentecaixa.impressaorelatorios: the sales with a receipt,
-// never printed or printed, and one receipt by its number. Needs the database with db/schema.sql
+// never printed or printed, and one receipt by its number; the printing settings that it links to
+// (frentecaixa.configurarimpressao, issue 15). Needs the database with db/schema.sql
 // loaded.
 public class ImpressaoRelatoriosTests : System.IDisposable
 {
