@@ -17,7 +17,8 @@ namespace GeneXus.Programs.frentecaixa {
    /// for its client since it started and acknowledging each one under "mensagem-recebida:&lt;id&gt;",
    /// as enviarnotificacao waits for: "Mensagem" shows its text, "AberturaFinalizada" submits the
    /// checkout's start (inicializarcheckout), "CheckoutInicializado" goes to the sale screen
-   /// (frentecaixa.checkout.aspx), and "Erro" or "SolicitarAutorizacao" end the wait with their
+   /// (frentecaixa.checkout.aspx), or to the supply (frentecaixa.reforco.aspx) when its text is
+   /// "reforco", and "Erro" or "SolicitarAutorizacao" end the wait with their
    /// message and a button that starts the opening again.
    /// </summary>
    public class abertura : GXDataArea, IRequiresSessionState
@@ -155,7 +156,7 @@ namespace GeneXus.Programs.frentecaixa {
             else if ( ( StringUtil.StrCmp(AV16NotificationInfo.gxTpr_Id, "CheckoutInicializado") == 0 ) && ( StringUtil.StrCmp(AV10Etapa, "Checkout") == 0 ) )
             {
                AV10Etapa = "";
-               CallWebObject(formatLink("frentecaixa.checkout.aspx") );
+               CallWebObject(formatLink(((StringUtil.StrCmp(AV9SDTNotificacaoInfo.gxTpr_Mensagem, "reforco")==0) ? "frentecaixa.reforco.aspx" : "frentecaixa.checkout.aspx")) );
                context.wjLocDisableFrm = 1;
             }
             else if ( StringUtil.StrCmp(AV16NotificationInfo.gxTpr_Id, "Erro") == 0 )
