@@ -35,6 +35,9 @@ CREATE TABLE Participante (
    ParticipanteCategoria3Id                      bigint,
    ParticipanteCelular                           varchar(10),
    ParticipanteCelularDDD                        varchar(2),
+   -- The mobile phone again, under the names that externo.dpexternoobterdestinatario reads it by.
+   ParticipanteCelular1                          varchar(10) GENERATED ALWAYS AS (ParticipanteCelular) STORED,
+   ParticipanteCelularDDD1                       varchar(2) GENERATED ALWAYS AS (ParticipanteCelularDDD) STORED,
    ParticipanteConjugeDesde                      date,
    ParticipanteConjugeNome                       varchar(64),
    ParticipanteConsumidorFinal                   boolean,
@@ -138,6 +141,7 @@ CREATE TABLE Filial (
    FilialAtiva                      boolean,
    FilialDoacaoTrocoId              bigint,
    FilialSeriePadraoRPSId           bigint,
+   FilialDocumentoContador          varchar(20),
    PRIMARY KEY (FilialId)
 );
 
@@ -311,6 +315,16 @@ CREATE TABLE Transacao (
    TransacaoParticipanteTipoPessoa              smallint,
    TransacaoParticipanteRazaoSocial             varchar(64),
    TransacaoReplicagem                          smallint,
+   TransacaoCupomCOO                            integer,
+   TransacaoCupomCRO                            smallint,
+   TransacaoCupomGNF                            integer,
+   TransacaoCupomNumero                         integer,
+   TransacaoCupomGRG                            integer,
+   TransacaoCupomCDC                            integer,
+   TransacaoDiaDataFiscal                       date,
+   TransacaoUsuarioChave                        varchar(20),
+   TransacaoPortadorChave                       varchar(20),
+   TransacaoUnidadeNegocioChave                 varchar(20),
    PRIMARY KEY (TransacaoId)
 );
 
@@ -497,7 +511,8 @@ CREATE TABLE Ambiente (
    PRIMARY KEY (AmbienteId)
 );
 
--- Cidade: read by the SQL of dpobterdocumento, dpobterfilial.
+-- Cidade: read by the SQL of dpobterdocumento, dpobterfilial, dpexternoobterdestinatario (with its
+-- country, CidadePaisId).
 CREATE TABLE Cidade (
    CidadeId                  bigint,
    CidadeNome                varchar(100),
@@ -505,6 +520,7 @@ CREATE TABLE Cidade (
    CidadeCodigoIBGE          bigint,
    CidadeChave               varchar(20),
    CidadeAtiva               boolean,
+   CidadePaisId              bigint,
    PRIMARY KEY (CidadeId)
 );
 
@@ -1108,6 +1124,8 @@ CREATE TABLE Pais (
    PaisAtivo      boolean,
    PaisChave      varchar(100),
    PaisCodigoIBGE bigint,
+   -- The IBGE code again, under the name that externo.dpexternoobterdestinatario reads it by.
+   PaisCodigoIBGE1 bigint GENERATED ALWAYS AS (PaisCodigoIBGE) STORED,
    PRIMARY KEY (PaisId)
 );
 
@@ -2270,6 +2288,14 @@ CREATE TABLE DocumentoImpostosValidade (
    PRIMARY KEY (DocumentoImpostosValidadeId)
 );
 
+-- AliquotaValidade: the validity of the tax rates (source, version, key) that a document's taxes
+-- were computed with, which externo.dpexternoobterdocumentoemitido reads under its own name; it is
+-- the document's DocumentoImpostosValidade.
+CREATE VIEW AliquotaValidade AS
+   SELECT DocumentoImpostosValidadeId AS AliquotaValidadeId, DocumentoImpostosValidadeFonte AS AliquotaValidadeFonte,
+      DocumentoImpostosValidadeVersao AS AliquotaValidadeVersao, DocumentoImpostosValidadeChave AS AliquotaValidadeChave
+   FROM DocumentoImpostosValidade;
+
 -- DocumentoOSClasse1: read by the SQL of documento and documento_bc.
 CREATE TABLE DocumentoOSClasse1 (
    DocumentoOSClasse1Id bigint,
@@ -2765,6 +2791,63 @@ CREATE VIEW CartaoPortador AS
 CREATE VIEW CupomDescontoUsoTransacao AS
    SELECT TransacaoId AS CupomDescontoUsoTransacaoId, TransacaoSituacao AS CupomDescontoUsoTransacaoSituacao
    FROM Transacao;
+
+-- The transaction's coupon counters, fiscal date and user, holder, business unit and participant
+-- keys, which externo.dpexternoobtertransacao reads from Transacao: the business component reads
+-- them from the coupon, day, user, holder, business unit and participant that the transaction
+-- points at and writes none of them, so each write of a transaction copies them from there.
+CREATE FUNCTION TransacaoReferencias() RETURNS trigger AS $$
+BEGIN
+   SELECT CupomCOO, CupomCRO, CupomGNF, CupomNumero, CupomGRG, CupomCDC
+      INTO NEW.TransacaoCupomCOO, NEW.TransacaoCupomCRO, NEW.TransacaoCupomGNF, NEW.TransacaoCupomNumero, NEW.TransacaoCupomGRG, NEW.TransacaoCupomCDC
+      FROM Cupom WHERE CupomId = NEW.TransacaoCupomId;
+   NEW.TransacaoDiaDataFiscal := (SELECT DiaDataFiscal FROM Dia WHERE DiaId = NEW.TransacaoDiaId);
+   NEW.TransacaoUsuarioChave := (SELECT UsuarioChave FROM Usuario WHERE UsuarioId = NEW.TransacaoUsuarioId);
+   NEW.TransacaoPortadorChave := (SELECT PortadorChave FROM Portador WHERE PortadorId = NEW.TransacaoPortadorId);
+   NEW.TransacaoUnidadeNegocioChave := (SELECT UnidadeNegocioChave FROM UnidadeNegocio WHERE UnidadeNegocioId = NEW.TransacaoUnidadeNegocioId);
+   NEW.TransacaoParticipanteChave := (SELECT ParticipanteChave FROM Participante WHERE ParticipanteId = NEW.TransacaoParticipanteId);
+   RETURN NEW;
+END
+$$ LANGUAGE plpgsql;
+CREATE TRIGGER TransacaoReferencias BEFORE INSERT OR UPDATE ON Transacao FOR EACH ROW EXECUTE FUNCTION TransacaoReferencias();
+
+-- dbo: the issuer of a fiscal document under the names of the other database's schema that
+-- externo.dpexternoobteremitente's given SQL reads ([dbo].[Filial], [Empresa], ...): a branch is
+-- its own company (EmpCodigo = FilialId) at its address; an address (Endereco) is coded
+-- ParticipanteId * 100000 + EnderecoId (EndCodigo); the participant is read with the address its
+-- branch issues from (a participant of several branches with that of its first branch, as the SQL
+-- joins the participant by its key alone); cities (Ubicidade) are Cidade. Tributaria has no rows.
+DROP SCHEMA IF EXISTS dbo CASCADE;
+CREATE SCHEMA dbo;
+CREATE VIEW dbo.Filial AS
+   SELECT FilialId, FilialEnderecoParticipanteId, FilialId AS EmpCodigo FROM Filial;
+CREATE VIEW dbo.Empresa AS
+   SELECT F.FilialId AS EmpCodigo, F.FilialEnderecoParticipanteId * 100000 + F.FilialEnderecoId AS EndCodigo, F.FilialEnderecoId,
+      E.EnderecoDocumento2 AS FilialEnderecoDocumento2, F.FilialDocumentoContador, F.FilialRegimeTributario
+   FROM Filial F LEFT JOIN Endereco E ON E.ParticipanteId = F.FilialEnderecoParticipanteId AND E.EnderecoId = F.FilialEnderecoId;
+CREATE VIEW dbo.ParticipanteEndereco AS
+   SELECT E.ParticipanteId * 100000 + E.EnderecoId AS EndCodigo, E.ParticipanteId, E.ParticipanteId * 100000 + E.EnderecoId AS ParticipanteEnderecoCodigo,
+      U.UnidadeFederativaPaisId AS PaisCodigo, E.EnderecoCidadeId AS ParticipanteEnderecoCidadeId,
+      C.CidadeUnidadeFederativaId AS ParticipanteEnderecoUnidadeFederativaId, E.EnderecoCodigoIBGE AS ParticipanteEnderecoCodigoIBGE
+   FROM Endereco E LEFT JOIN Cidade C ON C.CidadeId = E.EnderecoCidadeId LEFT JOIN UnidadeFederativa U ON U.UnidadeFederativaId = C.CidadeUnidadeFederativaId;
+CREATE VIEW dbo.Participante AS
+   SELECT DISTINCT ON (P.ParticipanteId) P.ParticipanteId, E.EnderecoCidadeId AS ParticipanteEnderecoCidadeId,
+      P.ParticipanteRazaoSocial AS ParticipanteEnderecoParticipanteRazaoSocial, P.ParticipanteNomeFantasia AS ParticipanteEnderecoParticipanteNomeFantasia,
+      E.EnderecoLogradouro AS ParticipanteEnderecoLogradouro, E.EnderecoNumero AS ParticipanteEnderecoNumero, E.EnderecoComplemento AS ParticipanteEnderecoComplemento,
+      E.EnderecoBairro AS ParticipanteEnderecoBairro, E.EnderecoCEP AS ParticipanteEnderecoCEP, E.EnderecoTelefone AS ParticipanteEnderecoTelefone,
+      E.EnderecoDDD AS ParticipanteEnderecoDDD, E.EnderecoInscricaoMunicipal AS ParticipanteEnderecoInscricaoMunicipal, P.ParticipanteCNAE AS ParticipanteEnderecoCNAE,
+      E.EnderecoDocumento AS ParticipanteEnderecoDocumento, P.ParticipanteDocumento AS ParticipanteEnderecoParticipanteDocumento
+   FROM Filial F JOIN Participante P ON P.ParticipanteId = F.FilialEnderecoParticipanteId
+      JOIN Endereco E ON E.ParticipanteId = F.FilialEnderecoParticipanteId AND E.EnderecoId = F.FilialEnderecoId
+   ORDER BY P.ParticipanteId, F.FilialId;
+CREATE VIEW dbo.Tributaria AS
+   SELECT CAST(NULL AS bigint) AS TributariaEnderecoId WHERE false;
+CREATE VIEW dbo.Pais AS
+   SELECT PaisId AS PaisCodigo FROM Pais;
+CREATE VIEW dbo.Ubicidade AS
+   SELECT CidadeId AS UbiCidadeCodigo, CidadeNome AS UbiCidadeNome, CidadeCodigoIBGE AS UbiCidadeCodigoIBGE FROM Cidade;
+CREATE VIEW dbo.UnidadeFederativa AS
+   SELECT UnidadeFederativaId, UnidadeFederativaSigla FROM UnidadeFederativa;
 
 -- ParametroSistema: the system settings that obterparametrosistema reads through
 -- dpparametrosistema (a name, its type and value, general or for a branch, series or printer).

@@ -20,7 +20,8 @@ using Xunit;
 // Issue 14: the outside services through the program's own clients, against the stand-in
 // stubs/ServicosExternos started by the test: the back-office middleware (administrativo.executarmiddleware
 // over frentecaixa.enviarrequisicaoretaguarda), the non-fiscal printer (SdtWsNFis at the location of
-// api.obterlocationwsnfis), the tax service (SdtWsTax through calcularimpostos), the till's local
+// api.obterlocationwsnfis), the fiscal document service (SdtWsDocFis through
+// gerarxmldocumentofiscal), the tax service (SdtWsTax through calcularimpostos), the till's local
 // service (SdtWsLocal through consultarwslocal), and the notifications that enviarnotificacao keeps for its session.
 // Needs the database with db/schema.sql loaded.
 public class ServicosExternosTests : IDisposable
@@ -230,6 +231,49 @@ public class ServicosExternosTests : IDisposable
       }
       finally
       {
+         Scalar($"DELETE FROM DocumentoItem WHERE DocumentoId = {Venda}; DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
+      }
+   }
+
+   // A sale's fiscal document (NFC-e, sale type 3) made as autorizardocumentofiscal has it made
+   // when a sale is finished: gerarxmldocumentofiscal exports the sale with its issuer (the branch's
+   // participant at its address, read through the views of db/schema.sql's dbo schema) and items,
+   // and the fiscal document service's stand-in answers the document's XML with them inside, its
+   // access key made of the issuer's state and CNPJ, the model and the document's number.
+   [Fact]
+   public void DocumentoFiscal_XmlComEmitenteEItens( )
+   {
+      const long Venda = 10501;
+      VendaComDocumento.Seed(Venda, 12m);
+      object endereco = Scalar($"SELECT FilialEnderecoParticipanteId || ',' || FilialEnderecoId FROM Filial WHERE FilialId = {filial}");
+      Scalar($@"UPDATE Transacao SET TransacaoTipoVenda = 3 WHERE TransacaoId = {Venda};
+         UPDATE Documento SET DocumentoNumero = 7 WHERE DocumentoId = {Venda};
+         INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoNome, ProdutoAtivo) VALUES ({Venda}, 'P{Venda}', 'ARROZ', true) ON CONFLICT DO NOTHING;
+         INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProdutoId, DocumentoItemProduto, DocumentoItemSituacao, DocumentoItemQuantidade, DocumentoItemValorUnitario, DocumentoItemValorTotal) VALUES ({Venda}, 1, {Venda}, 'ARROZ', 'N', 2, 6, 12);
+         INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteDocumento, ParticipanteRazaoSocial, ParticipanteNomeFantasia) VALUES ({Venda}, 'E{Venda}', '10501000000105', 'EMPORIO 105 LTDA', 'EMPORIO') ON CONFLICT DO NOTHING;
+         INSERT INTO Cidade (CidadeId, CidadeNome, CidadeUnidadeFederativaId, CidadeCodigoIBGE) VALUES ({Venda}, 'SAO PAULO', {Venda}, 3550308) ON CONFLICT DO NOTHING;
+         INSERT INTO Endereco (ParticipanteId, EnderecoId, EnderecoLogradouro, EnderecoNumero, EnderecoCidadeId, EnderecoCEP, EnderecoDocumento2) VALUES ({Venda}, 1, 'RUA DAS FLORES', '105', {Venda}, '01001000', '105105105') ON CONFLICT DO NOTHING;
+         UPDATE Filial SET FilialEnderecoParticipanteId = {Venda}, FilialEnderecoId = 1 WHERE FilialId = {filial}");
+      try
+      {
+         using ( new Servicos(filial, pasta, Path.Combine(pasta, "dados.json")) )
+         {
+            var context = new GxContext();
+            var retorno = new SdtSDTRetornoAutorizacaoFiscal(context);
+            new gerarxmldocumentofiscal(context).execute(Venda, false, false, ref retorno);
+            context.CloseConnections();
+            Assert.True(retorno.gxTpr_Ok, string.Join("|", retorno.gxTpr_Erros.Cast<string>()));
+            Assert.Matches("<infNFe Id=\"NFe35[0-9]{4}1050100000010565[0-9]{3}0000000071", retorno.gxTpr_Xmldanfce);
+            Assert.Contains("<Razaosocial>EMPORIO 105 LTDA</Razaosocial>", retorno.gxTpr_Xmldanfce);
+            Assert.Contains("<Produtonome>ARROZ</Produtonome>", retorno.gxTpr_Xmldanfce);
+            // The sale's user key, which dpexternoobtertransacao reads from Transacao.
+            Assert.Contains("<Usuariochave>1</Usuariochave>", retorno.gxTpr_Xmldanfce);
+         }
+      }
+      finally
+      {
+         string[] antes = ((endereco as string) ?? ",").Split(',');
+         Scalar($"UPDATE Filial SET FilialEnderecoParticipanteId = NULLIF('{antes[0]}', '')::bigint, FilialEnderecoId = NULLIF('{antes[1]}', '')::smallint WHERE FilialId = {filial}");
          Scalar($"DELETE FROM DocumentoItem WHERE DocumentoId = {Venda}; DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
       }
    }

@@ -211,13 +211,13 @@ namespace GeneXus.Data.NTier
             this.defs = defs;
          }
 
-         /// <summary>A parameter as a ParDef, or in the older form of an array {name, DbType, size, scale}.</summary>
+         /// <summary>A parameter as a ParDef, or in the older form of an array {name, DbType or SqlDbType, size, scale}.</summary>
          ParDef Def( int id )
          {
             if ( defs[id - 1] is ParDef def )
                return def;
             Object[] o = (Object[])defs[id - 1];
-            System.Data.DbType t = (System.Data.DbType)o[1];
+            System.Data.DbType t = o[1] is System.Data.SqlDbType s ? new System.Data.SqlClient.SqlParameter { SqlDbType = s }.DbType : (System.Data.DbType)o[1];
             GXType type = t == System.Data.DbType.Int16 ? GXType.Int16 : t == System.Data.DbType.Int32 ? GXType.Int32 : t == System.Data.DbType.Int64 ? GXType.Int64 : t == System.Data.DbType.Decimal ? GXType.Number : t == System.Data.DbType.Boolean ? GXType.Boolean : t == System.Data.DbType.Date ? GXType.Date : t == System.Data.DbType.DateTime ? GXType.DateTime : GXType.VarChar;
             return new ParDef((string)o[0], type, System.Convert.ToInt32(o[2]), System.Convert.ToInt32(o[3]));
          }
