@@ -27,4 +27,18 @@ public class InserirClienteTests : IDisposable
       Assert.True(campos.ContainsKey("W0008vPARTICIPANTEDOCUMENTO"), page);
       Assert.True(campos.ContainsKey("W0008vPARTICIPANTERAZAOSOCIAL"));
    }
+
+   // Next (Enter) with the step's fields filled keeps them, with the document typed in the
+   // selection, in the wizard's data in the session and goes on to the next step.
+   [Fact]
+   public void DadosBasicos_ProximoGuardaOsDadosEVaiAoContato( )
+   {
+      PaginaOperador.Operador();
+      string destino;
+      var campos = Browser.Fields(PaginaOperador.Abrir("frentecaixa.inserircliente", ",,false,52998224725,1", c => new inserircliente(c), out destino));
+      campos["W0008vPARTICIPANTERAZAOSOCIAL"] = "MARIA DA SILVA";
+      PaginaOperador.Abrir("frentecaixa.inserircliente", ",,false,52998224725,1", c => new inserircliente(c), out destino, campos, "W0008EENTER.");
+      Assert.Contains("frentecaixa.inserircliente.aspx?", destino);
+      Assert.Contains("\"ParticipanteDocumento\":\"52998224725\",\"ParticipanteRazaoSocial\":\"MARIA DA SILVA\"", new GxContext().GetSession().Get("FrenteCaixa.InserirCliente"));
+   }
 }

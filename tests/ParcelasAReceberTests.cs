@@ -54,7 +54,7 @@ public class ParcelasAReceberTests
          Assert.Equal("BRL", form["PARCELASARECEBERMOEDACHAVE"]);
          Assert.Equal("1", form["PARCELASARECEBERFILIALCHAVE"]);
          Assert.Equal("A VISTA", form["PARCELASARECEBERPLANOLISTA"]);
-         Assert.Equal("98.50", form["PARCELASARECEBERATUALIZADO"]);
+         Assert.Equal("98,50", form["PARCELASARECEBERATUALIZADO"]);
          Assert.Equal("10/01/2026", form["PARCELASARECEBERVENCIMENTO"]);
 
          form["PARCELASARECEBERSITUACAO"] = "P";
@@ -83,15 +83,15 @@ public class ParcelasAReceberTests
          form["PARCELASARECEBERDIFERENCA"] = "-3,20";
          form["PARCELASARECEBERMULTA"] = "7,00";
          form = Browser.Fields(web.Post(form, "EENTER."));
-         Assert.Equal("3.20", form["PARCELASARECEBERACRESCIMOS"]);
-         Assert.Equal("0.00", form["PARCELASARECEBERABATIMENTO"]);
-         Assert.Equal("98.50", form["PARCELASARECEBERATUALIZADO"]);
+         Assert.Equal("3,20", form["PARCELASARECEBERACRESCIMOS"]);
+         Assert.Equal("0,00", form["PARCELASARECEBERABATIMENTO"]);
+         Assert.Equal("98,50", form["PARCELASARECEBERATUALIZADO"]);
          Assert.Equal(-3.20m, Scalar($"SELECT ParcelasAReceberDiferenca FROM ParcelasAReceber WHERE ParcelasAReceberId = {Parcela}"));
 
          form["PARCELASARECEBERDIFERENCA"] = "4,00";
          form = Browser.Fields(web.Post(form, "EENTER."));
-         Assert.Equal("0.00", form["PARCELASARECEBERACRESCIMOS"]);
-         Assert.Equal("4.00", form["PARCELASARECEBERABATIMENTO"]);
+         Assert.Equal("0,00", form["PARCELASARECEBERACRESCIMOS"]);
+         Assert.Equal("4,00", form["PARCELASARECEBERABATIMENTO"]);
 
          form["PARCELASARECEBERMOEDAID"] = "9199";
          string page = web.Post(form, "EENTER.");

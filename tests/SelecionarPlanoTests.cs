@@ -19,7 +19,7 @@ using static VendaComDocumento;
 [Collection("Caixa aberto")]
 public class SelecionarPlanoTests : IDisposable
 {
-   const long Venda = 7451, Plano = 7452, Filial = 7451, Conta = 7461;
+   const long Venda = 7451, Plano = 7452, Filial = 7451, Conta = 7461, Deposito = 7462;
 
    // An open sale of 300.00, a cash means and a cash plan of its nature.
    public SelecionarPlanoTests( )
@@ -35,10 +35,10 @@ public class SelecionarPlanoTests : IDisposable
    public void Dispose( )
    {
       new GxContext().GetSession().Remove("wwpcontext");
-      Scalar($"DELETE FROM FinanceiroMoeda WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}); DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}");
+      Scalar($"DELETE FROM FinanceiroMoeda WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId IN ({Venda}, {Deposito})); DELETE FROM Financeiro WHERE FinanceiroTransacaoId IN ({Venda}, {Deposito})");
       Scalar($"DELETE FROM FinanceiroCCC WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}); DELETE FROM ParticipanteContaCorrente WHERE ParticipanteContaCorrenteId = {Conta}");
       Scalar($"DELETE FROM ParcelaPlano WHERE PlanoId IN ({Plano}, {Conta}); DELETE FROM Plano WHERE PlanoId IN ({Plano}, {Conta}); DELETE FROM Meio WHERE MeioId IN ({Venda}, {Conta})");
-      Scalar($"DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
+      Scalar($"DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId IN ({Venda}, {Deposito})");
    }
 
    /// <summary>A request of a page made in this process (a post when a body is given), with the
@@ -160,6 +160,22 @@ public class SelecionarPlanoTests : IDisposable
       string page = Pagina("frentecaixa.selecionarplanocontacorrente.aspx", c => new selecionarplanocontacorrente(c), $"{Venda},{Conta},{Conta}");
       Assert.Contains("Pagamento em CONTA 74", HttpUtility.HtmlDecode(page));
       Assert.Contains("CONTA 74 A VISTA", HttpUtility.HtmlDecode(page));
+   }
+
+   // A deposit of 300.00 in the account (transaction type 402, as 060's page opens this one) paid
+   // in cash: Confirmar posted back with the page's fields saves the entry of the plan chosen, of
+   // the whole amount (its read-only value read back as the page shows it).
+   [Fact]
+   public void SelecionarPlanoContaCorrente_ConfirmarGravaOLancamento( )
+   {
+      Operador();
+      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoAberta, TransacaoResumoCaixa, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor) VALUES ({Deposito}, 402, 'A', 'A', '1', CURRENT_DATE, 1, 1, 1, 300)");
+      Scalar($"UPDATE Plano SET PlanoNaturezaId = NULL WHERE PlanoId = {Plano}");
+      Func<Dictionary<string, string>, string> pagina = campos => Pagina("frentecaixa.selecionarplanocontacorrente.aspx", c => new selecionarplanocontacorrente(c), $"{Deposito},{Venda},{Conta}", campos, "E'DOCONFIRMAR'.", "0001");
+      Dictionary<string, string> campos = Browser.Fields(pagina(null));
+      campos["vPARCELAPLANOID"] = Plano.ToString();
+      pagina(campos);
+      Assert.Equal($"{Plano} 300.00 true", Scalar($"SELECT FinanceiroPlanoId || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro WHERE FinanceiroTransacaoId = {Deposito}"));
    }
 
    // Part 076: a receipt paid in cash, the page lists the plans of the means (any nature).

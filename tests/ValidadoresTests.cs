@@ -44,7 +44,7 @@ namespace Tests
       [Fact]
       public void DescreverNumeroTruncatesAndDropsTrailingZeros( )
       {
-         Assert.Equal("2.45", new descrevernumero(Ctx()).executeUdp(2.456m, 2));
+         Assert.Equal("2,45", new descrevernumero(Ctx()).executeUdp(2.456m, 2));
          Assert.Equal("3", new descrevernumero(Ctx()).executeUdp(3.7m, 0));
          Assert.Equal("12", new descrevernumero(Ctx()).executeUdp(12m, 4));
       }
@@ -52,7 +52,7 @@ namespace Tests
       [Fact]
       public void DescreverTotalItensTakesThePluralAboveOne( )
       {
-         Assert.Equal("Total: 2.5 itens", new descrevertotalitens(Ctx()).executeUdp(2.5m));
+         Assert.Equal("Total: 2,5 itens", new descrevertotalitens(Ctx()).executeUdp(2.5m));
          Assert.Equal("Total: 1 item", new descrevertotalitens(Ctx()).executeUdp(1m));
       }
    }

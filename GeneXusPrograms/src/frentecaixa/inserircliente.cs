@@ -13,9 +13,9 @@ namespace GeneXus.Programs.frentecaixa {
    /// commit and written from the pages that link to it: the customer selection and its step):
    /// frentecaixa.inserircliente.aspx?PreviousStep,CurrentStep,GoingBack,Filtro,TipoCadastroParticipante
    /// (encrypted with the session's key). Its data is kept in the web session under one key
-   /// (SdtInserirClienteData). Its first step, DadosBasicos, is the web component
-   /// inserirclientedadosbasicos; the steps after it (Contato on) have no component in the first
-   /// commit, and the page draws none for them.
+   /// (SdtInserirClienteData), started with the document typed in the selection. Its first step,
+   /// DadosBasicos, is the web component inserirclientedadosbasicos; the steps after it (Contato
+   /// on) have no component in the first commit, and the page draws none for them.
    /// </summary>
    public class inserircliente : GXDataArea, IRequiresSessionState
    {
@@ -76,6 +76,14 @@ namespace GeneXus.Programs.frentecaixa {
             if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
             {
                AV5WebSession.Remove(AV6WebSessionKey);
+               // A document typed in the customer selection (kind 1) is the new customer's, which
+               // the step shows locked.
+               if ( AV11TipoCadastroParticipante == 1 )
+               {
+                  AV12WizardData = new SdtInserirClienteData(context);
+                  AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantedocumento = AV10Filtro;
+                  AV5WebSession.Set(AV6WebSessionKey, AV12WizardData.ToJSonString(false, true));
+               }
             }
             AV9CurrentStep = "DadosBasicos";
          }
@@ -201,6 +209,7 @@ namespace GeneXus.Programs.frentecaixa {
       private GXWebForm Form ;
       private GXWebComponent WebComp_Wcpasso ;
       private IGxSession AV5WebSession ;
+      private SdtInserirClienteData AV12WizardData ;
       private IGxDataStore dsDefault ;
    }
 }

@@ -150,13 +150,19 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// Draws the step: its messages, the customer's fields, the buttons back and on and the
-      /// confirmation panel, and the hidden customer id.
+      /// Draws the step: the parameters it was drawn with (which the next post compares with its
+      /// own), its messages, the customer's fields, the buttons back and on and the confirmation
+      /// panel, and the hidden customer id.
       /// </summary>
       protected void WB2C0( )
       {
          if ( ! wbLoad )
          {
+            GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV6WebSessionKey", wcpOAV6WebSessionKey);
+            GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV8PreviousStep", wcpOAV8PreviousStep);
+            GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV7GoingBack", StringUtil.BoolToStr( wcpOAV7GoingBack));
+            GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV54Filtro", wcpOAV54Filtro);
+            GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV57TipoCadastroParticipante", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOAV57TipoCadastroParticipante), 1, 0, ",", "")));
             GxWebStd.gx_div_start( context, divLayoutmaintable_Internalname, 1, 0, "px", 0, "px", "Table", "start", "top", "", "", "div");
             GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", sPrefix, "false");
             GxWebStd.gx_div_start( context, divConteudo_Internalname, 1, 0, "px", 0, "px", "Table", "start", "top", "", "", "div");

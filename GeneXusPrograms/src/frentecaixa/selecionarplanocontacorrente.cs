@@ -864,6 +864,7 @@ namespace GeneXus.Programs.frentecaixa {
                ajax_req_read_hidden_sdt(cgiGet( "vSDTSALDOCONTACORRENTE"), AV37SDTSaldoContaCorrente);
                AV6Completo = StringUtil.StrToBool( cgiGet( "vCOMPLETO"));
                AV17ObservacaoInterna = cgiGet( "vOBSERVACAOINTERNA");
+               AV19ParcelaPlanoId = (long)(Math.Round(context.localUtil.CToN( cgiGet( edtavParcelaplanoid_Internalname), ",", "."), 18, MidpointRounding.ToEven));
             }
          }
          return gxajaxcallmode ;

@@ -1,5 +1,5 @@
 // Stand-in for the generator's runtime: formats values by picture, with the program's locale
-// (Brazilian: day/month/year, decimal comma shown as the picture gives it).
+// (Brazilian: day/month/year, a decimal comma and dots between thousands).
 using System;
 using System.Globalization;
 using System.Text;
@@ -33,13 +33,17 @@ namespace GeneXus.Utils
          return t.Substring(0, Math.Min(len, t.Length));
       }
 
+      // The program's locale shows a decimal comma and dots between thousands, as its pages read
+      // numbers back (CToN with ",").
+      static readonly NumberFormatInfo Brasil = new NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." };
+
       public string Format( decimal value, string picture )
       {
          int dot = picture.IndexOf('.');
          int decimals = dot < 0 ? 0 : picture.Length - dot - 1;
-         string s = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("F" + decimals, CultureInfo.InvariantCulture);
+         string s = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("F" + decimals, Brasil);
          if ( picture.Contains(",") && picture.IndexOf(',') < (dot < 0 ? picture.Length : dot) )
-            s = decimal.Parse(s, CultureInfo.InvariantCulture).ToString("#,0." + new string('0', decimals), CultureInfo.InvariantCulture).TrimEnd('.');
+            s = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("#,0." + new string('0', decimals), Brasil).TrimEnd(',');
          return s.PadLeft(picture.Length);
       }
 
