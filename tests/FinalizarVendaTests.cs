@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web;
 using GeneXus.Programs.administrativo;
@@ -43,11 +45,6 @@ public class FinalizarVendaTests
 
 public partial class CheckoutTests
 {
-   // The job: a sale of the open till, with an item of a product in stock, finished through the
-   // page that waits for it (issue 15), which submits finalizarvenda (with the outside services'
-   // stand-in for its printing) and, once "VendaFinalizada" comes with status 1, sends the browser
-   // to the sale screen: the document authorized (a manual note, type 1, needs no fiscal
-   // document), the stock taken off the branch's balance, the sale finished.
    static InicializarSistemaTests.PedidoAbertura PaginaAguardarFinalizacao( long documento )
    {
       var pedido = new InicializarSistemaTests.PedidoAbertura("/frentecaixa.aguardarfinalizacaovenda.aspx", documento.ToString());
@@ -60,25 +57,31 @@ public partial class CheckoutTests
       return pedido;
    }
 
-   [Fact]
-   public void FinalizarVenda_FinishesTheSaleTakesTheStockAndReportsIt( )
+   // A sale of the open till of the given type, with 2 of a product in stock (3 in the branch's
+   // balance, of the stock tests' branch and location, EstoqueVendaTests).
+   SdtSDTRetornoTrn VendaComItem( long produto, short tipoVenda )
    {
-      const long produto = 3403;
       Assert.True(AbrirCaixa(Usuario).gxTpr_Ok);
       SdtSDTRetornoTrn venda = InicializarVenda(0);
       Assert.True(venda.gxTpr_Ok, Erros(venda));
-      // The branch and stock location of the stock tests (EstoqueVendaTests).
       Scalar("INSERT INTO Filial (FilialId, FilialChave, FilialApelido) VALUES (3401, 'F34', 'FILIAL 34') ON CONFLICT DO NOTHING");
       Scalar("INSERT INTO Estoque (EstoqueId, EstoqueChave, EstoqueAtivo) VALUES (3401, 'LOJA34', true) ON CONFLICT DO NOTHING");
-      long documento = venda.gxTpr_Documentoid, filial = new obterfilialatual(new GxContext()).executeUdp(), estoque;
+      long filial = new obterfilialatual(new GxContext()).executeUdp(), estoque;
       new obterestoque(new GxContext()).execute(out estoque);
-      Scalar($"INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoNome, ProdutoAtivo) VALUES ({produto}, 'P3403', 'FEIJAO', true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoNome, ProdutoAtivo) VALUES ({produto}, 'P{produto}', 'FEIJAO', true) ON CONFLICT DO NOTHING");
       Scalar($"DELETE FROM Saldo WHERE SaldoProdutoId = {produto}");
       Scalar($"INSERT INTO Saldo (SaldoProdutoId, SaldoFilialId, SaldoEstoqueId, SaldoEstoque, SaldoReserva) VALUES ({produto}, {filial}, {estoque}, 3, 0)");
-      Scalar($"INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProdutoId, DocumentoItemSituacao, DocumentoItemQuantidade, DocumentoItemEstoqueId) VALUES ({documento}, 1, {produto}, 'N', 2, {estoque})");
-      // The sale screen's choices: the sale type and the manual note's number.
-      Scalar($"UPDATE Transacao SET TransacaoTipoVenda = 1 WHERE TransacaoId = {venda.gxTpr_Transacaoid}");
-      Scalar($"UPDATE Documento SET DocumentoNotaManual = {documento} WHERE DocumentoId = {documento}");
+      Scalar($"INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProdutoId, DocumentoItemProduto, DocumentoItemSituacao, DocumentoItemQuantidade, DocumentoItemValorUnitario, DocumentoItemValorTotal, DocumentoItemEstoqueId) VALUES ({venda.gxTpr_Documentoid}, 1, {produto}, 'FEIJAO', 'N', 2, 6, 12, {estoque})");
+      // The sale screen's choice of the sale type.
+      Scalar($"UPDATE Transacao SET TransacaoTipoVenda = {tipoVenda} WHERE TransacaoId = {venda.gxTpr_Transacaoid}");
+      return venda;
+   }
+
+   // Finishes the sale through the waiting page, with the outside services' stand-in printing
+   // into a folder of its own: the page's destination and the texts printed.
+   static string FinalizarPelaPagina( long documento, out string[] impressoes )
+   {
+      long filial = new obterfilialatual(new GxContext()).executeUdp();
       string pasta = Path.Combine(Path.GetTempPath(), "venda-34-" + Guid.NewGuid().ToString("N"));
       Directory.CreateDirectory(pasta);
       object servidor = Scalar("SELECT AmbienteServidorNome FROM Ambiente WHERE AmbienteId = 1");
@@ -97,10 +100,9 @@ public partial class CheckoutTests
                Thread.Sleep(250);
                pedido = PaginaAguardarFinalizacao(documento);
             }
-            Assert.EndsWith("frentecaixa.checkout.aspx", pedido.Destino);
+            impressoes = Directory.GetFiles(pasta).Select(File.ReadAllText).ToArray();
+            return pedido.Destino;
          }
-         Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {venda.gxTpr_Transacaoid}"));
-         Assert.Equal(1m, Scalar($"SELECT SaldoEstoque FROM Saldo WHERE SaldoProdutoId = {produto}"));
       }
       finally
       {
@@ -108,6 +110,55 @@ public partial class CheckoutTests
          Scalar($"UPDATE Ambiente SET AmbienteServidorNome = '{servidor}' WHERE AmbienteId = 1");
          Scalar($"DELETE FROM DocumentoItem WHERE DocumentoId = {documento}");
          Directory.Delete(pasta, true);
+      }
+   }
+
+   // The job: a sale of the open till, with an item of a product in stock, finished through the
+   // page that waits for it (issue 15), which submits finalizarvenda (with the outside services'
+   // stand-in for its printing) and, once "VendaFinalizada" comes with status 1, sends the browser
+   // to the sale screen: the document authorized (a manual note, type 1, needs no fiscal
+   // document), the stock taken off the branch's balance, the sale finished.
+   [Fact]
+   public void FinalizarVenda_FinishesTheSaleTakesTheStockAndReportsIt( )
+   {
+      SdtSDTRetornoTrn venda = VendaComItem(3403, 1);
+      // The manual note's number.
+      Scalar($"UPDATE Documento SET DocumentoNotaManual = {venda.gxTpr_Documentoid} WHERE DocumentoId = {venda.gxTpr_Documentoid}");
+      Assert.EndsWith("frentecaixa.checkout.aspx", FinalizarPelaPagina(venda.gxTpr_Documentoid, out _));
+      Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {venda.gxTpr_Transacaoid}"));
+      Assert.Equal(1m, Scalar("SELECT SaldoEstoque FROM Saldo WHERE SaldoProdutoId = 3403"));
+   }
+
+   // An NFC-e (type 3, model 65) of a branch with its issuer: the fiscal document service's
+   // stand-in makes its XML, the middleware's stand-in authorizes it (the digital certificate that
+   // the program fetches first is the stand-in's own), the document keeps the authorized XML with
+   // its access key and protocol, and the DANFE printed carries them.
+   [Fact]
+   public void FinalizarVenda_NFCe_AuthorizedWithKeyAndProtocolAndPrinted( )
+   {
+      const long emitente = 10801;
+      SdtSDTRetornoTrn venda = VendaComItem(emitente, 3);
+      long filial = new obterfilialatual(new GxContext()).executeUdp();
+      object endereco = Scalar($"SELECT FilialEnderecoParticipanteId || ',' || FilialEnderecoId FROM Filial WHERE FilialId = {filial}");
+      Scalar($@"INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteDocumento, ParticipanteRazaoSocial, ParticipanteNomeFantasia) VALUES ({emitente}, 'E{emitente}', '10801000000108', 'EMPORIO 108 LTDA', 'EMPORIO') ON CONFLICT DO NOTHING;
+         INSERT INTO UnidadeFederativa (UnidadeFederativaId, UnidadeFederativaSigla) VALUES ({emitente}, 'SP') ON CONFLICT DO NOTHING;
+         INSERT INTO Cidade (CidadeId, CidadeNome, CidadeUnidadeFederativaId, CidadeCodigoIBGE) VALUES ({emitente}, 'SAO PAULO', {emitente}, 3550308) ON CONFLICT DO NOTHING;
+         INSERT INTO Endereco (ParticipanteId, EnderecoId, EnderecoLogradouro, EnderecoNumero, EnderecoCidadeId, EnderecoCEP, EnderecoDocumento2) VALUES ({emitente}, 1, 'RUA DAS FLORES', '108', {emitente}, '01001000', '108108108') ON CONFLICT DO NOTHING;
+         UPDATE Filial SET FilialEnderecoParticipanteId = {emitente}, FilialEnderecoId = 1 WHERE FilialId = {filial}");
+      try
+      {
+         Assert.EndsWith("frentecaixa.checkout.aspx", FinalizarPelaPagina(venda.gxTpr_Documentoid, out string[] impressoes));
+         Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {venda.gxTpr_Transacaoid}"));
+         string autenticada = (string)Scalar($"SELECT DocumentoNotaFiscalAutenticada FROM Documento WHERE DocumentoId = {venda.gxTpr_Documentoid}");
+         Match protocolo = Regex.Match(autenticada, "<chNFe>(35[0-9]{4}1080100000010865[0-9]{22})</chNFe>.*<nProt>([0-9]{15})</nProt><cStat>100</cStat>");
+         Assert.True(protocolo.Success, autenticada);
+         Assert.Contains($"<infNFe Id=\"NFe{protocolo.Groups[1].Value}\"", autenticada);
+         Assert.Contains(impressoes, i => i.Contains(protocolo.Value) && i.Contains("<Produtonome>FEIJAO</Produtonome>"));
+      }
+      finally
+      {
+         string[] antes = ((endereco as string) ?? ",").Split(',');
+         Scalar($"UPDATE Filial SET FilialEnderecoParticipanteId = NULLIF('{antes[0]}', '')::bigint, FilialEnderecoId = NULLIF('{antes[1]}', '')::smallint WHERE FilialId = {filial}");
       }
    }
 

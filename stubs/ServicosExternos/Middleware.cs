@@ -3,7 +3,7 @@
 // not the back-office system, the tax authority or a fiscal device behind it: the session and the
 // time come from this machine; the tax authority's and the fiscal device's authentications answer
 // with a document made from the request (its XML, document and key); the tokens, the CSRT and the
-// certificate come from App.config; the data queries answer the lists of dados.json (an empty list
+// certificate (made by Program at the start) come from App.config; the data queries answer the lists of dados.json (an empty list
 // when it holds none). Credentials are not checked.
 // Two answers, as enviarrequisicaoretaguarda reads them: the methods of its list read
 // {"result":{"controle":{err,msg,cod},"conteudo":{int,str,livre}}}, the others {"result":...}

@@ -4,7 +4,8 @@
 // document service /soap/INFeWS/, WsDocFis.cs; the tax calculation /soap/ITImpostosWS, WsTax.cs; the
 // terminal's local service /soap/IWsLocal/, WsLocal.cs). It answers only the calls that the program
 // makes, in the shape that the program reads back; it is not the back-office system, the tax
-// authority or a fiscal device, and checks no credentials.
+// authority or a fiscal device, and checks no credentials. The digital certificate that the
+// middleware hands out is made here at the start when absent: self-signed, for this machine only.
 // Usage: mono stubs/ServicosExternos/bin/ServicosExternos.exe [middleware port] [prints folder] [data file]
 // (other settings in App.config; relative paths are taken from stubs/ServicosExternos).
 using System;
@@ -13,6 +14,14 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Threading;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Pkcs;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
 
 namespace ServicosExternos
 {
@@ -32,6 +41,7 @@ namespace ServicosExternos
          var middleware = new Middleware(Caminho(args.Length > 2 ? args[2] : Config("Dados")));
          var impressora = new WsNFis(impressoes);
          var documentoFiscal = new WsDocFis();
+         CriarCertificado(Caminho(Config("Certificado")), Config("SenhaCertificado"));
          Servir(portaMiddleware, middleware.Atender);
          // The SOAP services of port 8081, each at its path.
          var soap = new System.Collections.Generic.Dictionary<string, Func<HttpListenerRequest, string, Resposta>>();
@@ -49,6 +59,31 @@ namespace ServicosExternos
          Console.WriteLine("ServicosExternos: middleware on http://127.0.0.1:" + portaMiddleware + "/datasnap/rest/, SOAP on http://127.0.0.1:" + Config("PortaSoap") + "/soap/, prints in " + impressoes);
          Thread.Sleep(Timeout.Infinite);
          return 0;
+      }
+
+      /// <summary>Makes the digital certificate (.pfx, RSA 2048, SHA-256) when the file is absent:
+      /// self-signed, valid from yesterday for one year, under the password of the settings.</summary>
+      static void CriarCertificado( string arquivo, string senha )
+      {
+         if ( File.Exists(arquivo) )
+            return;
+         var random = new SecureRandom();
+         var geradorChaves = new RsaKeyPairGenerator();
+         geradorChaves.Init(new KeyGenerationParameters(random, 2048));
+         AsymmetricCipherKeyPair chaves = geradorChaves.GenerateKeyPair();
+         var nome = new X509Name("CN=CERTIFICADO DE TESTE DESTA MAQUINA, O=ServicosExternos, C=BR");
+         var gerador = new X509V3CertificateGenerator();
+         gerador.SetSerialNumber(BigInteger.ProbablePrime(64, random));
+         gerador.SetIssuerDN(nome);
+         gerador.SetSubjectDN(nome);
+         gerador.SetNotBefore(DateTime.UtcNow.Date.AddDays(-1));
+         gerador.SetNotAfter(DateTime.UtcNow.Date.AddYears(1));
+         gerador.SetPublicKey(chaves.Public);
+         X509Certificate certificado = gerador.Generate(new Asn1SignatureFactory("SHA256WithRSA", chaves.Private, random));
+         Pkcs12Store pfx = new Pkcs12StoreBuilder().Build();
+         pfx.SetKeyEntry("certificado", new AsymmetricKeyEntry(chaves.Private), new[] { new X509CertificateEntry(certificado) });
+         using ( var saida = File.Create(arquivo) )
+            pfx.Save(saida, senha.ToCharArray(), random);
       }
 
       /// <summary>Answers each request of the port with the handler (status, content type and body).</summary>
