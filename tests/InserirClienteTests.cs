@@ -4,8 +4,8 @@ using GeneXus.Programs.frentecaixa;
 using Xunit;
 
 // Part 057: the new-customer wizard frentecaixa.inserircliente (in the point-of-sale master page)
-// at its step "basic data", the web component inserirclientedadosbasicos. Needs the database with
-// db/schema.sql loaded.
+// at its step "basic data", the web component inserirclientedadosbasicos, and its end, which saves
+// the customer (gravarnovoparticipante, 058). Needs the database with db/schema.sql loaded.
 public class InserirClienteTests : IDisposable
 {
    public void Dispose( )
@@ -40,5 +40,45 @@ public class InserirClienteTests : IDisposable
       PaginaOperador.Abrir("frentecaixa.inserircliente", ",,false,52998224725,1", c => new inserircliente(c), out destino, campos, "W0008EENTER.");
       Assert.Contains("frentecaixa.inserircliente.aspx?", destino);
       Assert.Contains("\"ParticipanteDocumento\":\"52998224725\",\"ParticipanteRazaoSocial\":\"MARIA DA SILVA\"", new GxContext().GetSession().Get("FrenteCaixa.InserirCliente"));
+   }
+
+   // After the basic data, Concluir saves the customer with the address typed and opens the
+   // customer selection on his document; without an address the save is refused with its
+   // messages and nothing is kept.
+   [Fact]
+   public void Concluir_GravaONovoClienteComOEndereco( )
+   {
+      VendaComDocumento.Scalar("INSERT INTO TipoEndereco (TipoEnderecoId, TipoEnderecoChave, TipoEnderecoNome, TipoEnderecoAtivo, TipoEnderecoAceitaDuplicidade) VALUES (10901, 'RES', 'Residencial', true, true) ON CONFLICT DO NOTHING");
+      VendaComDocumento.Scalar("INSERT INTO Pais (PaisId, PaisChave, PaisApelido, PaisAtivo, PaisCodigoIBGE) VALUES (10901, 'BR', 'Brasil', true, 1058) ON CONFLICT DO NOTHING");
+      VendaComDocumento.Scalar("INSERT INTO UnidadeFederativa (UnidadeFederativaId, UnidadeFederativaSigla, UnidadeFederativaPaisId, UnidadeFederativaAtiva) VALUES (10901, 'SP', 10901, true) ON CONFLICT DO NOTHING");
+      VendaComDocumento.Scalar("INSERT INTO Cidade (CidadeId, CidadeChave, CidadeNome, CidadeAtiva, CidadeCodigoIBGE, CidadeUnidadeFederativaId) VALUES (10901, 'CAM', 'Campinas', true, 3509502, 10901) ON CONFLICT DO NOTHING");
+      const string limpar = "DELETE FROM Endereco WHERE ParticipanteId IN (SELECT ParticipanteId FROM Participante WHERE ParticipanteDocumento = '10901010901'); DELETE FROM Participante WHERE ParticipanteDocumento = '10901010901'";
+      VendaComDocumento.Scalar(limpar);
+      PaginaOperador.Operador();
+      string destino;
+      var campos = Browser.Fields(PaginaOperador.Abrir("frentecaixa.inserircliente", ",,false,10901010901,1", c => new inserircliente(c), out destino));
+      campos["W0008vPARTICIPANTERAZAOSOCIAL"] = "JOAO";
+      campos["W0008vPARTICIPANTENOMEFANTASIA"] = "PEREIRA";
+      PaginaOperador.Abrir("frentecaixa.inserircliente", ",,false,10901010901,1", c => new inserircliente(c), out destino, campos, "W0008EENTER.");
+      const string contato = "DadosBasicos,Contato,false,10901010901,1";
+      string page = PaginaOperador.Abrir("frentecaixa.inserircliente", contato, c => new inserircliente(c), out destino);
+      Assert.Contains("Nome: JOAO", page);
+      campos = Browser.Fields(page);
+      page = PaginaOperador.Abrir("frentecaixa.inserircliente", contato, c => new inserircliente(c), out destino, campos, "E'DOCONCLUIR'.");
+      Assert.Contains("n&#227;o informado: Cidade", page);
+      Assert.Equal(0L, VendaComDocumento.Scalar("SELECT COUNT(*) FROM Participante WHERE ParticipanteDocumento = '10901010901'"));
+      campos["vENDERECOTIPOENDERECOID"] = "10901";
+      campos["vENDERECOLOGRADOURO"] = "Rua";
+      campos["vENDERECOENDERECO"] = "das Flores";
+      campos["vENDERECONUMERO"] = "109";
+      campos["vENDERECOBAIRRO"] = "Centro";
+      campos["vENDERECOCIDADEID"] = "10901";
+      campos["vENDERECOCEP"] = "13010000";
+      PaginaOperador.Abrir("frentecaixa.inserircliente", contato, c => new inserircliente(c), out destino, campos, "E'DOCONCLUIR'.");
+      Assert.Contains("frentecaixa.selecionarcliente.aspx?", destino);
+      Assert.Equal("JOAO", VendaComDocumento.Scalar("SELECT ParticipanteRazaoSocial FROM Participante WHERE ParticipanteDocumento = '10901010901'"));
+      Assert.Equal("das Flores", VendaComDocumento.Scalar("SELECT EnderecoEndereco FROM Endereco e JOIN Participante p ON p.ParticipanteId = e.ParticipanteId WHERE ParticipanteDocumento = '10901010901'"));
+      Assert.Empty(new GxContext().GetSession().Get("FrenteCaixa.InserirCliente"));
+      VendaComDocumento.Scalar(limpar);
    }
 }

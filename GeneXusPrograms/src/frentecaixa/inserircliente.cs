@@ -15,7 +15,9 @@ namespace GeneXus.Programs.frentecaixa {
    /// (encrypted with the session's key). Its data is kept in the web session under one key
    /// (SdtInserirClienteData), started with the document typed in the selection. Its first step,
    /// DadosBasicos, is the web component inserirclientedadosbasicos; the steps after it (Contato
-   /// on) have no component in the first commit, and the page draws none for them.
+   /// on) have no component in the first commit: at any of them the page shows the customer's name
+   /// and document, asks the address that gravarnovoparticipante saves with him, and Concluir saves
+   /// both; Voltar goes back to DadosBasicos.
    /// </summary>
    public class inserircliente : GXDataArea, IRequiresSessionState
    {
@@ -99,16 +101,85 @@ namespace GeneXus.Programs.frentecaixa {
             }
             WebComp_Wcpasso.componentprepare(new Object[] {(string)"W0008",(string)"",(string)AV6WebSessionKey,(string)AV8PreviousStep,(bool)AV7GoingBack,(string)AV10Filtro,(short)AV11TipoCadastroParticipante});
          }
+         else
+         {
+            AV12WizardData.FromJSonString(AV5WebSession.Get(AV6WebSessionKey), null);
+         }
          return 0 ;
       }
 
-      /// <summary>The events are those of the step's component, which runs them as it starts.</summary>
+      /// <summary>
+      /// The events: those of the step's component, which runs them as it starts; in a later step
+      /// the buttons Concluir, which saves the customer with the address typed, and Voltar.
+      /// </summary>
       public override void DispatchEvents( )
       {
          if ( StringUtil.Len( WebComp_Wcpasso_Component) != 0 )
          {
             WebComp_Wcpasso.componentstart();
          }
+         else if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( StringUtil.StrCmp(cgiGet( "_EventName"), "E'DOCONCLUIR'.") == 0 ) )
+         {
+            AV13SDTEndereco.gxTpr_Enderecotipoenderecoid = (long)(context.localUtil.CToN( cgiGet( "vENDERECOTIPOENDERECOID"), ",", "."));
+            AV13SDTEndereco.gxTpr_Enderecologradouro = cgiGet( "vENDERECOLOGRADOURO");
+            AV13SDTEndereco.gxTpr_Enderecoendereco = cgiGet( "vENDERECOENDERECO");
+            AV13SDTEndereco.gxTpr_Endereconumero = cgiGet( "vENDERECONUMERO");
+            AV13SDTEndereco.gxTpr_Enderecobairro = cgiGet( "vENDERECOBAIRRO");
+            AV13SDTEndereco.gxTpr_Enderecocidade.gxTpr_Cidadeid = (long)(context.localUtil.CToN( cgiGet( "vENDERECOCIDADEID"), ",", "."));
+            AV13SDTEndereco.gxTpr_Enderecocep = cgiGet( "vENDERECOCEP");
+            E11IC2 ();
+         }
+         else if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( StringUtil.StrCmp(cgiGet( "_EventName"), "E'DOVOLTAR'.") == 0 ) )
+         {
+            GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+            GXEncryptionTmp = "frentecaixa.inserircliente.aspx"+UrlEncode(StringUtil.RTrim(AV9CurrentStep)) + "," + UrlEncode(StringUtil.RTrim("DadosBasicos")) + "," + UrlEncode(StringUtil.BoolToStr(true)) + "," + UrlEncode(StringUtil.RTrim(AV10Filtro)) + "," + UrlEncode(StringUtil.LTrimStr((decimal)(AV11TipoCadastroParticipante),1,0));
+            CallWebObject(formatLink("frentecaixa.inserircliente.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
+            context.wjLocDisableFrm = 1;
+         }
+      }
+
+      /// <summary>
+      /// 'DoConcluir': the customer of the wizard's basic data, field by field, and the address are
+      /// saved as one (gravarnovoparticipante; kind 1, a change, only for a customer the wizard
+      /// holds: the page starts none, so the customer is new). Saved, the wizard's data goes and the
+      /// customer selection opens on the new customer's document; refused, its messages are shown.
+      /// </summary>
+      protected void E11IC2( )
+      {
+         AV14SDTParticipante.gxTpr_Participanteid = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participanteid;
+         AV14SDTParticipante.gxTpr_Participantedocumento = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantedocumento;
+         AV14SDTParticipante.gxTpr_Participanterazaosocial = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participanterazaosocial;
+         AV14SDTParticipante.gxTpr_Participantenomefantasia = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantenomefantasia;
+         AV14SDTParticipante.gxTpr_Participantepaisid = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantepaisid;
+         AV14SDTParticipante.gxTpr_Participantefidelizacaoid = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantefidelizacaoid;
+         AV14SDTParticipante.gxTpr_Participantedatanascimento = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantedatanascimento;
+         AV14SDTParticipante.gxTpr_Participantesexo = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantesexo;
+         AV14SDTParticipante.gxTpr_Participanteestadocivil = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participanteestadocivil;
+         AV14SDTParticipante.gxTpr_Participantedocumento2 = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantedocumento2;
+         AV14SDTParticipante.gxTpr_Participantedocumento2orgao = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantedocumento2orgao;
+         AV14SDTParticipante.gxTpr_Participantedocumento2uf = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantedocumento2uf;
+         AV14SDTParticipante.gxTpr_Participantedocumento2emissao = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantedocumento2emissao;
+         AV14SDTParticipante.gxTpr_Participantesuframa = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantesuframa;
+         AV14SDTParticipante.gxTpr_Participanteoptantemei = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participanteoptantemei;
+         AV14SDTParticipante.gxTpr_Participantesimplesnacional = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantesimplesnacional;
+         AV14SDTParticipante.gxTpr_Participantelimitecredito = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantelimitecredito;
+         AV14SDTParticipante.gxTpr_Participanteobservacao = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participanteobservacao;
+         new GeneXus.Programs.frentecaixa.gravarnovoparticipante(context ).execute(  AV14SDTParticipante,  AV13SDTEndereco,  (short)((AV14SDTParticipante.gxTpr_Participanteid > 0) ? AV11TipoCadastroParticipante : 0), out  AV15SDTRetornoTrn) ;
+         if ( ! AV15SDTRetornoTrn.gxTpr_Ok )
+         {
+            AV16GXV1 = 1;
+            while ( AV16GXV1 <= AV15SDTRetornoTrn.gxTpr_Erros.Count )
+            {
+               GX_msglist.addItem((string)(AV15SDTRetornoTrn.gxTpr_Erros.Item(AV16GXV1)));
+               AV16GXV1 = (int)(AV16GXV1+1);
+            }
+            return  ;
+         }
+         AV5WebSession.Remove(AV6WebSessionKey);
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+         GXEncryptionTmp = "frentecaixa.selecionarcliente.aspx"+UrlEncode(StringUtil.LTrimStr(0,1,0)) + "," + UrlEncode(StringUtil.LTrimStr(0,1,0)) + "," + UrlEncode(StringUtil.RTrim(AV14SDTParticipante.gxTpr_Participantedocumento)) + "," + UrlEncode(StringUtil.RTrim(""));
+         CallWebObject(formatLink("frentecaixa.selecionarcliente.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
+         context.wjLocDisableFrm = 1;
       }
 
       public override void RenderHtmlHeaders( )
@@ -126,6 +197,7 @@ namespace GeneXus.Programs.frentecaixa {
          context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" class=\"form-horizontal Form\" action=\""+GetSelfLink( )+"\">") ;
       }
 
+      /// <summary>The step: its component, or the customer, the address asked, Voltar and Concluir.</summary>
       public override void RenderHtmlContent( )
       {
          GxWebStd.gx_div_start( context, divLayoutmaintable_Internalname, 1, 0, "px", 0, "px", "Table", "start", "top", "", "", "div");
@@ -135,8 +207,31 @@ namespace GeneXus.Programs.frentecaixa {
          {
             WebComp_Wcpasso.componentdraw();
          }
+         else
+         {
+            GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "ErrorViewer", "", "false");
+            GxWebStd.gx_label_ctrl( context, "PARTICIPANTERAZAOSOCIAL", "Nome: "+AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participanterazaosocial, "", "", "", "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_FrenteCaixa\\InserirCliente.htm");
+            GxWebStd.gx_label_ctrl( context, "PARTICIPANTEDOCUMENTO", "Documento: "+AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantedocumento, "", "", "", "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, 0, "HLP_FrenteCaixa\\InserirCliente.htm");
+            DrawEdit( "vENDERECOTIPOENDERECOID", "Tipo de endereço", StringUtil.LTrimStr( (decimal)(AV13SDTEndereco.gxTpr_Enderecotipoenderecoid), 18, 0));
+            DrawEdit( "vENDERECOLOGRADOURO", "Logradouro", AV13SDTEndereco.gxTpr_Enderecologradouro);
+            DrawEdit( "vENDERECOENDERECO", "Endereço", AV13SDTEndereco.gxTpr_Enderecoendereco);
+            DrawEdit( "vENDERECONUMERO", "Número", AV13SDTEndereco.gxTpr_Endereconumero);
+            DrawEdit( "vENDERECOBAIRRO", "Bairro", AV13SDTEndereco.gxTpr_Enderecobairro);
+            DrawEdit( "vENDERECOCIDADEID", "Cidade", StringUtil.LTrimStr( (decimal)(AV13SDTEndereco.gxTpr_Enderecocidade.gxTpr_Cidadeid), 18, 0));
+            DrawEdit( "vENDERECOCEP", "CEP", AV13SDTEndereco.gxTpr_Enderecocep);
+            GxWebStd.gx_button_ctrl( context, "BTNVOLTAR", "", "Voltar", "", 0, "Voltar", "", "", "pos-btn btn-color", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'DOVOLTAR\\'."+"'", "", "", context.GetButtonType( ), "HLP_FrenteCaixa\\InserirCliente.htm");
+            GxWebStd.gx_button_ctrl( context, "BTNCONCLUIR", "", "Concluir", "", 0, "Concluir", "", "", "pos-btn btn-color green", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'DOCONCLUIR\\'."+"'", "", "", context.GetButtonType( ), "HLP_FrenteCaixa\\InserirCliente.htm");
+         }
          context.WriteHtmlText( "</div>") ;
          GxWebStd.gx_div_end( context, "start", "top", "div");
+      }
+
+      private void DrawEdit( string sInternalname ,
+                             string sCaption ,
+                             string sValue )
+      {
+         GxWebStd.gx_label_element( context, sInternalname, sCaption, "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, sInternalname, sValue, sValue, "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, 1, 0, "text", "", 40, "chr", 1, "row", 100, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_FrenteCaixa\\InserirCliente.htm");
       }
 
       public override void RenderHtmlCloseForm( )
@@ -189,6 +284,10 @@ namespace GeneXus.Programs.frentecaixa {
          AV8PreviousStep = "";
          AV9CurrentStep = "";
          AV10Filtro = "";
+         AV12WizardData = new SdtInserirClienteData(context);
+         AV13SDTEndereco = new SdtSDTEndereco(context);
+         AV14SDTParticipante = new SdtSDTParticipante(context);
+         AV15SDTRetornoTrn = new SdtSDTRetornoTrn(context);
          WebComp_Wcpasso_Component = "";
          WebComp_Wcpasso = new GXNullWebComponent();
          GXKey = "";
@@ -197,6 +296,7 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       private short AV11TipoCadastroParticipante ;
+      private int AV16GXV1 ;
       private string AV6WebSessionKey ;
       private string AV8PreviousStep ;
       private string AV9CurrentStep ;
@@ -210,6 +310,9 @@ namespace GeneXus.Programs.frentecaixa {
       private GXWebComponent WebComp_Wcpasso ;
       private IGxSession AV5WebSession ;
       private SdtInserirClienteData AV12WizardData ;
+      private SdtSDTEndereco AV13SDTEndereco ;
+      private SdtSDTParticipante AV14SDTParticipante ;
+      private SdtSDTRetornoTrn AV15SDTRetornoTrn ;
       private IGxDataStore dsDefault ;
    }
 }

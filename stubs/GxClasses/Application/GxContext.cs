@@ -35,7 +35,7 @@ namespace GeneXus.Application
          { "GXM_confdelete", "Confirma a eliminação?" },
       };
 
-      readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>();
+      Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>();
       string theme = "";
       GxHttpResponse response;
       HttpAjaxContext ajaxContext;
@@ -179,6 +179,9 @@ namespace GeneXus.Application
       public IGxContext UtlClone( )
       {
          GxContext clone = (GxContext)MemberwiseClone();
+         // The clone has data stores of its own: what it commits or rolls back is apart from the
+         // caller's transaction.
+         clone.dataStores = new Dictionary<string, IGxDataStore>();
          return clone;
       }
 

@@ -23,8 +23,13 @@ namespace GeneXus.Procedure
       {
       }
 
+      /// <summary>A procedure that disconnects at cleanup (one on a cloned context) closes its connections.</summary>
       protected void ExitApp( )
       {
+         if ( DisconnectAtCleanup )
+         {
+            context.CloseConnections();
+         }
       }
 
       /// <summary>Called with an exception's type, message and stack before it is rethrown.</summary>
