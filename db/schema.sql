@@ -3018,3 +3018,11 @@ INSERT INTO ContaCorrente (ContaCorrenteId, ContaCorrenteChave, ContaCorrenteNom
 INSERT INTO Categoria1 (Categoria1Id, Categoria1Chave, Categoria1Nome, Categoria1Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria2 (Categoria2Id, Categoria2Chave, Categoria2Nome, Categoria2Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria3 (Categoria3Id, Categoria3Chave, Categoria3Nome, Categoria3Ativa) VALUES (1, '1', 'GERAL', true);
+
+-- What the address of a new customer of the point of sale (frentecaixa.inserircliente, through
+-- endereco_bc) needs and no form of the build writes: an address type and a city (ids 0 and 1 are
+-- neither), with the city's state and country.
+INSERT INTO TipoEndereco (TipoEnderecoId, TipoEnderecoChave, TipoEnderecoNome, TipoEnderecoAtivo, TipoEnderecoAceitaDuplicidade) VALUES (2, '2', 'RESIDENCIAL', true, true);
+INSERT INTO Pais (PaisId, PaisChave, PaisApelido, PaisAtivo, PaisCodigoIBGE) VALUES (2, '2', 'BRASIL', true, 1058);
+INSERT INTO UnidadeFederativa (UnidadeFederativaId, UnidadeFederativaSigla, UnidadeFederativaPaisId, UnidadeFederativaAtiva) VALUES (2, 'SP', 2, true);
+INSERT INTO Cidade (CidadeId, CidadeChave, CidadeNome, CidadeAtiva, CidadeCodigoIBGE, CidadeUnidadeFederativaId) VALUES (2, '2', 'SAO PAULO', true, 3550308, 2);

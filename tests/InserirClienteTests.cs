@@ -42,16 +42,12 @@ public class InserirClienteTests : IDisposable
       Assert.Contains("\"ParticipanteDocumento\":\"52998224725\",\"ParticipanteRazaoSocial\":\"MARIA DA SILVA\"", new GxContext().GetSession().Get("FrenteCaixa.InserirCliente"));
    }
 
-   // After the basic data, Concluir saves the customer with the address typed and opens the
-   // customer selection on his document; without an address the save is refused with its
+   // After the basic data, Concluir saves the customer with the address typed (the address type
+   // and city of db/schema.sql) and opens the customer selection on his document; without an address the save is refused with its
    // messages and nothing is kept.
    [Fact]
    public void Concluir_GravaONovoClienteComOEndereco( )
    {
-      VendaComDocumento.Scalar("INSERT INTO TipoEndereco (TipoEnderecoId, TipoEnderecoChave, TipoEnderecoNome, TipoEnderecoAtivo, TipoEnderecoAceitaDuplicidade) VALUES (10901, 'RES', 'Residencial', true, true) ON CONFLICT DO NOTHING");
-      VendaComDocumento.Scalar("INSERT INTO Pais (PaisId, PaisChave, PaisApelido, PaisAtivo, PaisCodigoIBGE) VALUES (10901, 'BR', 'Brasil', true, 1058) ON CONFLICT DO NOTHING");
-      VendaComDocumento.Scalar("INSERT INTO UnidadeFederativa (UnidadeFederativaId, UnidadeFederativaSigla, UnidadeFederativaPaisId, UnidadeFederativaAtiva) VALUES (10901, 'SP', 10901, true) ON CONFLICT DO NOTHING");
-      VendaComDocumento.Scalar("INSERT INTO Cidade (CidadeId, CidadeChave, CidadeNome, CidadeAtiva, CidadeCodigoIBGE, CidadeUnidadeFederativaId) VALUES (10901, 'CAM', 'Campinas', true, 3509502, 10901) ON CONFLICT DO NOTHING");
       const string limpar = "DELETE FROM Endereco WHERE ParticipanteId IN (SELECT ParticipanteId FROM Participante WHERE ParticipanteDocumento = '10901010901'); DELETE FROM Participante WHERE ParticipanteDocumento = '10901010901'";
       VendaComDocumento.Scalar(limpar);
       PaginaOperador.Operador();
@@ -67,12 +63,12 @@ public class InserirClienteTests : IDisposable
       page = PaginaOperador.Abrir("frentecaixa.inserircliente", contato, c => new inserircliente(c), out destino, campos, "E'DOCONCLUIR'.");
       Assert.Contains("n&#227;o informado: Cidade", page);
       Assert.Equal(0L, VendaComDocumento.Scalar("SELECT COUNT(*) FROM Participante WHERE ParticipanteDocumento = '10901010901'"));
-      campos["vENDERECOTIPOENDERECOID"] = "10901";
+      campos["vENDERECOTIPOENDERECOID"] = "2";
       campos["vENDERECOLOGRADOURO"] = "Rua";
       campos["vENDERECOENDERECO"] = "das Flores";
       campos["vENDERECONUMERO"] = "109";
       campos["vENDERECOBAIRRO"] = "Centro";
-      campos["vENDERECOCIDADEID"] = "10901";
+      campos["vENDERECOCIDADEID"] = "2";
       campos["vENDERECOCEP"] = "13010000";
       PaginaOperador.Abrir("frentecaixa.inserircliente", contato, c => new inserircliente(c), out destino, campos, "E'DOCONCLUIR'.");
       Assert.Contains("frentecaixa.selecionarcliente.aspx?", destino);
