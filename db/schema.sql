@@ -2862,9 +2862,12 @@ $$ LANGUAGE plpgsql;
 -- its operator, the operator's participant, the business day and the supervisor, and refuse a
 -- register whose Usuario or Dia does not exist ("Não existe 'Usuário'", "Não existe 'Dia'").
 
--- The branch the users belong to: UsuarioFilialId defaults to 1, and obterusuario reads the user
+-- The head office: obterusuario reads the user
 -- joined to its branch. Its back-office middleware is the stand-in stubs/ServicosExternos.
 INSERT INTO Filial (FilialId, FilialChave, FilialApelido, FilialMiddleIP, FilialMiddlePorta) VALUES (1, '1', 'MATRIZ', '127.0.0.1', 8082);
+-- The shop whose till this is: with no ECF of the terminal, administrativo.obterfilialatual takes
+-- the first branch after the head office. Its middleware is the same stand-in; its users operate it.
+INSERT INTO Filial (FilialId, FilialChave, FilialApelido, FilialMiddleIP, FilialMiddlePorta) VALUES (2, '2', 'LOJA', '127.0.0.1', 8082);
 
 -- The terminal's environment (administrativo.dpobterambiente reads row 1): its server, where the
 -- SOAP services answer on port 8081 (the tax service at the server's port, the local service at
@@ -2885,14 +2888,16 @@ ALTER TABLE Participante ALTER COLUMN ParticipanteId RESTART WITH 3;
 -- The users' difference account (UsuarioContaDiferencaId): the user form reads a user together
 -- with it, and refuses a user without it ("Não existe 'Conta da diferença'").
 INSERT INTO Conta (ContaId, ContaChave, ContaTituloCurto, ContaAtiva) VALUES (1, '1', 'DIFERENCA DE CAIXA', true);
+-- The operator's own (administrativo.autorizaracessousuario refuses account 1 in a till context).
+INSERT INTO Conta (ContaId, ContaChave, ContaTituloCurto, ContaAtiva) VALUES (2, '2', 'DIFERENCA OPERADOR', true);
 
 -- The operator of the cash register (CaixaUsuarioId), with the participant above.
 INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioApelido, UsuarioMatricula, UsuarioLista, UsuarioNivel, UsuarioPermissoes, UsuarioSenha, UsuarioAtivo, UsuarioComissao, UsuarioFilialId, UsuarioParticipanteId, UsuarioContaDiferencaId)
-   VALUES (1, '1', 'OPERADOR', '0001', 'OPERADOR', 1, '', '', true, 0, 1, 1, 1);
+   VALUES (1, '1', 'OPERADOR', '0001', 'OPERADOR', 1, '', '', true, 0, 2, 1, 2);
 
 -- The supervisor (CaixaSupervisorId), who authorizes the closing of a register.
 INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioApelido, UsuarioMatricula, UsuarioLista, UsuarioNivel, UsuarioPermissoes, UsuarioSenha, UsuarioAtivo, UsuarioComissao, UsuarioFilialId, UsuarioParticipanteId, UsuarioContaDiferencaId)
-   VALUES (2, '2', 'SUPERVISOR', '0002', 'SUPERVISOR', 9, '', '', true, 0, 1, NULL, 1);
+   VALUES (2, '2', 'SUPERVISOR', '0002', 'SUPERVISOR', 9, '', '', true, 0, 2, NULL, 1);
 -- New users take their key from the identity after the seeded ones.
 ALTER TABLE Usuario ALTER COLUMN UsuarioId RESTART WITH 3;
 
@@ -2919,8 +2924,8 @@ INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioAVista, MeioT
 ALTER TABLE Meio ALTER COLUMN MeioId RESTART WITH 2;
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas)
    VALUES (1, '1', true, 'A VISTA', 30);
--- New plans take their key from the identity after the seeded one.
-ALTER TABLE Plano ALTER COLUMN PlanoId RESTART WITH 2;
+-- New plans take their key from the identity after the seeded ones (the cheque plan below).
+ALTER TABLE Plano ALTER COLUMN PlanoId RESTART WITH 3;
 INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoTipoVenda, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoParticipanteId, TransacaoValor)
    VALUES (1, 99, 1, 'A', LOCALTIMESTAMP(0), 1, 1, 1, 1, 0);
 -- New transactions take their key from the identity after the seeded one.
@@ -2933,3 +2938,39 @@ INSERT INTO ContaCorrente (ContaCorrenteId, ContaCorrenteChave, ContaCorrenteNom
 INSERT INTO Categoria1 (Categoria1Id, Categoria1Chave, Categoria1Nome, Categoria1Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria2 (Categoria2Id, Categoria2Chave, Categoria2Nome, Categoria2Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria3 (Categoria3Id, Categoria3Chave, Categoria3Nome, Categoria3Ativa) VALUES (1, '1', 'GERAL', true);
+
+-- What a first sale at the start needs (README, "A first sale"). The terminal's ECF (its computer
+-- name is the environment's serial number, dpobterecfatual, which the start's atualizarambiente
+-- leaves empty): the shop (branch 2), its stock location and price table. A product with its price, tax row (ImpostoUF with its CFOP, which
+-- obtertaxitens joins) and stock; the sale's series (model 65, obterserietipovenda) and nature.
+INSERT INTO Estoque (EstoqueId, EstoqueChave, EstoqueAtivo) VALUES (2, '2', true);
+INSERT INTO UnidadeNegocio (UnidadeNegocioId, UnidadeNegocioNome, UnidadeNegocioAtiva) VALUES (1, 'LOJA', true);
+INSERT INTO UnidadeFederativa (UnidadeFederativaId, UnidadeFederativaSigla) VALUES (1, 'SP');
+INSERT INTO TabelaPreco (TabelaPrecoId, TabelaPrecoChave, TabelaPrecoNome, TabelaPrecoAtiva, TabelaPrecoUnidadeNegocioId, TabelaPrecoCategoria1Id, TabelaPrecoCategoria2Id, TabelaPrecoCategoria3Id, TabelaPrecoUnidadeFederativaId, TabelaPrecoFilialId)
+   VALUES (1, '1', 'VAREJO', true, 1, 1, 1, 1, 1, 2);
+INSERT INTO ECF (ECFId, ECFNomeComputador, ECFNumero, FilialId, ECFEstoqueId, ECFTabelaPrecoId, ECFAtivo) VALUES (1, '', '1', 2, 2, 1, true);
+INSERT INTO Serie (SerieId, SerieChave, SerieCodigo, SerieModelo, SerieAtiva) VALUES (1, '1', '1', 65, true);
+INSERT INTO Natureza (NaturezaId, NaturezaChave, NaturezaDescricao, NaturezaTipo, NaturezaVenda, NaturezaLancaFinanceiros, NaturezaAtiva) VALUES (1, '1', 'VENDA', 'S', true, true, true);
+ALTER TABLE Natureza ALTER COLUMN NaturezaId RESTART WITH 2;
+INSERT INTO CFOP (CFOPId, CFOPDentroVendaCF, CFOPDentroVendaRevenda, CFOPForaVendaCF, CFOPForaVendaRevenda) VALUES (1, '5102', '5102', '6102', '6102');
+INSERT INTO ImpostoUF (ImpostoUFId, ImpostoUFProdutoId, ImpostoUFUnidadeFederativaId, ImpostoUFTipoTributacao, ImpostoUFTipoAliquota, ImpostoUFAliquotaICMS, ImpostoUFTipoICMS, ImpostoUFCalculoST, ImpostoUFCFOPId)
+   VALUES (1, 1, 0, 0, 'T', 18, '0', 'R', 1);
+INSERT INTO Marca (MarcaId, MarcaChave) VALUES (1, '1');
+INSERT INTO Departamento (DepartamentoId, DepartamentoChave) VALUES (1, '1');
+INSERT INTO Classe1 (Classe1Id, Classe1Chave) VALUES (1, '1');
+INSERT INTO Classe2 (Classe2Id, Classe2Chave) VALUES (1, '1');
+INSERT INTO Classe3 (Classe3Id, Classe3Chave) VALUES (1, '1');
+INSERT INTO Classe4 (Classe4Id, Classe4Chave) VALUES (1, '1');
+INSERT INTO TipoEntrega (TipoEntregaId, TipoEntregaChave, TipoEntregaTipo, TipoEntregaNome) VALUES (1, '1', 'N', 'No balcão');
+INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoReferencia, ProdutoNome, ProdutoUnidade, ProdutoTipoProduto, ProdutoPreco, ProdutoOrigem, ProdutoControleEstoque, ProdutoKit, ProdutoIPICodigoSituacaoTributaria, ProdutoPISCodigoSituacaoTributaria, ProdutoCOFINSCodigoSituacaoTributaria, ProdutoTipoEntregaId, ProdutoMarcaId, ProdutoClasse1Id, ProdutoClasse2Id, ProdutoClasse3Id, ProdutoClasse4Id, ProdutoDepartamentoId)
+   VALUES (1, '1', '1', 'CADERNO', 'UN', '0', 10, 0, 1, false, '00', '01', '01', 1, 1, 1, 1, 1, 1, 1);
+ALTER TABLE Produto ALTER COLUMN ProdutoId RESTART WITH 2;
+INSERT INTO Saldo (SaldoProdutoId, SaldoFilialId, SaldoEstoqueId, SaldoEstoque, SaldoReserva) VALUES (1, 2, 2, 100, 0);
+-- The payment means are made at each opening by frentecaixa.carregarmeios: cash ("Dinheiro") from
+-- the configured current currency, cheque from an active cheque plan valid in the branch. The
+-- configuration keeps a high key: a lower one, when present, is the one read.
+INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES (1, 'BRL', 'REAL', 'R$', true);
+INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoMoedaCorrenteId) VALUES (10000, 1);
+UPDATE Plano SET PlanoUsaDinheiro = true, PlanoValidoNaFilial = true WHERE PlanoId = 1;
+INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCheque, PlanoValidoNaFilial)
+   VALUES (2, '2', true, 'CHEQUE A VISTA', 30, true, true);

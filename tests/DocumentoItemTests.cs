@@ -180,8 +180,13 @@ public class DocumentoItemTests
    {
       Scalar("DELETE FROM Estoque WHERE EstoqueId IN (1, 1701, 1702)");
       Scalar("INSERT INTO Estoque (EstoqueId, EstoqueChave, EstoqueAtivo) VALUES (1, '1', true), (1701, 'A', false), (1702, 'B', true)");
-      long estoque;
+      long estoque, doEcf;
+      new GeneXus.Programs.frentecaixa.obterestoque(new GxContext()).execute(out doEcf);
+      Assert.Equal(2L, doEcf);
+      // The seeded ECF and its stock (2) set aside for the fallback, then back.
+      Scalar("UPDATE ECF SET ECFNomeComputador = '-' WHERE ECFId = 1; UPDATE Estoque SET EstoqueAtivo = false WHERE EstoqueId = 2");
       new GeneXus.Programs.frentecaixa.obterestoque(new GxContext()).execute(out estoque);
+      Scalar("UPDATE ECF SET ECFNomeComputador = '' WHERE ECFId = 1; UPDATE Estoque SET EstoqueAtivo = true WHERE EstoqueId = 2");
       Assert.Equal(1702L, estoque);
       Scalar("DELETE FROM Estoque WHERE EstoqueId IN (1, 1701, 1702)");
    }

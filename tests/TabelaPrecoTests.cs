@@ -31,6 +31,7 @@ public partial class TabelaPrecoTests : IDisposable
       Scalar($"INSERT INTO TabelaPreco (TabelaPrecoId, TabelaPrecoChave, TabelaPrecoNome, TabelaPrecoAtiva, TabelaPrecoUnidadeNegocioId, TabelaPrecoCategoria1Id, TabelaPrecoCategoria2Id, TabelaPrecoCategoria3Id, TabelaPrecoUnidadeFederativaId, TabelaPrecoFilialId) VALUES ({Atacado}, 'T{Atacado}', 'Atacado', true, {Venda}, {Venda}, {Venda}, {Venda}, {Venda}, 1) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Estoque (EstoqueId, EstoqueChave, EstoqueAtivo) VALUES ({Venda}, 'LOJA', true) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO ECF (ECFId, ECFNomeComputador, FilialId, ECFEstoqueId, ECFTabelaPrecoId) VALUES ({Venda}, COALESCE((SELECT AmbienteNumeroSerie FROM Ambiente WHERE AmbienteId = 1), ''), 1, {Venda}, {Varejo})");
+      Scalar("UPDATE ECF SET ECFNomeComputador = '-' WHERE ECFId = 1");
       Scalar($"INSERT INTO Marca (MarcaId, MarcaChave) VALUES ({Caneta}, 'M') ON CONFLICT DO NOTHING");
       for ( int k = 1; k <= 4; k++ )
          Scalar($"INSERT INTO Classe{k} (Classe{k}Id, Classe{k}Chave) VALUES ({Caneta}, 'C{k}') ON CONFLICT DO NOTHING");
@@ -48,7 +49,7 @@ public partial class TabelaPrecoTests : IDisposable
    public void Dispose( )
    {
       context.GetSession().Remove("wwpcontext");
-      Scalar($"DELETE FROM Autorizacao WHERE AutorizacaoTransacaoId IN (0, {Venda}); DELETE FROM Preco WHERE PrecoId IN ({Varejo}, {Atacado}); DELETE FROM ECF WHERE ECFId = {Venda}");
+      Scalar($"DELETE FROM Autorizacao WHERE AutorizacaoTransacaoId IN (0, {Venda}); DELETE FROM Preco WHERE PrecoId IN ({Varejo}, {Atacado}); DELETE FROM ECF WHERE ECFId = {Venda}; UPDATE ECF SET ECFNomeComputador = '' WHERE ECFId = 1");
       Scalar($"DELETE FROM DocumentoItem WHERE DocumentoId = {Venda}; DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
       context.CloseConnections();
    }

@@ -60,27 +60,28 @@ sealed class Browser
       this.url = url;
    }
 
-   public string Get( ) => new StreamReader(new MemoryStream(Send(null))).ReadToEnd();
+   /// <summary>Its page, or another one (with the same cookies).</summary>
+   public string Get( string other = null ) => new StreamReader(new MemoryStream(Send(null, other))).ReadToEnd();
 
-   public string Post( Dictionary<string, string> fields, string button )
+   public string Post( Dictionary<string, string> fields, string button, string other = null )
    {
-      using ( var r = new StreamReader(new MemoryStream(PostForFile(fields, button))) )
+      using ( var r = new StreamReader(new MemoryStream(PostForFile(fields, button, other))) )
          return r.ReadToEnd();
    }
 
    /// <summary>Posts the form and gives the bytes of the answer (e.g. a file handed back).</summary>
-   public byte[] PostForFile( Dictionary<string, string> fields, string button )
+   public byte[] PostForFile( Dictionary<string, string> fields, string button, string other = null )
    {
       var parts = new List<string>();
       foreach ( var f in fields )
          parts.Add(HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value));
       parts.Add("_EventName=" + HttpUtility.UrlEncode(button));
-      return Send(string.Join("&", parts));
+      return Send(string.Join("&", parts), other);
    }
 
-   byte[] Send( string body )
+   byte[] Send( string body, string other )
    {
-      var req = (HttpWebRequest)WebRequest.Create(url);
+      var req = (HttpWebRequest)WebRequest.Create(other ?? url);
       if ( RawCookie != null )
          req.Headers["Cookie"] = RawCookie;
       else
