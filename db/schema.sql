@@ -2323,6 +2323,7 @@ CREATE TABLE TabelaPreco (
    TabelaPrecoChave               varchar(200),
    TabelaPrecoNome                varchar(200),
    TabelaPrecoAtiva               boolean,
+   TabelaPrecoDescontoAcrescimoIdeal numeric(8,4),
    PRIMARY KEY (TabelaPrecoId)
 );
 
@@ -2974,3 +2975,11 @@ INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoMoedaCorrenteId) VALUES (1
 UPDATE Plano SET PlanoUsaDinheiro = true, PlanoValidoNaFilial = true WHERE PlanoId = 1;
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCheque, PlanoValidoNaFilial)
    VALUES (2, '2', true, 'CHEQUE A VISTA', 30, true, true);
+-- The installment options that the plan page lists (dpobterplanosmeio): each plan at once (no installments).
+INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas, ParcelaPlanoDAV) VALUES (1, 1, 0, false), (2, 2, 0, false);
+ALTER TABLE ParcelaPlano ALTER COLUMN ParcelaPlanoId RESTART WITH 3;
+-- The printed text of a sale (imprimirtextonaofiscal: the model "TRN" and the transaction type,
+-- a query run by executarformulasql with the transaction): its number, items and total.
+INSERT INTO ModeloImpressao (ModeloImpressaoId, ModeloImpressaoAtivo, ModeloImpressaoCodigo, ModeloImpressaoTipo, ModeloImpressaoExpressao)
+   VALUES (1, true, 'TRN099', 1, 'SELECT ''VENDA '' || d.DocumentoNumero || ''<BR>'' || string_agg(trim(to_char(i.DocumentoItemQuantidade, ''999990.999'')) || '' '' || p.ProdutoNome || '' '' || i.DocumentoItemValorTotal, ''<BR>'' ORDER BY i.DocumentoItemId) || ''<BR>TOTAL '' || t.TransacaoValor FROM Transacao t JOIN Documento d ON d.DocumentoTransacaoId = t.TransacaoId JOIN DocumentoItem i ON i.DocumentoId = d.DocumentoId JOIN Produto p ON p.ProdutoId = i.DocumentoItemProdutoId WHERE t.TransacaoId = $1::bigint GROUP BY d.DocumentoNumero, t.TransacaoValor');
+

@@ -1,21 +1,36 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web;
 using Xunit;
 
-// Issue 15: a first sale from the start through the web host, on the seed rows: the operator
-// signs in (sessao.entrar, the sign-in's stand-in), the opening takes him to the sale screen, and
-// the product typed by its code is added to a new sale; a wrong password is refused.
+// Issue 15: a first sale from the start through the web host, on the seed rows, as README's steps
+// go: the operator signs in (sessao.entrar, the sign-in's stand-in; a wrong password is refused),
+// the opening takes him to the sale screen, where finishing a sale without items is refused; the
+// product typed by its code is added, the sale finished (the manual note's number on the
+// complements page, cash at once on the payment pages), and the waiting page returns to the sale
+// screen once finalizarvenda has finished it: the document numbered, the cash entry saved and the
+// sale's text printed by the outside services' stand-in.
 public class PrimeiraVendaTests
 {
    static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
 
+   static string Acao( string page ) => HttpUtility.HtmlDecode(Regex.Match(page, "action=\"([^\"]*)\"").Groups[1].Value);
+
    [Fact]
-   public void OperadorEntraAbreOCaixaEVendeUmItem( )
+   public void OperadorEntraAbreOCaixaEFazUmaVendaEmDinheiro( )
    {
-      Scalar("UPDATE Filial SET FilialMiddlePorta = 9 WHERE FilialId = 2");
+      string pasta = Path.Combine(Path.GetTempPath(), "venda-101-" + Guid.NewGuid().ToString("N"));
+      Directory.CreateDirectory(pasta);
+      string nota = Convert.ToString(Scalar("SELECT COALESCE(MAX(DocumentoNotaManual), 10100) + 1 FROM Documento"));
+      // Sales that other tests left open on the seeded till, set aside meanwhile.
+      object abertas = Scalar("SELECT string_agg(TransacaoId::text, ',') FROM Transacao WHERE TransacaoCaixaId = 1 AND TransacaoTipo = 99 AND TransacaoSituacao = 'A'");
+      Scalar($"UPDATE Transacao SET TransacaoSituacao = 'C' WHERE TransacaoId IN ({abertas ?? 0})");
       try
       {
+         using ( new ServicosExternosTests.Servicos(2, pasta, Path.Combine(pasta, "dados.json")) )
          using ( var host = new Host() )
          {
             string url = "http://127.0.0.1:" + host.Port + "/";
@@ -29,19 +44,40 @@ public class PrimeiraVendaTests
                Thread.Sleep(500);
                page = browser.Get(url + "frentecaixa.abertura.aspx");
             }
-            Assert.Contains("Venda não iniciada", HttpUtility.HtmlDecode(page));
+            Assert.Contains("Adicione pelo menos um item.", HttpUtility.HtmlDecode(browser.Post(Browser.Fields(page), "E'DOFINALIZAR'.", url + Acao(page))));
             var fields = Browser.Fields(page);
             fields["vCOMANDO"] = "1";
-            page = HttpUtility.HtmlDecode(browser.Post(fields, "EENTER.", url + "frentecaixa.checkout.aspx"));
+            page = browser.Post(fields, "EENTER.", url + Acao(page));
             Assert.Contains("<h2>CADERNO</h2>", page);
-            Assert.Contains("id=\"vDOCUMENTOTOTALITENS\" value=\"10,00\"", page);
+            page = browser.Post(Browser.Fields(page), "E'DOFINALIZAR'.", url + Acao(page));
+            Assert.Contains("<title>Venda - Nota manual</title>", page);
+            page = browser.Post(Browser.Fields(page), "E'DOCOMPLEMENTO'.", url + Acao(page));
+            fields = Browser.Fields(page);
+            fields["vDOCUMENTONOTAMANUAL"] = nota;
+            page = browser.Post(fields, "E'DOCONFIRMAR'.", url + Acao(page));
+            fields = Browser.Fields(page);
+            fields["_EventRowId"] = Regex.Match(page, "MEIONOME_(\\d{4})\" value=\"Dinheiro\"").Groups[1].Value;
+            page = browser.Post(fields, "EMEIO.CLICK.", url + Acao(page));
+            page = browser.Post(Browser.Fields(page), "E'DOCONFIRMAR'.", url + Acao(page));
+            Assert.Contains("aguardarfinalizacaovenda", page);
+            string espera = url + Acao(page);
+            for ( int i = 0; i < 120 && !page.Contains("<title>Checkout</title>"); i++ )
+            {
+               Thread.Sleep(500);
+               page = browser.Get(espera);
+            }
+            Assert.Contains("Venda não iniciada", HttpUtility.HtmlDecode(page));
+            Assert.DoesNotContain("BTNVOLTAR", page);
          }
+         object venda = Scalar($"SELECT DocumentoTransacaoId FROM Documento WHERE DocumentoNotaManual = {nota}");
+         Assert.Equal("F 10.00 true", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor || ' ' || (DocumentoNumero > 0) FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId = {venda}"));
+         Assert.Equal("R 10.00 true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId WHERE FinanceiroTransacaoId = {venda}"));
+         Assert.Contains(Directory.GetFiles(pasta, "*ImprimeTextoNaoFiscal.txt"), f => File.ReadAllText(f).Contains("1.000 CADERNO 10.00"));
       }
       finally
       {
-         Scalar("DELETE FROM DocumentoItem WHERE DocumentoItemProdutoId = 1 AND DocumentoId IN (SELECT DocumentoId FROM Documento INNER JOIN Transacao ON TransacaoId = DocumentoTransacaoId WHERE TransacaoUsuarioId = 1 AND TransacaoSituacao = 'A')");
-         Scalar("UPDATE Transacao SET TransacaoSituacao = 'C' WHERE TransacaoUsuarioId = 1 AND TransacaoSituacao = 'A' AND TransacaoId > 1 AND TransacaoTipo = 99");
-         Scalar("UPDATE Filial SET FilialMiddlePorta = 8082 WHERE FilialId = 2");
+         Scalar($"UPDATE Filial SET FilialMiddleIP = '127.0.0.1', FilialMiddlePorta = 8082 WHERE FilialId = 2; UPDATE Transacao SET TransacaoSituacao = 'A' WHERE TransacaoId IN ({abertas ?? 0})");
+         Directory.Delete(pasta, true);
       }
    }
 }

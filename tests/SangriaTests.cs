@@ -15,7 +15,7 @@ using Xunit;
 // (gravarmovimentocaixa through movimentocaixa_bc), then closes the transaction
 // (finalizartransacao, which prints through imprimirtransacao) and notifies "SangriaFinalizada";
 // any failure rolls all of it back and notifies "Erro". Needs the database with db/schema.sql.
-public class SangriaTests
+public class SangriaTests : IDisposable
 {
    const long Caixa = 6602, Meio = 661, Moeda = 661, Plano = 6602, Retirada = 6601, Suprimento = 6602;
 
@@ -33,6 +33,8 @@ public class SangriaTests
    // and a supply kind (use 1), and an open withdrawal transaction (type 799).
    static void Seed( long transacao )
    {
+      // The test's currency is the configured one (the seeded configuration's, back after).
+      Scalar($"UPDATE Configuracao SET ConfiguracaoMoedaCorrenteId = {Moeda} WHERE ConfiguracaoId = 10000");
       Scalar($"INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES ({Moeda}, 'BRL', 'REAL', 'R$', true) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioTipoTrocoAceito, MeioAVista, MeioAtivo) VALUES ({Meio}, 'DINHEIRO', 'R', {Moeda}, 9, true, true) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoUsaDinheiro, PlanoIntervaloParcelas) VALUES ({Plano}, 'AV662', true, 'A VISTA', true, 30) ON CONFLICT DO NOTHING");
@@ -43,6 +45,8 @@ public class SangriaTests
       Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {transacao}");
       Scalar($"DELETE FROM MovimentoCaixa WHERE TransacaoId = {transacao}");
    }
+
+   public void Dispose( ) => Scalar("UPDATE Configuracao SET ConfiguracaoMoedaCorrenteId = 1 WHERE ConfiguracaoId = 10000");
 
    static IList<string> Gravar( long transacao, long tipo, decimal valor, string avisoFinal )
    {

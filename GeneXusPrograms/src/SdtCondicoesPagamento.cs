@@ -48,6 +48,7 @@ namespace GeneXus.Programs
          AddObjectProperty("Outras", gxTpr_Outras, false);
          AddObjectProperty("PrimeiroVencimento", gxTpr_Primeirovencimento, false);
          AddObjectProperty("IntervaloEntreVencimentos", gxTpr_Intervaloentrevencimentos, false);
+         AddObjectProperty("Entrada", gxTpr_Entrada, false);
          return  ;
       }
 

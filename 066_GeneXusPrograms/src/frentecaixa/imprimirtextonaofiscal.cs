@@ -81,8 +81,8 @@ namespace GeneXus.Programs.frentecaixa
 			// The default print model is looked up by transaction type, then the text is rendered
 			// for the transaction id using that model; the nested temporaries carry the model name
 			// into the second call.
-			new GeneXus.Programs.modelosimpressao.obtermodelopadraotrn(context ).execute(  AV15SDTransacao.gxTpr_Transacaotipo, out  GXt_char3) ;
-			new obtertextoimpressao(context ).execute(  AV15SDTransacao.gxTpr_Transacaoid, GXt_char3, out  GXt_char2) ;
+			new GeneXus.Programs.modelosimpressao.obtermodelopadraotrn(context ).execute(  AV13SDTTransacao.gxTpr_Transacaotipo, out  GXt_char3) ;
+			new obtertextoimpressao(context ).execute(  AV13SDTTransacao.gxTpr_Transacaoid, GXt_char3, out  GXt_char2) ;
 			AV14Texto = GXt_char2;
 			// With debug on, the log entry includes the full rendered text before any line-break
 			// conversion.
