@@ -2892,11 +2892,12 @@ INSERT INTO Conta (ContaId, ContaChave, ContaTituloCurto, ContaAtiva) VALUES (1,
 -- The operator's own (administrativo.autorizaracessousuario refuses account 1 in a till context).
 INSERT INTO Conta (ContaId, ContaChave, ContaTituloCurto, ContaAtiva) VALUES (2, '2', 'DIFERENCA OPERADOR', true);
 
--- The operator of the cash register (CaixaUsuarioId), with the participant above.
+-- The operator of the cash register (CaixaUsuarioId), with the participant above, in the shop
+-- (branch 2) with a difference account of his own.
 INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioApelido, UsuarioMatricula, UsuarioLista, UsuarioNivel, UsuarioPermissoes, UsuarioSenha, UsuarioAtivo, UsuarioComissao, UsuarioFilialId, UsuarioParticipanteId, UsuarioContaDiferencaId)
    VALUES (1, '1', 'OPERADOR', '0001', 'OPERADOR', 1, '', '', true, 0, 2, 1, 2);
 
--- The supervisor (CaixaSupervisorId), who authorizes the closing of a register.
+-- The supervisor (CaixaSupervisorId), who authorizes the closing of a register, in the shop too.
 INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioApelido, UsuarioMatricula, UsuarioLista, UsuarioNivel, UsuarioPermissoes, UsuarioSenha, UsuarioAtivo, UsuarioComissao, UsuarioFilialId, UsuarioParticipanteId, UsuarioContaDiferencaId)
    VALUES (2, '2', 'SUPERVISOR', '0002', 'SUPERVISOR', 9, '', '', true, 0, 2, NULL, 1);
 -- New users take their key from the identity after the seeded ones.

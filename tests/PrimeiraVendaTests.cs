@@ -24,6 +24,9 @@ public class PrimeiraVendaTests
    {
       string pasta = Path.Combine(Path.GetTempPath(), "venda-101-" + Guid.NewGuid().ToString("N"));
       Directory.CreateDirectory(pasta);
+      // The terminal's server is this machine (other tests change it).
+      object servidor = Scalar("SELECT AmbienteServidorNome FROM Ambiente WHERE AmbienteId = 1");
+      Scalar("UPDATE Ambiente SET AmbienteServidorNome = '127.0.0.1' WHERE AmbienteId = 1");
       string nota = Convert.ToString(Scalar("SELECT COALESCE(MAX(DocumentoNotaManual), 10100) + 1 FROM Documento"));
       // Sales that other tests left open on the seeded till, set aside meanwhile.
       object abertas = Scalar("SELECT string_agg(TransacaoId::text, ',') FROM Transacao WHERE TransacaoCaixaId = 1 AND TransacaoTipo = 99 AND TransacaoSituacao = 'A'");
@@ -76,7 +79,7 @@ public class PrimeiraVendaTests
       }
       finally
       {
-         Scalar($"UPDATE Filial SET FilialMiddleIP = '127.0.0.1', FilialMiddlePorta = 8082 WHERE FilialId = 2; UPDATE Transacao SET TransacaoSituacao = 'A' WHERE TransacaoId IN ({abertas ?? 0})");
+         Scalar($"UPDATE Filial SET FilialMiddleIP = '127.0.0.1', FilialMiddlePorta = 8082 WHERE FilialId = 2; UPDATE Transacao SET TransacaoSituacao = 'A' WHERE TransacaoId IN ({abertas ?? 0}); UPDATE Ambiente SET AmbienteServidorNome = '{servidor}' WHERE AmbienteId = 1");
          Directory.Delete(pasta, true);
       }
    }
