@@ -24,9 +24,9 @@ public class PrimeiraVendaTests
    {
       string pasta = Path.Combine(Path.GetTempPath(), "venda-101-" + Guid.NewGuid().ToString("N"));
       Directory.CreateDirectory(pasta);
-      // The terminal's server is this machine (other tests change it).
-      object servidor = Scalar("SELECT AmbienteServidorNome FROM Ambiente WHERE AmbienteId = 1");
-      Scalar("UPDATE Ambiente SET AmbienteServidorNome = '127.0.0.1' WHERE AmbienteId = 1");
+      // The terminal's server is this machine, its SOAP services on 8081 (other tests change it).
+      object servidor = Scalar("SELECT AmbienteServidorNome || ''',' || COALESCE(AmbienteServidorPorta, 0) || ',' || COALESCE(AmbienteWsLocalPorta, 0) FROM Ambiente WHERE AmbienteId = 1");
+      Scalar("UPDATE Ambiente SET AmbienteServidorNome = '127.0.0.1', AmbienteServidorPorta = 8081, AmbienteWsLocalPorta = 8081 WHERE AmbienteId = 1");
       string nota = Convert.ToString(Scalar("SELECT COALESCE(MAX(DocumentoNotaManual), 10100) + 1 FROM Documento"));
       // Sales that other tests left open on the seeded till, set aside meanwhile.
       object abertas = Scalar("SELECT string_agg(TransacaoId::text, ',') FROM Transacao WHERE TransacaoCaixaId = 1 AND TransacaoTipo = 99 AND TransacaoSituacao = 'A'");
@@ -53,7 +53,7 @@ public class PrimeiraVendaTests
             page = browser.Post(fields, "EENTER.", url + Acao(page));
             Assert.Contains("<h2>CADERNO</h2>", page);
             page = browser.Post(Browser.Fields(page), "E'DOFINALIZAR'.", url + Acao(page));
-            Assert.Contains("<title>Venda - Nota manual</title>", page);
+            Assert.True(page.Contains("<title>Venda - Nota manual</title>"), HttpUtility.HtmlDecode(Regex.Match(page, "<title>.*?</title>").Value + Regex.Match(page, "<h2>.*?</h2>").Value + string.Join(" ", Regex.Matches(page, "message\">[^<]*"))));
             page = browser.Post(Browser.Fields(page), "E'DOCOMPLEMENTO'.", url + Acao(page));
             fields = Browser.Fields(page);
             fields["vDOCUMENTONOTAMANUAL"] = nota;
@@ -79,7 +79,7 @@ public class PrimeiraVendaTests
       }
       finally
       {
-         Scalar($"UPDATE Filial SET FilialMiddleIP = '127.0.0.1', FilialMiddlePorta = 8082 WHERE FilialId = 2; UPDATE Transacao SET TransacaoSituacao = 'A' WHERE TransacaoId IN ({abertas ?? 0}); UPDATE Ambiente SET AmbienteServidorNome = '{servidor}' WHERE AmbienteId = 1");
+         Scalar($"UPDATE Filial SET FilialMiddleIP = '127.0.0.1', FilialMiddlePorta = 8082 WHERE FilialId = 2; UPDATE Transacao SET TransacaoSituacao = 'A' WHERE TransacaoId IN ({abertas ?? 0}); UPDATE Ambiente SET (AmbienteServidorNome, AmbienteServidorPorta, AmbienteWsLocalPorta) = ('{servidor}) WHERE AmbienteId = 1");
          Directory.Delete(pasta, true);
       }
    }
