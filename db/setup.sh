@@ -13,6 +13,13 @@ if ! pg_ctlcluster "$ver" main status >/dev/null 2>&1; then
    if [ "$(id -u)" = 0 ]; then pg_ctlcluster "$ver" main start; else sudo pg_ctlcluster "$ver" main start; fi
 fi
 for i in $(seq 30); do pg_isready -q -h 127.0.0.1 -p 5432 && break; sleep 1; done
+# The tests hold up to about a hundred connections at once (the test process, the web hosts and the
+# submitted procedures they start): the server takes twice the default.
+if [ "$("${as_pg[@]}" psql -X -tAc "SHOW max_connections")" -lt 200 ]; then
+   "${as_pg[@]}" psql -X -q -c "ALTER SYSTEM SET max_connections = 200"
+   if [ "$(id -u)" = 0 ]; then pg_ctlcluster "$ver" main restart; else sudo pg_ctlcluster "$ver" main restart; fi
+   for i in $(seq 30); do pg_isready -q -h 127.0.0.1 -p 5432 && break; sleep 1; done
+fi
 
 psql() { "${as_pg[@]}" env PGOPTIONS="-c client_min_messages=warning" psql -X -q -v ON_ERROR_STOP=1 "$@"; }
 [ "$(psql -tAc "SELECT 1 FROM pg_roles WHERE rolname = 'pos'")" = 1 ] || psql -c "CREATE ROLE pos LOGIN PASSWORD 'pos'"
