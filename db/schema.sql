@@ -3062,9 +3062,10 @@ ALTER TABLE Produto ALTER COLUMN ProdutoId RESTART WITH 2;
 INSERT INTO Saldo (SaldoProdutoId, SaldoFilialId, SaldoEstoqueId, SaldoEstoque, SaldoReserva) VALUES (1, 2, 2, 100, 0);
 -- The payment means are made at each opening by frentecaixa.carregarmeios: cash ("Dinheiro") from
 -- the configured current currency, cheque from an active cheque plan valid in the branch. The
--- configuration keeps a high key: a lower one, when present, is the one read.
+-- configuration keeps a high key: a lower one, when present, is the one read. It takes cheques from
+-- the final consumer (permitechequeavista), so that the payment screen lists the cheque means.
 INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES (1, 'BRL', 'REAL', 'R$', true);
-INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoMoedaCorrenteId) VALUES (10000, 1);
+INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoMoedaCorrenteId, ConfiguracaoChequePredatadoAceitaConsumidorFinal) VALUES (10000, 1, true);
 UPDATE Plano SET PlanoUsaDinheiro = true, PlanoValidoNaFilial = true WHERE PlanoId = 1;
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCheque, PlanoValidoNaFilial)
    VALUES (2, '2', true, 'CHEQUE A VISTA', 30, true, true);

@@ -10,17 +10,18 @@ using Xunit;
 // go: the operator signs in (sessao.entrar, the sign-in's stand-in; a wrong password is refused),
 // the opening takes him to the sale screen, where finishing a sale without items is refused; the
 // product typed by its code is added, the sale finished (the manual note's number on the
-// complements page, cash at once on the payment pages), and the waiting page returns to the sale
-// screen once finalizarvenda has finished it: the document numbered, the cash entry saved and the
-// sale's text printed by the outside services' stand-in.
+// complements page, cash at once on the payment pages, or a cheque at once, its CMC7 line read and
+// the buyer's CPF typed on frentecaixa.complementarcheque), and the waiting page returns to the sale
+// screen once finalizarvenda has finished it: the document numbered, the entry (and its cheque)
+// saved and the sale's text printed by the outside services' stand-in.
 public class PrimeiraVendaTests
 {
    static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
 
    static string Acao( string page ) => HttpUtility.HtmlDecode(Regex.Match(page, "action=\"([^\"]*)\"").Groups[1].Value);
 
-   [Fact]
-   public void OperadorEntraAbreOCaixaEFazUmaVendaEmDinheiro( )
+   [Theory, InlineData("Dinheiro"), InlineData("Cheque")]
+   public void OperadorEntraAbreOCaixaEFazUmaVenda( string meio )
    {
       string pasta = Path.Combine(Path.GetTempPath(), "venda-101-" + Guid.NewGuid().ToString("N"));
       Directory.CreateDirectory(pasta);
@@ -59,9 +60,19 @@ public class PrimeiraVendaTests
             fields["vDOCUMENTONOTAMANUAL"] = nota;
             page = browser.Post(fields, "E'DOCONFIRMAR'.", url + Acao(page));
             fields = Browser.Fields(page);
-            fields["_EventRowId"] = Regex.Match(page, "MEIONOME_(\\d{4})\" value=\"Dinheiro\"").Groups[1].Value;
+            fields["_EventRowId"] = Regex.Match(page, "MEIONOME_(\\d{4})\" value=\"" + meio + "\"").Groups[1].Value;
             page = browser.Post(fields, "EMEIO.CLICK.", url + Acao(page));
             page = browser.Post(Browser.Fields(page), "E'DOCONFIRMAR'.", url + Acao(page));
+            if ( meio == "Cheque" )
+            {
+               // Its CMC7 line (bank 341, agency 1234, the note as its number) read, the CPF typed.
+               fields = Browser.Fields(page);
+               fields["SDTFINANCEIROCHEQUES__FINANCEIROCHEQUECMC7_0001"] = "34112345018" + nota.PadLeft(6, '0') + "5000001234567";
+               page = browser.Post(fields, "ESDTFINANCEIROCHEQUES__FINANCEIROCHEQUECMC7.CONTROLVALUECHANGING.", url + Acao(page));
+               fields = Browser.Fields(page);
+               fields["SDTFINANCEIROCHEQUES__FINANCEIROCHEQUEDOCUMENTO_0001"] = "52998224725";
+               page = browser.Post(fields, "E'DOCONFIRMAR'.", url + Acao(page));
+            }
             Assert.Contains("aguardarfinalizacaovenda", page);
             string espera = url + Acao(page);
             for ( int i = 0; i < 120 && !page.Contains("<title>Checkout</title>"); i++ )
@@ -74,7 +85,10 @@ public class PrimeiraVendaTests
          }
          object venda = Scalar($"SELECT DocumentoTransacaoId FROM Documento WHERE DocumentoNotaManual = {nota}");
          Assert.Equal("F 10.00 true", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor || ' ' || (DocumentoNumero > 0) FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId = {venda}"));
-         Assert.Equal("R 10.00 true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId WHERE FinanceiroTransacaoId = {venda}"));
+         if ( meio == "Cheque" )
+            Assert.Equal("H 10.00 D true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroChequeValor || ' ' || FinanceiroChequeSituacao || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCheque ON FinanceiroCheque.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
+         else
+            Assert.Equal("R 10.00 true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId WHERE FinanceiroTransacaoId = {venda}"));
          Assert.Contains(Directory.GetFiles(pasta, "*ImprimeTextoNaoFiscal.txt"), f => File.ReadAllText(f).Contains("1.000 CADERNO 10.00"));
       }
       finally
