@@ -37,6 +37,8 @@ public class SangriaTests : IDisposable
       Scalar($"UPDATE Configuracao SET ConfiguracaoMoedaCorrenteId = {Moeda} WHERE ConfiguracaoId = 10000");
       Scalar($"INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES ({Moeda}, 'BRL', 'REAL', 'R$', true) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioTipoTrocoAceito, MeioAVista, MeioAtivo) VALUES ({Meio}, 'DINHEIRO', 'R', {Moeda}, 9, true, true) ON CONFLICT DO NOTHING");
+      // The withdrawal means is the first active cash means: those that an opening made come after.
+      Scalar($"UPDATE Meio SET MeioAtivo = false WHERE MeioTipo = 'R' AND MeioId < {Meio}");
       Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoUsaDinheiro, PlanoIntervaloParcelas) VALUES ({Plano}, 'AV662', true, 'A VISTA', true, 30) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Caixa (CaixaId, CaixaSituacao) VALUES ({Caixa}, 'A') ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO SangriaReforco (SangriaReforcoId, SangriaReforcoChave, SangriaReforcoNome, SangriaReforcoUso, SangriaReforcoPedeHistorico, SangriaReforcoAtivo) VALUES ({Retirada}, 'S66', 'RECOLHIMENTO', 0, false, true), ({Suprimento}, 'R66', 'TROCO', 1, false, true) ON CONFLICT DO NOTHING");
