@@ -41,9 +41,10 @@ namespace GeneXus.Utils
       {
          int dot = picture.IndexOf('.');
          int decimals = dot < 0 ? 0 : picture.Length - dot - 1;
-         string s = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("F" + decimals, Brasil);
+         decimal rounded = Math.Round(value, decimals, MidpointRounding.AwayFromZero);
+         string s = rounded.ToString("F" + decimals, Brasil);
          if ( picture.Contains(",") && picture.IndexOf(',') < (dot < 0 ? picture.Length : dot) )
-            s = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("#,0." + new string('0', decimals), Brasil).TrimEnd(',');
+            s = rounded.ToString("#,0." + new string('0', decimals), Brasil).TrimEnd(',');
          return s.PadLeft(picture.Length);
       }
 
