@@ -9,7 +9,7 @@ using Xunit;
 // Issue 15: a first sale from the start through the web host, on the seed rows, as README's steps
 // go: the operator signs in (sessao.entrar, the sign-in's stand-in; a wrong password is refused),
 // the opening takes him to the sale screen, where finishing a sale without items is refused; the
-// product typed by its code is added, the sale finished (the manual note's number on the
+// product typed by its code is added twice, the sale finished (the manual note's number on the
 // complements page, cash at once on the payment pages, or a cheque at once, its CMC7 line read and
 // the buyer's CPF typed on frentecaixa.complementarcheque), and the waiting page returns to the sale
 // screen once finalizarvenda has finished it: the document numbered, the entry (and its cheque)
@@ -49,10 +49,15 @@ public class PrimeiraVendaTests
                page = browser.Get(url + "frentecaixa.abertura.aspx");
             }
             Assert.Contains("Adicione pelo menos um item.", HttpUtility.HtmlDecode(browser.Post(Browser.Fields(page), "E'DOFINALIZAR'.", url + Acao(page))));
-            var fields = Browser.Fields(page);
-            fields["vCOMANDO"] = "1";
-            page = browser.Post(fields, "EENTER.", url + Acao(page));
-            Assert.Contains("<h2>CADERNO</h2>", page);
+            // Two items: the product typed by its code twice.
+            Dictionary<string, string> fields;
+            for ( int item = 0; item < 2; item++ )
+            {
+               fields = Browser.Fields(page);
+               fields["vCOMANDO"] = "1";
+               page = browser.Post(fields, "EENTER.", url + Acao(page));
+               Assert.Contains("<h2>CADERNO</h2>", page);
+            }
             page = browser.Post(Browser.Fields(page), "E'DOFINALIZAR'.", url + Acao(page));
             Assert.True(page.Contains("<title>Venda - Nota manual</title>"), HttpUtility.HtmlDecode(Regex.Match(page, "<title>.*?</title>").Value + Regex.Match(page, "<h2>.*?</h2>").Value + string.Join(" ", Regex.Matches(page, "message\">[^<]*"))));
             page = browser.Post(Browser.Fields(page), "E'DOCOMPLEMENTO'.", url + Acao(page));
@@ -84,12 +89,12 @@ public class PrimeiraVendaTests
             Assert.DoesNotContain("BTNVOLTAR", page);
          }
          object venda = Scalar($"SELECT DocumentoTransacaoId FROM Documento WHERE DocumentoNotaManual = {nota}");
-         Assert.Equal("F 10.00 true", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor || ' ' || (DocumentoNumero > 0) FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId = {venda}"));
+         Assert.Equal("F 20.00 true", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor || ' ' || (DocumentoNumero > 0) FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId = {venda}"));
          if ( meio == "Cheque" )
-            Assert.Equal("H 10.00 D true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroChequeValor || ' ' || FinanceiroChequeSituacao || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCheque ON FinanceiroCheque.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
+            Assert.Equal("H 20.00 D true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroChequeValor || ' ' || FinanceiroChequeSituacao || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCheque ON FinanceiroCheque.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
          else
-            Assert.Equal("R 10.00 true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId WHERE FinanceiroTransacaoId = {venda}"));
-         Assert.Contains(Directory.GetFiles(pasta, "*ImprimeTextoNaoFiscal.txt"), f => File.ReadAllText(f).Contains("1.000 CADERNO 10.00"));
+            Assert.Equal("R 20.00 true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId WHERE FinanceiroTransacaoId = {venda}"));
+         Assert.Contains(Directory.GetFiles(pasta, "*ImprimeTextoNaoFiscal.txt"), f => Regex.Matches(File.ReadAllText(f), "1.000 CADERNO 10.00").Count == 2);
       }
       finally
       {

@@ -19,7 +19,9 @@ namespace GeneXus.Programs.frentecaixa {
    /// checkout's start (inicializarcheckout), "CheckoutInicializado" goes to the sale screen
    /// (frentecaixa.checkout.aspx), or to the supply (frentecaixa.reforco.aspx) when its text is
    /// "reforco", and "Erro" or "SolicitarAutorizacao" end the wait with their
-   /// message and a button that starts the opening again.
+   /// message and a button that starts the opening again; "SolicitarAutorizacao" first takes the
+   /// browser to the supervisor's page with its request (solicitarautorizacao), whose leave the
+   /// opening started again finds.
    /// </summary>
    public class abertura : GXDataArea, IRequiresSessionState
    {
@@ -164,10 +166,12 @@ namespace GeneXus.Programs.frentecaixa {
                AV10Etapa = "Erro";
                AV13Mensagem = AV9SDTNotificacaoInfo.gxTpr_Mensagem;
             }
-            else if ( StringUtil.StrCmp(AV16NotificationInfo.gxTpr_Id, "SolicitarAutorizacao") == 0 )
+            else if ( ( StringUtil.StrCmp(AV16NotificationInfo.gxTpr_Id, "SolicitarAutorizacao") == 0 ) && ( StringUtil.StrCmp(AV10Etapa, "Checkout") == 0 ) )
             {
                AV10Etapa = "Erro";
                AV13Mensagem = "A abertura do caixa aguarda a autorização do supervisor.";
+               AV18SDTSolicitaAutorizacao.FromJSonString(AV9SDTNotificacaoInfo.gxTpr_Mensagem, null);
+               new GeneXus.Programs.administrativo.solicitarautorizacao(context ).execute(  AV18SDTSolicitaAutorizacao) ;
             }
          }
          AV12WebSession.Set("FrenteCaixa.Abertura.Lidas", StringUtil.LTrimStr( (decimal)(AV14Lidas), 9, 0));
@@ -244,6 +248,7 @@ namespace GeneXus.Programs.frentecaixa {
          Form.Caption = "Abertura";
          AV8Contexto = new GeneXus.Programs.sessao.SdtContexto(context);
          AV9SDTNotificacaoInfo = new SdtSDTNotificacaoInfo(context);
+         AV18SDTSolicitaAutorizacao = new GeneXus.Programs.administrativo.SdtSDTSolicitaAutorizacao(context);
          AV10Etapa = "";
          AV11Socket = new SdtSocket(context);
          AV12WebSession = context.GetSession();
@@ -268,6 +273,7 @@ namespace GeneXus.Programs.frentecaixa {
       private CacheAPI AV17Cache ;
       private SdtSocket AV11Socket ;
       private SdtSDTNotificacaoInfo AV9SDTNotificacaoInfo ;
+      private GeneXus.Programs.administrativo.SdtSDTSolicitaAutorizacao AV18SDTSolicitaAutorizacao ;
       private GeneXus.Programs.sessao.SdtContexto AV8Contexto ;
       private IGxDataStore dsDefault ;
    }

@@ -15,9 +15,9 @@ namespace GeneXus.Programs.frentecaixa {
    /// like abertura from the function menu's two links to it and the procedures it runs: the
    /// operator picks a withdrawal kind (SangriaReforco of use 0 or 9), a value and a note;
    /// Confirmar starts a withdrawal transaction (799) and submits gravarsangria, and the page
-   /// reloads each second until its "SangriaFinalizada" (back to the sale screen) or "Erro"
-   /// (shown with the form). Opened from the till's closing, Pular skips the withdrawal
-   /// (pularsangria).
+   /// reloads each second until its "SangriaFinalizada" (back to the sale screen, or on to the
+   /// till's count, contagemcaixa, when opened from the closing) or "Erro" (shown with the form).
+   /// Opened from the till's closing, Pular skips the withdrawal (pularsangria).
    /// </summary>
    public class sangria : GXDataArea, IRequiresSessionState
    {
@@ -178,7 +178,8 @@ namespace GeneXus.Programs.frentecaixa {
 
       /// <summary>
       /// 'LER NOTIFICACOES': each notification kept since the save began is acknowledged; "Mensagem"
-      /// shows its text, "SangriaFinalizada" goes back to the sale screen, "Erro" shows the error
+      /// shows its text, "SangriaFinalizada" goes back to the sale screen (on to the count at the
+      /// closing), "Erro" shows the error
       /// with the form.
       /// </summary>
       protected void S122( )
@@ -200,7 +201,7 @@ namespace GeneXus.Programs.frentecaixa {
             {
                AV13Etapa = "";
                AV14Mensagem = "";
-               CallWebObject(formatLink("frentecaixa.checkout.aspx") );
+               CallWebObject(formatLink(((AV7Fechamento==1) ? "frentecaixa.contagemcaixa.aspx" : "frentecaixa.checkout.aspx")) );
                context.wjLocDisableFrm = 1;
             }
             else if ( StringUtil.StrCmp(AV23NotificationInfo.gxTpr_Id, "Erro") == 0 )

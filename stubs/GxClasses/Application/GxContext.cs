@@ -43,6 +43,7 @@ namespace GeneXus.Application
       public GxContext( )
       {
          HttpContext = HttpContext.Current;
+         session = HttpContext?.Session;
          GX_msglist = new msglist();
          localUtil = new LocalUtil();
       }
@@ -166,9 +167,13 @@ namespace GeneXus.Application
          return 0;
       }
 
+      /// <summary>The session of the request that made the context: a procedure submitted from a
+      /// request keeps it once the request has ended and its context no longer gives it.</summary>
+      readonly System.Web.SessionState.HttpSessionState session;
+
       public IGxSession GetSession( )
       {
-         return new GxWebSession(HttpContext?.Session);
+         return new GxWebSession(HttpContext?.Session ?? session);
       }
 
       public string GetPhysicalPath( )
