@@ -35,6 +35,9 @@ public class FechamentoCaixaPaginaTests
    {
       string pasta = Path.Combine(Path.GetTempPath(), "fechamento-15-" + Guid.NewGuid().ToString("N"));
       Directory.CreateDirectory(pasta);
+      // Tills that other tests left open, set aside meanwhile (obtercaixa takes any open one).
+      object abertos = Scalar("SELECT COALESCE(string_agg(CaixaId::text, ','), '0') FROM Caixa WHERE CaixaSituacao = 'A' AND CaixaId <> 1");
+      Scalar($"UPDATE Caixa SET CaixaSituacao = 'F' WHERE CaixaId IN ({abertos})");
       object servidor = Scalar("SELECT AmbienteServidorNome || ''',' || COALESCE(AmbienteServidorPorta, 0) || ',' || COALESCE(AmbienteWsLocalPorta, 0) FROM Ambiente WHERE AmbienteId = 1");
       Scalar("UPDATE Ambiente SET AmbienteServidorNome = '127.0.0.1', AmbienteServidorPorta = 8081, AmbienteWsLocalPorta = 8081 WHERE AmbienteId = 1");
       try
@@ -77,13 +80,13 @@ public class FechamentoCaixaPaginaTests
             page = browser.Post(Browser.Fields(page), "E'DOREINICIAR'.", url + "frentecaixa.abertura.aspx");
             Aguardar(browser, url + "frentecaixa.abertura.aspx", "<title>Checkout</title>");
          }
-         Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Caixa WHERE CaixaSituacao = 'A' AND CaixaId <> 1")));
+         Assert.Equal(1L, Convert.ToInt64(Scalar($"SELECT COUNT(*) FROM Caixa WHERE CaixaSituacao = 'A' AND CaixaId <> 1")));
          Assert.Contains("<Contagem>2</Contagem>", (string)Scalar("SELECT CaixaCedulas FROM Caixa WHERE CaixaId = 1"));
          Assert.Equal("F", Scalar("SELECT TransacaoSituacao FROM Transacao WHERE TransacaoTipo = 299 AND TransacaoCaixaId = 1"));
       }
       finally
       {
-         Scalar($"UPDATE Caixa SET CaixaSituacao = 'F' WHERE CaixaId <> 1 AND CaixaSituacao = 'A'; UPDATE Caixa SET CaixaSituacao = 'A', CaixaAberto = 'A', CaixaSupervisorId = 2, CaixaCedulas = '' WHERE CaixaId = 1; DELETE FROM CaixaContagem WHERE CaixaId = 1; UPDATE Ambiente SET (AmbienteServidorNome, AmbienteServidorPorta, AmbienteWsLocalPorta) = ('{servidor}) WHERE AmbienteId = 1");
+         Scalar($"UPDATE Caixa SET CaixaSituacao = 'F' WHERE CaixaId <> 1; UPDATE Caixa SET CaixaSituacao = 'A' WHERE CaixaId IN ({abertos}); UPDATE Caixa SET CaixaSituacao = 'A', CaixaAberto = 'A', CaixaSupervisorId = 2, CaixaCedulas = '' WHERE CaixaId = 1; DELETE FROM CaixaContagem WHERE CaixaId = 1; UPDATE Ambiente SET (AmbienteServidorNome, AmbienteServidorPorta, AmbienteWsLocalPorta) = ('{servidor}) WHERE AmbienteId = 1");
          Directory.Delete(pasta, true);
       }
    }
