@@ -3011,8 +3011,8 @@ INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioAVista, MeioT
 ALTER TABLE Meio ALTER COLUMN MeioId RESTART WITH 2;
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas)
    VALUES (1, '1', true, 'A VISTA', 30);
--- New plans take their key from the identity after the seeded ones (the cheque plan below).
-ALTER TABLE Plano ALTER COLUMN PlanoId RESTART WITH 3;
+-- New plans take their key from the identity after the seeded ones (the cheque and card plans below).
+ALTER TABLE Plano ALTER COLUMN PlanoId RESTART WITH 4;
 INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoTipoVenda, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoParticipanteId, TransacaoValor)
    VALUES (1, 99, 1, 'A', LOCALTIMESTAMP(0), 1, 1, 1, 1, 0);
 -- New transactions take their key from the identity after the seeded one.
@@ -3071,7 +3071,19 @@ INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervalo
    VALUES (2, '2', true, 'CHEQUE A VISTA', 30, true, true);
 -- The installment options that the plan page lists (dpobterplanosmeio): each plan at once (no installments).
 INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas, ParcelaPlanoDAV) VALUES (1, 1, 0, false), (2, 2, 0, false);
-ALTER TABLE ParcelaPlano ALTER COLUMN ParcelaPlanoId RESTART WITH 3;
+-- A credit card typed by hand (the manual card, no TEF device): the card company (a carrier of
+-- type "C"), the card VISA with a credit fee (carregarmeios makes a credit card means, type "2",
+-- only of a card with one) and its acquirer's CNPJ (the manual card entry,
+-- financeirocartaomanual_bc, refuses a card without it), and a plan that takes credit cards
+-- (dpobterplanosmeio) in one instalment.
+INSERT INTO Portador (PortadorId, PortadorChave, PortadorNome, PortadorTipo, PortadorAtivo) VALUES (1, '1', 'CARTOES', 'C', true);
+ALTER TABLE Portador ALTER COLUMN PortadorId RESTART WITH 2;
+INSERT INTO Cartao (CartaoId, CartaoPortadorId, CartaoChave, CartaoNome, CartaoAtivo, CartaoTaxaCredito, CartaoCredenciadoraDocumento)
+   VALUES (2, 1, '2', 'VISA', true, 2.5, '11222333000181');
+INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCartaoCredito)
+   VALUES (3, '3', true, 'CREDITO 1X', 30, true);
+INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas, ParcelaPlanoDAV) VALUES (3, 3, 1, false);
+ALTER TABLE ParcelaPlano ALTER COLUMN ParcelaPlanoId RESTART WITH 4;
 -- The printed text of a sale (imprimirtextonaofiscal: the model "TRN" and the transaction type,
 -- a query run by executarformulasql with the transaction): its number, items and total.
 INSERT INTO ModeloImpressao (ModeloImpressaoId, ModeloImpressaoAtivo, ModeloImpressaoCodigo, ModeloImpressaoTipo, ModeloImpressaoExpressao)

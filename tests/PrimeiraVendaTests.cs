@@ -10,17 +10,18 @@ using Xunit;
 // go: the operator signs in (sessao.entrar, the sign-in's stand-in; a wrong password is refused),
 // the opening takes him to the sale screen, where finishing a sale without items is refused; the
 // product typed by its code is added twice, the sale finished (the manual note's number on the
-// complements page, cash at once on the payment pages, or a cheque at once, its CMC7 line read and
-// the buyer's CPF typed on frentecaixa.complementarcheque), and the waiting page returns to the sale
-// screen once finalizarvenda has finished it: the document numbered, the entry (and its cheque)
-// saved and the sale's text printed by the outside services' stand-in.
+// complements page, cash at once on the payment pages, a cheque at once, its CMC7 line read and
+// the buyer's CPF typed on frentecaixa.complementarcheque, or the credit card VISA typed by hand in
+// one instalment on frentecaixa.complementarcartaomanual), and the waiting page returns to the sale
+// screen once finalizarvenda has finished it: the document numbered, the entry (and its cheque or
+// card) saved and the sale's text printed by the outside services' stand-in.
 public class PrimeiraVendaTests
 {
    static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
 
    static string Acao( string page ) => HttpUtility.HtmlDecode(Regex.Match(page, "action=\"([^\"]*)\"").Groups[1].Value);
 
-   [Theory, InlineData("Dinheiro"), InlineData("Cheque")]
+   [Theory, InlineData("Dinheiro"), InlineData("Cheque"), InlineData("VISA")]
    public void OperadorEntraAbreOCaixaEFazUmaVenda( string meio )
    {
       string pasta = Path.Combine(Path.GetTempPath(), "venda-101-" + Guid.NewGuid().ToString("N"));
@@ -64,9 +65,13 @@ public class PrimeiraVendaTests
             fields = Browser.Fields(page);
             fields["vDOCUMENTONOTAMANUAL"] = nota;
             page = browser.Post(fields, "E'DOCONFIRMAR'.", url + Acao(page));
-            fields = Browser.Fields(page);
-            fields["_EventRowId"] = Regex.Match(page, "MEIONOME_(\\d{4})\" value=\"" + meio + "\"").Groups[1].Value;
-            page = browser.Post(fields, "EMEIO.CLICK.", url + Acao(page));
+            // The card in its group, the credit cards.
+            foreach ( string nome in meio == "VISA" ? new[] { "Cartão\nde crédito", meio } : new[] { meio } )
+            {
+               fields = Browser.Fields(page);
+               fields["_EventRowId"] = Regex.Match(HttpUtility.HtmlDecode(page), "MEIONOME_(\\d{4})\" value=\"" + nome + "\"").Groups[1].Value;
+               page = browser.Post(fields, "EMEIO.CLICK.", url + Acao(page));
+            }
             page = browser.Post(Browser.Fields(page), "E'DOCONFIRMAR'.", url + Acao(page));
             if ( meio == "Cheque" )
             {
@@ -76,6 +81,16 @@ public class PrimeiraVendaTests
                page = browser.Post(fields, "ESDTFINANCEIROCHEQUES__FINANCEIROCHEQUECMC7.CONTROLVALUECHANGING.", url + Acao(page));
                fields = Browser.Fields(page);
                fields["SDTFINANCEIROCHEQUES__FINANCEIROCHEQUEDOCUMENTO_0001"] = "52998224725";
+               page = browser.Post(fields, "E'DOCONFIRMAR'.", url + Acao(page));
+            }
+            else if ( meio == "VISA" )
+            {
+               fields = Browser.Fields(page);
+               fields["vAUTORIZACAO"] = "123456";
+               fields["vNSU"] = nota;
+               fields["vCARTAO"] = "4111111111111111";
+               fields["vMESVALIDADE"] = "12";
+               fields["vANOVALIDADE"] = "2030";
                page = browser.Post(fields, "E'DOCONFIRMAR'.", url + Acao(page));
             }
             Assert.Contains("aguardarfinalizacaovenda", page);
@@ -92,6 +107,8 @@ public class PrimeiraVendaTests
          Assert.Equal("F 20.00 true", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor || ' ' || (DocumentoNumero > 0) FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId = {venda}"));
          if ( meio == "Cheque" )
             Assert.Equal("H 20.00 D true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroChequeValor || ' ' || FinanceiroChequeSituacao || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCheque ON FinanceiroCheque.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
+         else if ( meio == "VISA" )
+            Assert.Equal($"2 20.00 123456 {nota} 2 12/2030 true true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroCartaoManualValor || ' ' || FinanceiroCartaoManualAutorizacao || ' ' || FinanceiroCartaoManualNSU || ' ' || CartaoId || ' ' || FinanceiroCartaoManualMesValidade || '/' || FinanceiroCartaoManualAnoValidade || ' ' || (FinanceiroCartaoManualCartao NOT LIKE '%4111%') || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCartaoManual ON FinanceiroCartaoManual.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
          else
             Assert.Equal("R 20.00 true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId WHERE FinanceiroTransacaoId = {venda}"));
          Assert.Contains(Directory.GetFiles(pasta, "*ImprimeTextoNaoFiscal.txt"), f => Regex.Matches(File.ReadAllText(f), "1.000 CADERNO 10.00").Count == 2);
