@@ -66,12 +66,13 @@ public class PrimeiraVendaTests
             fields["vDOCUMENTONOTAMANUAL"] = nota;
             page = browser.Post(fields, "E'DOCONFIRMAR'.", url + Acao(page));
             // The card in its group, the credit cards.
-            foreach ( string nome in meio == "VISA" ? new[] { "Cartão\nde crédito", meio } : new[] { meio } )
+            foreach ( string nome in meio == "VISA" ? new[] { "Cartão\\s+de crédito", meio } : new[] { meio } )
             {
                fields = Browser.Fields(page);
-               fields["_EventRowId"] = Regex.Match(HttpUtility.HtmlDecode(page), "MEIONOME_(\\d{4})\" value=\"" + nome + "\"").Groups[1].Value;
+               fields["_EventRowId"] = Regex.Match(page, "MEIONOME_(\\d{4})\" value=\"" + nome + "\"").Groups[1].Value;
                page = browser.Post(fields, "EMEIO.CLICK.", url + Acao(page));
             }
+            Assert.Contains("<h2>Pagamento em " + meio + "</h2>", page);
             page = browser.Post(Browser.Fields(page), "E'DOCONFIRMAR'.", url + Acao(page));
             if ( meio == "Cheque" )
             {
