@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web;
 using Xunit;
@@ -15,8 +14,6 @@ using Xunit;
 public class FechamentoCaixaPaginaTests
 {
    static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
-
-   static string Acao( string page ) => HttpUtility.HtmlDecode(Regex.Match(page, "action=\"([^\"]*)\"").Groups[1].Value);
 
    static string Aguardar( Browser browser, string url, string ate )
    {
@@ -47,18 +44,13 @@ public class FechamentoCaixaPaginaTests
          {
             string url = "http://127.0.0.1:" + host.Port + "/";
             var browser = new Browser(url + "sessao.entrar.aspx");
-            string page = browser.Post(new Dictionary<string, string> { ["vUSUARIO"] = "OPERADOR", ["vSENHA"] = "" }, "EENTER.");
-            for ( int i = 0; i < 120 && !page.Contains("<title>Checkout</title>"); i++ )
-            {
-               Thread.Sleep(500);
-               page = browser.Get(url + "frentecaixa.abertura.aspx");
-            }
+            string page = PrimeiraVendaTests.Entrar(browser, url);
             var fields = Browser.Fields(page);
             fields["vCOMANDO"] = "/299";
-            page = browser.Post(fields, "EENTER.", url + Acao(page));
+            page = browser.Post(fields, "EENTER.", url + PrimeiraVendaTests.Acao(page));
             Assert.Contains("<title>Sangria</title>", page);
-            page = browser.Post(Browser.Fields(page), "E'DOPULAR'.", url + Acao(page));
-            page = Aguardar(browser, url + Acao(page), "vCONTAGEM_0001");
+            page = browser.Post(Browser.Fields(page), "E'DOPULAR'.", url + PrimeiraVendaTests.Acao(page));
+            page = Aguardar(browser, url + PrimeiraVendaTests.Acao(page), "vCONTAGEM_0001");
             fields = Browser.Fields(page);
             fields["vCONTAGEM_0010"] = "2";
             fields["vCONTAGEM_0009"] = "1";

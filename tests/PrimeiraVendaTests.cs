@@ -19,7 +19,19 @@ public class PrimeiraVendaTests
 {
    static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
 
-   static string Acao( string page ) => HttpUtility.HtmlDecode(Regex.Match(page, "action=\"([^\"]*)\"").Groups[1].Value);
+   internal static string Acao( string page ) => HttpUtility.HtmlDecode(Regex.Match(page, "action=\"([^\"]*)\"").Groups[1].Value);
+
+   /// <summary>The operator signed in (empty password), the opening waited for: the sale screen.</summary>
+   internal static string Entrar( Browser browser, string url )
+   {
+      string page = browser.Post(new Dictionary<string, string> { ["vUSUARIO"] = "OPERADOR", ["vSENHA"] = "" }, "EENTER.", url + "sessao.entrar.aspx");
+      for ( int i = 0; i < 120 && !page.Contains("<title>Checkout</title>"); i++ )
+      {
+         Thread.Sleep(500);
+         page = browser.Get(url + "frentecaixa.abertura.aspx");
+      }
+      return page;
+   }
 
    [Theory, InlineData("Dinheiro"), InlineData("Cheque"), InlineData("VISA")]
    public void OperadorEntraAbreOCaixaEFazUmaVenda( string meio )
@@ -42,13 +54,7 @@ public class PrimeiraVendaTests
             var browser = new Browser(url + "sessao.entrar.aspx");
             var campos = new Dictionary<string, string> { ["vUSUARIO"] = "OPERADOR", ["vSENHA"] = "x" };
             Assert.Contains("Usuário ou senha inválidos.", HttpUtility.HtmlDecode(browser.Post(campos, "EENTER.")));
-            campos["vSENHA"] = "";
-            string page = browser.Post(campos, "EENTER.");
-            for ( int i = 0; i < 120 && !page.Contains("<title>Checkout</title>"); i++ )
-            {
-               Thread.Sleep(500);
-               page = browser.Get(url + "frentecaixa.abertura.aspx");
-            }
+            string page = Entrar(browser, url);
             Assert.Contains("Adicione pelo menos um item.", HttpUtility.HtmlDecode(browser.Post(Browser.Fields(page), "E'DOFINALIZAR'.", url + Acao(page))));
             // Two items: the product typed by its code twice.
             Dictionary<string, string> fields;
