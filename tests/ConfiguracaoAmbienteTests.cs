@@ -173,15 +173,21 @@ public class ConfiguracaoAmbienteTests
             form["vAMBIENTEBALANCAMODELO"] = "2";
             form["vAMBIENTEBALANCAPORTA"] = "3";
             form["vAMBIENTESERIALUTILIZA"] = "true";
+            form["vAMBIENTESINALEIRAUTILIZA"] = "true";
+            form["vAMBIENTESINALEIRAPORTA"] = "5";
             string page = HttpUtility.HtmlDecode(web.Post(form, "E'DOUPDATE'."));
             Assert.Contains("Configuração atualizado com sucesso!", page);
             Assert.Equal((short)8102, Scalar("SELECT AmbienteWsLocalPorta FROM Ambiente WHERE AmbienteId = 1"));
             Assert.Equal(true, Scalar("SELECT AmbienteSerialUtiliza FROM Ambiente WHERE AmbienteId = 1"));
+            // The signal light is kept and shown as the other devices are (issue 23).
+            Assert.Equal("true|5", Convert.ToString(Scalar("SELECT AmbienteSinaleiraUtiliza || '|' || AmbienteSinaleiraPorta FROM Ambiente WHERE AmbienteId = 1")));
 
             form = Browser.Fields(web.Get());
             Assert.Equal("8102", form["vAMBIENTEWSLOCALPORTA"]);
             Assert.Equal("2", form["vAMBIENTEBALANCAMODELO"]);
             Assert.Equal("3", form["vAMBIENTEBALANCAPORTA"]);
+            Assert.Equal("true", form["vAMBIENTESINALEIRAUTILIZA"]);
+            Assert.Equal("5", form["vAMBIENTESINALEIRAPORTA"]);
          }
       }
       finally

@@ -158,19 +158,19 @@ public class ContagemCaixaTests
       var context = new GxContext();
       var contagem = new SdtSDTContagemCaixaTrn(context);
       contagem.gxTpr_Transacaoid = 4201;
-      foreach ( int[] nota in new[] { new[] {20, 3}, new[] {50, 2} } )
+      foreach ( decimal[] nota in new[] { new[] {10m, 2}, new[] {2m, 1}, new[] {0.25m, 2} } )
       {
          var cedula = new SdtSDTCedulas_SDTCedulasItem(context);
          cedula.gxTpr_Valor = nota[0];
-         cedula.gxTpr_Contagem = nota[1];
+         cedula.gxTpr_Contagem = (int)nota[1];
          contagem.gxTpr_Sdtcedulas.Add(cedula, 0);
       }
       new CacheAPI().Set("mensagem-recebida:ContagemCedulasFinalizada", "true", 0);
       new gravarcontagemcaixa(context).execute(contagem);
       // Counted: entries less cancelled sales (100 - 30); found 100, cancelled 30, one entry.
       Assert.Equal("70.00 100.00 30.00 1", Contagem(CartaoContagem));
-      // The notes: 3 x 20 + 2 x 50.
-      Assert.Equal("160.00 0.00 0.00 0", Contagem(Cedulas));
+      // The notes and coins, cents kept (issue 23): 2 x 10 + 1 x 2 + 2 x 0,25.
+      Assert.Equal("22.50 0.00 0.00 0", Contagem(Cedulas));
       // An inactive means is counted only when it has entries.
       Assert.Null(Contagem(Inativo));
       Assert.Equal("20.00 20.00 0.00 1", Contagem(InativoComLancamento));
@@ -178,7 +178,7 @@ public class ContagemCaixaTests
       Assert.Equal("25.00 25.00 0.00 2", Contagem(Grupo1));
       Assert.Null(Contagem(Tipo1a));
       Assert.Null(Contagem(Tipo1b));
-      Assert.Contains("<Valor>50</Valor>", (string)Scalar("SELECT CaixaCedulas FROM Caixa WHERE CaixaId = 1"));
+      Assert.Contains("<Valor>0.25</Valor>", (string)Scalar("SELECT CaixaCedulas FROM Caixa WHERE CaixaId = 1"));
       // Counting again starts each row from zero, so the totals do not double.
       new CacheAPI().Set("mensagem-recebida:ContagemCedulasFinalizada", "true", 0);
       new gravarcontagemcaixa(context).execute(contagem);

@@ -155,7 +155,9 @@ public class DevolucaoTests : IDisposable
       Assert.Equal("D|301|80.40|Costura solta|Ana", Scalar($"SELECT CancelamentoSituacao || '|' || CancelamentoTransacaoTipo || '|' || CancelamentoValor || '|' || CancelamentoObservacao || '|' || CancelamentoParticipanteNome FROM Cancelamento WHERE CancelamentoTransacao2Id = {Retorno}"));
       Assert.Equal("1|DI5101|5101|4|5101|1.0000|80.40|N", Scalar($"SELECT string_agg(CancelamentoItemId || '|' || CancelamentoItemDocumentoChave || '|' || CancelamentoItemDocumento || '|' || CancelamentoItemDocumentoItemId || '|' || CancelamentoItemProdutoId || '|' || CancelamentoItemQuantidade || '|' || CancelamentoItemValor || '|' || CancelamentoItemSituacao, ';') FROM CancelamentoItem WHERE CancelamentoId IN (SELECT CancelamentoId FROM Cancelamento WHERE CancelamentoTransacao2Id = {Retorno})"));
       Assert.Equal("C", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId = {Retorno} AND FinanceiroMeioId = {MeioVale}"));
-      // The credit goes to the customer's purchase voucher, with its "VC:" complement.
+      // The credit goes to the customer's purchase voucher, with its "VC:" complement, for the
+      // value returned once (issue 23).
+      Assert.Equal(80.40m, Scalar($"SELECT FinanceiroCCCValor FROM FinanceiroCCC WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Retorno})"));
       Assert.StartsWith("VC:", (string)Scalar($"SELECT FinanceiroCCCComplemento FROM FinanceiroCCC WHERE FinanceiroCCCParticipanteId = {Cliente} AND FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Retorno})"));
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Retorno}"));
    }

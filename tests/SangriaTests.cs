@@ -31,7 +31,7 @@ public class SangriaTests : IDisposable
 
    // An open register, the cash means in the local currency, a cash plan, a withdrawal kind (use 0)
    // and a supply kind (use 1), and an open withdrawal transaction (type 799).
-   static void Seed( long transacao )
+   static void Seed( long transacao, int tipo = 799 )
    {
       // The test's currency is the configured one (the seeded configuration's, back after).
       Scalar($"UPDATE Configuracao SET ConfiguracaoMoedaCorrenteId = {Moeda} WHERE ConfiguracaoId = 10000");
@@ -42,7 +42,7 @@ public class SangriaTests : IDisposable
       Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoUsaDinheiro, PlanoIntervaloParcelas) VALUES ({Plano}, 'AV662', true, 'A VISTA', true, 30) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO Caixa (CaixaId, CaixaSituacao) VALUES ({Caixa}, 'A') ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO SangriaReforco (SangriaReforcoId, SangriaReforcoChave, SangriaReforcoNome, SangriaReforcoUso, SangriaReforcoPedeHistorico, SangriaReforcoAtivo) VALUES ({Retirada}, 'S66', 'RECOLHIMENTO', 0, false, true), ({Suprimento}, 'R66', 'TROCO', 1, false, true) ON CONFLICT DO NOTHING");
-      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor, TransacaoResumoCaixa) VALUES ({transacao}, 799, 'A', LOCALTIMESTAMP(0), {Caixa}, 1, 1, 0, 'T') ON CONFLICT (TransacaoId) DO UPDATE SET TransacaoTipo = 799, TransacaoSituacao = 'A', TransacaoCaixaId = {Caixa}, TransacaoResumoCaixa = 'T'");
+      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor, TransacaoResumoCaixa) VALUES ({transacao}, {tipo}, 'A', LOCALTIMESTAMP(0), {Caixa}, 1, 1, 0, 'T') ON CONFLICT (TransacaoId) DO UPDATE SET TransacaoTipo = {tipo}, TransacaoSituacao = 'A', TransacaoCaixaId = {Caixa}, TransacaoResumoCaixa = 'T'");
       Scalar($"DELETE FROM FinanceiroMoeda WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {transacao})");
       Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {transacao}");
       Scalar($"DELETE FROM MovimentoCaixa WHERE TransacaoId = {transacao}");
@@ -79,6 +79,24 @@ public class SangriaTests : IDisposable
       Assert.Equal(-40.00m, Scalar($"SELECT MovimentoCaixaValor FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
       Assert.Equal(Retirada, Scalar($"SELECT SangriaReforcoId FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {transacao}"));
+   }
+
+   // A supply (transaction 700) is a credit in the cash means, counted once in the amount that the
+   // till's count expects of it (obterlancamentosmeio), as a sale's cash entry (issue 23).
+   [Fact]
+   public void GravarSangria_ASupplyIsACreditCountedOnceAtTheCount( )
+   {
+      const long transacao = 6623;
+      Seed(transacao, 700);
+      IList<string> avisos = Gravar(transacao, Suprimento, 50.00m, "SangriaFinalizada");
+      Assert.True(avisos[avisos.Count - 1].StartsWith("SangriaFinalizada"), avisos[avisos.Count - 1]);
+      Assert.Equal("C|50.00|0.00", Scalar($"SELECT FinanceiroDebitoCredito || '|' || FinanceiroValorEntrada || '|' || FinanceiroValorPrimeira FROM Financeiro WHERE FinanceiroTransacaoId = {transacao}"));
+      decimal esperado;
+      short lancamentos;
+      var context = new GxContext();
+      new obterlancamentosmeio(context).execute(Caixa, Meio, out esperado, out lancamentos);
+      context.CloseConnections();
+      Assert.Equal(50.00m, esperado);
    }
 
    // A withdrawal transaction takes only a withdrawal kind: with a supply kind the movement is

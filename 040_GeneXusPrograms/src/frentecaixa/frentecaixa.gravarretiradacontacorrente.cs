@@ -128,10 +128,12 @@ namespace GeneXus.Programs.frentecaixa {
          AV14SDTFinanceiroTrn.gxTpr_Financeirotransacaoid = AV20SDTTransacao.gxTpr_Transacaoid;
          AV14SDTFinanceiroTrn.gxTpr_Financeirotransacaotipo = AV20SDTTransacao.gxTpr_Transacaotipo;
          AV14SDTFinanceiroTrn.gxTpr_Financeirovalor = AV8SDTContaCorrenteTrn.gxTpr_Transacaovalor;
+         // The value is the first value, which gravarfinanceiro posts to an account's line
+         // (FinanceiroCCC), and there is no down payment, so the entry's total is the value once.
          AV14SDTFinanceiroTrn.gxTpr_Financeirovalorprimeira = AV8SDTContaCorrenteTrn.gxTpr_Transacaovalor;
          AV14SDTFinanceiroTrn.gxTpr_Financeirovalorparcelas = 0;
          AV14SDTFinanceiroTrn.gxTpr_Financeiroquantidadeparcelas = 0;
-         AV14SDTFinanceiroTrn.gxTpr_Financeirovalorentrada = AV8SDTContaCorrenteTrn.gxTpr_Transacaovalor;
+         AV14SDTFinanceiroTrn.gxTpr_Financeirovalorentrada = 0;
          AV14SDTFinanceiroTrn.gxTpr_Financeiromeioid = AV22SDTMeioContaCorrente.gxTpr_Meioid;
          AV14SDTFinanceiroTrn.gxTpr_Financeiromeiotipoid = AV22SDTMeioContaCorrente.gxTpr_Meiotipoid;
          AV14SDTFinanceiroTrn.gxTpr_Financeiromeiotipo = AV22SDTMeioContaCorrente.gxTpr_Meiotipo;
@@ -175,7 +177,8 @@ namespace GeneXus.Programs.frentecaixa {
          AV14SDTFinanceiroTrn.gxTpr_Financeirotransacaoid = AV20SDTTransacao.gxTpr_Transacaoid;
          AV14SDTFinanceiroTrn.gxTpr_Financeirotransacaotipo = AV20SDTTransacao.gxTpr_Transacaotipo;
          AV14SDTFinanceiroTrn.gxTpr_Financeirovalor = AV8SDTContaCorrenteTrn.gxTpr_Transacaovalor;
-         AV14SDTFinanceiroTrn.gxTpr_Financeirovalorprimeira = AV8SDTContaCorrenteTrn.gxTpr_Transacaovalor;
+         // As a sale's cash entry: the down payment is the value, with no first value.
+         AV14SDTFinanceiroTrn.gxTpr_Financeirovalorprimeira = 0;
          AV14SDTFinanceiroTrn.gxTpr_Financeirovalorparcelas = 0;
          AV14SDTFinanceiroTrn.gxTpr_Financeiroquantidadeparcelas = 0;
          AV14SDTFinanceiroTrn.gxTpr_Financeirovalorentrada = AV8SDTContaCorrenteTrn.gxTpr_Transacaovalor;

@@ -86,13 +86,11 @@ namespace GeneXus.Programs.frentecaixa {
 			AV29SDTRetornoTrn.gxTpr_Ok = true;
 			AV33ValorTotalCedulas = 0;
 			AV38GXV1 = 1;
-			// The running total is a short and each step casts back to short, so a large count
-			// wraps silently; for example 1000 notes of value 50 give 50000, which does not fit.
 			while ( AV38GXV1 <= AV24SDTCedulas.Count )
 			{
 				AV23SDTCedula = ((SdtSDTCedulas_SDTCedulasItem)AV24SDTCedulas.Item(AV38GXV1));
 				// Each note contributes value times count, so 3 notes of 20 and 2 of 50 give 160.
-				AV33ValorTotalCedulas = (short)(AV33ValorTotalCedulas+(AV23SDTCedula.gxTpr_Valor*AV23SDTCedula.gxTpr_Contagem));
+				AV33ValorTotalCedulas = (decimal)(AV33ValorTotalCedulas+(AV23SDTCedula.gxTpr_Valor*AV23SDTCedula.gxTpr_Contagem));
 				AV38GXV1 = (int)(AV38GXV1+1);
 			}
 			AV9NotificacaoMensagem = "Inicializando contagem caixa";
@@ -366,7 +364,7 @@ namespace GeneXus.Programs.frentecaixa {
 			context.Gx_err = 0;
 		}
 
-		private short AV33ValorTotalCedulas ;
+		private decimal AV33ValorTotalCedulas ;
 		private short GXt_int4 ;
 		private int AV38GXV1 ;
 		private int AV39GXV2 ;

@@ -145,10 +145,10 @@ namespace GeneXus.Programs.frentecaixa {
          AV17SDTFinanceiroTrn = new SdtSDTFinanceiroTrn(context);
          AV17SDTFinanceiroTrn.gxTpr_Financeirotransacaoid = AV15SDTTransacao.gxTpr_Transacaoid;
          AV17SDTFinanceiroTrn.gxTpr_Financeirotransacaotipo = AV15SDTTransacao.gxTpr_Transacaotipo;
-         // The whole returned amount is booked as a single entry with no instalments. First value
-         // and down payment are both equal to the total.
+         // The whole returned amount is booked as a single entry with no instalments, as a sale's
+         // cash entry: the down payment is the total, with no first value.
          AV17SDTFinanceiroTrn.gxTpr_Financeirovalor = AV14SDTDevolucaoTrn.gxTpr_Devolucaovalor;
-         AV17SDTFinanceiroTrn.gxTpr_Financeirovalorprimeira = AV14SDTDevolucaoTrn.gxTpr_Devolucaovalor;
+         AV17SDTFinanceiroTrn.gxTpr_Financeirovalorprimeira = 0;
          AV17SDTFinanceiroTrn.gxTpr_Financeirovalorparcelas = 0;
          AV17SDTFinanceiroTrn.gxTpr_Financeiroquantidadeparcelas = 0;
          AV17SDTFinanceiroTrn.gxTpr_Financeirovalorentrada = AV14SDTDevolucaoTrn.gxTpr_Devolucaovalor;

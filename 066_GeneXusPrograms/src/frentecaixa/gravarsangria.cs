@@ -92,10 +92,10 @@ namespace GeneXus.Programs.frentecaixa {
          AV28SDTFinanceiroTrn = new SdtSDTFinanceiroTrn(context);
          AV28SDTFinanceiroTrn.gxTpr_Financeirotransacaoid = AV23SDTransacao.gxTpr_Transacaoid;
          AV28SDTFinanceiroTrn.gxTpr_Financeirotransacaotipo = AV23SDTransacao.gxTpr_Transacaotipo;
-         // The whole amount is booked as a single cash-on-hand payment: first value and down
-         // payment both equal the withdrawal, and there are no instalments.
+         // The whole amount is booked as a single cash-on-hand payment, as a sale's cash entry:
+         // the down payment is the withdrawal, with no first value and no instalments.
          AV28SDTFinanceiroTrn.gxTpr_Financeirovalor = AV31SDTSangriaTrn.gxTpr_Sangriavalor;
-         AV28SDTFinanceiroTrn.gxTpr_Financeirovalorprimeira = AV31SDTSangriaTrn.gxTpr_Sangriavalor;
+         AV28SDTFinanceiroTrn.gxTpr_Financeirovalorprimeira = 0;
          AV28SDTFinanceiroTrn.gxTpr_Financeirovalorparcelas = 0;
          AV28SDTFinanceiroTrn.gxTpr_Financeiroquantidadeparcelas = 0;
          AV28SDTFinanceiroTrn.gxTpr_Financeirovalorentrada = AV31SDTSangriaTrn.gxTpr_Sangriavalor;
