@@ -292,6 +292,16 @@ namespace GeneXus.Programs {
 		{
 		}
 
+		public override void cleanup( )
+		{
+			flushBuffer();
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+		}
+
 		protected void CloseOpenCursors( )
 		{
 			pr_default.close(1);

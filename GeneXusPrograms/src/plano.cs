@@ -242,6 +242,16 @@ namespace GeneXus.Programs {
 			endTrnMsgTxt = "";
 		}
 
+		public override void cleanup( )
+		{
+			flushBuffer();
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+		}
+
 		/// <summary>
 		/// Closes the cursors that may be left open by getByPrimaryKey, the load of the row and the
 		/// scan of the plans.
