@@ -358,6 +358,21 @@ namespace GeneXus.Programs {
 		{
 		}
 
+		public override void cleanup( )
+		{
+			flushBuffer();
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+		}
+
+		protected void CloseOpenCursors( )
+		{
+			pr_default.close(1);
+		}
+
 		protected void send_integrity_footer_hashes( )
 		{
 			GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;

@@ -772,6 +772,21 @@ GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "PARTICIPANTE
 			endTrnMsgTxt = "";
 		}
 
+		public override void cleanup( )
+		{
+			flushBuffer();
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+		}
+
+		protected void CloseOpenCursors( )
+		{
+			pr_default.close(1);
+		}
+
 		protected void gxLoad_42( long A190EnderecoCidadeId )
 		{
 			/* Using cursor T001E14 */

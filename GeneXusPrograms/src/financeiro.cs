@@ -624,6 +624,16 @@ namespace GeneXus.Programs {
 			return (StringUtil.StrCmp(Gx_mode, "DSP")==0) ;
 		}
 
+		public override void cleanup( )
+		{
+			flushBuffer();
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+		}
+
 		protected void CloseOpenCursors( )
 		{
 			pr_default.close(1);

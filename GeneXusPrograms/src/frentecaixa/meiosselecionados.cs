@@ -67,6 +67,15 @@ namespace GeneXus.Programs.frentecaixa
          context.WriteHtmlTextNl( "</table>") ;
       }
 
+      public override void cleanup( )
+      {
+         flushBuffer();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+      }
+
       private int AV7GXV1 ;
       private long AV5TransacaoId ;
       private string sPrefix ;
