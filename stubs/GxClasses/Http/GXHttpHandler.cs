@@ -34,7 +34,9 @@ namespace GeneXus.Http
          // links and hashes are keyed by, is made on the session's first request.
          if ( string.IsNullOrEmpty(context.GetCookie("GX_SESSION_ID")) )
             context.SetCookie("GX_SESSION_ID", Encrypt64(GeneXus.Encryption.Crypto.GetEncryptionKey(), GeneXus.Encryption.Crypto.GetServerKey()), "", DateTime.MinValue, "", 0);
-         webExecute();
+         // A request that fails before its cleanup still gives back its connections (rolled back).
+         try { webExecute(); }
+         catch { context.CloseConnections(); throw; }
       }
 
       public virtual void webExecute( )

@@ -19,9 +19,14 @@ namespace GeneXus.Http
          context.CloseHtmlHeader();
          context.WriteHtmlText("<body>\n<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(httpContext.Request.Url.PathAndQuery) + "\">\n");
          ComponentInit();
-         componentprepare(new Object[] { "", "" });
-         componentstart();
-         componentdraw();
+         // A component that fails before its cleanup still gives back its connections (rolled back).
+         try
+         {
+            componentprepare(new Object[] { "", "" });
+            componentstart();
+            componentdraw();
+         }
+         catch { context.CloseConnections(); throw; }
          string json = Newtonsoft.Json.JsonConvert.SerializeObject(GxWebOutput.Of(context).Hidden);
          context.WriteHtmlText("<input type=\"hidden\" name=\"GXState\" value=\"" + HttpUtility.HtmlAttributeEncode(json) + "\"/>\n</form>\n</body>\n</html>\n");
          cleanup();
