@@ -1,0 +1,39 @@
+using GeneXus.Data.NTier;
+using Npgsql;
+using Xunit;
+
+// Issue 21: the forms natureza.aspx, participante.aspx and plano.aspx close their database
+// connections at the end of each request (their cleanup), through the web host. Needs the database
+// with db/schema.sql loaded.
+public class ConexoesTests
+{
+   static long Conexoes( )
+   {
+      using ( var c = new NpgsqlConnection(GxDataStore.ConnectionString) )
+      {
+         c.Open();
+         using ( var cmd = new NpgsqlCommand("SELECT count(*) FROM pg_stat_activity WHERE datname = current_database()", c) )
+            return (long)cmd.ExecuteScalar();
+      }
+   }
+
+   // Forty GETs of each form answer, and leave the server's connections as they were once each
+   // form had been opened (the host's pool reuses its connection; one left open a request would
+   // add a hundred and twenty).
+   [Fact]
+   public void FormsManyGets_LeaveConnectionCountWhereItWas( )
+   {
+      string[] paginas = { "natureza.aspx", "participante.aspx", "plano.aspx" };
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/");
+         foreach ( string pagina in paginas )
+            web.Get("http://127.0.0.1:" + host.Port + "/" + pagina);
+         long antes = Conexoes();
+         foreach ( string pagina in paginas )
+            for ( int i = 0; i < 40; i++ )
+               Assert.Contains("</form>", web.Get("http://127.0.0.1:" + host.Port + "/" + pagina));
+         Assert.InRange(Conexoes(), 0, antes + 3);
+      }
+   }
+}
