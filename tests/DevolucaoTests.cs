@@ -282,6 +282,27 @@ public class DevolucaoTests : IDisposable
       Assert.Equal("", new GxContext().GetSession().Get("FrenteCaixa.Devolucao"));
    }
 
+   // Issue 22.7: a return that gravardevolucao refuses (a reason that does not exist) keeps the
+   // page at its last step with the worker's error, and the return transaction that the page
+   // opened is closed as cancelled (situation "C", reason 7), not left open.
+   [Fact]
+   public void DefinirComplemento_DevolucaoRecusadaMostraOErroEFechaATransacao( )
+   {
+      Devolver(Retorno, Motivo, "DevolucaoFinalizada");
+      PaginaOperador.Operador();
+      var dados = new SdtDevolucaoData(new GxContext());
+      dados.gxTpr_Selecionardocumento.gxTpr_Documentotemporarioid = 5101;
+      dados.gxTpr_Selecionaritem.gxTpr_Devolucaovalor = 80.40m;
+      new GxContext().GetSession().Set("FrenteCaixa.Devolucao", dados.ToJSonString(false, true));
+      new CacheAPI().Set("mensagem-recebida:Erro", "true", 0);
+      string destino;
+      var campos = new Dictionary<string, string> { ["vMOTIVODEVOLUCAOID"] = "987654", ["vDEVOLUCAOJUSTIFICATIVA"] = "Motivo errado" };
+      string page = System.Web.HttpUtility.HtmlDecode(Pagina("SelecionarItem,DefinirComplemento,false," + Cliente, out destino, campos, "E'DOCONFIRMAR'."));
+      Assert.Equal("", destino);
+      Assert.Contains("Não existe 'Motivo de devolução'.", page);
+      Assert.Equal("C 7", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoMotivoFechamento FROM Transacao WHERE TransacaoTipo = 301 AND TransacaoParticipanteId = {Cliente} ORDER BY TransacaoId DESC LIMIT 1"));
+   }
+
    // The returns page at its URL through the web host: with no operator signed in, the
    // point-of-sale master page draws its refusal in place of the steps.
    [Fact]

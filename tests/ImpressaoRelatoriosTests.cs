@@ -22,7 +22,7 @@ public class ImpressaoRelatoriosTests : System.IDisposable
    public void Dispose( )
    {
       PaginaOperador.Sair();
-      Scalar("DELETE FROM Transacao WHERE TransacaoId BETWEEN 5401 AND 5403; DELETE FROM Cupom WHERE CupomId BETWEEN 5401 AND 5403");
+      Scalar("DELETE FROM Transacao WHERE TransacaoId BETWEEN 5401 AND 5404; DELETE FROM Cupom WHERE CupomId BETWEEN 5401 AND 5404");
    }
 
    static string Pagina( Dictionary<string, string> campos = null, string evento = null )
@@ -48,6 +48,28 @@ public class ImpressaoRelatoriosTests : System.IDisposable
       page = HttpUtility.HtmlDecode(Pagina(Browser.Fields(page), "E'DONAOIMPRESSOS'."));
       Assert.Contains("CLIENTE 5401", page);
       Assert.DoesNotContain("CLIENTE 5402", page);
+   }
+
+   // Issue 22.10: a report is chosen by its transaction (the grid's first column), typed in the
+   // page's field: Imprimir with none chosen says so; with a withdrawal's receipt chosen, its text
+   // goes to the outside services' printer and the receipt counts one more print.
+   [Fact]
+   public void PaginaImpressaoRelatorios_ImprimeORelatorioEscolhido( )
+   {
+      Scalar("INSERT INTO Cupom (CupomId, CupomNumero, CupomImpressoes) VALUES (5404, 905404, 0); INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoInicio, TransacaoValor, TransacaoCupomId) VALUES (5404, 104, 'F', '2026-03-01 13:00', 50, 5404)");
+      PaginaOperador.Operador();
+      Dictionary<string, string> campos = Browser.Fields(Pagina(Browser.Fields(Pagina()), "E'DONAOIMPRESSOS'."));
+      Assert.Contains("Selecione um relatório.", HttpUtility.HtmlDecode(Pagina(campos, "E'DOIMPRIMIR'.")));
+      campos["vFILTRO"] = "905404";
+      campos = Browser.Fields(Pagina(campos, "EENTER."));
+      Assert.Equal("5404", campos["TRANSACAOID_0001"]);
+      campos["vTRANSACAOID"] = "5404";
+      string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "impressao-54-" + System.Guid.NewGuid().ToString("N"));
+      System.IO.Directory.CreateDirectory(pasta);
+      using ( new ServicosExternosTests.Servicos(2, pasta, System.IO.Path.Combine(pasta, "dados.json")) )
+         Pagina(campos, "E'DOIMPRIMIR'.");
+      System.IO.Directory.Delete(pasta, true);
+      Assert.Equal((short)1, Scalar("SELECT CupomImpressoes FROM Cupom WHERE CupomId = 5404"));
    }
 
    // The printing settings that the page's button links to (no parameter) answer through the web

@@ -227,7 +227,7 @@ public partial class CheckoutTests
          Assert.DoesNotContain("\"Idx\":2", estado["vSDTSELECIONARITENS"]);
 
          campos["vITENSSELECIONADOS"] = "[]";
-         Assert.Contains("Selecione pelo menos um item.", HttpUtility.HtmlDecode(Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0", campos, "E'DOCONFIRMAR'.")));
+         Assert.Contains("gx-error-message\">Selecione pelo menos um item.</span>", HttpUtility.HtmlDecode(Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0", campos, "E'DOCONFIRMAR'.")));
          Assert.Equal("", ItensDaVenda());
          campos.Remove("vITENSSELECIONADOS");
          page = Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0", campos, "E'DOADICIONARREMOVERTODOS'.");

@@ -68,6 +68,25 @@ public class MensagensTests
       Assert.Equal("error", (string)lido["Type"]);
    }
 
+   // Issue 22.9: a page script's message (mivinoMsgUtils' error, through
+   // executeExternalObjectMethod) is drawn with the page's own messages, as its text: the sale
+   // screen's interpreter refuses an unknown product code.
+   [Fact]
+   public void MensagemDoScriptDaPaginaApareceComAsDaPagina( )
+   {
+      PaginaOperador.Operador();
+      try
+      {
+         var campos = Browser.Fields(PaginaOperador.Abrir("frentecaixa.checkout", "", c => new checkout(c), out _));
+         campos["vCOMANDO"] = "999";
+         Assert.Contains("<span class=\"gx-error-message\">Produto 999 não encontrado.</span>", System.Web.HttpUtility.HtmlDecode(PaginaOperador.Abrir("frentecaixa.checkout", "", c => new checkout(c), out _, campos, "EENTER.")));
+      }
+      finally
+      {
+         PaginaOperador.Sair();
+      }
+   }
+
    [Fact]
    public void FinalizarEscreveOElementoComOTextoCodificado( )
    {

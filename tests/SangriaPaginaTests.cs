@@ -153,6 +153,23 @@ public class SangriaPaginaTests : IDisposable
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoTipo = 799 AND TransacaoId IN (SELECT TransacaoId FROM MovimentoCaixa WHERE SangriaReforcoId = {Retirada})"));
    }
 
+   // Issue 22.7: a withdrawal of 0,00 is refused by the worker (a cash movement needs a value): the
+   // page shows its error with the form, and the withdrawal transaction it started is closed as
+   // cancelled (situation "C", reason 7), not left open.
+   [Fact]
+   public void PaginaSangria_RetiradaRecusadaMostraOErroEFechaATransacao( )
+   {
+      string page = Html(Pagina(0, $"vSANGRIAREFORCOID={Retirada}&vSANGRIAVALOR=0&vSANGRIAOBSERVACAO=&_EventName=" + HttpUtility.UrlEncode("E'DOCONFIRMAR'.")));
+      for ( int i = 0; i < 240 && page.Contains("Gravando"); i++ )
+      {
+         Thread.Sleep(250);
+         page = Html(Pagina(0));
+      }
+      Assert.Contains("class=\"ErrorViewer\">Erro ao gerar financeiro:", page);
+      Assert.Contains("RECOLHIMENTO 33", page);
+      Assert.Equal("C 7", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoMotivoFechamento FROM Transacao WHERE TransacaoId = {new GxContext().GetSession().Get("FrenteCaixa.Sangria.TransacaoId")}"));
+   }
+
    // The supply page answers through the web host and offers the supply kinds only; the operator
    // confirms a supply of 50,00, which gravarsangria saves as a credit in a finished supply
    // transaction (700), and the page goes back to the sale screen.

@@ -1455,9 +1455,9 @@ namespace GeneXus.Programs.frentecaixa {
          /* Start Routine */
          returnInSub = false;
          AV9GridInternalName = subGridcupons_Internalname;
-         // The transaction-id field and the printed checkbox are hidden. They are carried only so
-         // their values post back with the form.
-         edtavTransacaoid_Visible = 0;
+         // The transaction-id field is where the report is chosen (the grid shows each one's
+         // transaction); the printed checkbox is hidden, carried only so its value posts back.
+         edtavTransacaoid_Visible = 1;
          AssignProp("", false, edtavTransacaoid_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavTransacaoid_Visible), 5, 0), true);
          chkavCupomimpresso.Visible = 0;
          AssignProp("", false, chkavCupomimpresso_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(chkavCupomimpresso.Visible), 5, 0), true);
@@ -1650,7 +1650,7 @@ namespace GeneXus.Programs.frentecaixa {
       {
          /* 'IMPRIMIR' Routine */
          returnInSub = false;
-         if ( AV5CupomId > 0 )
+         if ( ! ( AV24TransacaoId > 0 ) )
          {
             GX_msglist.addItem(new GeneXus.Programs.usercontrols.mensagem(context).executeUdp(  "error", "Selecione um relatório."));
          }
@@ -1863,11 +1863,11 @@ namespace GeneXus.Programs.frentecaixa {
             }
             if ( GridcuponsContainer.GetWrapped() == 1 )
             {
-               context.WriteHtmlText( "<td valign=\"middle\" align=\"end\" style=\"display:none;\">") ;
+               context.WriteHtmlText( "<td valign=\"middle\" align=\"end\" style=\"\">") ;
             }
             ROClassString = "Attribute";
             /* Subfile cell */
-            GridcuponsRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtTransacaoId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A136TransacaoId), 18, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A136TransacaoId), "ZZZZZZZZZZZZZZZZZ9")),(String)" dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\"",(String)"'',false,''",(String)"",(String)"",(String)"",(String)"",(String)edtTransacaoId_Jsonclick,(short)0,(String)"Attribute",(String)"",(String)ROClassString,(String)"WWColumn",(String)"",(short)0,(short)0,(short)0,(String)"text",(String)"1",(short)0,(String)"px",(short)17,(String)"px",(short)18,(short)0,(short)0,(short)15,(short)0,(short)-1,(short)0,(bool)true,(String)"Id",(String)"end",(bool)false,(String)""});
+            GridcuponsRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtTransacaoId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A136TransacaoId), 18, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A136TransacaoId), "ZZZZZZZZZZZZZZZZZ9")),(String)" dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\"",(String)"'',false,''",(String)"",(String)"",(String)"",(String)"",(String)edtTransacaoId_Jsonclick,(short)0,(String)"Attribute",(String)"",(String)ROClassString,(String)"WWColumn",(String)"",(short)-1,(short)0,(short)0,(String)"text",(String)"1",(short)0,(String)"px",(short)17,(String)"px",(short)18,(short)0,(short)0,(short)15,(short)0,(short)-1,(short)0,(bool)true,(String)"Id",(String)"end",(bool)false,(String)""});
             if ( GridcuponsContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"end\" style=\"display:none;\">") ;
@@ -1991,7 +1991,7 @@ namespace GeneXus.Programs.frentecaixa {
                   }
                }
             }
-            context.WriteHtmlText( "<th align=\"end\"  nowrap=\"nowrap\"  class=\"Attribute\"  style=\"display:none;\" >") ;
+            context.WriteHtmlText( "<th align=\"end\"  nowrap=\"nowrap\"  class=\"Attribute\"  style=\"\" >") ;
             context.SendWebValue( "Transação") ;
             context.WriteHtmlTextNl( "</th>") ;
             context.WriteHtmlText( "<th align=\"end\"  nowrap=\"nowrap\"  class=\"Attribute\"  style=\"display:none;\" >") ;

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Web.SessionState;
 using GeneXus.Application;
+using GeneXus.Core.genexus.server;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
@@ -16,7 +18,8 @@ namespace GeneXus.Programs.frentecaixa {
    /// (SdtDevolucaoData). The step SelecionarDocumento (the one the menu opens) and SelecionarItem
    /// are its web components; the last, DefinirComplemento, asks the reason and the justification
    /// and writes the return (a return transaction, type 301, opened by inicializartransacao, then
-   /// gravardevolucao) and goes back to the sale screen.
+   /// gravardevolucao) and goes back to the sale screen; its "Erro" is shown with the form and the
+   /// transaction closed as cancelled.
    /// </summary>
    public class devolucao : GXDataArea, IRequiresSessionState
    {
@@ -124,7 +127,9 @@ namespace GeneXus.Programs.frentecaixa {
       /// <summary>
       /// 'DoConfirmar': a return transaction is opened for the operator and the return written
       /// (gravardevolucao, which notifies its outcome) with the document and items chosen, their
-      /// value, the customer, the reason and the justification; then the sale screen.
+      /// value, the customer, the reason and the justification; then the sale screen, or, when its last
+      /// notification is "Erro", its message with the form, the transaction closed as cancelled
+      /// (concluiroperacao).
       /// </summary>
       protected void E11DV2( )
       {
@@ -157,6 +162,15 @@ namespace GeneXus.Programs.frentecaixa {
          AV18SDTDevolucaoTrn.gxTpr_Devolucaoparticipantedocumento = AV19SDTDocumentoTemporario.gxTpr_Documentotemporarioparticipantedocumento;
          AV18SDTDevolucaoTrn.gxTpr_Documentotemporarioitens = AV11WizardData.gxTpr_Selecionaritem.gxTpr_Sdtdocumentotemporarioitens;
          new GeneXus.Programs.frentecaixa.gravardevolucao(context ).execute(  AV18SDTDevolucaoTrn) ;
+         AV20Notificacoes = SdtSocket.Kept(new SdtSocket(context).gxTpr_Clientid);
+         AV21SDTNotificacaoInfo.FromJSonString(AV20Notificacoes[AV20Notificacoes.Count-1].gxTpr_Message, null);
+         if ( StringUtil.StrCmp(AV20Notificacoes[AV20Notificacoes.Count-1].gxTpr_Id, "Erro") == 0 )
+         {
+            GX_msglist.addItem(AV21SDTNotificacaoInfo.gxTpr_Mensagem);
+            AV16SDTRetornoTrn.gxTpr_Ok = false;
+            new GeneXus.Programs.frentecaixa.concluiroperacao(context ).execute( AV16SDTRetornoTrn.gxTpr_Transacaoid, ref  AV16SDTRetornoTrn) ;
+            return  ;
+         }
          AV5WebSession.Remove(AV6WebSessionKey);
          CallWebObject(formatLink("frentecaixa.checkout.aspx") );
          context.wjLocDisableFrm = 1;
@@ -257,6 +271,7 @@ namespace GeneXus.Programs.frentecaixa {
          AV16SDTRetornoTrn = new SdtSDTRetornoTrn(context);
          AV18SDTDevolucaoTrn = new SdtSDTDevolucaoTrn(context);
          AV19SDTDocumentoTemporario = new SdtSDTDocumentoTemporario(context);
+         AV21SDTNotificacaoInfo = new SdtSDTNotificacaoInfo(context);
          WebComp_Wcpasso_Component = "";
          WebComp_Wcpasso = new GXNullWebComponent();
          GXKey = "";
@@ -293,6 +308,8 @@ namespace GeneXus.Programs.frentecaixa {
       private SdtSDTRetornoTrn AV16SDTRetornoTrn ;
       private SdtSDTDevolucaoTrn AV18SDTDevolucaoTrn ;
       private SdtSDTDocumentoTemporario AV19SDTDocumentoTemporario ;
+      private IList<SdtNotificationInfo> AV20Notificacoes ;
+      private SdtSDTNotificacaoInfo AV21SDTNotificacaoInfo ;
       private IGxDataStore dsDefault ;
    }
 }

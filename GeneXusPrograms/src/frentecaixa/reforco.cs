@@ -15,7 +15,7 @@ namespace GeneXus.Programs.frentecaixa {
    /// the operator picks a supply kind (SangriaReforco of use 1 or 9), a value and a note;
    /// Confirmar starts a supply transaction (700) and submits gravarsangria, which saves it as a
    /// credit, and the page reloads each second until its "SangriaFinalizada" (back to the sale
-   /// screen) or "Erro" (shown with the form).
+   /// screen) or "Erro" (shown with the form, the transaction closed as cancelled).
    /// </summary>
    public class reforco : GXDataArea, IRequiresSessionState
    {
@@ -117,6 +117,7 @@ namespace GeneXus.Programs.frentecaixa {
          else
          {
             AV20SDTSangriaTrn.gxTpr_Transacaoid = AV19SDTRetornoTrn.gxTpr_Transacaoid;
+            AV12WebSession.Set("FrenteCaixa.Reforco.TransacaoId", StringUtil.LTrimStr( (decimal)(AV19SDTRetornoTrn.gxTpr_Transacaoid), 18, 0));
             AV20SDTSangriaTrn.gxTpr_Sangriareforcoid = AV15SangriaReforcoId;
             AV20SDTSangriaTrn.gxTpr_Sangriavalor = AV16SangriaValor;
             AV20SDTSangriaTrn.gxTpr_Sangriaobservacao = AV17SangriaObservacao;
@@ -172,6 +173,9 @@ namespace GeneXus.Programs.frentecaixa {
             {
                AV13Etapa = "Erro";
                AV14Mensagem = AV25SDTNotificacaoInfo.gxTpr_Mensagem;
+               /* The refused transaction is closed as cancelled (concluiroperacao of a result not Ok). */
+               AV19SDTRetornoTrn.gxTpr_Ok = false;
+               new concluiroperacao(context ).execute( (long)(NumberUtil.Val( AV12WebSession.Get("FrenteCaixa.Reforco.TransacaoId"), ".")), ref  AV19SDTRetornoTrn) ;
             }
          }
          AV12WebSession.Set("FrenteCaixa.Reforco.Lidas", StringUtil.LTrimStr( (decimal)(AV21Lidas), 9, 0));

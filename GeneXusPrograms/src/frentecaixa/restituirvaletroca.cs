@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Web.SessionState;
 using GeneXus.Application;
+using GeneXus.Core.genexus.server;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
@@ -17,7 +19,8 @@ namespace GeneXus.Programs.frentecaixa {
    /// document and item (obterdocumentovaletrocalocal), keeps them in the web session and opens
    /// selecionarcliente. DefinirComplemento: the reason and the justification; Confirmar opens a
    /// return transaction (type 301, as devolucao) and writes the item's return as a purchase
-   /// voucher for the customer (gravardevolucao), then the sale screen.
+   /// voucher for the customer (gravardevolucao), then the sale screen; its "Erro" is shown with the
+   /// form and the transaction closed as cancelled.
    /// </summary>
    public class restituirvaletroca : GXDataArea, IRequiresSessionState
    {
@@ -117,7 +120,8 @@ namespace GeneXus.Programs.frentecaixa {
       /// 'DOCONFIRMAR' of DefinirComplemento: a return transaction (type 301, the only one that
       /// gravardevolucao's cancellation takes) is opened for the operator and the voucher's item
       /// returned (gravardevolucao, which notifies its outcome) to the customer with the reason
-      /// and justification; then the sale screen.
+      /// and justification; then the sale screen, or, when its last notification is "Erro", its
+      /// message with the form, the transaction closed as cancelled (concluiroperacao).
       /// </summary>
       protected void E12RV2( )
       {
@@ -144,6 +148,15 @@ namespace GeneXus.Programs.frentecaixa {
          AV22SDTDevolucaoTrn.gxTpr_Documentotemporario = AV11SDTRetornoDocumentoValeTroca.gxTpr_Documento;
          AV22SDTDevolucaoTrn.gxTpr_Documentotemporarioitens.Add(AV19SDTDocumentoTemporarioItem, 0);
          new gravardevolucao(context ).execute(  AV22SDTDevolucaoTrn) ;
+         AV23Notificacoes = SdtSocket.Kept(new SdtSocket(context).gxTpr_Clientid);
+         AV24SDTNotificacaoInfo.FromJSonString(AV23Notificacoes[AV23Notificacoes.Count-1].gxTpr_Message, null);
+         if ( StringUtil.StrCmp(AV23Notificacoes[AV23Notificacoes.Count-1].gxTpr_Id, "Erro") == 0 )
+         {
+            AV16Mensagem = AV24SDTNotificacaoInfo.gxTpr_Mensagem;
+            AV21SDTRetornoTrn.gxTpr_Ok = false;
+            new concluiroperacao(context ).execute( AV21SDTRetornoTrn.gxTpr_Transacaoid, ref  AV21SDTRetornoTrn) ;
+            return  ;
+         }
          AV5WebSession.Remove(AV6WebSessionKey);
          CallWebObject(formatLink("frentecaixa.checkout.aspx") );
          context.wjLocDisableFrm = 1;
@@ -245,6 +258,7 @@ namespace GeneXus.Programs.frentecaixa {
          AV19SDTDocumentoTemporarioItem = new SdtSDTDocumentoTemporarioItem(context);
          AV21SDTRetornoTrn = new SdtSDTRetornoTrn(context);
          AV22SDTDevolucaoTrn = new SdtSDTDevolucaoTrn(context);
+         AV24SDTNotificacaoInfo = new SdtSDTNotificacaoInfo(context);
          GXKey = "";
          GXEncryptionTmp = "";
          divLayoutmaintable_Internalname = "LAYOUTMAINTABLE";
@@ -284,6 +298,8 @@ namespace GeneXus.Programs.frentecaixa {
       private SdtSDTDocumentoTemporarioItem AV19SDTDocumentoTemporarioItem ;
       private SdtSDTRetornoTrn AV21SDTRetornoTrn ;
       private SdtSDTDevolucaoTrn AV22SDTDevolucaoTrn ;
+      private IList<SdtNotificationInfo> AV23Notificacoes ;
+      private SdtSDTNotificacaoInfo AV24SDTNotificacaoInfo ;
       private IGxDataStore dsDefault ;
    }
 }

@@ -16,7 +16,8 @@ namespace GeneXus.Programs.frentecaixa {
    /// operator picks a withdrawal kind (SangriaReforco of use 0 or 9), a value and a note;
    /// Confirmar starts a withdrawal transaction (799) and submits gravarsangria, and the page
    /// reloads each second until its "SangriaFinalizada" (back to the sale screen, or on to the
-   /// till's count, contagemcaixa, when opened from the closing) or "Erro" (shown with the form).
+   /// till's count, contagemcaixa, when opened from the closing) or "Erro" (shown with the form, the
+   /// transaction closed as cancelled).
    /// Opened from the till's closing, Pular skips the withdrawal (pularsangria).
    /// </summary>
    public class sangria : GXDataArea, IRequiresSessionState
@@ -143,6 +144,7 @@ namespace GeneXus.Programs.frentecaixa {
          else
          {
             AV20SDTSangriaTrn.gxTpr_Transacaoid = AV19SDTRetornoTrn.gxTpr_Transacaoid;
+            AV12WebSession.Set("FrenteCaixa.Sangria.TransacaoId", StringUtil.LTrimStr( (decimal)(AV19SDTRetornoTrn.gxTpr_Transacaoid), 18, 0));
             AV20SDTSangriaTrn.gxTpr_Sangriareforcoid = AV15SangriaReforcoId;
             AV20SDTSangriaTrn.gxTpr_Sangriavalor = AV16SangriaValor;
             AV20SDTSangriaTrn.gxTpr_Sangriaobservacao = AV17SangriaObservacao;
@@ -208,6 +210,9 @@ namespace GeneXus.Programs.frentecaixa {
             {
                AV13Etapa = "Erro";
                AV14Mensagem = AV25SDTNotificacaoInfo.gxTpr_Mensagem;
+               /* The refused transaction is closed as cancelled (concluiroperacao of a result not Ok). */
+               AV19SDTRetornoTrn.gxTpr_Ok = false;
+               new concluiroperacao(context ).execute( (long)(NumberUtil.Val( AV12WebSession.Get("FrenteCaixa.Sangria.TransacaoId"), ".")), ref  AV19SDTRetornoTrn) ;
             }
          }
          AV12WebSession.Set("FrenteCaixa.Sangria.Lidas", StringUtil.LTrimStr( (decimal)(AV21Lidas), 9, 0));

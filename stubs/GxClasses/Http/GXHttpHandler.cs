@@ -122,9 +122,15 @@ namespace GeneXus.Http
          nextPar = 0;
       }
 
-      /// <summary>A method of an object of the browser's script (such as GlobalEvents), which does not run here.</summary>
+      /// <summary>A method of an object of the browser's script (such as GlobalEvents), which does not run here;
+      /// the page scripts' messages (objects ...MsgUtils: msg of a message's JSON, error of a control's text)
+      /// go to the page's messages, drawn with the page.</summary>
       protected void executeExternalObjectMethod( string cmpCtx, bool inMasterPage, string objectName, string methodName, Object[] parms, bool isEvent )
       {
+         if ( objectName.EndsWith("MsgUtils") && methodName == "msg" )
+            GX_msglist.addItem((string)parms[0]);
+         else if ( objectName.EndsWith("MsgUtils") && methodName == "error" && !string.IsNullOrEmpty((string)parms[1]) )
+            GX_msglist.addItem((string)parms[1], 1, (string)parms[0]);
       }
 
       /// <summary>A method of a user control runs in the browser's script, which does not run here.</summary>

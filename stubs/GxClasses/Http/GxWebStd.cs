@@ -80,7 +80,11 @@ namespace GeneXus.Programs
          StringBuilder sb = new StringBuilder("<div class=\"gx_ev ErrorViewer\">");
          msglist list = context.GX_msglist;
          for ( int i = 1; i <= list.ItemCount; i++ )
-            sb.Append("<span class=\"" + (list.getItemType(i) == 1 ? "gx-error-message" : "gx-info-message") + "\">" + H(list.getItemText(i)) + "</span><br/>");
+         {
+            // A message as the page scripts take it (usercontrols.mensagem: {"Text":...,"Type":...}) shows its text.
+            Newtonsoft.Json.Linq.JObject m = list.getItemText(i).StartsWith("{\"Text\":") ? Newtonsoft.Json.Linq.JObject.Parse(list.getItemText(i)) : null;
+            sb.Append("<span class=\"" + (list.getItemType(i) == 1 || (string)m?["Type"] == "error" ? "gx-error-message" : "gx-info-message") + "\">" + H(m == null ? list.getItemText(i) : (string)m["Text"]) + "</span><br/>");
+         }
          GxWebOutput.Write(context, sb.Append("</div>\n").ToString());
       }
 
