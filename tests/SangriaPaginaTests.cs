@@ -160,7 +160,7 @@ public class SangriaPaginaTests : IDisposable
    public void PaginaSangria_RetiradaRecusadaMostraOErroEFechaATransacao( )
    {
       string page = Html(Pagina(0, $"vSANGRIAREFORCOID={Retirada}&vSANGRIAVALOR=0&vSANGRIAOBSERVACAO=&_EventName=" + HttpUtility.UrlEncode("E'DOCONFIRMAR'.")));
-      for ( int i = 0; i < 240 && page.Contains("Gravando"); i++ )
+      for ( int i = 0; i < 240 && page.Contains("http-equiv=\"refresh\""); i++ )
       {
          Thread.Sleep(250);
          page = Html(Pagina(0));
