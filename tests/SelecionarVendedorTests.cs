@@ -43,7 +43,7 @@ public class SelecionarVendedorTests : IDisposable
 
    /// <summary>A request of the page made in this process (a post when a body is given), with the
    /// session's key cookie and the query that checkout makes (document, item and filter encrypted
-   /// with that key, with its checksum).</summary>
+   /// with the site's key, with its checksum).</summary>
    internal sealed class Pedido : HttpWorkerRequest
    {
       readonly string query, body, cookie, pagina;
@@ -76,6 +76,9 @@ public class SelecionarVendedorTests : IDisposable
 
    readonly string chave = Crypto.GetEncryptionKey();
 
+   // Where the page sends the browser (its redirect), after Pagina.
+   string destino;
+
    // The operator signed in the session context (the process's, outside a request), at the
    // shop's branch; the salespeople of that branch (Ana with her full name, Beto, one no longer
    // active) and one of another branch.
@@ -107,7 +110,7 @@ public class SelecionarVendedorTests : IDisposable
    string Pagina( Dictionary<string, string> campos = null, string evento = null, long documento = 0 )
    {
       string url = "frentecaixa.selecionarvendedor.aspx" + documento + ",0,";
-      string query = Uri.EscapeDataString(Cipher64.Encrypt64(url + Crypto.CheckSum(url, 6), chave));
+      string query = Uri.EscapeDataString(Cipher64.Encrypt64(url + Crypto.CheckSum(url, 6), Crypto.GetSiteKey()));
       string corpo = null;
       if ( campos != null )
       {
@@ -121,6 +124,7 @@ public class SelecionarVendedorTests : IDisposable
       var context = new GxContext();
       context.HttpContext = new HttpContext(pedido);
       new selecionarvendedor(context).webExecute();
+      destino = context.wjLoc;
       context.HttpContext.Response.Flush();
       context.HttpContext = null;
       context.CloseConnections();
@@ -166,7 +170,7 @@ public class SelecionarVendedorTests : IDisposable
    }
 
    // The operator chooses a salesperson and confirms: with no document yet, the salesperson goes
-   // to the pending sale of the session context.
+   // to the pending sale of the session context, and the browser back to the sale screen.
    [Fact]
    public void PaginaSelecionarVendedor_ConfirmaOVendedorDaVenda( )
    {
@@ -175,6 +179,7 @@ public class SelecionarVendedorTests : IDisposable
       campos["vUSUARIOID"] = $"{Beto}";
       Pagina(campos, "E'DOCONFIRMAR'.");
       Assert.Equal(Beto, VendedorPendente());
+      Assert.Equal("frentecaixa.checkout.aspx", destino);
    }
 
    // Confirming with no salesperson chosen shows the page's message and changes nothing.

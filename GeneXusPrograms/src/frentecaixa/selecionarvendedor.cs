@@ -82,14 +82,14 @@ namespace GeneXus.Programs.frentecaixa {
 
       /// <summary>
       /// Once a request: the page's parameters (document, item, filter) come in the query that
-      /// checkout sends, encrypted with the session's key and with its checksum; a query that is
+      /// checkout sends, encrypted with the site's key and with its checksum; a query that is
       /// not so is refused (403).
       /// </summary>
       protected void PA1T2( )
       {
          if ( nDonePA == 0 )
          {
-            GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+            GXKey = Crypto.GetSiteKey( );
             if ( ( StringUtil.StrCmp(context.GetRequestQueryString( ), "") != 0 ) && ( GxWebError == 0 ) && ! isAjaxCallMode( ) && ( nGotPars == 0 ) )
             {
                GXDecQS = UriDecrypt64( context.GetRequestQueryString( ), GXKey);
@@ -206,6 +206,12 @@ namespace GeneXus.Programs.frentecaixa {
          else
          {
             context.wbHandled = 0;
+         }
+         // The salesperson chosen ends the page (nUserReturn): back to the sale screen.
+         if ( context.nUserReturn == 1 )
+         {
+            CallWebObject(formatLink("frentecaixa.checkout.aspx") );
+            context.wjLocDisableFrm = 1;
          }
       }
 
@@ -397,7 +403,7 @@ namespace GeneXus.Programs.frentecaixa {
 
       public override string GetSelfLink( )
       {
-         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+         GXKey = Crypto.GetSiteKey( );
          GXEncryptionTmp = "frentecaixa.selecionarvendedor.aspx"+UrlEncode(StringUtil.LTrimStr(AV17DocumentoId,18,0)) + "," + UrlEncode(StringUtil.LTrimStr((decimal)(AV18DocumentoItemId),4,0)) + "," + UrlEncode(StringUtil.RTrim(AV8InFiltro));
          return formatLink("frentecaixa.selecionarvendedor.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey)  ;
       }
