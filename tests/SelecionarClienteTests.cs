@@ -115,6 +115,24 @@ public class SelecionarClienteTests : IDisposable
       Assert.Matches("action=\"frentecaixa.selecionarcliente.aspx\\?[^\"]+\"", page);
    }
 
+   // Opened by the sale screen for the sale of a document, the page's buttons post their events:
+   // Confirmar with a customer's code sets him on the sale and sends the browser back to the sale
+   // screen.
+   [Fact]
+   public void PaginaConfirmaOClienteDaVendaEVoltaAoCheckout( )
+   {
+      VendaComDocumento.Seed(Venda, 30m);
+      Operador();
+      string parametros = $"{Venda},0,cliente6701,FrenteCaixa.Checkout";
+      string page = PaginaOperador.Abrir("frentecaixa.selecionarcliente", parametros, c => new selecionarcliente(c), out string destino);
+      Assert.Contains("name=\"_EventName\" value=\"E&#39;DOCONFIRMAR&#39;.\"", page);
+      Dictionary<string, string> campos = Browser.Fields(page);
+      campos["vPARTICIPANTEID"] = $"{Ana}";
+      PaginaOperador.Abrir("frentecaixa.selecionarcliente", parametros, c => new selecionarcliente(c), out destino, campos, "E'DOCONFIRMAR'.");
+      Assert.Equal("frentecaixa.checkout.aspx", destino);
+      Assert.Equal(Ana, Scalar($"SELECT TransacaoParticipanteId FROM Transacao WHERE TransacaoId = {Venda}"));
+   }
+
    static SdtSDTRetornoTrn AdicionarCliente( GxContext context, long documento, long participante )
    {
       SdtSDTRetornoTrn retorno;

@@ -196,6 +196,12 @@ namespace GeneXus.Programs.frentecaixa {
          {
             context.wbHandled = 0;
          }
+         // The customer chosen for the sale ends the page (nUserReturn): back to the sale screen.
+         if ( ( context.nUserReturn == 1 ) && ( StringUtil.StrCmp(AV51Origem, "FrenteCaixa.ComplementarContaCorrente") != 0 ) )
+         {
+            CallWebObject(formatLink("frentecaixa.checkout.aspx") );
+            context.wjLocDisableFrm = 1;
+         }
       }
 
       public override void DispatchEvents( )
@@ -489,10 +495,10 @@ namespace GeneXus.Programs.frentecaixa {
          GxWebStd.gx_label_element( context, edtavParticipanteid_Internalname, "Cliente", "col-sm-3 AttributeLabel", 1, true, "");
          GxWebStd.gx_single_line_edit( context, edtavParticipanteid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV37ParticipanteId), 18, 0, ",", "")), StringUtil.LTrimStr( (decimal)(AV37ParticipanteId), 18, 0), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavParticipanteid_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtavParticipanteid_Enabled, 0, "text", "1", 18, "chr", 1, "row", 18, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_FrenteCaixa\\SelecionarCliente.htm");
          ClassString = "Button";
-         GxWebStd.gx_button_ctrl( context, Btnativos_Internalname, "", (AV33ParticipanteAtivo ? "Somente ativos" : "Todos"), "", 0, "Ativos", "", StyleString, ClassString, 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E'DOATIVOS'."+"'", TempTags, "", context.GetButtonType( ), "HLP_FrenteCaixa\\SelecionarCliente.htm");
-         GxWebStd.gx_button_ctrl( context, Btninserir_Internalname, "", "Inserir", "", 0, "Inserir", "", StyleString, ClassString, divCellinserireditr_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"E'DOINSERIR'."+"'", TempTags, "", context.GetButtonType( ), "HLP_FrenteCaixa\\SelecionarCliente.htm");
+         GxWebStd.gx_button_ctrl( context, Btnativos_Internalname, "", (AV33ParticipanteAtivo ? "Somente ativos" : "Todos"), "", 0, "Ativos", "", StyleString, ClassString, 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'DOATIVOS\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_FrenteCaixa\\SelecionarCliente.htm");
+         GxWebStd.gx_button_ctrl( context, Btninserir_Internalname, "", "Inserir", "", 0, "Inserir", "", StyleString, ClassString, divCellinserireditr_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'DOINSERIR\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_FrenteCaixa\\SelecionarCliente.htm");
          ClassString = "BtnEnter";
-         GxWebStd.gx_button_ctrl( context, Btnconfirmar_Internalname, "", "Confirmar", "", 0, "Confirmar", "", StyleString, ClassString, 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E'DOCONFIRMAR'."+"'", TempTags, "", context.GetButtonType( ), "HLP_FrenteCaixa\\SelecionarCliente.htm");
+         GxWebStd.gx_button_ctrl( context, Btnconfirmar_Internalname, "", "Confirmar", "", 0, "Confirmar", "", StyleString, ClassString, 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'DOCONFIRMAR\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_FrenteCaixa\\SelecionarCliente.htm");
          GxWebStd.gx_div_end( context, "start", "top", "div");
       }
 
