@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Encryption;
 using GeneXus.Programs.frentecaixa;
 using Xunit;
 
@@ -43,14 +44,20 @@ public class InserirClienteTests : IDisposable
    }
 
    // After the basic data, Concluir saves the customer with the address typed (the address type
-   // and city of db/schema.sql) and opens the customer selection on his document; without an address the save is refused with its
-   // messages and nothing is kept.
+   // and city of db/schema.sql), searchable by his document, and opens the customer selection on
+   // it for the open sale; without an address the save is refused with its messages and nothing
+   // is kept.
    [Fact]
    public void Concluir_GravaONovoClienteComOEndereco( )
    {
       const string limpar = "DELETE FROM Endereco WHERE ParticipanteId IN (SELECT ParticipanteId FROM Participante WHERE ParticipanteDocumento = '10901010901'); DELETE FROM Participante WHERE ParticipanteDocumento = '10901010901'";
       VendaComDocumento.Scalar(limpar);
       PaginaOperador.Operador();
+      // The operator's open sale (context "O": a sale of type 50).
+      VendaComDocumento.Seed(5701, 10m);
+      VendaComDocumento.Scalar("UPDATE Transacao SET TransacaoTipo = 50 WHERE TransacaoId = 5701; UPDATE Documento SET DocumentoSituacao = 0 WHERE DocumentoId = 5701");
+      long aberta = new obterdocumentovendaaberto(new GxContext()).executeUdp();
+      Assert.NotEqual(0L, aberta);
       string destino;
       var campos = Browser.Fields(PaginaOperador.Abrir("frentecaixa.inserircliente", ",,false,10901010901,1", c => new inserircliente(c), out destino));
       campos["W0008vPARTICIPANTERAZAOSOCIAL"] = "JOAO";
@@ -71,10 +78,11 @@ public class InserirClienteTests : IDisposable
       campos["vENDERECOCIDADEID"] = "2";
       campos["vENDERECOCEP"] = "13010000";
       PaginaOperador.Abrir("frentecaixa.inserircliente", contato, c => new inserircliente(c), out destino, campos, "E'DOCONCLUIR'.");
-      Assert.Contains("frentecaixa.selecionarcliente.aspx?", destino);
+      Assert.StartsWith($"frentecaixa.selecionarcliente.aspx{aberta},0,10901010901,FrenteCaixa.InserirCliente", Cipher64.Decrypt64(Uri.UnescapeDataString(destino.Substring(destino.IndexOf('?') + 1)), PaginaOperador.chave));
       Assert.Equal("JOAO", VendaComDocumento.Scalar("SELECT ParticipanteRazaoSocial FROM Participante WHERE ParticipanteDocumento = '10901010901'"));
       Assert.Equal("das Flores", VendaComDocumento.Scalar("SELECT EnderecoEndereco FROM Endereco e JOIN Participante p ON p.ParticipanteId = e.ParticipanteId WHERE ParticipanteDocumento = '10901010901'"));
       Assert.Empty(new GxContext().GetSession().Get("FrenteCaixa.InserirCliente"));
-      VendaComDocumento.Scalar(limpar);
+      Assert.Contains("JOAO PEREIRA", PaginaOperador.Abrir("frentecaixa.selecionarcliente", ",0,10901010901,", c => new selecionarcliente(c), out destino));
+      VendaComDocumento.Scalar(limpar + "; DELETE FROM Documento WHERE DocumentoId = 5701; DELETE FROM Transacao WHERE TransacaoId = 5701");
    }
 }

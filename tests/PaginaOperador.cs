@@ -44,7 +44,7 @@ static class PaginaOperador
       public override void EndOfRequest( ) { }
    }
 
-   static readonly string chave = Crypto.GetEncryptionKey();
+   internal static readonly string chave = Crypto.GetEncryptionKey();
 
    const long Filial = 9038;
 

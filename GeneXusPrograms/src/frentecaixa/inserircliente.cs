@@ -141,8 +141,9 @@ namespace GeneXus.Programs.frentecaixa {
       /// <summary>
       /// 'DoConcluir': the customer of the wizard's basic data, field by field, and the address are
       /// saved as one (gravarnovoparticipante; kind 1, a change, only for a customer the wizard
-      /// holds: the page starts none, so the customer is new). Saved, the wizard's data goes and the
-      /// customer selection opens on the new customer's document; refused, its messages are shown.
+      /// holds: the page starts none, so the customer is new), searched by his names and document.
+      /// Saved, the wizard's data goes and the customer selection opens on the new customer's
+      /// document for the open sale; refused, its messages are shown.
       /// </summary>
       protected void E11IC2( )
       {
@@ -164,6 +165,7 @@ namespace GeneXus.Programs.frentecaixa {
          AV14SDTParticipante.gxTpr_Participantesimplesnacional = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantesimplesnacional;
          AV14SDTParticipante.gxTpr_Participantelimitecredito = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participantelimitecredito;
          AV14SDTParticipante.gxTpr_Participanteobservacao = AV12WizardData.gxTpr_Dadosbasicos.gxTpr_Participanteobservacao;
+         AV14SDTParticipante.gxTpr_Participantebusca = StringUtil.Upper( StringUtil.Trim( AV14SDTParticipante.gxTpr_Participanterazaosocial)+" "+StringUtil.Trim( AV14SDTParticipante.gxTpr_Participantenomefantasia)+" "+StringUtil.Trim( AV14SDTParticipante.gxTpr_Participantedocumento));
          new GeneXus.Programs.frentecaixa.gravarnovoparticipante(context ).execute(  AV14SDTParticipante,  AV13SDTEndereco,  (short)((AV14SDTParticipante.gxTpr_Participanteid > 0) ? AV11TipoCadastroParticipante : 0), out  AV15SDTRetornoTrn) ;
          if ( ! AV15SDTRetornoTrn.gxTpr_Ok )
          {
@@ -176,8 +178,9 @@ namespace GeneXus.Programs.frentecaixa {
             return  ;
          }
          AV5WebSession.Remove(AV6WebSessionKey);
+         new obterdocumentovendaaberto(context ).execute( out  AV17DocumentoId) ;
          GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
-         GXEncryptionTmp = "frentecaixa.selecionarcliente.aspx"+UrlEncode(StringUtil.LTrimStr(0,1,0)) + "," + UrlEncode(StringUtil.LTrimStr(0,1,0)) + "," + UrlEncode(StringUtil.RTrim(AV14SDTParticipante.gxTpr_Participantedocumento)) + "," + UrlEncode(StringUtil.RTrim(""));
+         GXEncryptionTmp = "frentecaixa.selecionarcliente.aspx"+UrlEncode(StringUtil.LTrimStr((decimal)(AV17DocumentoId),18,0)) + "," + UrlEncode(StringUtil.LTrimStr(0,1,0)) + "," + UrlEncode(StringUtil.RTrim(AV14SDTParticipante.gxTpr_Participantedocumento)) + "," + UrlEncode(StringUtil.RTrim(GetPgmname( )));
          CallWebObject(formatLink("frentecaixa.selecionarcliente.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
          context.wjLocDisableFrm = 1;
       }
@@ -297,6 +300,7 @@ namespace GeneXus.Programs.frentecaixa {
 
       private short AV11TipoCadastroParticipante ;
       private int AV16GXV1 ;
+      private long AV17DocumentoId ;
       private string AV6WebSessionKey ;
       private string AV8PreviousStep ;
       private string AV9CurrentStep ;
