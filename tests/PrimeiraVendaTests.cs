@@ -9,12 +9,13 @@ using Xunit;
 // Issue 15: a first sale from the start through the web host, on the seed rows, as README's steps
 // go: the operator signs in (sessao.entrar, the sign-in's stand-in; a wrong password is refused),
 // the opening takes him to the sale screen, where finishing a sale without items is refused; the
-// product typed by its code is added twice, the sale finished (the manual note's number on the
-// complements page, cash at once on the payment pages, a cheque at once, its CMC7 line read and
-// the buyer's CPF typed on frentecaixa.complementarcheque, or the credit card VISA typed by hand in
-// one instalment on frentecaixa.complementarcartaomanual), and the waiting page returns to the sale
-// screen once finalizarvenda has finished it: the document numbered, the entry (and its cheque or
-// card) saved and the sale's text printed by the outside services' stand-in.
+// product typed by its code is added twice, the sale finished (the manual note's number and the
+// walk-in buyer's CPF on the complements page, cash at once on the payment pages, a cheque at
+// once, its CMC7 line read and the buyer's CPF typed on frentecaixa.complementarcheque, or the
+// credit card VISA typed by hand in one instalment on frentecaixa.complementarcartaomanual, its
+// expiry year kept in two digits), and the waiting page returns to the sale screen once
+// finalizarvenda has finished it: the document numbered with the CPF typed, the entry (and its
+// cheque or card) saved and the sale's text printed by the outside services' stand-in.
 public class PrimeiraVendaTests
 {
    static object Scalar( string sql ) => VendaComDocumento.Scalar(sql);
@@ -70,6 +71,7 @@ public class PrimeiraVendaTests
             page = browser.Post(Browser.Fields(page), "E'DOCOMPLEMENTO'.", url + Acao(page));
             fields = Browser.Fields(page);
             fields["vDOCUMENTONOTAMANUAL"] = nota;
+            fields["vDOCUMENTOPARTICIPANTEDOCUMENTO"] = "52998224725";
             page = browser.Post(fields, "E'DOCONFIRMAR'.", url + Acao(page));
             // The card in its group, the credit cards.
             foreach ( string nome in meio == "VISA" ? new[] { "Cartão\\s+de crédito", meio } : new[] { meio } )
@@ -111,11 +113,11 @@ public class PrimeiraVendaTests
             Assert.DoesNotContain("BTNVOLTAR", page);
          }
          object venda = Scalar($"SELECT DocumentoTransacaoId FROM Documento WHERE DocumentoNotaManual = {nota}");
-         Assert.Equal("F 20.00 true", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor || ' ' || (DocumentoNumero > 0) FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId = {venda}"));
+         Assert.Equal("F 20.00 true 52998224725", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor || ' ' || (DocumentoNumero > 0) || ' ' || DocumentoParticipanteDocumento FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId = {venda}"));
          if ( meio == "Cheque" )
             Assert.Equal("H 20.00 D true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroChequeValor || ' ' || FinanceiroChequeSituacao || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCheque ON FinanceiroCheque.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
          else if ( meio == "VISA" )
-            Assert.Equal($"2 20.00 123456 {nota} 2 12/2030 true true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroCartaoManualValor || ' ' || FinanceiroCartaoManualAutorizacao || ' ' || FinanceiroCartaoManualNSU || ' ' || CartaoId || ' ' || FinanceiroCartaoManualMesValidade || '/' || FinanceiroCartaoManualAnoValidade || ' ' || (FinanceiroCartaoManualCartao NOT LIKE '%4111%') || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCartaoManual ON FinanceiroCartaoManual.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
+            Assert.Equal($"2 20.00 123456 {nota} 2 12/30 true true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroCartaoManualValor || ' ' || FinanceiroCartaoManualAutorizacao || ' ' || FinanceiroCartaoManualNSU || ' ' || CartaoId || ' ' || FinanceiroCartaoManualMesValidade || '/' || FinanceiroCartaoManualAnoValidade || ' ' || (FinanceiroCartaoManualCartao NOT LIKE '%4111%') || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCartaoManual ON FinanceiroCartaoManual.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
          else
             Assert.Equal("R 20.00 true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId WHERE FinanceiroTransacaoId = {venda}"));
          Assert.Contains(Directory.GetFiles(pasta, "*ImprimeTextoNaoFiscal.txt"), f => Regex.Matches(File.ReadAllText(f), "1.000 CADERNO 10.00").Count == 2);

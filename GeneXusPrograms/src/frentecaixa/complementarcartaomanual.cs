@@ -94,7 +94,7 @@ namespace GeneXus.Programs.frentecaixa {
          AV10SDTCartaoManual.gxTpr_Financeirocartaomanualnsu = cgiGet( edtavNsu_Internalname);
          AV10SDTCartaoManual.gxTpr_Financeirocartaomanualcartao = cgiGet( edtavCartao_Internalname);
          AV10SDTCartaoManual.gxTpr_Financeirocartaomanualmesvalidade = (short)(NumberUtil.Val( cgiGet( edtavMesvalidade_Internalname), "."));
-         AV10SDTCartaoManual.gxTpr_Financeirocartaomanualanovalidade = (short)(NumberUtil.Val( cgiGet( edtavAnovalidade_Internalname), "."));
+         AV10SDTCartaoManual.gxTpr_Financeirocartaomanualanovalidade = (short)(NumberUtil.Val( cgiGet( edtavAnovalidade_Internalname), ".")%100);
          new complementarfinanceiromanual(context ).execute(  AV10SDTCartaoManual, out  AV11SDTRetornoTrn) ;
          if ( AV11SDTRetornoTrn.gxTpr_Ok )
          {

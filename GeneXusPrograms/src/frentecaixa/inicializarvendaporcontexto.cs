@@ -8,9 +8,10 @@ namespace GeneXus.Programs.frentecaixa {
    /// <summary>
    /// Starts the sale of the session context (frentecaixa.inicializarvenda), as the sale screen and
    /// the product screen do before the first item: the context's kind and operator, and the
-   /// customer, salesperson, sale type and price table chosen for the pending sale. Once the sale is
-   /// started they stand in its document, so the context's pending sale is emptied and the context
-   /// saved. The result is inicializarvenda's, with the sale's document.
+   /// customer (the walk-in customer when none was chosen), salesperson, sale type and price table
+   /// chosen for the pending sale. Once the sale is started they stand in its document, so the
+   /// context's pending sale is emptied and the context saved. The result is inicializarvenda's,
+   /// with the sale's document.
    /// </summary>
    public class inicializarvendaporcontexto : GXProcedure
    {
@@ -51,6 +52,10 @@ namespace GeneXus.Programs.frentecaixa {
          AV9SDTInicializaVenda.gxTpr_Tipocontexto = AV8Contexto.gxTpr_Tipo;
          AV9SDTInicializaVenda.gxTpr_Documentotransacaousuarioid = AV8Contexto.gxTpr_Usuario.gxTpr_Usuarioid;
          AV9SDTInicializaVenda.gxTpr_Documentotransacaoparticipanteid = AV8Contexto.gxTpr_Vendapendente.gxTpr_Participanteid;
+         if ( 0 == AV9SDTInicializaVenda.gxTpr_Documentotransacaoparticipanteid )
+         {
+            AV9SDTInicializaVenda.gxTpr_Documentotransacaoparticipanteid = new GeneXus.Programs.frentecaixa.obterconsumidorfinal(context).executeUdp( );
+         }
          AV9SDTInicializaVenda.gxTpr_Documentotransacaotipovenda = AV8Contexto.gxTpr_Vendapendente.gxTpr_Tipovenda;
          AV9SDTInicializaVenda.gxTpr_Documentovendedorid = AV8Contexto.gxTpr_Vendapendente.gxTpr_Usuarioid;
          AV9SDTInicializaVenda.gxTpr_Tabelaprecoid = AV8Contexto.gxTpr_Vendapendente.gxTpr_Tabelaprecoid;
