@@ -2968,8 +2968,12 @@ INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSo
 -- (frentecaixa.obterconsumidorfinal: the first active one), with the default plan and account.
 INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteEstrangeiro, ParticipanteAtivo, ParticipanteConsumidorFinal, ParticipantePlanoId, ParticipanteContaCorrentePreferencialId)
    VALUES (2, '2', 'CONSUMIDOR', 'FINAL', 0, false, true, true, 1, 1);
+-- A customer with the default account, into which a current-account deposit (402) is made and from
+-- which a withdrawal (403) is taken (the final consumer's account lines are refused).
+INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteEstrangeiro, ParticipanteAtivo, ParticipanteConsumidorFinal, ParticipantePlanoId, ParticipanteContaCorrentePreferencialId)
+   VALUES (3, '3', 'CLIENTE', 'CONTA CORRENTE', 0, false, true, false, 1, 1);
 -- New participants take their key from the identity after the seeded ones.
-ALTER TABLE Participante ALTER COLUMN ParticipanteId RESTART WITH 3;
+ALTER TABLE Participante ALTER COLUMN ParticipanteId RESTART WITH 4;
 
 -- The users' difference account (UsuarioContaDiferencaId): the user form reads a user together
 -- with it, and refuses a user without it ("Não existe 'Conta da diferença'").
@@ -3022,6 +3026,13 @@ ALTER TABLE Transacao ALTER COLUMN TransacaoId RESTART WITH 2;
 -- standard plan (plan 1, above), the preferred current account and the three categories, each
 -- with key 1.
 INSERT INTO ContaCorrente (ContaCorrenteId, ContaCorrenteChave, ContaCorrenteNome, ContaCorrenteAtiva) VALUES (1, '1', 'PADRAO', true);
+-- It takes deposits and withdrawals (its means, made by carregarmeios, is listed for them). The
+-- customer's balance in it as the back office keeps it (none here but the till's own lines, which
+-- obtersaldocontacorrente takes off it), its update time ahead of any transaction: no back office
+-- refreshes it at this start, and the balance is read only when updated since the transaction began.
+UPDATE ContaCorrente SET ContaCorrenteAceitaDepositoRetirada = true WHERE ContaCorrenteId = 1;
+INSERT INTO ParticipanteContaCorrente (ParticipanteContaCorrenteId, ParticipanteContaCorrenteParticipanteId, ParticipanteContaCorrenteContaCorrenteId, ParticipanteContaCorrenteSaldo, ParticipanteContaCorrenteLimite, ParticipanteContaCorrenteAtivo, ParticipanteContaCorrenteAtualizando, ParticipanteContaCorrenteAtualizacaoDataHora)
+   VALUES (1, 3, 1, 0, 0, true, false, '9999-12-31');
 INSERT INTO Categoria1 (Categoria1Id, Categoria1Chave, Categoria1Nome, Categoria1Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria2 (Categoria2Id, Categoria2Chave, Categoria2Nome, Categoria2Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria3 (Categoria3Id, Categoria3Chave, Categoria3Nome, Categoria3Ativa) VALUES (1, '1', 'GERAL', true);
@@ -3069,8 +3080,9 @@ INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoMoedaCorrenteId, Configura
 UPDATE Plano SET PlanoUsaDinheiro = true, PlanoValidoNaFilial = true WHERE PlanoId = 1;
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCheque, PlanoValidoNaFilial)
    VALUES (2, '2', true, 'CHEQUE A VISTA', 30, true, true);
--- The installment options that the plan page lists (dpobterplanosmeio): each plan at once (no installments).
-INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas, ParcelaPlanoDAV) VALUES (1, 1, 0, false), (2, 2, 0, false);
+-- The installment options that the plan page lists (dpobterplanosmeio): each plan at once (no
+-- installments; cash in one, as the current account's plan page asks for a deposit paid at once).
+INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas, ParcelaPlanoDAV) VALUES (1, 1, 1, false), (2, 2, 0, false);
 -- A credit card typed by hand (the manual card, no TEF device): the card company (a carrier of
 -- type "C"), the card VISA with a credit fee (carregarmeios makes a credit card means, type "2",
 -- only of a card with one) and its acquirer's CNPJ (the manual card entry,

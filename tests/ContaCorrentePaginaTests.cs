@@ -1,4 +1,6 @@
 using System;
+using System.Text.RegularExpressions;
+using System.Web;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs.frentecaixa;
@@ -63,5 +65,50 @@ public class ContaCorrentePaginaTests : IDisposable
       PaginaOperador.Abrir("frentecaixa.contacorrente", parametros, c => new contacorrente(c), out string redirecao, new System.Collections.Generic.Dictionary<string, string>(), "E'DOCONFIRMAR'.");
       Assert.Contains("frentecaixa.meiopagamentocontacorrente.aspx?", redirecao);
       Assert.Equal(1L, Scalar($"SELECT COUNT(*) FROM Transacao WHERE TransacaoTipo = 402 AND TransacaoSituacao = 'A' AND TransacaoParticipanteId = {Participante}"));
+   }
+
+   // Issue 25: from the sale screen through the web host, on the seed rows: /402 opens the account
+   // means (the seeded PADRAO, which takes deposits), the seeded customer CLIENTE (3) is chosen and
+   // 50,00 deposited in cash; /403 above his balance shows the balance's message and is cancelled,
+   // and 30,00 within it is withdrawn. Each operation writes the customer's FinanceiroCCC line.
+   [Fact]
+   public void DepositoERetiradaPelaTelaDeVenda( )
+   {
+      object antes = Scalar("SELECT MAX(TransacaoId) FROM Transacao");
+      PrimeiraVendaTests.PelaTela((browser, url) =>
+      {
+         string page = PrimeiraVendaTests.Entrar(browser, url);
+         foreach ( string operacao in new[] { "402 50,00", "403 99999,00", "403 30,00" } )
+         {
+            var fields = Browser.Fields(page);
+            fields["vCOMANDO"] = "/" + operacao.Substring(0, 3);
+            page = browser.Post(fields, "EENTER.", url + "frentecaixa.checkout.aspx");
+            fields = Browser.Fields(page);
+            fields["_EventRowId"] = Regex.Match(page, "MEIONOME_(\\d{4})\" value=\"PADRAO\"").Groups[1].Value;
+            page = browser.Post(fields, "EMEIO.CLICK.", url + PrimeiraVendaTests.Acao(page));
+            fields = Browser.Fields(page);
+            fields["vPARTICIPANTEID"] = "3";
+            page = browser.Post(fields, "E'DOCONFIRMAR'.", url + PrimeiraVendaTests.Acao(page));
+            Assert.Contains("3 - CLIENTE", page);
+            fields = Browser.Fields(page);
+            fields["vVALOR"] = operacao.Substring(4);
+            page = browser.Post(fields, "E'DOCONFIRMAR'.", url + PrimeiraVendaTests.Acao(page));
+            if ( operacao == "403 99999,00" )
+            {
+               Assert.Contains("Saldo de R$", HttpUtility.HtmlDecode(page));
+               page = browser.Get(url + "frentecaixa.checkout.aspx");
+               continue;
+            }
+            if ( operacao.StartsWith("402") )
+            {
+               fields = Browser.Fields(page);
+               fields["_EventRowId"] = Regex.Match(page, "data-gx-row=\"(\\d{4})\"><img [^>]*><span [^>]*>Dinheiro<").Groups[1].Value;
+               page = browser.Post(fields, "EMEIO.CLICK.", url + PrimeiraVendaTests.Acao(page));
+               page = browser.Post(Browser.Fields(page), "E'DOCONFIRMAR'.", url + PrimeiraVendaTests.Acao(page));
+            }
+            page = PrimeiraVendaTests.Aguardar(browser, url + PrimeiraVendaTests.Acao(page), "<title>Checkout</title>");
+         }
+      });
+      Assert.Equal("402 F -50.00, 403 C, 403 F 30.00", Scalar($"SELECT string_agg(t.TransacaoTipo || ' ' || t.TransacaoSituacao || COALESCE(' ' || c.FinanceiroCCCValor, ''), ', ' ORDER BY t.TransacaoId) FROM Transacao t LEFT JOIN (Financeiro f INNER JOIN FinanceiroCCC c ON c.FinanceiroId = f.FinanceiroId AND c.FinanceiroCCCParticipanteId = 3) ON f.FinanceiroTransacaoId = t.TransacaoId WHERE t.TransacaoId > {antes} AND t.TransacaoTipo IN (402, 403)"));
    }
 }

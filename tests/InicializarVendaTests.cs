@@ -207,7 +207,8 @@ public partial class CheckoutTests
    // one DAV that obterdavs kept in the session): the DAV's normal items are listed, all chosen at
    // the start; confirming with none chosen is refused with the page's message, all of them are
    // unchosen at once, and confirming the chosen ones brings them into the sale, started from the session context, in their quantity
-   // at the DAV's total; the browser goes on to the sale screen.
+   // at the DAV's total; the browser goes on to the sale screen. The DAV is then concluded (issue
+   // 25), and bringing it in again is refused: the sale keeps its items once.
    [Fact]
    public void SelecionarItens_ChosenDavItemsGoIntoSale( )
    {
@@ -217,7 +218,7 @@ public partial class CheckoutTests
       {
          Operador(context);
          VendaComDocumento.Seed(Dav, 18m);
-         Scalar($"UPDATE Transacao SET TransacaoTipo = 50, TransacaoCaixaId = NULL WHERE TransacaoId = {Dav}");
+         Scalar($"UPDATE Transacao SET TransacaoTipo = 50, TransacaoCaixaId = NULL, TransacaoTrasmissaoReplicagem = 1 WHERE TransacaoId = {Dav}");
          Scalar($"INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProdutoId, DocumentoItemQuantidade, DocumentoItemValorTotal, DocumentoItemSituacao, DocumentoItemFormadorPreco) VALUES ({Dav}, 1, 7301, 2, 18, 'N', 'A'), ({Dav}, 2, 7301, 5, 50, 'C', 'A')");
          context.GetSession().Set("PoS.SK.DAVs", $"[{{\"TmpTrn_Id\":{Dav}}}]");
          string page = Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0");
@@ -236,6 +237,11 @@ public partial class CheckoutTests
          var pedido = new GxContext();
          Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0", campos, "E'DOCONFIRMAR'.", pedido);
          Assert.Equal("frentecaixa.checkout.aspx", pedido.wjLoc);
+         Assert.Equal("7301 2.0000 18.00", ItensDaVenda());
+         Assert.Equal(9, Convert.ToInt32(Scalar($"SELECT TransacaoTrasmissaoReplicagem FROM Transacao WHERE TransacaoId = {Dav}")));
+         pedido = new GxContext();
+         Pagina(c => new selecionaritens(c), "frentecaixa.selecionaritens.aspx0", campos, "E'DOCONFIRMAR'.", pedido);
+         Assert.Equal("", pedido.wjLoc);
          Assert.Equal("7301 2.0000 18.00", ItensDaVenda());
       }
       finally

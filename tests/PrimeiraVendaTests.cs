@@ -21,16 +21,76 @@ public class PrimeiraVendaTests
 
    internal static string Acao( string page ) => HttpUtility.HtmlDecode(Regex.Match(page, "action=\"([^\"]*)\"").Groups[1].Value);
 
-   /// <summary>The operator signed in (empty password), the opening waited for: the sale screen.</summary>
-   internal static string Entrar( Browser browser, string url )
+   /// <summary>The operator signed in (empty password) at the station's kind given (the till's when
+   /// none), the opening waited for: the sale screen.</summary>
+   internal static string Entrar( Browser browser, string url, string estacao = "" )
    {
-      string page = browser.Post(new Dictionary<string, string> { ["vUSUARIO"] = "OPERADOR", ["vSENHA"] = "" }, "EENTER.", url + "sessao.entrar.aspx");
+      string page = browser.Post(new Dictionary<string, string> { ["vUSUARIO"] = "OPERADOR", ["vSENHA"] = "" }, "EENTER.", url + "sessao.entrar.aspx" + estacao);
       for ( int i = 0; i < 120 && !page.Contains("<title>Checkout</title>"); i++ )
       {
          Thread.Sleep(500);
          page = browser.Get(url + "frentecaixa.abertura.aspx");
       }
       return page;
+   }
+
+   /// <summary>A page reloaded until it shows the text (a wait for a submitted job), and that page.</summary>
+   internal static string Aguardar( Browser browser, string url, string ate )
+   {
+      string page = browser.Get(url);
+      for ( int i = 0; i < 120 && !page.Contains(ate); i++ )
+      {
+         Thread.Sleep(500);
+         page = browser.Get(url);
+      }
+      Assert.True(page.Contains(ate), ate + ": " + HttpUtility.HtmlDecode(page));
+      return page;
+   }
+
+   /// <summary>The steps run on the seed rows through the web host and the outside services'
+   /// stand-in (the terminal's SOAP services on 8081, as other tests may leave them otherwise),
+   /// with a browser and the host's address.</summary>
+   internal static void PelaTela( Action<Browser, string> passos )
+   {
+      string pasta = Path.Combine(Path.GetTempPath(), "tela-25-" + Guid.NewGuid().ToString("N"));
+      Directory.CreateDirectory(pasta);
+      object servidor = Scalar("SELECT AmbienteServidorNome || ''',' || COALESCE(AmbienteServidorPorta, 0) || ',' || COALESCE(AmbienteWsLocalPorta, 0) FROM Ambiente WHERE AmbienteId = 1");
+      Scalar("UPDATE Ambiente SET AmbienteServidorNome = '127.0.0.1', AmbienteServidorPorta = 8081, AmbienteWsLocalPorta = 8081 WHERE AmbienteId = 1");
+      // Sales that other tests left open on the seeded till, set aside meanwhile.
+      object abertas = Scalar("SELECT string_agg(TransacaoId::text, ',') FROM Transacao WHERE TransacaoCaixaId = 1 AND TransacaoTipo = 99 AND TransacaoSituacao = 'A'");
+      Scalar($"UPDATE Transacao SET TransacaoSituacao = 'C' WHERE TransacaoId IN ({abertas ?? 0})");
+      try
+      {
+         using ( new ServicosExternosTests.Servicos(2, pasta, Path.Combine(pasta, "dados.json")) )
+         using ( var host = new Host() )
+            passos(new Browser("http://127.0.0.1:" + host.Port + "/sessao.entrar.aspx"), "http://127.0.0.1:" + host.Port + "/");
+      }
+      finally
+      {
+         Scalar($"UPDATE Filial SET FilialMiddleIP = '127.0.0.1', FilialMiddlePorta = 8082 WHERE FilialId = 2; UPDATE Transacao SET TransacaoSituacao = 'A' WHERE TransacaoId IN ({abertas ?? 0}); UPDATE Ambiente SET (AmbienteServidorNome, AmbienteServidorPorta, AmbienteWsLocalPorta) = ('{servidor}) WHERE AmbienteId = 1");
+         Directory.Delete(pasta, true);
+      }
+   }
+
+   // Issue 25: Cancelar on the sale screen asks the supervisor's leave (administrativo.autorizar,
+   // command "06"); given, the sale screen opened again cancels the sale in progress (situation C,
+   // reason 5, cancelled by the user) and shows none.
+   [Fact]
+   public void CancelarVendaEmAndamentoComOSupervisor( )
+   {
+      object antes = Scalar("SELECT MAX(TransacaoId) FROM Transacao");
+      PelaTela((browser, url) =>
+      {
+         var fields = Browser.Fields(Entrar(browser, url));
+         fields["vCOMANDO"] = "1";
+         string page = browser.Post(fields, "EENTER.", url + "frentecaixa.checkout.aspx");
+         Assert.Contains("<h2>CADERNO</h2>", page);
+         Assert.Contains("vSENHA", browser.Post(Browser.Fields(page), "E'DOCANCELARNOTA'.", url + "frentecaixa.checkout.aspx"));
+         page = browser.Post(new Dictionary<string, string> { ["vUSUARIO"] = "SUPERVISOR", ["vSENHA"] = "" }, "EENTER.", url + "administrativo.autorizar.aspx");
+         Assert.Contains("Autorizado por SUPERVISOR.", HttpUtility.HtmlDecode(page));
+         Assert.Contains("Venda não iniciada", HttpUtility.HtmlDecode(browser.Get(url + "frentecaixa.checkout.aspx")));
+      });
+      Assert.Equal("C 5", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoMotivoFechamento FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId > {antes} AND TransacaoTipo = 99"));
    }
 
    [Theory, InlineData("Dinheiro"), InlineData("Cheque"), InlineData("VISA")]

@@ -65,13 +65,14 @@ public class SelecionarContaCorrenteTests : IDisposable
    }
 
    // The means of a type: active ones only, in their order; the consumer's only when asked; for
-   // a deposit in or a withdrawal from a current account, only those that accept one.
+   // a deposit in or a withdrawal from a current account, those that accept one (the accounts'
+   // means are never the consumer's).
    [Fact]
    public void RegrasDosMeiosDeContaCorrente( )
    {
       Assert.Equal(new List<long> { SemDeposito, Deposito }, Meios(true, 0));
       Assert.Equal(new List<long> { SemDeposito, Deposito, NaoConsumidor }, Meios(false, 0));
-      Assert.Equal(new List<long> { Deposito }, Meios(true, 402));
+      Assert.Equal(new List<long> { Deposito, NaoConsumidor }, Meios(true, 402));
       Assert.Equal(new List<long> { Deposito, NaoConsumidor }, Meios(false, 403));
    }
 
@@ -128,8 +129,8 @@ public class SelecionarContaCorrenteTests : IDisposable
    }
 
    // For the signed-in operator, a deposit in a current account (402): its title, and the
-   // consumer's current-account means that accept a deposit as its tiles, each with its name and
-   // letter; its form posts back with the same encrypted parameter.
+   // current-account means that accept a deposit as its tiles, each with its name and letter; its
+   // form posts back with the same encrypted parameter.
    [Fact]
    public void PaginaMostraOsMeiosDoDeposito( )
    {
@@ -137,9 +138,9 @@ public class SelecionarContaCorrenteTests : IDisposable
       string page = Desenhar("402");
       Assert.Contains("<h2>Depósito em conta corrente</h2>", page);
       Dictionary<string, string> form = Browser.Fields(page);
-      Assert.Equal("CONTA\r\n6801", form["SDTMEIOS__MEIONOME_0001"]);
-      Assert.Equal("A", form["SDTMEIOS__MEIOLETRA_0001"]);
-      Assert.False(form.ContainsKey("SDTMEIOS__MEIONOME_0002"));
+      string linha = System.Text.RegularExpressions.Regex.Match(page, "MEIONOME_(\\d{4})\" value=\"CONTA\r\n6801\"").Groups[1].Value;
+      Assert.Equal("A", form["SDTMEIOS__MEIOLETRA_" + linha]);
+      Assert.Contains("CONTA 6803", page);
       Assert.DoesNotContain("CONTA 6802", page);
       Assert.Matches("action=\"frentecaixa.selecionarcontacorrente.aspx\\?[^\"]+\"", page);
    }

@@ -9,7 +9,9 @@ namespace GeneXus.Programs {
    /// Brings the items chosen on the items page of a pre-sale (frentecaixa.selecionaritens) into
    /// the open sale, started from the session context (inicializarvendaporcontexto) when there is
    /// none: each item's product in its quantity at the DAV's total (adicionaritemvenda). The first
-   /// item refused ends the work with its messages. The DAV itself is left as it is.
+   /// item refused ends the work with its messages. A DAV already used in a sale is refused, as
+   /// editardav refuses it (its replication neither pending, 1, nor open, 5); once its items are in,
+   /// the DAV is concluded (replication 9, which dpobterdavslocais reads as sold).
    /// </summary>
    public class finalizarselecaoitensdav : GXProcedure
    {
@@ -41,6 +43,18 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
+         if ( 0 == AV8TmpTransacaoId )
+         {
+            AV16DAVs.FromJSonString(context.GetSession().Get("PoS.SK.DAVs"), null);
+            AV8TmpTransacaoId = ((AV16DAVs.Count > 0) ? ((SdtSDTTmpDocumentoRetaguarda)AV16DAVs.Item(1)).gxTpr_Tmptrn_id : 0);
+         }
+         AV17Transacao.Load(AV8TmpTransacaoId);
+         if ( ( AV17Transacao.gxTpr_Transacaotrasmissaoreplicagem != 1 ) && ( AV17Transacao.gxTpr_Transacaotrasmissaoreplicagem != 5 ) )
+         {
+            AV10SDTRetornoTrn.gxTpr_Erros.Add("Este DAV já foi utilizado em uma venda. Não pode ser editado, cancelado ou vendido novamente.", 0);
+            cleanup();
+            if (true) return;
+         }
          GXt_int1 = AV11DocumentoId;
          new GeneXus.Programs.frentecaixa.obterdocumentovendaaberto(context ).execute( out  GXt_int1) ;
          AV11DocumentoId = GXt_int1;
@@ -70,10 +84,14 @@ namespace GeneXus.Programs {
             new GeneXus.Programs.frentecaixa.adicionaritemvenda(context ).execute(  AV11DocumentoId,  AV14SDTItemVenda, out  AV10SDTRetornoTrn) ;
             if ( ! AV10SDTRetornoTrn.gxTpr_Ok )
             {
-               if (true) break;
+               cleanup();
+               if (true) return;
             }
             AV15GXV1 = (int)(AV15GXV1+1);
          }
+         AV17Transacao.gxTpr_Transacaotrasmissaoreplicagem = 9;
+         AV17Transacao.Update();
+         context.CommitDataStores("finalizarselecaoitensdav");
          cleanup();
       }
 
@@ -92,6 +110,8 @@ namespace GeneXus.Programs {
          GXt_SdtContexto2 = new GeneXus.Programs.sessao.SdtContexto(context);
          AV13Item = new SdtSDTSelecionarItens_Item(context);
          AV14SDTItemVenda = new SdtSDTItemVenda(context);
+         AV16DAVs = new GXBaseCollection<SdtSDTTmpDocumentoRetaguarda>( context, "SDTTmpDocumentoRetaguarda", "GardaRex");
+         AV17Transacao = new SdtTransacao(context);
          /* GeneXus formulas. */
          context.Gx_err = 0;
       }
@@ -107,6 +127,8 @@ namespace GeneXus.Programs {
       private GeneXus.Programs.sessao.SdtContexto GXt_SdtContexto2 ;
       private SdtSDTSelecionarItens_Item AV13Item ;
       private SdtSDTItemVenda AV14SDTItemVenda ;
+      private GXBaseCollection<SdtSDTTmpDocumentoRetaguarda> AV16DAVs ;
+      private SdtTransacao AV17Transacao ;
    }
 
 }

@@ -239,6 +239,42 @@ namespace GeneXus.Programs.frentecaixa {
          AV8Funcao = AV17Funcao;
          AV6Descricao = AV18Descricao;
          AV11Link = AV16Link;
+         AV17Funcao = AV8Funcao;
+         AV8Funcao = 402;
+         AV18Descricao = AV6Descricao;
+         AV6Descricao = "Depósito em conta corrente";
+         AV16Link = AV11Link;
+         // The current-account operations get the transaction type as their one encrypted parameter,
+         // keyed as the receipts' link above.
+         GXEncryptionTmp = "frentecaixa.selecionarcontacorrente.aspx"+GXUtil.UrlEncode(StringUtil.LTrimStr((decimal)(402), 3, 0));
+         AV11Link = formatLink("frentecaixa.selecionarcontacorrente.aspx") + "?" + UriEncrypt64(GXEncryptionTmp+Crypto.CheckSum(GXEncryptionTmp, 6), GXKey);
+         /* Execute user subroutine: 'MONTAR ARRAY FUNCOES' */
+         S141 ();
+         if ( returnInSub )
+         {
+            cleanup();
+            if (true) return;
+         }
+         AV8Funcao = AV17Funcao;
+         AV6Descricao = AV18Descricao;
+         AV11Link = AV16Link;
+         AV17Funcao = AV8Funcao;
+         AV8Funcao = 403;
+         AV18Descricao = AV6Descricao;
+         AV6Descricao = "Retirada de conta corrente";
+         AV16Link = AV11Link;
+         GXEncryptionTmp = "frentecaixa.selecionarcontacorrente.aspx"+GXUtil.UrlEncode(StringUtil.LTrimStr((decimal)(403), 3, 0));
+         AV11Link = formatLink("frentecaixa.selecionarcontacorrente.aspx") + "?" + UriEncrypt64(GXEncryptionTmp+Crypto.CheckSum(GXEncryptionTmp, 6), GXKey);
+         /* Execute user subroutine: 'MONTAR ARRAY FUNCOES' */
+         S141 ();
+         if ( returnInSub )
+         {
+            cleanup();
+            if (true) return;
+         }
+         AV8Funcao = AV17Funcao;
+         AV6Descricao = AV18Descricao;
+         AV11Link = AV16Link;
          // Idx runs from 0 to 6 inclusive and produces codes 515, 525, ... 575 (515 + Idx*10). For
          // example, Idx 3 gives code 545 with sale type 3.
          AV5Idx = 0;

@@ -278,11 +278,25 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// 'INICIALIZAR TELA' (Start): the sale type of the open sale.
+      /// 'INICIALIZAR TELA' (Start): a supervisor's leave given to cancel the sale in progress
+      /// (Cancelar, command "06"), read as the pages that ask for one read it when opened again,
+      /// cancels its transaction (situation C, reason 5: cancelled by the user); then the sale type
+      /// of the open sale.
       /// </summary>
       protected void S112( )
       {
          returnInSub = false;
+         AV82SDTRetornoAutorizacao = new GeneXus.Programs.administrativo.obterresultadoautorizacao(context).executeUdp( );
+         if ( ( StringUtil.StrCmp(AV82SDTRetornoAutorizacao.gxTpr_Acaocomando, "06") == 0 ) && AV82SDTRetornoAutorizacao.gxTpr_Autorizado && ( AV30DocumentoId > 0 ) )
+         {
+            AV83SDTFinalizaTrn = new SdtSDTFinalizaTrn(context);
+            AV83SDTFinalizaTrn.gxTpr_Transacaoid = new obtertransacaodedocumento(context).executeUdp( AV30DocumentoId);
+            AV83SDTFinalizaTrn.gxTpr_Transacaosituacao = "C";
+            AV83SDTFinalizaTrn.gxTpr_Transacaomotivofechamento = 5;
+            new finalizartransacao(context ).execute(  AV83SDTFinalizaTrn, out  AV37SDTRetornoTrn) ;
+            new obterdocumentovendaaberto(context ).execute( out  AV30DocumentoId) ;
+            AssignAttri("", false, "AV30DocumentoId", StringUtil.LTrimStr( (decimal)(AV30DocumentoId), 18, 0));
+         }
          GXt_int14 = AV47TipoVenda;
          new GeneXus.Programs.frentecaixa.obtertipodocumentovendaaberto(context ).execute( out  GXt_int14) ;
          AV47TipoVenda = GXt_int14;
@@ -943,6 +957,8 @@ namespace GeneXus.Programs.frentecaixa {
       protected SdtSDTParticipante GXt_SdtSDTParticipante10 ;
       protected SdtSDTAcoesMP AV39SDTAcoesMP ;
       protected SdtSDTRetornoTrn AV37SDTRetornoTrn ;
+      protected GeneXus.Programs.administrativo.SdtSDTRetornoAutorizacao AV82SDTRetornoAutorizacao ;
+      protected SdtSDTFinalizaTrn AV83SDTFinalizaTrn ;
       protected SdtSDTRetornoTrn GXt_SdtSDTRetornoTrn3 ;
       protected SdtSDTRetornoValor AV64SDTRetornoValor ;
       protected SdtSDTRetornoValor GXt_SdtSDTRetornoValor4 ;

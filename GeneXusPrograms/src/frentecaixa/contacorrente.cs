@@ -16,8 +16,11 @@ namespace GeneXus.Programs.frentecaixa {
    /// coming back (selecionarcliente, which reads the account and the transaction type from the
    /// session context's current-account operation). Without a customer the operation is kept in
    /// the context and the customer is asked for; with one, the page shows him and Confirmar starts
-   /// the transaction of the given type (a deposit, 402, or a withdrawal, 403) for him and goes on
-   /// to its means (meiopagamentocontacorrente).
+   /// the transaction of the given type and of the value typed for him: a deposit (402) goes on to
+   /// its means (meiopagamentocontacorrente), which pay the value in; a withdrawal (403) within the
+   /// account's balance (obtersaldocontacorrente) is submitted to gravarretiradacontacorrente and
+   /// waited for (aguardardepositocontacorrente), one above it is cancelled with the balance's
+   /// message.
    /// </summary>
    public class contacorrente : GXDataArea, IRequiresSessionState
    {
@@ -88,6 +91,7 @@ namespace GeneXus.Programs.frentecaixa {
          {
             if ( StringUtil.StrCmp(cgiGet( "_EventName"), "E'DOCONFIRMAR'.") == 0 )
             {
+               AV16Valor = context.localUtil.CToN( cgiGet( edtavValor_Internalname), ",", ".");
                E12CC2 ();
             }
          }
@@ -117,8 +121,9 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// 'DOCONFIRMAR': the transaction of the operation's type is started for the session's
-      /// operator and the customer, and its means are asked for (meiopagamentocontacorrente).
+      /// 'DOCONFIRMAR': the transaction of the operation's type and value is started for the
+      /// session's operator and the customer; a deposit's means are asked for
+      /// (meiopagamentocontacorrente), a withdrawal is checked against the balance and saved.
       /// </summary>
       protected void E12CC2( )
       {
@@ -126,6 +131,7 @@ namespace GeneXus.Programs.frentecaixa {
          AV13SDTInicializaTrn.gxTpr_Transacaotipo = AV8TipoTrn;
          AV13SDTInicializaTrn.gxTpr_Transacaousuarioid = AV11Contexto.gxTpr_Usuario.gxTpr_Usuarioid;
          AV13SDTInicializaTrn.gxTpr_Transacaoparticipanteid = AV9ParticipanteId;
+         AV13SDTInicializaTrn.gxTpr_Transacaovalor = AV16Valor;
          new inicializartransacao(context ).execute( AV13SDTInicializaTrn, out  AV14SDTRetornoTrn) ;
          if ( ! AV14SDTRetornoTrn.gxTpr_Ok )
          {
@@ -133,8 +139,46 @@ namespace GeneXus.Programs.frentecaixa {
             return  ;
          }
          GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+         if ( AV8TipoTrn == 403 )
+         {
+            /* Execute user subroutine: 'RETIRAR' */
+            S112 ();
+            return  ;
+         }
          GXEncryptionTmp = "frentecaixa.meiopagamentocontacorrente.aspx"+GXUtil.UrlEncode(StringUtil.LTrimStr(AV14SDTRetornoTrn.gxTpr_Transacaoid,18,0)) + "," + GXUtil.UrlEncode(StringUtil.LTrimStr(AV7ContaCorrenteId,18,0));
          CallWebObject(formatLink("frentecaixa.meiopagamentocontacorrente.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
+         context.wjLocDisableFrm = 1;
+      }
+
+      /// <summary>
+      /// 'RETIRAR': the balance of the customer's account for the withdrawal; above it the
+      /// withdrawal is cancelled (situation C, reason 7, as concluiroperacao closes one refused) and
+      /// the balance's message shown, else the withdrawal is submitted and waited for.
+      /// </summary>
+      protected void S112( )
+      {
+         new dpobtertransacao(context ).execute(  AV14SDTRetornoTrn.gxTpr_Transacaoid, out  AV21SDTTransacao) ;
+         AV17SDTSaldoContaCorrente.gxTpr_Transacao = AV21SDTTransacao;
+         AV17SDTSaldoContaCorrente.gxTpr_Participanteid = AV9ParticipanteId;
+         AV17SDTSaldoContaCorrente.gxTpr_Contacorrenteid = AV7ContaCorrenteId;
+         AV17SDTSaldoContaCorrente.gxTpr_Valorintencionado = AV16Valor;
+         new obtersaldocontacorrente(context ).execute(  AV17SDTSaldoContaCorrente, out  AV18SDTRetornoValor) ;
+         if ( ! AV18SDTRetornoValor.gxTpr_Ok )
+         {
+            AV19SDTFinalizaTrn.gxTpr_Transacaoid = AV14SDTRetornoTrn.gxTpr_Transacaoid;
+            AV19SDTFinalizaTrn.gxTpr_Transacaomotivofechamento = 7;
+            AV19SDTFinalizaTrn.gxTpr_Transacaosituacao = "C";
+            new finalizartransacao(context ).execute(  AV19SDTFinalizaTrn, out  AV14SDTRetornoTrn) ;
+            AV15Mensagem = new concatenarmensagens(context).executeUdp(  AV18SDTRetornoValor.gxTpr_Erros, " ");
+            return  ;
+         }
+         AV20SDTContaCorrenteTrn.gxTpr_Transacaoid = AV14SDTRetornoTrn.gxTpr_Transacaoid;
+         AV20SDTContaCorrenteTrn.gxTpr_Contacorrenteid = AV7ContaCorrenteId;
+         AV20SDTContaCorrenteTrn.gxTpr_Participanteid = AV9ParticipanteId;
+         AV20SDTContaCorrenteTrn.gxTpr_Transacaovalor = AV16Valor;
+         new gravarretiradacontacorrente(context ).executeSubmit(  AV20SDTContaCorrenteTrn) ;
+         GXEncryptionTmp = "frentecaixa.aguardardepositocontacorrente.aspx"+GXUtil.UrlEncode(StringUtil.LTrimStr(1,1,0));
+         CallWebObject(formatLink("frentecaixa.aguardardepositocontacorrente.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
          context.wjLocDisableFrm = 1;
       }
 
@@ -153,7 +197,7 @@ namespace GeneXus.Programs.frentecaixa {
          context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" class=\"form-horizontal Form\" action=\""+GetSelfLink( )+"\">") ;
       }
 
-      /// <summary>The customer (key and company name) and his credit limit, with the button.</summary>
+      /// <summary>The customer (key and company name) and his credit limit, the value, with the button.</summary>
       public override void RenderHtmlContent( )
       {
          GxWebStd.gx_div_start( context, divLayoutmaintable_Internalname, 1, 0, "px", 0, "px", "Table", "start", "top", "", "", "div");
@@ -161,6 +205,8 @@ namespace GeneXus.Programs.frentecaixa {
          GxWebStd.gx_label_ctrl( context, lblMensagem_Internalname, AV15Mensagem, "", "", "", "'"+""+"'"+",false,"+"'"+""+"'", "", "ErrorViewer", 0, "", 1, 1, 1, 0, "HLP_FrenteCaixa\\ContaCorrente.htm");
          GxWebStd.gx_label_ctrl( context, lblCliente_Internalname, StringUtil.Trim( AV12SDTParticipante.gxTpr_Participantechave)+" - "+StringUtil.Trim( AV12SDTParticipante.gxTpr_Participanterazaosocial), "", "", "", "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 1, 0, "HLP_FrenteCaixa\\ContaCorrente.htm");
          GxWebStd.gx_label_ctrl( context, lblLimite_Internalname, "Limite de crédito: "+StringUtil.LTrim( StringUtil.NToC( AV12SDTParticipante.gxTpr_Participantelimitecredito, 14, 2, ",", "")), "", "", "", "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 1, 0, "HLP_FrenteCaixa\\ContaCorrente.htm");
+         GxWebStd.gx_label_element( context, edtavValor_Internalname, "Valor", "col-sm-3 AttributeLabel", 1, true, "");
+         GxWebStd.gx_single_line_edit( context, edtavValor_Internalname, StringUtil.LTrim( StringUtil.NToC( AV16Valor, 14, 2, ",", "")), StringUtil.LTrim( StringUtil.NToC( AV16Valor, 14, 2, ",", "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, 1, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_FrenteCaixa\\ContaCorrente.htm");
          GxWebStd.gx_button_ctrl( context, bttBtnconfirmar_Internalname, "", "Confirmar", "", 0, "Confirmar", "", "", "ButtonMaterial", 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'DOCONFIRMAR\\'."+"'", "", "", context.GetButtonType( ), "HLP_FrenteCaixa\\ContaCorrente.htm");
          GxWebStd.gx_div_end( context, "start", "top", "div");
       }
@@ -214,12 +260,17 @@ namespace GeneXus.Programs.frentecaixa {
          AV13SDTInicializaTrn = new SdtSDTInicializaTrn(context);
          AV14SDTRetornoTrn = new SdtSDTRetornoTrn(context);
          AV15Mensagem = "";
+         AV17SDTSaldoContaCorrente = new SdtSDTSaldoContaCorrente(context);
+         AV18SDTRetornoValor = new SdtSDTRetornoValor(context);
+         AV19SDTFinalizaTrn = new SdtSDTFinalizaTrn(context);
+         AV20SDTContaCorrenteTrn = new SdtSDTContaCorrenteTrn(context);
          GXKey = "";
          GXEncryptionTmp = "";
          divLayoutmaintable_Internalname = "LAYOUTMAINTABLE";
          lblMensagem_Internalname = "MENSAGEM";
          lblCliente_Internalname = "CLIENTE";
          lblLimite_Internalname = "LIMITE";
+         edtavValor_Internalname = "vVALOR";
          bttBtnconfirmar_Internalname = "BTNCONFIRMAR";
       }
 
@@ -229,6 +280,7 @@ namespace GeneXus.Programs.frentecaixa {
       private long AV7ContaCorrenteId ;
       private long AV9ParticipanteId ;
       private string AV10Origem ;
+      private decimal AV16Valor ;
       private string AV15Mensagem ;
       private string GXKey ;
       private string GXEncryptionTmp ;
@@ -236,12 +288,18 @@ namespace GeneXus.Programs.frentecaixa {
       private string lblMensagem_Internalname ;
       private string lblCliente_Internalname ;
       private string lblLimite_Internalname ;
+      private string edtavValor_Internalname ;
       private string bttBtnconfirmar_Internalname ;
       private GXWebForm Form ;
       private GeneXus.Programs.sessao.SdtContexto AV11Contexto ;
       private SdtSDTParticipante AV12SDTParticipante ;
       private SdtSDTInicializaTrn AV13SDTInicializaTrn ;
       private SdtSDTRetornoTrn AV14SDTRetornoTrn ;
+      private SdtSDTSaldoContaCorrente AV17SDTSaldoContaCorrente ;
+      private SdtSDTRetornoValor AV18SDTRetornoValor ;
+      private SdtSDTFinalizaTrn AV19SDTFinalizaTrn ;
+      private SdtSDTContaCorrenteTrn AV20SDTContaCorrenteTrn ;
+      private GeneXus.Programs.SdtSDTTransacao AV21SDTTransacao ;
       private IGxDataStore dsDefault ;
    }
 }

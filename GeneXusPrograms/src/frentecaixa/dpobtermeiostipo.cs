@@ -8,7 +8,8 @@ namespace GeneXus.Programs.frentecaixa {
    /// <summary>
    /// The active payment means of one type (SDTFiltrosMeios.MeioTipo), in their order: only the
    /// consumer's means when the filter asks for them, and, for a deposit in or a withdrawal from a
-   /// current account (transaction types 402 and 403), only the means that accept one.
+   /// current account (transaction types 402 and 403), the means that accept one (the accounts'
+   /// means, which carregarmeios never makes the consumer's, are the ones such an operation lists).
    /// </summary>
    public class dpobtermeiostipo : GXProcedure
    {
@@ -53,7 +54,7 @@ namespace GeneXus.Programs.frentecaixa {
             A2929MeioLinkImagem = P00MT2_A2929MeioLinkImagem[0];
             A2924MeioConsumidor = P00MT2_A2924MeioConsumidor[0];
             A2927MeioAceitaDepositoRetirada = P00MT2_A2927MeioAceitaDepositoRetirada[0];
-            if ( ( ! AV5SDTFiltrosMeios.gxTpr_Meioconsumidor || A2924MeioConsumidor ) && ( ( AV5SDTFiltrosMeios.gxTpr_Tipotrn != 402 ) && ( AV5SDTFiltrosMeios.gxTpr_Tipotrn != 403 ) || A2927MeioAceitaDepositoRetirada ) )
+            if ( ( ( AV5SDTFiltrosMeios.gxTpr_Tipotrn == 402 ) || ( AV5SDTFiltrosMeios.gxTpr_Tipotrn == 403 ) ) ? A2927MeioAceitaDepositoRetirada : ( ! AV5SDTFiltrosMeios.gxTpr_Meioconsumidor || A2924MeioConsumidor ) )
             {
                Gxm1sdtmeio = new SdtSDTMeio(context);
                Gxm2rootcol.Add(Gxm1sdtmeio, 0);

@@ -12,9 +12,11 @@ namespace GeneXus.Programs.sessao {
    /// the operator types his user (registration or nickname, as the supervisor's authorization
    /// takes it) and password; they are checked as administrativo.autorizar checks them
    /// (administrativo.obterusuario, the password as stored in UsuarioSenha, an active user), the
-   /// user goes into the session context (sessao.atualizarusuario) with the till's context type
-   /// ("T", transactions) and the browser goes to the opening, frentecaixa.abertura.aspx. Whether
-   /// he may operate this branch is left to the point-of-sale master page's access check.
+   /// user goes into the session context (sessao.atualizarusuario) with the station's context type,
+   /// the page's one parameter among the sale screen's kinds (sessao.entrar.aspx?O, the pre-sale
+   /// station), else "T" (transactions, the till), and the browser goes to the opening,
+   /// frentecaixa.abertura.aspx. Whether he may operate this branch is left to the point-of-sale
+   /// master page's access check.
    /// </summary>
    public class entrar : GXDataArea, IRequiresSessionState
    {
@@ -50,6 +52,7 @@ namespace GeneXus.Programs.sessao {
 
       public override short ExecuteStartEvent( )
       {
+         AV9TipoContexto = GetNextPar( );
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
             AV5Usuario = cgiGet( edtavUsuario_Internalname);
@@ -76,7 +79,7 @@ namespace GeneXus.Programs.sessao {
             return  ;
          }
          new atualizarusuario(context ).execute(  AV7SDTUsuario, out  AV8Contexto) ;
-         AV8Contexto.gxTpr_Tipo = "T";
+         AV8Contexto.gxTpr_Tipo = (GxRegex.IsMatch( AV9TipoContexto, "^[TMLCFZOPA]$") ? AV9TipoContexto : "T");
          new atualizarcontexto(context ).execute(  AV8Contexto) ;
          CallWebObject(formatLink("frentecaixa.abertura.aspx") );
          context.wjLocDisableFrm = 1;
@@ -127,7 +130,7 @@ namespace GeneXus.Programs.sessao {
 
       public override string GetSelfLink( )
       {
-         return formatLink("sessao.entrar.aspx")  ;
+         return formatLink("sessao.entrar.aspx")+((StringUtil.StrCmp(context.HttpContext?.Request.Url.Query ?? "", "")==0) ? "" : context.HttpContext.Request.Url.Query) ;
       }
 
       public override string GetPgmname( )
@@ -165,6 +168,7 @@ namespace GeneXus.Programs.sessao {
 
       private string AV5Usuario ;
       private string AV6Senha ;
+      private string AV9TipoContexto ;
       private string divMaintable_Internalname ;
       private string edtavUsuario_Internalname ;
       private string edtavSenha_Internalname ;
