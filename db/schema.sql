@@ -3026,10 +3026,10 @@ ALTER TABLE Transacao ALTER COLUMN TransacaoId RESTART WITH 2;
 -- standard plan (plan 1, above), the preferred current account and the three categories, each
 -- with key 1.
 INSERT INTO ContaCorrente (ContaCorrenteId, ContaCorrenteChave, ContaCorrenteNome, ContaCorrenteAtiva) VALUES (1, '1', 'PADRAO', true);
--- It takes deposits and withdrawals (its means, made by carregarmeios, is listed for them). The
--- customer's balance in it as the back office keeps it (none here but the till's own lines, which
--- obtersaldocontacorrente takes off it), its update time ahead of any transaction: no back office
--- refreshes it at this start, and the balance is read only when updated since the transaction began.
+-- It takes deposits and withdrawals (carregarmeios copies this onto its means). The customer's
+-- balance in it as the back office would keep it: 0, so his balance is the till's own deposits less
+-- its withdrawals (obtersaldocontacorrente). No back office refreshes it at this start, and the
+-- balance is read only from a row updated since the transaction began: its update time is ahead.
 UPDATE ContaCorrente SET ContaCorrenteAceitaDepositoRetirada = true WHERE ContaCorrenteId = 1;
 INSERT INTO ParticipanteContaCorrente (ParticipanteContaCorrenteId, ParticipanteContaCorrenteParticipanteId, ParticipanteContaCorrenteContaCorrenteId, ParticipanteContaCorrenteSaldo, ParticipanteContaCorrenteLimite, ParticipanteContaCorrenteAtivo, ParticipanteContaCorrenteAtualizando, ParticipanteContaCorrenteAtualizacaoDataHora)
    VALUES (1, 3, 1, 0, 0, true, false, '9999-12-31');

@@ -74,7 +74,7 @@ public class ContaCorrentePaginaTests : IDisposable
    [Fact]
    public void DepositoERetiradaPelaTelaDeVenda( )
    {
-      object antes = Scalar("SELECT MAX(TransacaoId) FROM Transacao");
+      object antes = Scalar("SELECT string_agg(TransacaoId::text, ',') FROM Transacao");
       PrimeiraVendaTests.PelaTela((browser, url) =>
       {
          string page = PrimeiraVendaTests.Entrar(browser, url);
@@ -109,6 +109,6 @@ public class ContaCorrentePaginaTests : IDisposable
             page = PrimeiraVendaTests.Aguardar(browser, url + PrimeiraVendaTests.Acao(page), "<title>Checkout</title>");
          }
       });
-      Assert.Equal("402 F -50.00, 403 C, 403 F 30.00", Scalar($"SELECT string_agg(t.TransacaoTipo || ' ' || t.TransacaoSituacao || COALESCE(' ' || c.FinanceiroCCCValor, ''), ', ' ORDER BY t.TransacaoId) FROM Transacao t LEFT JOIN (Financeiro f INNER JOIN FinanceiroCCC c ON c.FinanceiroId = f.FinanceiroId AND c.FinanceiroCCCParticipanteId = 3) ON f.FinanceiroTransacaoId = t.TransacaoId WHERE t.TransacaoId > {antes} AND t.TransacaoTipo IN (402, 403)"));
+      Assert.Equal("402 F -50.00, 403 C, 403 F 30.00", Scalar($"SELECT string_agg(t.TransacaoTipo || ' ' || t.TransacaoSituacao || COALESCE(' ' || c.FinanceiroCCCValor, ''), ', ' ORDER BY t.TransacaoId) FROM Transacao t LEFT JOIN (Financeiro f INNER JOIN FinanceiroCCC c ON c.FinanceiroId = f.FinanceiroId AND c.FinanceiroCCCParticipanteId = 3) ON f.FinanceiroTransacaoId = t.TransacaoId WHERE t.TransacaoId NOT IN ({antes}) AND t.TransacaoTipo IN (402, 403)"));
    }
 }

@@ -78,7 +78,7 @@ public class PrimeiraVendaTests
    [Fact]
    public void CancelarVendaEmAndamentoComOSupervisor( )
    {
-      object antes = Scalar("SELECT MAX(TransacaoId) FROM Transacao");
+      object antes = Scalar("SELECT string_agg(TransacaoId::text, ',') FROM Transacao");
       PelaTela((browser, url) =>
       {
          var fields = Browser.Fields(Entrar(browser, url));
@@ -90,7 +90,25 @@ public class PrimeiraVendaTests
          Assert.Contains("Autorizado por SUPERVISOR.", HttpUtility.HtmlDecode(page));
          Assert.Contains("Venda não iniciada", HttpUtility.HtmlDecode(browser.Get(url + "frentecaixa.checkout.aspx")));
       });
-      Assert.Equal("C 5", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoMotivoFechamento FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId > {antes} AND TransacaoTipo = 99"));
+      Assert.Equal("C 5", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoMotivoFechamento FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId NOT IN ({antes}) AND TransacaoTipo = 99"));
+   }
+
+   // Issue 25: the sign-in takes the station's kind as its parameter (sessao.entrar.aspx?O, the
+   // pre-sale station): the product typed on the sale screen starts a pre-sale (type 50, pending
+   // replication), which Finalizar keeps without payment.
+   [Fact]
+   public void EntrarNaEstacaoDePreVenda( )
+   {
+      object antes = Scalar("SELECT string_agg(TransacaoId::text, ',') FROM Transacao");
+      PelaTela((browser, url) =>
+      {
+         var fields = Browser.Fields(Entrar(browser, url, "?O"));
+         fields["vCOMANDO"] = "1";
+         string page = browser.Post(fields, "EENTER.", url + "frentecaixa.checkout.aspx");
+         page = browser.Post(Browser.Fields(page), "E'DOFINALIZAR'.", url + "frentecaixa.checkout.aspx");
+         Aguardar(browser, url + Acao(page), "<title>Checkout</title>");
+      });
+      Assert.Equal("50 F 1", Scalar($"SELECT string_agg(TransacaoTipo || ' ' || TransacaoSituacao || ' ' || TransacaoTrasmissaoReplicagem, ', ') FROM Transacao WHERE TransacaoId NOT IN ({antes}) AND TransacaoTipo IN (50, 99)"));
    }
 
    [Theory, InlineData("Dinheiro"), InlineData("Cheque"), InlineData("VISA")]

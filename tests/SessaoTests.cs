@@ -174,22 +174,4 @@ public class SessaoTests : IDisposable
       Assert.Equal(990005, u.gxTpr_Usuariofilialid);
       Assert.Equal("LOJA CINCO", u.gxTpr_Usuariofilialapelido);
    }
-
-   // Issue 25: the sign-in takes the station's kind as its parameter (sessao.entrar.aspx?O, the
-   // pre-sale station, through the web host on the seed rows): the product typed on the sale
-   // screen starts a pre-sale (type 50, pending replication), which Finalizar keeps without payment.
-   [Fact]
-   public void EntrarNaEstacaoDePreVenda( )
-   {
-      object antes = Sql("SELECT MAX(TransacaoId) FROM Transacao");
-      PrimeiraVendaTests.PelaTela((browser, url) =>
-      {
-         var campos = Browser.Fields(PrimeiraVendaTests.Entrar(browser, url, "?O"));
-         campos["vCOMANDO"] = "1";
-         string page = browser.Post(campos, "EENTER.", url + "frentecaixa.checkout.aspx");
-         page = browser.Post(Browser.Fields(page), "E'DOFINALIZAR'.", url + "frentecaixa.checkout.aspx");
-         PrimeiraVendaTests.Aguardar(browser, url + PrimeiraVendaTests.Acao(page), "<title>Checkout</title>");
-      });
-      Assert.Equal("50 F 1", Sql($"SELECT string_agg(TransacaoTipo || ' ' || TransacaoSituacao || ' ' || TransacaoTrasmissaoReplicagem, ', ') FROM Transacao WHERE TransacaoId > {antes} AND TransacaoTipo IN (50, 99)"));
-   }
 }
