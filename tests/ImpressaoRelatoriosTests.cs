@@ -66,8 +66,18 @@ public class ImpressaoRelatoriosTests : System.IDisposable
       campos["vTRANSACAOID"] = "5404";
       string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "impressao-54-" + System.Guid.NewGuid().ToString("N"));
       System.IO.Directory.CreateDirectory(pasta);
-      using ( new ServicosExternosTests.Servicos(2, pasta, System.IO.Path.Combine(pasta, "dados.json")) )
-         Pagina(campos, "E'DOIMPRIMIR'.");
+      // The printer is the terminal's server (other tests change its name).
+      object servidor = Scalar("SELECT AmbienteServidorNome FROM Ambiente WHERE AmbienteId = 1");
+      Scalar("UPDATE Ambiente SET AmbienteServidorNome = '127.0.0.1' WHERE AmbienteId = 1");
+      try
+      {
+         using ( new ServicosExternosTests.Servicos(2, pasta, System.IO.Path.Combine(pasta, "dados.json")) )
+            Pagina(campos, "E'DOIMPRIMIR'.");
+      }
+      finally
+      {
+         Scalar($"UPDATE Ambiente SET AmbienteServidorNome = '{servidor}' WHERE AmbienteId = 1");
+      }
       System.IO.Directory.Delete(pasta, true);
       Assert.Equal((short)1, Scalar("SELECT CupomImpressoes FROM Cupom WHERE CupomId = 5404"));
    }
