@@ -3084,6 +3084,14 @@ INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervalo
    VALUES (3, '3', true, 'CREDITO 1X', 30, true);
 INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas, ParcelaPlanoDAV) VALUES (3, 3, 1, false);
 ALTER TABLE ParcelaPlano ALTER COLUMN ParcelaPlanoId RESTART WITH 4;
+-- A campaign of the shop's price table, CP1: 10% off a sale from 15,00 (its rule is the local
+-- service's, in stubs/ServicosExternos/dados.json), which adicionarpromocoesvenda asks for, and a
+-- coupon of it that the payment screen's Cupom (frentecaixa.selecionarcupom) offers.
+INSERT INTO CampanhaPromocao (CampanhaPromocaoId, CampanhaPromocaoDescricao, CampanhaPromocaoChave, CampanhaPromocaoAtivo, CampanhaPromocaoDataInicio, CampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo, CampanhaPromocaoCanalAplicacao, CampanhaPromocaoTabelaPrecoId)
+   VALUES (1, '10% A PARTIR DE 15,00', 'CP1', true, '2020-01-01', '2099-12-31', 15, 'L', 1);
+INSERT INTO CupomDesconto (CupomDescontoId, CupomDescontoChave, CupomDescontoNumeroCupom, CupomDescontoDescricao, CupomDescontoDataInicio, CupomDescontoDataFim, CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoAtivo, CupomDescontoCampanhaPromocaoId)
+   VALUES (1, 'CD1', '00000001', 'CUPOM CP1', '2020-01-01', '2099-12-31', 0, 0, true, 1);
+ALTER TABLE CupomDesconto ALTER COLUMN CupomDescontoId RESTART WITH 2;
 -- The printed text of a sale (imprimirtextonaofiscal: the model "TRN" and the transaction type,
 -- a query run by executarformulasql with the transaction): its number, items and total.
 INSERT INTO ModeloImpressao (ModeloImpressaoId, ModeloImpressaoAtivo, ModeloImpressaoCodigo, ModeloImpressaoTipo, ModeloImpressaoExpressao)

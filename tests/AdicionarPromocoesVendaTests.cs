@@ -97,6 +97,28 @@ public class AdicionarPromocoesVendaTests
       Assert.Equal(0m, Desconto("DocumentoDescontoPromocoesItens"));
    }
 
+   // Issue 26.4: a campaign of the sale's coupon, 10% from 40.00, with its rule in the local
+   // service's data file: the request carries the sale's total (50.00; its document's total is 0
+   // until payment) and each item, so each item takes its 10% (3.00 and 2.00) with its campaign
+   // row and coupon use.
+   [Fact]
+   public void AdicionarPromocoesVenda_CampanhaDoCupom_DescontaCadaItem( )
+   {
+      Seed(0, 0, 1);
+      Scalar($"DELETE FROM Promocao WHERE PromocaoId = {Promocao}; DELETE FROM DocumentoCupomDesconto WHERE DocumentoId = {Venda}; UPDATE Documento SET DocumentoTotal = 0 WHERE DocumentoId = {Venda}");
+      Scalar($"INSERT INTO CampanhaPromocao (CampanhaPromocaoId, CampanhaPromocaoChave, CampanhaPromocaoAtivo, CampanhaPromocaoDataInicio, CampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo) VALUES ({Venda}, 'CP{Venda}', true, '2020-01-01', '2099-12-31', 40) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO CupomDesconto (CupomDescontoId, CupomDescontoChave, CupomDescontoCampanhaPromocaoId, CupomDescontoAtivo) VALUES ({Venda}, 'CD{Venda}', {Venda}, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO DocumentoCupomDesconto (DocumentoId, CupomDescontoId) VALUES ({Venda}, {Venda})");
+      ServicosExternosTests.ComServicos("{\"TCommerceLocalAPI/CalculaDescontoDaCampanha\":[{\"CampanhaDescontoChave\":\"CP" + Venda + "\",\"PercentualDesconto\":10,\"ValorMinimo\":40}]}", ( ) =>
+      {
+         SdtSDTRetornoTrn retorno = AdicionarPromocoes();
+         Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros.ToArray()));
+      });
+      Assert.Equal(5m, Desconto("DocumentoDescontoPromocoesItens"));
+      Assert.Equal($"1 {Venda} 3.00,2 {Venda} 2.00", Scalar($"SELECT string_agg(DocumentoItemId || ' ' || CupomDescontoId || ' ' || DocumentoItemCampanhaValorTotalDesconto, ',' ORDER BY DocumentoItemId) FROM DocumentoItemCampanha WHERE DocumentoId = {Venda}"));
+      Assert.Equal(2L, Convert.ToInt64(Scalar($"SELECT count(*) FROM CupomDescontoUso WHERE CupomDescontoUsoDocumentoId = {Venda}")));
+   }
+
    // Finalizing checks the services: with the branch's middleware not answering, the sale is not
    // valid (status 0) and says why.
    [Fact]

@@ -70,6 +70,18 @@ public class ServicosExternosTests : IDisposable
       Directory.Delete(pasta, true);
    }
 
+   /// <summary>Runs the action with the stand-in answering from a data file of the given content,
+   /// the environment's services pointed at it.</summary>
+   internal static void ComServicos( string dados, Action acao )
+   {
+      using ( var teste = new ServicosExternosTests() )
+      {
+         File.WriteAllText(Path.Combine(teste.pasta, "dados.json"), dados);
+         using ( new Servicos(teste.filial, teste.pasta, Path.Combine(teste.pasta, "dados.json")) )
+            acao();
+      }
+   }
+
    /// <summary>The stand-in (stubs/ServicosExternos/bin/ServicosExternos.exe) on a free middleware
    /// port that the branch points at, its SOAP services on 8081, printing into the test's folder.</summary>
    internal sealed class Servicos : IDisposable
@@ -278,9 +290,9 @@ public class ServicosExternosTests : IDisposable
       }
    }
 
-   // The campaign discount of the till's local service: a campaign of the sale with a rule in the
-   // stand-in's data file takes its percentage off each item; one the file has no rule for applies
-   // nothing.
+   // The campaign discount of the till's local service: a campaign of the sale's coupon with a rule
+   // in the stand-in's data file takes its percentage off each item; one the file has no rule for
+   // applies nothing.
    [Fact]
    public void ServicoLocal_DescontoDeCampanhaPelasRegras( )
    {
@@ -294,7 +306,7 @@ public class ServicosExternosTests : IDisposable
             var requisicao = new SdtSDTWsLocal(context);
             requisicao.gxTpr_Api = "TCommerceLocalAPI";
             requisicao.gxTpr_Endpoint = "CalculaDescontoDaCampanha";
-            requisicao.gxTpr_Requisicao = "{\"Documento\":{\"ValorTotal\":80,\"Itens\":[{\"NumeroItem\":1,\"ValorTotal\":30},{\"NumeroItem\":2,\"ValorTotal\":50}]},\"Campanhas\":[{\"CampanhaDescontoChave\":\"" + campanha + "\"}]}";
+            requisicao.gxTpr_Requisicao = "{\"Documento\":{\"ValorTotal\":80,\"Itens\":[{\"NumeroItem\":1,\"ValorTotal\":30},{\"NumeroItem\":2,\"ValorTotal\":50}]},\"Campanhas\":[{\"CampanhaDescontoChave\":\"" + campanha + "\",\"CupomDescontoChave\":\"C1\"}]}";
             var r = new consultarwslocal(context).executeUdp(requisicao);
             Assert.True(r.gxTpr_Ok, string.Join("|", r.gxTpr_Erros.Cast<string>()));
             var saida = new SdtTCommerceCalculaDescCampanhaOut(context);

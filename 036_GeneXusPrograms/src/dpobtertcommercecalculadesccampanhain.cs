@@ -255,10 +255,9 @@ namespace GeneXus.Programs {
                   Gxm1tcommercecalculadesccampanhain.gxTpr_Documento.gxTpr_Itens.Add(Gxm2tcommercecalculadesccampanhain_documento_itens, 0);
                   // The item number is the document item id, converted to decimal.
                   Gxm2tcommercecalculadesccampanhain_documento_itens.gxTpr_Numeroitem = (decimal)(A15DocumentoItemId);
-                  // Inner loop over rows of the same document. It advances the cursor itself and
-                  // sets BRK1A4, so the product keys written below come from the last row it
-                  // reads.
-                  while ( (pr_default.getStatus(1) != 101) && ( P001A3_A14DocumentoId[0] == A14DocumentoId ) )
+                  // Inner loop over the rows of the same item. It advances the cursor itself and
+                  // sets BRK1A4, so the outer loop sees the next item.
+                  while ( (pr_default.getStatus(1) != 101) && ( P001A3_A14DocumentoId[0] == A14DocumentoId ) && ( P001A3_A15DocumentoItemId[0] == A15DocumentoItemId ) )
                   {
                      BRK1A4 = false;
                      A162DocumentoItemProdutoId = P001A3_A162DocumentoItemProdutoId[0];

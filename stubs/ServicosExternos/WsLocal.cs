@@ -5,10 +5,13 @@
 // terminal's service: of its APIs it answers the campaign discount of a sale
 // (TCommerceLocalAPI/CalculaDescontoDaCampanha) from the request's campaigns and items and the
 // campaign rules of its data file (dados.json, "TCommerceLocalAPI/CalculaDescontoDaCampanha": a
-// list of {CampanhaDescontoChave, PercentualDesconto, ValorMinimo}; empty as shipped): a campaign
-// of the request with a rule, whose minimum the sale's total reaches, discounts each item by its
-// percentage of the item's total. Another API answers an error.
+// list of {CampanhaDescontoChave, PercentualDesconto, ValorMinimo}; CP1 as shipped): a campaign
+// that the request names with a coupon (the sale's campaign rows name their coupon), once, with a
+// rule whose minimum the sale's total reaches, discounts each item by its percentage of the item's
+// total, booked under the campaign and coupon with the item's quantity. Another API answers an
+// error.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -64,21 +67,25 @@ namespace ServicosExternos
       {
          var regras = File.Exists(arquivoDados) ? JObject.Parse(File.ReadAllText(arquivoDados, Encoding.UTF8))["TCommerceLocalAPI/CalculaDescontoDaCampanha"] as JArray : null;
          decimal total = pedido.SelectToken("Documento.ValorTotal")?.Value<decimal>() ?? 0;
-         decimal percentual = 0;
-         var aplicadas = new JArray();
+         var aplicadas = new List<JObject>();
          foreach ( JToken campanha in pedido["Campanhas"] as JArray ?? new JArray() )
             foreach ( JToken regra in regras ?? new JArray() )
-               if ( (string)regra["CampanhaDescontoChave"] == (string)campanha["CampanhaDescontoChave"] && total >= (regra["ValorMinimo"]?.Value<decimal>() ?? 0) )
-               {
-                  percentual += regra["PercentualDesconto"]?.Value<decimal>() ?? 0;
-                  aplicadas.Add(new JObject { ["CampanhaDescontoChave"] = campanha["CampanhaDescontoChave"], ["CupomDescontoChave"] = campanha["CupomDescontoChave"] });
-               }
+               if ( !string.IsNullOrEmpty((string)campanha["CupomDescontoChave"]) && (string)regra["CampanhaDescontoChave"] == (string)campanha["CampanhaDescontoChave"] && total >= (regra["ValorMinimo"]?.Value<decimal>() ?? 0)
+                    && !aplicadas.Exists(a => (string)a["CampanhaDescontoChave"] == (string)campanha["CampanhaDescontoChave"]) )
+                  aplicadas.Add(new JObject { ["CampanhaDescontoChave"] = campanha["CampanhaDescontoChave"], ["CupomDescontoChave"] = campanha["CupomDescontoChave"], ["PercentualDesconto"] = regra["PercentualDesconto"] });
          var itens = new JArray();
          foreach ( JToken item in pedido.SelectToken("Documento.Itens") as JArray ?? new JArray() )
          {
-            decimal desconto = Math.Round((item["ValorTotal"]?.Value<decimal>() ?? 0) * percentual / 100, 2, MidpointRounding.AwayFromZero);
+            decimal desconto = 0;
+            var itensCampanha = new JArray();
+            foreach ( JObject aplicada in aplicadas )
+            {
+               decimal valor = Math.Round((item["ValorTotal"]?.Value<decimal>() ?? 0) * (aplicada["PercentualDesconto"]?.Value<decimal>() ?? 0) / 100, 2, MidpointRounding.AwayFromZero);
+               desconto += valor;
+               itensCampanha.Add(new JObject { ["CampanhaDescontoChave"] = aplicada["CampanhaDescontoChave"], ["CupomDescontoChave"] = aplicada["CupomDescontoChave"], ["QuantidadeAtendida"] = item["Quantidade"], ["ValorTotalDesconto"] = valor });
+            }
             if ( desconto != 0 )
-               itens.Add(new JObject { ["NumeroItem"] = item["NumeroItem"], ["ChaveOrigem"] = item["ChaveOrigem"], ["ValorDescontoAcrescimoAplicados"] = -desconto, ["ItensCampanha"] = aplicadas });
+               itens.Add(new JObject { ["NumeroItem"] = item["NumeroItem"], ["ChaveOrigem"] = item["ChaveOrigem"], ["ValorDescontoAcrescimoAplicados"] = -desconto, ["ItensCampanha"] = itensCampanha });
          }
          return new JObject { ["TemCampanhaAplicada"] = itens.Count > 0, ["Itens"] = itens, ["CampanhasFuturas"] = new JArray() };
       }
