@@ -47,12 +47,13 @@ public class PromocoesVendaTests
       context.CloseConnections();
    }
 
-   static void NovoItem( IGxContext context, decimal quantidade )
+   /// <summary>An item of the product at 10.00 (its tax row of the same key) saved on the document.</summary>
+   internal static void NovoItem( IGxContext context, decimal quantidade, long documento = Venda, long produto = Produto )
    {
       var item = new SdtDocumentoItem(context);
-      item.gxTpr_Documentoid = Venda;
-      item.gxTpr_Documentoitemprodutoid = Produto;
-      item.gxTpr_Impostoorigemid = Produto;
+      item.gxTpr_Documentoid = documento;
+      item.gxTpr_Documentoitemprodutoid = produto;
+      item.gxTpr_Impostoorigemid = produto;
       item.gxTpr_Documentoitemproduto = "Caneta";
       item.gxTpr_Documentoitemtipoproduto = "0";
       item.gxTpr_Documentoitemtipoicms = "0";

@@ -37,8 +37,8 @@ public class SelecionarCupomTests : IDisposable
       Scalar($"INSERT INTO CupomDesconto (CupomDescontoId, CupomDescontoChave, CupomDescontoNumeroCupom, CupomDescontoDescricao, CupomDescontoDataInicio, CupomDescontoDataFim, CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoAtivo, CupomDescontoCampanhaPromocaoId) VALUES ({id}, 'C{id}', '{numero}', '10% off', '2020-01-01', '{fim:yyyy-MM-dd HH:mm}', {maximo}, {maximoPorCliente}, true, {Campanha})");
    }
 
-   // An open sale (its transaction and document) and a campaign of the shop with three coupons:
-   // two valid until next year, one that ended yesterday.
+   // An open sale of 30.00 (its transaction and document) and a campaign of the shop with three
+   // coupons: two valid until next year, one that ended yesterday.
    public SelecionarCupomTests( )
    {
       Dispose();
@@ -46,16 +46,14 @@ public class SelecionarCupomTests : IDisposable
       Cupom(Valido, "69000001", DateTime.Now.AddYears(1), 2, 1);
       Cupom(Outro, "69000002", DateTime.Now.AddYears(1), 0, 0);
       Cupom(Vencido, "69000003", DateTime.Now.AddDays(-1), 0, 0);
-      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoParticipanteId) VALUES ({Transacao}, 1, 'A', {Ana})");
-      Scalar($"INSERT INTO Serie (SerieId, SerieChave, SerieCodigo, SerieModelo, SerieAtiva) VALUES ({Documento}, 'S69', '69', 65, true) ON CONFLICT DO NOTHING");
-      Scalar($"INSERT INTO Natureza (NaturezaId, NaturezaChave, NaturezaDescricao, NaturezaVenda, NaturezaAtiva) VALUES ({Documento}, 'V69', 'Venda', true, true) ON CONFLICT DO NOTHING");
-      Scalar($"INSERT INTO Documento (DocumentoId, DocumentoTransacaoId, DocumentoSituacao, SerieId, NaturezaId) VALUES ({Documento}, {Transacao}, 0, {Documento}, {Documento})");
+      VendaComDocumento.Seed(Documento, 30m);
+      Scalar($"UPDATE Transacao SET TransacaoParticipanteId = {Ana} WHERE TransacaoId = {Transacao}");
    }
 
    public void Dispose( )
    {
       new GxContext().GetSession().Remove("wwpcontext");
-      Scalar($"DELETE FROM DocumentoCupomDesconto WHERE DocumentoId = {Documento}; DELETE FROM CupomDescontoUso WHERE CupomDescontoUsoCupomDescontoId BETWEEN {Valido} AND {Vencido}; DELETE FROM CupomDesconto WHERE CupomDescontoId BETWEEN {Valido} AND {Vencido}; DELETE FROM CampanhaPromocao WHERE CampanhaPromocaoId = {Campanha}; DELETE FROM Documento WHERE DocumentoId = {Documento}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}; DELETE FROM Filial WHERE FilialId = {Filial}");
+      Scalar($"DELETE FROM DocumentoCupomDesconto WHERE DocumentoId = {Documento}; DELETE FROM DocumentoItemCampanha WHERE DocumentoId = {Documento}; DELETE FROM DocumentoItem WHERE DocumentoId = {Documento}; DELETE FROM CupomDescontoUso WHERE CupomDescontoUsoCupomDescontoId BETWEEN {Valido} AND {Vencido}; DELETE FROM CupomDesconto WHERE CupomDescontoId BETWEEN {Valido} AND {Vencido}; DELETE FROM CampanhaPromocao WHERE CampanhaPromocaoId = {Campanha}; DELETE FROM Documento WHERE DocumentoId = {Documento}; DELETE FROM Transacao WHERE TransacaoId = {Transacao}; DELETE FROM Filial WHERE FilialId = {Filial}");
    }
 
    static string Vinculados( ) => (string)Scalar($"SELECT COALESCE(string_agg(CupomDescontoId::text, ',' ORDER BY CupomDescontoId), '') FROM DocumentoCupomDesconto WHERE DocumentoId = {Documento}");
@@ -94,12 +92,15 @@ public class SelecionarCupomTests : IDisposable
    [Fact]
    public void FinalizarSelecao_VinculaOsCuponsAdicionadosAoDocumento( )
    {
-      Assert.True(Finalizar((Valido, true), (Outro, false)).gxTpr_Ok);
-      Assert.Equal($"{Valido}", Vinculados());
-      Assert.True(Finalizar((Valido, true), (Outro, true)).gxTpr_Ok);
-      Assert.Equal($"{Valido},{Outro}", Vinculados());
-      Assert.True(Finalizar((Valido, false), (Outro, true)).gxTpr_Ok);
-      Assert.Equal($"{Outro}", Vinculados());
+      ServicosExternosTests.ComServicos("{}", ( ) =>
+      {
+         Assert.True(Finalizar((Valido, true), (Outro, false)).gxTpr_Ok);
+         Assert.Equal($"{Valido}", Vinculados());
+         Assert.True(Finalizar((Valido, true), (Outro, true)).gxTpr_Ok);
+         Assert.Equal($"{Valido},{Outro}", Vinculados());
+         Assert.True(Finalizar((Valido, false), (Outro, true)).gxTpr_Ok);
+         Assert.Equal($"{Outro}", Vinculados());
+      });
    }
 
    // The use limits: overall and per customer, 0 meaning no limit; an anonymous sale counts only
@@ -242,30 +243,45 @@ public class SelecionarCupomTests : IDisposable
       Assert.Contains("69000002", page);
    }
 
-   // The operator adds a coupon to the sale on the page and confirms: it is linked to the sale's
-   // document.
+   // Issue 22.6: the operator adds a coupon to the sale (an item of 30.00) on the page and
+   // confirms: it is linked to the sale's document, its campaign's rule (10%) takes 3.00 off the
+   // item, whose use of the coupon is recorded, and the page goes back to the payment screen.
    [Fact]
    public void PaginaSelecionarCupom_AdicionaUmCupomAVenda( )
    {
       Operador();
+      Scalar($"INSERT INTO Participante (ParticipanteId, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteAtivo) VALUES ({Ana}, 'ANA', 'ANA', 1, true) ON CONFLICT DO NOTHING");
+      var context = new GxContext();
+      PromocoesVendaTests.NovoItem(context, 3, Documento, 1);
+      context.CommitDataStores();
+      context.CloseConnections();
       Dictionary<string, string> campos = Browser.Fields(Pagina());
       campos["vCUPOMDESCONTOID"] = $"{Valido}";
       string page = Pagina(campos, "E'DOADICIONARREMOVERCUPOM'.");
       Assert.Contains("Remover Cupom", page);
       Assert.Contains($"<td id=\"CUPONSSELECIONADOS__CUPOMDESCONTOID_0001\">{Valido}</td>", page);
       Assert.Equal("", Vinculados());
-      Pagina(Browser.Fields(page), "E'DOCONFIRMAR'.");
+      ServicosExternosTests.ComServicos("{\"TCommerceLocalAPI/CalculaDescontoDaCampanha\":[{\"CampanhaDescontoChave\":\"N69\",\"PercentualDesconto\":10,\"ValorMinimo\":0}]}", ( ) => page = Pagina(Browser.Fields(page), "E'DOCONFIRMAR'."));
+      Assert.Contains("frentecaixa.meiopagamento.aspx", page);
       Assert.Equal($"{Valido}", Vinculados());
+      Assert.Equal("3.00 27.00", Scalar($"SELECT DocumentoDescontoPromocoesItens || ' ' || DocumentoTotalItens FROM Documento WHERE DocumentoId = {Documento}"));
+      Assert.Equal($"1 {Valido} {Ana}", Scalar($"SELECT CupomDescontoUsoDocumentoItemId || ' ' || CupomDescontoUsoCupomDescontoId || ' ' || CupomDescontoUsoParticipanteId FROM CupomDescontoUso WHERE CupomDescontoUsoDocumentoId = {Documento}"));
    }
 
-   // Adding with no coupon chosen shows the page's message and adds nothing.
+   // Adding with no coupon chosen, or one the page does not offer, shows the page's message and
+   // adds nothing.
    [Fact]
    public void PaginaSelecionarCupom_SemCupomEscolhido( )
    {
       Operador();
-      string page = Pagina(Browser.Fields(Pagina()), "E'DOADICIONARREMOVERCUPOM'.");
-      Assert.Contains("Selecione um cupom.", page);
-      Assert.Contains("Selecionar Cupom", page);
-      Assert.DoesNotContain("CUPONSSELECIONADOS__CUPOMDESCONTOID_0001", page);
+      foreach ( string cupom in new[] { "0", "6999" } )
+      {
+         Dictionary<string, string> campos = Browser.Fields(Pagina());
+         campos["vCUPOMDESCONTOID"] = cupom;
+         string page = Pagina(campos, "E'DOADICIONARREMOVERCUPOM'.");
+         Assert.Contains("Selecione um cupom.", page);
+         Assert.Contains("Selecionar Cupom", page);
+         Assert.DoesNotContain("CUPONSSELECIONADOS__CUPOMDESCONTOID_0001", page);
+      }
    }
 }

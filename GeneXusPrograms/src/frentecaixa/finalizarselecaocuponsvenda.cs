@@ -73,7 +73,19 @@ namespace GeneXus.Programs.frentecaixa {
             }
             AV13GXV1 = (int)(AV13GXV1+1);
          }
-         AV10SDTRetornoTrn.gxTpr_Ok = true;
+         // The sale's promotions are worked out again with the coupons it now holds, and its taxes
+         // after them, as iniciarfinalizacaovenda does.
+         new adicionarpromocoesvenda(context ).execute(  AV8DocumentoId, out  AV10SDTRetornoTrn) ;
+         if ( AV10SDTRetornoTrn.gxTpr_Ok )
+         {
+            new calcularimpostos(context ).execute(  AV8DocumentoId, out  AV10SDTRetornoTrn) ;
+         }
+         if ( ! AV10SDTRetornoTrn.gxTpr_Ok )
+         {
+            context.RollbackDataStores("frentecaixa.finalizarselecaocuponsvenda",pr_default);
+            cleanup();
+            return;
+         }
          context.CommitDataStores("frentecaixa.finalizarselecaocuponsvenda",pr_default);
          cleanup();
       }

@@ -112,6 +112,11 @@ namespace GeneXus.Programs.frentecaixa {
          if ( StringUtil.StrCmp(sEvt, "'DOADICIONARREMOVERCUPOM'.") == 0 )
          {
             E122Q2 ();
+            // An id that the list does not offer chooses no coupon, as no id does.
+            if ( ( AV17TalvezAdicionado == 0 ) && ( AV8CupomDescontoId != 0 ) )
+            {
+               GX_msglist.addItem(new GeneXus.Programs.usercontrols.mensagem(context ).executeUdp( "error", "Selecione um cupom."));
+            }
          }
          else if ( StringUtil.StrCmp(sEvt, "'DOCONFIRMAR'.") == 0 )
          {
@@ -140,6 +145,13 @@ namespace GeneXus.Programs.frentecaixa {
          else
          {
             context.wbHandled = 0;
+         }
+         // The coupons confirmed end the page (nUserReturn): back to the sale's payment screen.
+         if ( context.nUserReturn == 1 )
+         {
+            GXEncryptionTmp = "frentecaixa.meiopagamento.aspx"+UrlEncode(StringUtil.LTrimStr(AV9DocumentoId,18,0));
+            CallWebObject(formatLink("frentecaixa.meiopagamento.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
+            context.wjLocDisableFrm = 1;
          }
       }
 
