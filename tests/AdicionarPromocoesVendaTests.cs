@@ -106,17 +106,25 @@ public class AdicionarPromocoesVendaTests
    {
       Seed(0, 0, 1);
       Scalar($"DELETE FROM Promocao WHERE PromocaoId = {Promocao}; DELETE FROM DocumentoCupomDesconto WHERE DocumentoId = {Venda}; UPDATE Documento SET DocumentoTotal = 0 WHERE DocumentoId = {Venda}");
-      Scalar($"INSERT INTO CampanhaPromocao (CampanhaPromocaoId, CampanhaPromocaoChave, CampanhaPromocaoAtivo, CampanhaPromocaoDataInicio, CampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo) VALUES ({Venda}, 'CP{Venda}', true, '2020-01-01', '2099-12-31', 40) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO CampanhaPromocao (CampanhaPromocaoId, CampanhaPromocaoChave, CampanhaPromocaoAtivo, CampanhaPromocaoDataInicio, CampanhaPromocaoDataFim, CampanhaPromocaoValorMinimo) VALUES ({Venda}, 'CP{Venda}', true, '2020-01-01', '2099-12-31', 40)");
       Scalar($"INSERT INTO CupomDesconto (CupomDescontoId, CupomDescontoChave, CupomDescontoCampanhaPromocaoId, CupomDescontoAtivo) VALUES ({Venda}, 'CD{Venda}', {Venda}, true) ON CONFLICT DO NOTHING");
       Scalar($"INSERT INTO DocumentoCupomDesconto (DocumentoId, CupomDescontoId) VALUES ({Venda}, {Venda})");
-      ServicosExternosTests.ComServicos("{\"TCommerceLocalAPI/CalculaDescontoDaCampanha\":[{\"CampanhaDescontoChave\":\"CP" + Venda + "\",\"PercentualDesconto\":10,\"ValorMinimo\":40}]}", ( ) =>
+      try
       {
-         SdtSDTRetornoTrn retorno = AdicionarPromocoes();
-         Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros.ToArray()));
-      });
-      Assert.Equal(5m, Desconto("DocumentoDescontoPromocoesItens"));
-      Assert.Equal($"1 {Venda} 3.00,2 {Venda} 2.00", Scalar($"SELECT string_agg(DocumentoItemId || ' ' || CupomDescontoId || ' ' || DocumentoItemCampanhaValorTotalDesconto, ',' ORDER BY DocumentoItemId) FROM DocumentoItemCampanha WHERE DocumentoId = {Venda}"));
-      Assert.Equal(2L, Convert.ToInt64(Scalar($"SELECT count(*) FROM CupomDescontoUso WHERE CupomDescontoUsoDocumentoId = {Venda}")));
+         ServicosExternosTests.ComServicos("{\"TCommerceLocalAPI/CalculaDescontoDaCampanha\":[{\"CampanhaDescontoChave\":\"CP" + Venda + "\",\"PercentualDesconto\":10,\"ValorMinimo\":40}]}", ( ) =>
+         {
+            SdtSDTRetornoTrn retorno = AdicionarPromocoes();
+            Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros.ToArray()));
+         });
+         Assert.Equal(5m, Desconto("DocumentoDescontoPromocoesItens"));
+         Assert.Equal($"1 {Venda} 3.00,2 {Venda} 2.00", Scalar($"SELECT string_agg(DocumentoItemId || ' ' || CupomDescontoId || ' ' || DocumentoItemCampanhaValorTotalDesconto, ',' ORDER BY DocumentoItemId) FROM DocumentoItemCampanha WHERE DocumentoId = {Venda}"));
+         Assert.Equal(2L, Convert.ToInt64(Scalar($"SELECT count(*) FROM CupomDescontoUso WHERE CupomDescontoUsoDocumentoId = {Venda}")));
+      }
+      finally
+      {
+         // The campaign, in force for any sale from 40.00, is not left to the other tests' sales.
+         Scalar($"DELETE FROM DocumentoCupomDesconto WHERE DocumentoId = {Venda}; DELETE FROM CampanhaPromocao WHERE CampanhaPromocaoId = {Venda}");
+      }
    }
 
    // Finalizing checks the services: with the branch's middleware not answering, the sale is not

@@ -37,8 +37,9 @@ public class SelecionarCupomTests : IDisposable
       Scalar($"INSERT INTO CupomDesconto (CupomDescontoId, CupomDescontoChave, CupomDescontoNumeroCupom, CupomDescontoDescricao, CupomDescontoDataInicio, CupomDescontoDataFim, CupomDescontoNumeroMaximoUso, CupomDescontoNumeroMaximoUsoPorCliente, CupomDescontoAtivo, CupomDescontoCampanhaPromocaoId) VALUES ({id}, 'C{id}', '{numero}', '10% off', '2020-01-01', '{fim:yyyy-MM-dd HH:mm}', {maximo}, {maximoPorCliente}, true, {Campanha})");
    }
 
-   // An open sale of 30.00 (its transaction and document) and a campaign of the shop with three
-   // coupons: two valid until next year, one that ended yesterday.
+   // An open sale of Ana's of 30.00 (its transaction, document and an item of the seeded product)
+   // and a campaign of the shop with three coupons: two valid until next year, one that ended
+   // yesterday.
    public SelecionarCupomTests( )
    {
       Dispose();
@@ -48,6 +49,11 @@ public class SelecionarCupomTests : IDisposable
       Cupom(Vencido, "69000003", DateTime.Now.AddDays(-1), 0, 0);
       VendaComDocumento.Seed(Documento, 30m);
       Scalar($"UPDATE Transacao SET TransacaoParticipanteId = {Ana} WHERE TransacaoId = {Transacao}");
+      Scalar($"INSERT INTO Participante (ParticipanteId, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteAtivo) VALUES ({Ana}, 'ANA', 'ANA', 1, true) ON CONFLICT DO NOTHING");
+      var context = new GxContext();
+      PromocoesVendaTests.NovoItem(context, 3, Documento, 1);
+      context.CommitDataStores();
+      context.CloseConnections();
    }
 
    public void Dispose( )
@@ -154,6 +160,7 @@ public class SelecionarCupomTests : IDisposable
       public readonly MemoryStream Saida = new MemoryStream();
       public Pedido( string query, string body, string cookie ) { this.query = query; this.body = body; this.cookie = cookie; }
       public override string GetUriPath( ) => "/frentecaixa.selecionarcupom.aspx";
+      public override string GetFilePath( ) => GetUriPath();
       public override string GetQueryString( ) => query;
       public override string GetRawUrl( ) => GetUriPath() + "?" + query;
       public override string GetHttpVerbName( ) => body == null ? "GET" : "POST";
@@ -243,18 +250,13 @@ public class SelecionarCupomTests : IDisposable
       Assert.Contains("69000002", page);
    }
 
-   // Issue 22.6: the operator adds a coupon to the sale (an item of 30.00) on the page and
-   // confirms: it is linked to the sale's document, its campaign's rule (10%) takes 3.00 off the
-   // item, whose use of the coupon is recorded, and the page goes back to the payment screen.
+   // Issue 22.6: the operator adds a coupon to the sale on the page and confirms: it is linked to
+   // the sale's document, its campaign's rule (10%) takes 3.00 off the item, whose use of the
+   // coupon is recorded, and the page goes back to the payment screen.
    [Fact]
    public void PaginaSelecionarCupom_AdicionaUmCupomAVenda( )
    {
       Operador();
-      Scalar($"INSERT INTO Participante (ParticipanteId, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteAtivo) VALUES ({Ana}, 'ANA', 'ANA', 1, true) ON CONFLICT DO NOTHING");
-      var context = new GxContext();
-      PromocoesVendaTests.NovoItem(context, 3, Documento, 1);
-      context.CommitDataStores();
-      context.CloseConnections();
       Dictionary<string, string> campos = Browser.Fields(Pagina());
       campos["vCUPOMDESCONTOID"] = $"{Valido}";
       string page = Pagina(campos, "E'DOADICIONARREMOVERCUPOM'.");
