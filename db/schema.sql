@@ -3012,7 +3012,7 @@ ALTER TABLE Meio ALTER COLUMN MeioId RESTART WITH 2;
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas)
    VALUES (1, '1', true, 'A VISTA', 30);
 -- New plans take their key from the identity after the seeded ones (the cheque and card plans below).
-ALTER TABLE Plano ALTER COLUMN PlanoId RESTART WITH 4;
+ALTER TABLE Plano ALTER COLUMN PlanoId RESTART WITH 5;
 INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoTipoVenda, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoParticipanteId, TransacaoValor)
    VALUES (1, 99, 1, 'A', LOCALTIMESTAMP(0), 1, 1, 1, 1, 0);
 -- New transactions take their key from the identity after the seeded one.
@@ -3083,7 +3083,16 @@ INSERT INTO Cartao (CartaoId, CartaoPortadorId, CartaoChave, CartaoNome, CartaoA
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCartaoCredito)
    VALUES (3, '3', true, 'CREDITO 1X', 30, true);
 INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas, ParcelaPlanoDAV) VALUES (3, 3, 1, false);
-ALTER TABLE ParcelaPlano ALTER COLUMN ParcelaPlanoId RESTART WITH 4;
+-- Cheques in three instalments, the first a month after the sale and every 30 days (plan CHEQUE 3X
+-- and its option of 3, the first a third of the value): within its limits (mean term up to 90 days,
+-- first due date up to 30 days, 1 to 3 instalments, sales up to 99999.99, no adjustment) the
+-- details page's conditions (autorizarplanopagamento) ask no supervisor's leave.
+INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCheque, PlanoValidoNaFilial, PlanoPrazoMedioMinimo, PlanoPrazoMedioIdeal, PlanoPrazoMedioMaximo,
+   PlanoDias1RecebimentoMinimo, PlanoDias1RecebimentoIdeal, PlanoDias1RecebimentoMaximo, PlanoQuantidadeParcelasMinimo, PlanoQuantidadeParcelasIdeal, PlanoQuantidadeParcelasMaximo,
+   PlanoPercentual1RecebimentoIdeal, PlanoPercentual1RecebimentoMaximo, PlanoVendaMaxima)
+   VALUES (4, '4', true, 'CHEQUE 3X', 30, true, true, 0, 60, 90, 0, 30, 30, 1, 3, 3, 100, 100, 99999.99);
+INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas, ParcelaPlanoDAV) VALUES (4, 4, 3, false);
+ALTER TABLE ParcelaPlano ALTER COLUMN ParcelaPlanoId RESTART WITH 5;
 -- The printed text of a sale (imprimirtextonaofiscal: the model "TRN" and the transaction type,
 -- a query run by executarformulasql with the transaction): its number, items and total.
 INSERT INTO ModeloImpressao (ModeloImpressaoId, ModeloImpressaoAtivo, ModeloImpressaoCodigo, ModeloImpressaoTipo, ModeloImpressaoExpressao)

@@ -71,13 +71,14 @@ namespace GeneXus.Programs.frentecaixa {
          while ( ( AV10Parcela <= AV9CondicoesPagamento.gxTpr_Parcelas ) )
          {
             AV11FinanceiroCheque = new GeneXus.Programs.SdtFinanceiroCheque(context);
+            AV11FinanceiroCheque.Load(AV13SDTFinanceiroChequeTrn.gxTpr_Financeiroid, AV10Parcela);
             AV11FinanceiroCheque.gxTpr_Financeiroid = AV13SDTFinanceiroChequeTrn.gxTpr_Financeiroid;
             AV11FinanceiroCheque.gxTpr_Financeirochequeid = AV10Parcela;
             GXt_date1 = DateTime.MinValue;
             new frentecaixa.obterproximodiautil(context ).execute(  AV14FinanceiroChequeVencimento, out  GXt_date1) ;
             AV11FinanceiroCheque.gxTpr_Financeirochequevencimento = GXt_date1;
             AV11FinanceiroCheque.gxTpr_Financeirochequevalor = (decimal)(AV10Parcela==1 ? AV9CondicoesPagamento.gxTpr_Primeira : AV9CondicoesPagamento.gxTpr_Outras);
-            if ( ! AV11FinanceiroCheque.Insert() )
+            if ( ! AV11FinanceiroCheque.InsertOrUpdate() )
             {
                new frentecaixa.coletarmensagenserro(context ).execute(  AV11FinanceiroCheque.GetMessages(), ref  AV8SDTRetornoTrn) ;
                cleanup();

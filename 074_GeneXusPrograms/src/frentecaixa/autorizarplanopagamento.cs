@@ -468,10 +468,11 @@ namespace GeneXus.Programs.frentecaixa
 			S121 ();
 			// S121 always leaves returnInSub false, so this never exits here.
 			if (returnInSub) return;
-			// When no request exists, the id already left in AV28SDTAutorizacao is kept; the SDT
-			// is shared by every check in one run.
+			// When no request exists, a new one is written: the id that an earlier check of the
+			// same run left in AV28SDTAutorizacao (the SDT is shared) is not reused.
 			if ( (0==AV9AutorizacaoId) )
 			{
+				AV28SDTAutorizacao.gxTpr_Autorizacaoid = 0;
 			}
 			else
 			{

@@ -236,14 +236,21 @@ namespace GeneXus.Programs.frentecaixa {
 
       /// <summary>
       /// The grid of plans: the Refresh event builds the plans of the means for the amount, and the
-      /// Load event sends a line for each plan of the grid's page.
+      /// Load event sends a line for each plan of the grid's page. The plan chosen in the browser (a
+      /// line activated, posted in vPARCELAPLANOID) stays chosen when the refresh lists it again,
+      /// as no refresh follows that event where the page's script runs.
       /// </summary>
       protected void RF242( )
       {
          context.Gx_err = 0;
          wbStart = 20;
+         long ParcelaPlanoIdEscolhido = AV14ParcelaPlanoId;
          /* Execute user event: Refresh */
          E22242 ();
+         if ( AV23SDTSelecionarPlano.Exists( p => p.gxTpr_Parcelaplanoid == ParcelaPlanoIdEscolhido ) )
+         {
+            AV14ParcelaPlanoId = ParcelaPlanoIdEscolhido;
+         }
          nGXsfl_20_idx = 1;
          sGXsfl_20_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_20_idx), 4, 0), 4, "0");
          SubsflControlProps_202( ) ;
