@@ -3025,6 +3025,10 @@ INSERT INTO ContaCorrente (ContaCorrenteId, ContaCorrenteChave, ContaCorrenteNom
 INSERT INTO Categoria1 (Categoria1Id, Categoria1Chave, Categoria1Nome, Categoria1Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria2 (Categoria2Id, Categoria2Chave, Categoria2Nome, Categoria2Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria3 (Categoria3Id, Categoria3Chave, Categoria3Nome, Categoria3Ativa) VALUES (1, '1', 'GERAL', true);
+-- The operator's participant (key 1) is also an active customer of the shop, with that plan and
+-- account (dpobterparticipante reads a customer with them): the one whose two open bills the back
+-- office's stand-in holds (stubs/ServicosExternos/dados.json), received through function /400.
+UPDATE Participante SET ParticipanteAtivo = true, ParticipantePlanoId = 1, ParticipanteContaCorrentePreferencialId = 1 WHERE ParticipanteId = 1;
 
 -- What the address of a new customer of the point of sale (frentecaixa.inserircliente, through
 -- endereco_bc) needs and no form of the build writes: an address type and a city (ids 0 and 1 are
@@ -3066,6 +3070,10 @@ INSERT INTO Saldo (SaldoProdutoId, SaldoFilialId, SaldoEstoqueId, SaldoEstoque, 
 -- the final consumer (permitechequeavista), so that the payment screen lists the cheque means.
 INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES (1, 'BRL', 'REAL', 'R$', true);
 INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoMoedaCorrenteId, ConfiguracaoChequePredatadoAceitaConsumidorFinal) VALUES (10000, 1, true);
+-- The back office's currency of the customer's bills (their RecebimentoMoedaChave in
+-- stubs/ServicosExternos/dados.json): recebimento_bc takes a bill received only in a currency other
+-- than 1 (obtermoedaidchave gives 1 for an unknown key). Not taken at this till (no means of it).
+INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES (2, 'REAL', 'REAL', 'R$', false);
 UPDATE Plano SET PlanoUsaDinheiro = true, PlanoValidoNaFilial = true WHERE PlanoId = 1;
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCheque, PlanoValidoNaFilial)
    VALUES (2, '2', true, 'CHEQUE A VISTA', 30, true, true);

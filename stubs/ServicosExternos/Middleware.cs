@@ -3,14 +3,27 @@
 // not the back-office system, the tax authority or a fiscal device behind it: the session and the
 // time come from this machine; the tax authority's and the fiscal device's authentications answer
 // with a document made from the request (its XML, document and key); the tokens, the CSRT and the
-// certificate (made by Program at the start) come from App.config; the data queries answer the lists of dados.json (an empty list
-// when it holds none). Credentials are not checked.
+// certificate (made by Program at the start) come from App.config; the data queries answer with the
+// entries of dados.json (the list of their method) that match what the request names, nothing when
+// none does. Credentials are not checked.
+// What a data query names: in a request with a "Parametros" list (ConsultaContasAReceber,
+// ConsultaDocumento, ConsultaItensVendidos), each parameter, named by its "Nome" without its type
+// prefix (the text up to the first "_": set_Clientes names Clientes, str_Chave names Chave,
+// str_Numero names Numero), with its "Valor"; in a request without that list (DadosDevolucao), each
+// of its own members (Filial, ECF, FilialNF, ECFNF, SerieNF, NumeroNF, SomenteEletronicas, ...).
+// An entry answers when, for each thing named that the entry holds (a member of that name, in any
+// case), the entry's value and the request's have the same text, spaces around them and case aside
+// (set_Clientes is "'1',''" for the customer of key 1, as formatarvalorchave writes it; NumeroNF
+// " 7" matches "7"); what the entry does not hold is not compared, so an entry holding none of the
+// names answers every request of its method.
 // Two answers, as enviarrequisicaoretaguarda reads them: the methods of its list read
 // {"result":{"controle":{err,msg,cod},"conteudo":{int,str,livre}}}, the others {"result":...}
 // (executarmiddleware and the data queries read that same envelope in it); a failure {"error":"..."}.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -75,7 +88,7 @@ namespace ServicosExternos
             case "TCommerceAPI/ConsultaDocumento":
             case "TCommerceAPI/ConsultaItensVendidos":
             case "TCommerceAPI/DadosDevolucao":
-               return Resultado(Envelope("", Lista(ws).ToString(Formatting.None), false, "", "0"));
+               return Resultado(Envelope("", Consulta(Lista(ws), dados).ToString(Formatting.None), false, "", "0"));
             default:
                return Erro(404, ws + ": método não disponível.");
          }
@@ -98,6 +111,20 @@ namespace ServicosExternos
          if ( !File.Exists(arquivoDados) )
             return new JArray();
          return (JObject.Parse(File.ReadAllText(arquivoDados, Encoding.UTF8))[ws] as JArray) ?? new JArray();
+      }
+
+      /// <summary>The entries of the list that answer the request (the rule at the top).</summary>
+      static JArray Consulta( JArray lista, JToken pedido )
+      {
+         var nomeados = new List<KeyValuePair<string, string>>();
+         if ( pedido?["Parametros"] is JArray parametros )
+            foreach ( JToken parametro in parametros )
+               nomeados.Add(new KeyValuePair<string, string>(Regex.Replace((string)parametro["Nome"] ?? "", "^[^_]*_", ""), parametro["Valor"]?.ToString() ?? ""));
+         else if ( pedido is JObject membros )
+            foreach ( JProperty membro in membros.Properties() )
+               nomeados.Add(new KeyValuePair<string, string>(membro.Name, membro.Value.ToString()));
+         return new JArray(lista.OfType<JObject>().Where(entrada => nomeados.All(n => entrada.GetValue(n.Key, StringComparison.OrdinalIgnoreCase) == null
+            || string.Equals(Campo(entrada, n.Key).Trim(), n.Value.Trim(), StringComparison.OrdinalIgnoreCase))));
       }
 
       // The tax authority's authorization of a fiscal document: the document's XML back with the

@@ -145,6 +145,7 @@ namespace GeneXus.Programs.frentecaixa
                if ( ( AV49ParcelasAReceber.Count >= AV64GXV1 ) && ( AV64GXV1 > 0 ) )
                {
                   AV49ParcelasAReceber.CurrentItem = ((SdtSDTParcelasAReceber)AV49ParcelasAReceber.Item(AV64GXV1));
+                  ((SdtSDTParcelasAReceber)AV49ParcelasAReceber.CurrentItem).gxTpr_Selected = StringUtil.StrToBool( cgiGet( chkavParcelasareceber__selected_Internalname));
                }
             }
             // If no rows were posted, the row controls are still set up for row 1, so later

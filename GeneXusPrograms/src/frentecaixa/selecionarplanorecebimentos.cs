@@ -1685,6 +1685,7 @@ namespace GeneXus.Programs.frentecaixa {
                ajax_req_read_hidden_sdt(cgiGet( "vSDTSALDOCONTACORRENTE"), AV36SDTSaldoContaCorrente);
                AV6Completo = StringUtil.StrToBool( cgiGet( "vCOMPLETO"));
                AV38ObservacaoInterna = cgiGet( "vOBSERVACAOINTERNA");
+               AV17ParcelaPlanoId = (long)(Math.Round(context.localUtil.CToN( cgiGet( edtavParcelaplanoid_Internalname), ",", "."), 18, MidpointRounding.ToEven));
             }
          }
          return gxajaxcallmode ;
@@ -1737,7 +1738,8 @@ namespace GeneXus.Programs.frentecaixa {
 
       /// <summary>
       /// The end of the form: the values the next post reads back (the plans listed, the results of
-      /// the last confirmation, the balance, the note and the grid's position) in the page's state.
+      /// the last confirmation, the balance, the note, the plan chosen and the grid's position) in
+      /// the page's state.
       /// </summary>
       public override void RenderHtmlCloseForm( )
       {

@@ -84,6 +84,14 @@ namespace GeneXus.Programs.frentecaixa {
                gxfirstwebparm = GetNextPar( );
                AV12ParticipanteId = (long)(NumberUtil.Val( gxfirstwebparm, "."));
                AV47Origem = GetNextPar( );
+               // A post is one of this page's own events, which the page's script sends without
+               // starting it again: the bills asked of the back office when the customer page
+               // opened it are read again as they stand (as the pages it opens come back), not
+               // asked anew, which would number them anew and lose the chosen ones.
+               if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( StringUtil.StrCmp(AV47Origem, "FrenteCaixa.SelecionarCliente") == 0 ) )
+               {
+                  AV47Origem = "FrenteCaixa.DetalharRecebimento";
+               }
             }
             nDonePA = 1;
          }
