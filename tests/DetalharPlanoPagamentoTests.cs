@@ -113,4 +113,40 @@ public class DetalharPlanoPagamentoTests
          Scalar($"DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}; DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
       }
    }
+
+   // Issue 26.2: a sale of 300.00 paid by cheques in 3 instalments, the entry and its cheques left
+   // by the plan page's Detalhes; Confirmar on the details page saves the same entry again (its
+   // cheques rewritten, none twice) and goes on to the cheques' page.
+   [Fact]
+   public void PaginaDetalharPlanoPagamento_ChequesConfirmados( )
+   {
+      const long Venda = 4521;
+      Scalar($"DELETE FROM FinanceiroCheque WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}); DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}");
+      VendaComDocumento.Seed(Venda, 300m);
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioEditaPrimeiraParcela) VALUES ({Venda}, 'CHEQUE 45', 'H', 2, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas) VALUES ({Venda}, {Venda}, 3) ON CONFLICT DO NOTHING");
+      Scalar($"UPDATE Plano SET PlanoUsaCheque = true, PlanoIntervaloParcelas = 30, PlanoPrazoMedioMaximo = 90, PlanoDias1RecebimentoIdeal = 30, PlanoDias1RecebimentoMaximo = 30, PlanoQuantidadeParcelasMaximo = 3, PlanoPercentual1RecebimentoIdeal = 100, PlanoPercentual1RecebimentoMaximo = 100, PlanoVendaMaxima = 1000 WHERE PlanoId = {Venda}");
+      var context = new GxContext();
+      var plano = new SdtSDTPlanoTrn(context);
+      plano.gxTpr_Transacaoid = Venda;
+      plano.gxTpr_Meioid = Venda;
+      plano.gxTpr_Parcelaplanoid = Venda;
+      plano.gxTpr_Valorparcial = 300m;
+      new gravarplano(context).execute(plano, out SdtSDTRetornoCondicional retorno);
+      context.CloseConnections();
+      PaginaOperador.Operador();
+      string redirecao;
+      try
+      {
+         string page = PaginaOperador.Abrir("frentecaixa.detalharplanopagamento", $"{Venda},{Venda},{Venda}", c => new detalharplanopagamento(c), out redirecao);
+         PaginaOperador.Abrir("frentecaixa.detalharplanopagamento", $"{Venda},{Venda},{Venda}", c => new detalharplanopagamento(c), out redirecao, Browser.Fields(page), "E'DOCONFIRMAR'.");
+         Assert.StartsWith("frentecaixa.complementarcheque.aspx?", redirecao);
+         Assert.Equal("99.00 100.50 100.50", Scalar($"SELECT string_agg(FinanceiroChequeValor::text, ' ' ORDER BY FinanceiroChequeId) FROM FinanceiroCheque INNER JOIN Financeiro ON Financeiro.FinanceiroId = FinanceiroCheque.FinanceiroId WHERE FinanceiroTransacaoId = {Venda}"));
+      }
+      finally
+      {
+         PaginaOperador.Sair();
+         Scalar($"DELETE FROM FinanceiroCheque WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}); DELETE FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}; DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId = {Venda}");
+      }
+   }
 }

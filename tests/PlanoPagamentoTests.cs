@@ -84,13 +84,14 @@ public class PlanoPagamentoTests : IDisposable
       Assert.Equal(30, intervalo.gxTpr_Condicoes.gxTpr_Intervaloentrevencimentos);
    }
 
-   SdtSDTRetornoCondicional Autorizar( short parcelas )
+   SdtSDTRetornoCondicional Autorizar( short parcelas, decimal valor = 300m )
    {
       var pedido = new SdtSDTAutorizaPlanoPagamento(context);
       pedido.gxTpr_Documento.gxTpr_Documentoid = Venda;
       pedido.gxTpr_Documento.gxTpr_Documentototalitens = 300m;
+      pedido.gxTpr_Financeiro.gxTpr_Financeiroid = Venda;
       pedido.gxTpr_Financeiro.gxTpr_Financeirotransacaoid = Venda;
-      pedido.gxTpr_Financeiro.gxTpr_Financeirovalortotal = 300m;
+      pedido.gxTpr_Financeiro.gxTpr_Financeirovalortotal = valor;
       pedido.gxTpr_Parcelaplano = Plano(3, 30);
       pedido.gxTpr_Parcelaplano.gxTpr_Parcelaplano.gxTpr_Planodescontoacrescimentominimo = -1;
       pedido.gxTpr_Condicoessolicitadas.gxTpr_Parcelas = parcelas;
@@ -102,13 +103,19 @@ public class PlanoPagamentoTests : IDisposable
       return retorno;
    }
 
+   // Of the entry 7401: within the limits, nothing is asked; 4 instalments ask a leave, pending
+   // with its message; asked again above the plan's sales too (issue 26.3), the pending request
+   // is kept and the new one written in a row of its own.
    [Fact]
    public void AutorizacaoAcimaDoLimiteDeParcelas( )
    {
+      Scalar($"INSERT INTO Financeiro (FinanceiroId, FinanceiroSituacao, FinanceiroTransacaoId, FinanceiroDebitoCredito, FinanceiroLancamentoCompleto) VALUES ({Venda}, 'N', {Venda}, 'C', false)");
       Assert.Equal(1, Autorizar(3).gxTpr_Status);
       Assert.Equal(0L, Convert.ToInt64(Scalar($"SELECT COUNT(*) FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda}")));
       Assert.Equal(2, Autorizar(4).gxTpr_Status);
-      Assert.Equal(1L, Convert.ToInt64(Scalar($"SELECT COUNT(*) FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda} AND AutorizacaoTipo = 10213 AND AutorizacaoSituacao = '0'")));
+      Assert.Equal("Plano \"3x\" permite no máximo 3 PARCELAS. Esta operação tem 4.", Scalar($"SELECT AutorizacaoMensagem FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda} AND AutorizacaoTipo = 10213 AND AutorizacaoSituacao = '0'"));
+      Assert.Equal(2, Autorizar(4, 1200m).gxTpr_Status);
+      Assert.Equal("10213 4213", Scalar($"SELECT string_agg(AutorizacaoTipo::text, ' ' ORDER BY AutorizacaoId) FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda} AND AutorizacaoFinanceiroId = {Venda}"));
    }
 
    // The page that follows a plan chosen: the entry's complement picks it (1, the cheque's page,

@@ -37,7 +37,7 @@ public class SelecionarPlanoTests : IDisposable
       new GxContext().GetSession().Remove("wwpcontext");
       Scalar($"DELETE FROM FinanceiroMoeda WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId IN ({Venda}, {Deposito})); DELETE FROM Financeiro WHERE FinanceiroTransacaoId IN ({Venda}, {Deposito})");
       Scalar($"DELETE FROM FinanceiroCCC WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}); DELETE FROM ParticipanteContaCorrente WHERE ParticipanteContaCorrenteId = {Conta}");
-      Scalar($"DELETE FROM ParcelaPlano WHERE PlanoId IN ({Plano}, {Conta}); DELETE FROM Plano WHERE PlanoId IN ({Plano}, {Conta}); DELETE FROM Meio WHERE MeioId IN ({Venda}, {Conta})");
+      Scalar($"DELETE FROM ParcelaPlano WHERE PlanoId IN ({Plano}, {Plano + 1}, {Conta}); DELETE FROM Plano WHERE PlanoId IN ({Plano}, {Plano + 1}, {Conta}); DELETE FROM Meio WHERE MeioId IN ({Venda}, {Conta})");
       Scalar($"DELETE FROM Documento WHERE DocumentoId = {Venda}; DELETE FROM Transacao WHERE TransacaoId IN ({Venda}, {Deposito})");
    }
 
@@ -147,6 +147,23 @@ public class SelecionarPlanoTests : IDisposable
       Assert.Equal($"{Plano} 300.00 true", Scalar($"SELECT FinanceiroPlanoId || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}"));
    }
 
+   // Issue 26.1: a line of the grid activated in the browser (another plan of the means) is the
+   // plan the page goes on with: drawn again as the plan chosen, and Confirmar saves its entry.
+   [Fact]
+   public void SelecionarPlano_LinhaAtivadaEscolheOPlano( )
+   {
+      Operador();
+      Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoApelido, PlanoAtivo, PlanoNaturezaId, PlanoUsaDinheiro, PlanoDias1RecebimentoIdeal) VALUES ({Plano + 1}, 'P{Plano + 1}', 'OUTRO 74', true, {Venda}, true, 0)");
+      Scalar($"INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas) VALUES ({Plano + 1}, {Plano + 1}, 1)");
+      string page = SelecionarPlano();
+      string linha = System.Text.RegularExpressions.Regex.Match(page, "PLANOAPELIDO_(\\d{4})\" value=\"[^\"]*OUTRO 74").Groups[1].Value;
+      page = Pagina("frentecaixa.selecionarplano.aspx", c => new selecionarplano(c), $"{Venda},{Venda}", Browser.Fields(page), "EGRIDPLANOS.ONLINEACTIVATE.", linha);
+      Dictionary<string, string> campos = Browser.Fields(page);
+      Assert.Equal((Plano + 1).ToString(), campos["vPARCELAPLANOID"]);
+      SelecionarPlano(campos, "E'DOCONFIRMAR'.");
+      Assert.Equal(Plano + 1, Scalar($"SELECT FinanceiroPlanoId FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}"));
+   }
+
    // Part 075: paid from a current account (means of type F on account 7461, with its balance up
    // to date), the page lists the account's plans paid at once.
    [Fact]
@@ -187,5 +204,20 @@ public class SelecionarPlanoTests : IDisposable
       string page = HttpUtility.HtmlDecode(Pagina("frentecaixa.selecionarplanorecebimentos.aspx", c => new selecionarplanorecebimentos(c), $"{Venda},{Venda}"));
       Assert.Contains("Pagamento em DINHEIRO 74", page);
       Assert.Contains("A VISTA 74", page);
+   }
+
+   // Issue 26.5: a receipt of 300.00 (transaction 400) paid in cash: Confirmar posted back with the
+   // page's fields saves the entry of the plan chosen, which the page read back from its state.
+   [Fact]
+   public void SelecionarPlanoRecebimentos_ConfirmarGravaOLancamento( )
+   {
+      Operador();
+      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoAberta, TransacaoResumoCaixa, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor) VALUES ({Deposito}, 400, 'A', 'A', '2', CURRENT_DATE, 1, 1, 1, 300)");
+      Scalar($"UPDATE Plano SET PlanoNaturezaId = NULL WHERE PlanoId = {Plano}");
+      Func<Dictionary<string, string>, string> pagina = campos => Pagina("frentecaixa.selecionarplanorecebimentos.aspx", c => new selecionarplanorecebimentos(c), $"{Deposito},{Venda}", campos, "E'DOCONFIRMAR'.", "0001");
+      string page = pagina(null);
+      string plano = System.Text.RegularExpressions.Regex.Match(page, "vPARCELAPLANOID&quot;:&quot;(\\d+)").Groups[1].Value;
+      pagina(Browser.Fields(page));
+      Assert.Equal($"{plano} 300.00", Scalar($"SELECT FinanceiroPlanoId || ' ' || FinanceiroValorEntrada FROM Financeiro WHERE FinanceiroTransacaoId = {Deposito} AND FinanceiroPlanoId > 0"));
    }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Programs.frentecaixa;
@@ -55,6 +56,41 @@ public class SelecionarRecebimentosTests : IDisposable
       Assert.Matches("id=\"W0049VALORTOTAL\"[^>]*>150[.,]00<", HttpUtility.HtmlDecode(page));
       Assert.Contains("frentecaixa.meiopagamentorecebimentos.aspx?", Pagina(Browser.Fields(page), "E'DOCONFIRMAR'."));
       Assert.Equal(150.00m, Scalar($"SELECT TransacaoValor FROM Transacao WHERE TransacaoParticipanteId = {Participante} AND TransacaoTipo = 400"));
+   }
+
+   // Issue 26.6: from the customer page the bills are asked of the back office (the stand-in's
+   // data file holds two of the customer's and one of another's); the second ticked and its line
+   // activated is kept as chosen in ParcelasAReceber, and the footer shows its amount.
+   [Fact]
+   public void PaginaRecebimentos_DoClienteParcelaMarcadaFicaEscolhida( )
+   {
+      string pasta = Path.Combine(Path.GetTempPath(), "recebimentos-78-" + Guid.NewGuid().ToString("N"));
+      Directory.CreateDirectory(pasta);
+      string Conta( string cliente, string chave, int valor ) => $"{{\"Clientes\":\"{cliente}\",\"RecebimentoDocumento\":\"NF 78\",\"RecebimentoTipo\":1,\"RecebimentoChave\":\"{chave}\",\"RecebimentoParcela\":\"1/1\",\"RecebimentoVencimento\":\"2027-01-10\",\"RecebimentoValorOriginal\":{valor},\"RecebimentoSaldoDevedor\":{valor},\"RecebimentoSituacao\":\"A\"}}";
+      File.WriteAllText(Path.Combine(pasta, "dados.json"), "{\"TCommerceAPI/ConsultaContasAReceber\":[" + Conta("'C78','11'", "K7821", 40) + "," + Conta("'C78','11'", "K7822", 60) + "," + Conta("'C78','12'", "K7823", 70) + "]}");
+      long filial = new GeneXus.Programs.administrativo.obterfilialatual(new GxContext()).executeUdp();
+      object porta = Scalar($"SELECT FilialMiddleIP || ',' || FilialMiddlePorta FROM Filial WHERE FilialId = {filial}");
+      try
+      {
+         using ( new ServicosExternosTests.Servicos(filial, pasta, Path.Combine(pasta, "dados.json")) )
+         {
+            MeioPagamentoPaginaTests.Operador();
+            string Cliente( Dictionary<string, string> campos = null ) => GravarRecebimentoTests.Pedir("frentecaixa.selecionarrecebimentos.aspx", Participante + ",FrenteCaixa.SelecionarCliente", c => new selecionarrecebimentos(c), campos, "EGRIDS.ONLINEACTIVATE.");
+            string page = Cliente();
+            Assert.DoesNotContain("K7823", Convert.ToString(Scalar("SELECT string_agg(ParcelasAReceberChave, ',') FROM ParcelasAReceber")));
+            Dictionary<string, string> campos = Browser.Fields(page);
+            campos["PARCELASARECEBER__SELECTED_0002"] = "true";
+            campos["_EventRowId"] = "0002";
+            Assert.Matches("id=\"W0049VALORTOTAL\"[^>]*>60[.,]00<", HttpUtility.HtmlDecode(Cliente(campos)));
+            Assert.Equal("K7822", Scalar($"SELECT string_agg(ParcelasAReceberChave, ',') FROM ParcelasAReceber WHERE ParcelasAReceberParticipanteId = {Participante} AND ParcelasAReceberSelected"));
+         }
+      }
+      finally
+      {
+         string[] ipPorta = Convert.ToString(porta).Split(',');
+         Scalar($"UPDATE Filial SET FilialMiddleIP = '{ipPorta[0]}', FilialMiddlePorta = {(ipPorta.Length > 1 && ipPorta[1].Length > 0 ? ipPorta[1] : "NULL")} WHERE FilialId = {filial}");
+         Directory.Delete(pasta, true);
+      }
    }
 
    // With no bill chosen, confirming only says so and opens no receipt.

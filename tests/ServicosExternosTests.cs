@@ -14,6 +14,7 @@ using GeneXus.Programs;
 using GeneXus.Programs.administrativo;
 using GeneXus.Programs.api.commerce;
 using GeneXus.Programs.frentecaixa;
+using GeneXus.Utils;
 using Npgsql;
 using Xunit;
 
@@ -64,7 +65,7 @@ public class ServicosExternosTests : IDisposable
    {
       Scalar($"UPDATE Filial SET FilialMiddleIP = :v WHERE FilialId = {filial}", ip);
       Scalar($"UPDATE Filial SET FilialMiddlePorta = :v WHERE FilialId = {filial}", porta);
-      Scalar("DELETE FROM Filial WHERE FilialId = 1401");
+      Scalar("DELETE FROM Filial WHERE FilialId = 1401; DELETE FROM Participante WHERE ParticipanteId = 1401");
       string[] ambiente = ((string)servidor ?? "127.0.0.1,0,0").Split(',');
       Scalar($"UPDATE Ambiente SET AmbienteServidorNome = :v, AmbienteServidorPorta = NULLIF({ambiente[1]}, 0), AmbienteWsLocalPorta = NULLIF({ambiente[2]}, 0) WHERE AmbienteId = 1", ambiente[0]);
       Directory.Delete(pasta, true);
@@ -111,12 +112,15 @@ public class ServicosExternosTests : IDisposable
    }
 
    // The connection check opens a session of the middleware; a document query answers the documents
-   // of the stand-in's data file, read back into the program's record.
+   // of the stand-in's data file that match what it names (str_Numero: Numero), read back into the
+   // program's record; the customer's bills are those of his key (set_Clientes: Clientes, issue 24.9).
    [Fact]
    public void Middleware_ConexaoEConsultaDocumento( )
    {
       string dados = Path.Combine(pasta, "dados.json");
-      File.WriteAllText(dados, "{\"TCommerceAPI/ConsultaDocumento\":[{\"DocumentoFilialChave\":\"F14\",\"DocumentoTransacaoCOO\":1401,\"DocumentoParticipanteNome\":\"CLIENTE 1401\",\"DocumentoValor\":14.5}]}");
+      File.WriteAllText(dados, "{\"TCommerceAPI/ConsultaDocumento\":[{\"Numero\":\"1401\",\"DocumentoFilialChave\":\"F14\",\"DocumentoTransacaoCOO\":1401,\"DocumentoParticipanteNome\":\"CLIENTE 1401\",\"DocumentoValor\":14.5},{\"Numero\":\"1402\",\"DocumentoTransacaoCOO\":1402}],"
+         + "\"TCommerceAPI/ConsultaContasAReceber\":[{\"Clientes\":\"'C14','01'\",\"RecebimentoChave\":\"K1401\"},{\"Clientes\":\"'C14','02'\",\"RecebimentoChave\":\"K1402\"}]}");
+      Scalar("INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteTipoPessoa, ParticipanteEstrangeiro, ParticipantePlanoId, ParticipanteContaCorrentePreferencialId) VALUES (1401, 'C1401', 'CLIENTE 1401', 0, false, 1, 1) ON CONFLICT DO NOTHING");
       using ( new Servicos(filial, pasta, dados) )
       {
          var context = new GxContext();
@@ -124,11 +128,17 @@ public class ServicosExternosTests : IDisposable
          Assert.True(conectado);
 
          var retorno = new SdtSDTRetornoConsultaDocumento(context);
-         new commerceapi_consultadocumento(context).execute(new SdtSDTRequisicaoConsultaRetaguarda(context), ref retorno);
+         var consulta = new SdtSDTRequisicaoConsultaRetaguarda(context);
+         GXBaseCollection<SdtSDTParametro> parametros = consulta.gxTpr_Parametros;
+         new adicionarparametro(context).execute("str_Numero", "1401", ref parametros);
+         consulta.gxTpr_Parametros = parametros;
+         new commerceapi_consultadocumento(context).execute(consulta, ref retorno);
          Assert.True(retorno.gxTpr_Ok, string.Join(";", retorno.gxTpr_Erros.Cast<string>()));
          var documento = (SdtSDTRetornoConsultaDocumento_LivreItem)Assert.Single(retorno.gxTpr_Livre);
          Assert.Equal("CLIENTE 1401", documento.gxTpr_Documentoparticipantenome);
          Assert.Equal(14.5m, documento.gxTpr_Documentovalor);
+         new obterrecebimentospendentes(context).execute(1401, out GXBaseCollection<SdtSDTRecebimento> contas);
+         Assert.Equal("K1401", ((SdtSDTRecebimento)Assert.Single(contas)).gxTpr_Recebimentochave);
 
          // A query that the data file holds nothing for answers an empty list.
          new executarmiddleware(context).execute("TCommerceAPI/ConsultaItensVendidos", "{}", true, out SdtSDTRetornoRetaguarda itens);
