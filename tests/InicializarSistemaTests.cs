@@ -185,12 +185,12 @@ public partial class InicializarSistemaTests
    {
       GuardarMeios();
       // Two other means at level 2 with the same letter, a foreign currency, and no plan that
-      // takes cheques (the seeded cheque plan set aside), a booklet or bank slips.
+      // takes cheques (the seeded cheque plans set aside), a booklet or bank slips.
       Scalar("DELETE FROM OutroMeio WHERE OutroMeioId IN (3101, 3102); DELETE FROM Moeda WHERE MoedaId = 3101");
       Scalar("INSERT INTO OutroMeio (OutroMeioId, OutroMeioNome, OutroMeioAtivo, OutroMeioLetra, OutroMeioNivelTela) VALUES "
          + "(3101, 'Vale-Gás', true, 'K', 2), (3102, 'Ticket', true, 'K', 2)");
       Scalar("INSERT INTO Moeda (MoedaId, MoedaSimbolo, MoedaAtiva, MoedaLetra, MoedaNivelTela) VALUES (3101, 'US$', true, 'U', 1)");
-      Scalar("UPDATE Plano SET PlanoUsaCheque = false WHERE PlanoId = 2");
+      Scalar("UPDATE Plano SET PlanoUsaCheque = false WHERE PlanoId IN (2, 4)");
       try
       {
          var context = new GxContext();
@@ -215,7 +215,7 @@ public partial class InicializarSistemaTests
       }
       finally
       {
-         Scalar("DELETE FROM OutroMeio WHERE OutroMeioId IN (3101, 3102); DELETE FROM Moeda WHERE MoedaId = 3101; UPDATE Plano SET PlanoUsaCheque = true WHERE PlanoId = 2");
+         Scalar("DELETE FROM OutroMeio WHERE OutroMeioId IN (3101, 3102); DELETE FROM Moeda WHERE MoedaId = 3101; UPDATE Plano SET PlanoUsaCheque = true WHERE PlanoId IN (2, 4)");
          RestaurarMeios();
       }
    }
