@@ -3016,7 +3016,7 @@ ALTER TABLE Meio ALTER COLUMN MeioId RESTART WITH 2;
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas)
    VALUES (1, '1', true, 'A VISTA', 30);
 -- New plans take their key from the identity after the seeded ones (the cheque and card plans below).
-ALTER TABLE Plano ALTER COLUMN PlanoId RESTART WITH 4;
+ALTER TABLE Plano ALTER COLUMN PlanoId RESTART WITH 5;
 INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoTipoVenda, TransacaoSituacao, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoParticipanteId, TransacaoValor)
    VALUES (1, 99, 1, 'A', LOCALTIMESTAMP(0), 1, 1, 1, 1, 0);
 -- New transactions take their key from the identity after the seeded one.
@@ -3036,6 +3036,10 @@ INSERT INTO ParticipanteContaCorrente (ParticipanteContaCorrenteId, Participante
 INSERT INTO Categoria1 (Categoria1Id, Categoria1Chave, Categoria1Nome, Categoria1Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria2 (Categoria2Id, Categoria2Chave, Categoria2Nome, Categoria2Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria3 (Categoria3Id, Categoria3Chave, Categoria3Nome, Categoria3Ativa) VALUES (1, '1', 'GERAL', true);
+-- The operator's participant (key 1) is also an active customer of the shop, with that plan and
+-- account (dpobterparticipante reads a customer with them): the one whose two open bills the back
+-- office's stand-in holds (stubs/ServicosExternos/dados.json), received through function /400.
+UPDATE Participante SET ParticipanteAtivo = true, ParticipantePlanoId = 1, ParticipanteContaCorrentePreferencialId = 1 WHERE ParticipanteId = 1;
 
 -- What the address of a new customer of the point of sale (frentecaixa.inserircliente, through
 -- endereco_bc) needs and no form of the build writes: an address type and a city (ids 0 and 1 are
@@ -3077,6 +3081,10 @@ INSERT INTO Saldo (SaldoProdutoId, SaldoFilialId, SaldoEstoqueId, SaldoEstoque, 
 -- the final consumer (permitechequeavista), so that the payment screen lists the cheque means.
 INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES (1, 'BRL', 'REAL', 'R$', true);
 INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoMoedaCorrenteId, ConfiguracaoChequePredatadoAceitaConsumidorFinal) VALUES (10000, 1, true);
+-- The back office's currency of the customer's bills (their RecebimentoMoedaChave in
+-- stubs/ServicosExternos/dados.json): recebimento_bc takes a bill received only in a currency other
+-- than 1 (obtermoedaidchave gives 1 for an unknown key). Not taken at this till (no means of it).
+INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES (2, 'REAL', 'REAL', 'R$', false);
 UPDATE Plano SET PlanoUsaDinheiro = true, PlanoValidoNaFilial = true WHERE PlanoId = 1;
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCheque, PlanoValidoNaFilial)
    VALUES (2, '2', true, 'CHEQUE A VISTA', 30, true, true);
@@ -3095,7 +3103,16 @@ INSERT INTO Cartao (CartaoId, CartaoPortadorId, CartaoChave, CartaoNome, CartaoA
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCartaoCredito)
    VALUES (3, '3', true, 'CREDITO 1X', 30, true);
 INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas, ParcelaPlanoDAV) VALUES (3, 3, 1, false);
-ALTER TABLE ParcelaPlano ALTER COLUMN ParcelaPlanoId RESTART WITH 4;
+-- Cheques in three instalments, the first a month after the sale and every 30 days (plan CHEQUE 3X
+-- and its option of 3, the first a third of the value): within its limits (mean term up to 90 days,
+-- first due date up to 30 days, 1 to 3 instalments, sales up to 99999.99, no adjustment) the
+-- details page's conditions (autorizarplanopagamento) ask no supervisor's leave.
+INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCheque, PlanoValidoNaFilial, PlanoPrazoMedioMinimo, PlanoPrazoMedioIdeal, PlanoPrazoMedioMaximo,
+   PlanoDias1RecebimentoMinimo, PlanoDias1RecebimentoIdeal, PlanoDias1RecebimentoMaximo, PlanoQuantidadeParcelasMinimo, PlanoQuantidadeParcelasIdeal, PlanoQuantidadeParcelasMaximo,
+   PlanoPercentual1RecebimentoIdeal, PlanoPercentual1RecebimentoMaximo, PlanoVendaMaxima)
+   VALUES (4, '4', true, 'CHEQUE 3X', 30, true, true, 0, 60, 90, 0, 30, 30, 1, 3, 3, 100, 100, 99999.99);
+INSERT INTO ParcelaPlano (ParcelaPlanoId, PlanoId, ParcelaPlanoParcelas, ParcelaPlanoDAV) VALUES (4, 4, 3, false);
+ALTER TABLE ParcelaPlano ALTER COLUMN ParcelaPlanoId RESTART WITH 5;
 -- A campaign of the shop's price table, CP1: 10% off a sale from 15,00 (its rule is the local
 -- service's, in stubs/ServicosExternos/dados.json), which adicionarpromocoesvenda asks for, and a
 -- coupon of it that the payment screen's Cupom (frentecaixa.selecionarcupom) offers.
