@@ -1995,11 +1995,14 @@ CREATE TABLE ResgateDAV (
    PRIMARY KEY (ResgateDAVId)
 );
 
+-- PendenciaCaixa: the till's pendencies, with the solution that the export reads
+-- (dpExternoObterRecebimentosPendencias).
 CREATE TABLE PendenciaCaixa (
    PendenciaCaixaId           bigint,
    PendenciaCaixaTransacaoId  bigint,
    PendenciaCaixaFinanceiroId bigint,
    PendenciaCaixaFinanceiroPendenciaId smallint,
+   PendenciaCaixaSolucao      varchar(40),
    PRIMARY KEY (PendenciaCaixaId)
 );
 
@@ -2953,7 +2956,8 @@ $$ LANGUAGE plpgsql;
 INSERT INTO Filial (FilialId, FilialChave, FilialApelido, FilialMiddleIP, FilialMiddlePorta) VALUES (1, '1', 'MATRIZ', '127.0.0.1', 8082);
 -- The shop whose till this is: with no ECF of the terminal, administrativo.obterfilialatual takes
 -- the first branch after the head office. Its middleware is the same stand-in; its users operate it.
-INSERT INTO Filial (FilialId, FilialChave, FilialApelido, FilialMiddleIP, FilialMiddlePorta) VALUES (2, '2', 'LOJA', '127.0.0.1', 8082);
+-- It keeps its own stock (FilialReplicaEstoque): a finished sale lowers Saldo (atualizarestoquevenda).
+INSERT INTO Filial (FilialId, FilialChave, FilialApelido, FilialMiddleIP, FilialMiddlePorta, FilialReplicaEstoque) VALUES (2, '2', 'LOJA', '127.0.0.1', 8082, true);
 
 -- The terminal's environment (administrativo.dpobterambiente reads row 1): its server, where the
 -- SOAP services answer on port 8081 (the tax service at the server's port, the local service at
@@ -2985,6 +2989,12 @@ INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioApelido, UsuarioMatricula, 
 -- The supervisor (CaixaSupervisorId), who authorizes the closing of a register, in the shop too.
 INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioApelido, UsuarioMatricula, UsuarioLista, UsuarioNivel, UsuarioPermissoes, UsuarioSenha, UsuarioAtivo, UsuarioComissao, UsuarioFilialId, UsuarioParticipanteId, UsuarioContaDiferencaId)
    VALUES (2, '2', 'SUPERVISOR', '0002', 'SUPERVISOR', 9, '', '', true, 0, 2, NULL, 1);
+-- His permissions: a user's permission string holds "A" at the place of each permission (its
+-- number's last three digits, administrativo.autorizarpermissaousuario) that he may grant. The
+-- supervisor grants those that the point of sale's requests for leave carry: current account 44
+-- (autorizarcontacorrente), stock 169 (validarestoquevenda), price table 180
+-- (autorizartabelapreco), plan terms 213 and plan discount 435 (autorizarplanopagamento).
+UPDATE Usuario SET UsuarioPermissoes = (SELECT string_agg(CASE WHEN i IN (44, 169, 180, 213, 435) THEN 'A' ELSE 'N' END, '' ORDER BY i) FROM generate_series(1, 435) i) WHERE UsuarioId = 2;
 -- New users take their key from the identity after the seeded ones.
 ALTER TABLE Usuario ALTER COLUMN UsuarioId RESTART WITH 3;
 
@@ -3000,6 +3010,9 @@ INSERT INTO Caixa (CaixaId, CaixaAberto, CaixaDataFiscal, CaixaSituacao, CaixaCe
    VALUES (1, 'A', CURRENT_DATE, 'A', '', false, '', 1, 2, 1);
 -- New registers take their key from the identity after the seeded one.
 ALTER TABLE Caixa ALTER COLUMN CaixaId RESTART WITH 2;
+-- A withdrawal kind (use 0) and a supply kind (use 1), which frentecaixa.sangria and reforco offer.
+INSERT INTO SangriaReforco (SangriaReforcoId, SangriaReforcoChave, SangriaReforcoNome, SangriaReforcoLista, SangriaReforcoUso, SangriaReforcoPedeHistorico, SangriaReforcoAtivo)
+   VALUES (1, '1', 'SANGRIA', 'SANGRIA', 0, false, true), (2, '2', 'REFORCO', 'REFORCO', 1, false, true);
 
 -- What a financial entry (financeiro.aspx) needs and no form of the build writes: the means of
 -- payment cheque (type H, no change given), the cash plan, and an open sale (type 99) of register 1
@@ -3022,6 +3035,11 @@ ALTER TABLE Transacao ALTER COLUMN TransacaoId RESTART WITH 2;
 -- standard plan (plan 1, above), the preferred current account and the three categories, each
 -- with key 1.
 INSERT INTO ContaCorrente (ContaCorrenteId, ContaCorrenteChave, ContaCorrenteNome, ContaCorrenteAtiva) VALUES (1, '1', 'PADRAO', true);
+-- The returns' account (ConfiguracaoDevolucaoId, below): each opening's carregarmeios makes of it,
+-- beside its current-account means, the purchase voucher means (type V, "Vale Compra") that a
+-- return credits (gravardevolucao, obtermeiodevolucao); and a return reason (cancelamento_bc).
+INSERT INTO ContaCorrente (ContaCorrenteId, ContaCorrenteChave, ContaCorrenteNome, ContaCorrenteAtiva) VALUES (2, '2', 'VALE COMPRA', true);
+INSERT INTO MotivoDevolucao (MotivoDevolucaoId, MotivoDevolucaoChave, MotivoDevolucaoDescricao, MotivoDevolucaoLista, MotivoDevolucaoAtivo) VALUES (1, '1', 'DEFEITO', 'DEFEITO', true);
 INSERT INTO Categoria1 (Categoria1Id, Categoria1Chave, Categoria1Nome, Categoria1Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria2 (Categoria2Id, Categoria2Chave, Categoria2Nome, Categoria2Ativa) VALUES (1, '1', 'GERAL', true);
 INSERT INTO Categoria3 (Categoria3Id, Categoria3Chave, Categoria3Nome, Categoria3Ativa) VALUES (1, '1', 'GERAL', true);
@@ -3044,7 +3062,10 @@ INSERT INTO TabelaPreco (TabelaPrecoId, TabelaPrecoChave, TabelaPrecoNome, Tabel
    VALUES (1, '1', 'VAREJO', true, 1, 1, 1, 1, 1, 2);
 INSERT INTO ECF (ECFId, ECFNomeComputador, ECFNumero, FilialId, ECFEstoqueId, ECFTabelaPrecoId, ECFAtivo) VALUES (1, '', '1', 2, 2, 1, true);
 INSERT INTO Serie (SerieId, SerieChave, SerieCodigo, SerieModelo, SerieAtiva) VALUES (1, '1', '1', 65, true);
-INSERT INTO Natureza (NaturezaId, NaturezaChave, NaturezaDescricao, NaturezaTipo, NaturezaVenda, NaturezaLancaFinanceiros, NaturezaAtiva) VALUES (1, '1', 'VENDA', 'S', true, true, true);
+-- New series take their key from the identity after the seeded one.
+ALTER TABLE Serie ALTER COLUMN SerieId RESTART WITH 2;
+-- The nature is linked to the seeded series (naturezaww lists a nature with its linked series).
+INSERT INTO Natureza (NaturezaId, NaturezaChave, NaturezaDescricao, NaturezaTipo, NaturezaVenda, NaturezaLancaFinanceiros, NaturezaAtiva, NaturezaSerieVinculadaId) VALUES (1, '1', 'VENDA', 'S', true, true, true, 1);
 ALTER TABLE Natureza ALTER COLUMN NaturezaId RESTART WITH 2;
 INSERT INTO CFOP (CFOPId, CFOPDentroVendaCF, CFOPDentroVendaRevenda, CFOPForaVendaCF, CFOPForaVendaRevenda) VALUES (1, '5102', '5102', '6102', '6102');
 INSERT INTO ImpostoUF (ImpostoUFId, ImpostoUFProdutoId, ImpostoUFUnidadeFederativaId, ImpostoUFTipoTributacao, ImpostoUFTipoAliquota, ImpostoUFAliquotaICMS, ImpostoUFTipoICMS, ImpostoUFCalculoST, ImpostoUFCFOPId)
@@ -3056,16 +3077,20 @@ INSERT INTO Classe2 (Classe2Id, Classe2Chave) VALUES (1, '1');
 INSERT INTO Classe3 (Classe3Id, Classe3Chave) VALUES (1, '1');
 INSERT INTO Classe4 (Classe4Id, Classe4Chave) VALUES (1, '1');
 INSERT INTO TipoEntrega (TipoEntregaId, TipoEntregaChave, TipoEntregaTipo, TipoEntregaNome) VALUES (1, '1', 'N', 'No balcão');
-INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoReferencia, ProdutoNome, ProdutoUnidade, ProdutoTipoProduto, ProdutoPreco, ProdutoOrigem, ProdutoControleEstoque, ProdutoKit, ProdutoIPICodigoSituacaoTributaria, ProdutoPISCodigoSituacaoTributaria, ProdutoCOFINSCodigoSituacaoTributaria, ProdutoTipoEntregaId, ProdutoMarcaId, ProdutoClasse1Id, ProdutoClasse2Id, ProdutoClasse3Id, ProdutoClasse4Id, ProdutoDepartamentoId)
-   VALUES (1, '1', '1', 'CADERNO', 'UN', '0', 10, 0, 1, false, '00', '01', '01', 1, 1, 1, 1, 1, 1, 1);
+-- The product's image group (cadastro.produto reads the product joined to its currency, the
+-- current one below, and to its group; selecionargrupoprodutos lists the active groups).
+INSERT INTO GrupoImagem (GrupoImagemId, GrupoImagemLetra, GrupoImagemChave, GrupoImagemDescricao, GrupoImagemAtivo) VALUES (1, 'P', '1', 'PAPELARIA', true);
+INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoReferencia, ProdutoNome, ProdutoUnidade, ProdutoTipoProduto, ProdutoPreco, ProdutoOrigem, ProdutoControleEstoque, ProdutoKit, ProdutoIPICodigoSituacaoTributaria, ProdutoPISCodigoSituacaoTributaria, ProdutoCOFINSCodigoSituacaoTributaria, ProdutoTipoEntregaId, ProdutoMarcaId, ProdutoClasse1Id, ProdutoClasse2Id, ProdutoClasse3Id, ProdutoClasse4Id, ProdutoDepartamentoId, ProdutoMoedaId, ProdutoGrupoImagemId)
+   VALUES (1, '1', '1', 'CADERNO', 'UN', '0', 10, 0, 1, false, '00', '01', '01', 1, 1, 1, 1, 1, 1, 1, 1, 1);
 ALTER TABLE Produto ALTER COLUMN ProdutoId RESTART WITH 2;
 INSERT INTO Saldo (SaldoProdutoId, SaldoFilialId, SaldoEstoqueId, SaldoEstoque, SaldoReserva) VALUES (1, 2, 2, 100, 0);
 -- The payment means are made at each opening by frentecaixa.carregarmeios: cash ("Dinheiro") from
 -- the configured current currency, cheque from an active cheque plan valid in the branch. The
 -- configuration keeps a high key: a lower one, when present, is the one read. It takes cheques from
--- the final consumer (permitechequeavista), so that the payment screen lists the cheque means.
+-- the final consumer (permitechequeavista), so that the payment screen lists the cheque means, and
+-- names the returns' account (ContaCorrente 2).
 INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES (1, 'BRL', 'REAL', 'R$', true);
-INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoMoedaCorrenteId, ConfiguracaoChequePredatadoAceitaConsumidorFinal) VALUES (10000, 1, true);
+INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoMoedaCorrenteId, ConfiguracaoChequePredatadoAceitaConsumidorFinal, ConfiguracaoDevolucaoId) VALUES (10000, 1, true, 2);
 UPDATE Plano SET PlanoUsaDinheiro = true, PlanoValidoNaFilial = true WHERE PlanoId = 1;
 INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoIntervaloParcelas, PlanoUsaCheque, PlanoValidoNaFilial)
    VALUES (2, '2', true, 'CHEQUE A VISTA', 30, true, true);

@@ -11,8 +11,9 @@ using Npgsql;
 using Xunit;
 
 // Part 048: the return written by frentecaixa.gravardevolucao. Parts 050 and 051: the returns
-// steps "select document" and "select item". The document chosen
-// for a return is a row of DocumentoTemporario (dpobterdocumentotemporario); its returnable items
+// steps "select document" and "select item". The documents that the back office finds for a
+// return (TCommerceAPI/ConsultaDocumento) are held as rows of DocumentoTemporario, the document
+// chosen is one of them (dpobterdocumentotemporario); its returnable items
 // come from the back office (api.commerce.executarcommerceapi_dadosdevolucao through
 // TCommerceAPI/DadosDevolucao), answered here by the listener of ValeTrocaTests on 127.0.0.1.
 // Needs the database with db/schema.sql.
@@ -100,7 +101,8 @@ public class DevolucaoTests : IDisposable
    // cancellation (situation "D", type 301) of the open return transaction, a credit in the
    // purchase voucher means, one cancellation item for the item returned, and the return
    // transaction is closed; the final notice is "DevolucaoFinalizada". (The voucher means is the
-   // first active one by its id, as obtermeiodevolucao takes it: below the other tests' ones.)
+   // first active one by its id, as obtermeiodevolucao takes it: the test's, or the one an opening
+   // made of the seeded returns' account.)
    const long Retorno = 5101, Motivo = 5101, MeioVale = 4100, Conta = 5101, Caixa = 5101, Moeda = 5101, Plano = 5101, Cliente = 5101;
 
    static IList<string> Devolver( long transacao, long motivo, string avisoFinal )
@@ -154,7 +156,7 @@ public class DevolucaoTests : IDisposable
       Assert.True(avisos[avisos.Count - 1].StartsWith("DevolucaoFinalizada"), string.Join(" | ", avisos));
       Assert.Equal("D|301|80.40|Costura solta|Ana", Scalar($"SELECT CancelamentoSituacao || '|' || CancelamentoTransacaoTipo || '|' || CancelamentoValor || '|' || CancelamentoObservacao || '|' || CancelamentoParticipanteNome FROM Cancelamento WHERE CancelamentoTransacao2Id = {Retorno}"));
       Assert.Equal("1|DI5101|5101|4|5101|1.0000|80.40|N", Scalar($"SELECT string_agg(CancelamentoItemId || '|' || CancelamentoItemDocumentoChave || '|' || CancelamentoItemDocumento || '|' || CancelamentoItemDocumentoItemId || '|' || CancelamentoItemProdutoId || '|' || CancelamentoItemQuantidade || '|' || CancelamentoItemValor || '|' || CancelamentoItemSituacao, ';') FROM CancelamentoItem WHERE CancelamentoId IN (SELECT CancelamentoId FROM Cancelamento WHERE CancelamentoTransacao2Id = {Retorno})"));
-      Assert.Equal("C", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId = {Retorno} AND FinanceiroMeioId = {MeioVale}"));
+      Assert.Equal("C", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId WHERE FinanceiroTransacaoId = {Retorno} AND MeioTipo = 'V'"));
       // The credit goes to the customer's purchase voucher, with its "VC:" complement.
       Assert.StartsWith("VC:", (string)Scalar($"SELECT FinanceiroCCCComplemento FROM FinanceiroCCC WHERE FinanceiroCCCParticipanteId = {Cliente} AND FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Retorno})"));
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Retorno}"));
@@ -211,6 +213,37 @@ public class DevolucaoTests : IDisposable
       Assert.Equal(5202, dados.gxTpr_Selecionardocumento.gxTpr_Documentotemporarioid);
    }
 
+   // The step "select document" lists the documents that the back office finds for a return (the
+   // listener of ValeTrocaTests answering the document query), each held once as a document for a
+   // return, finished, however often the step is drawn.
+   [Fact]
+   public void SelecionarDocumento_ListaOsDocumentosDaRetaguarda( )
+   {
+      PaginaOperador.Operador();
+      Scalar("DELETE FROM DocumentoTemporario WHERE DocumentoTemporarioFilialChave = 'F54'");
+      string documentos = "[{\"DocumentoFilialChave\":\"F54\",\"DocumentoECFNumero\":\"5\",\"DocumentoSerieCodigo\":\"CF\",\"DocumentoTransacaoCOO\":5401,"
+         + "\"DocumentoParticipanteNome\":\"CLIENTE 5401\",\"DocumentoValor\":54.1}]";
+      var context = new GxContext();
+      long filial = new GeneXus.Programs.administrativo.obterfilialatual(context).executeUdp();
+      context.CloseConnections();
+      string destino, page;
+      using ( var retaguarda = new ValeTrocaTests.Retaguarda(documentos, "[]") )
+      {
+         Scalar($"UPDATE Filial SET FilialMiddleIP = '127.0.0.1', FilialMiddlePorta = {retaguarda.Port} WHERE FilialId = {filial}");
+         try
+         {
+            Pagina("", out destino);
+            page = Pagina("", out destino);
+         }
+         finally
+         {
+            Scalar($"UPDATE Filial SET FilialMiddleIP = '127.0.0.1', FilialMiddlePorta = 8082 WHERE FilialId = {filial}");
+         }
+      }
+      Assert.Contains("CLIENTE 5401", page);
+      Assert.Equal("1 F", Scalar("SELECT COUNT(*) || ' ' || MAX(DocumentoTemporarioSituacao) FROM DocumentoTemporario WHERE DocumentoTemporarioFilialChave = 'F54' AND DocumentoTemporarioTransacaoCOO = 5401"));
+   }
+
    // The step "select item" (051) of the document chosen, its items asked of the back office:
    // Enter with nothing to give back, or more than is left of an item, stays with a message; with
    // a quantity typed it goes on with the value returned kept in the wizard's session.
@@ -255,9 +288,10 @@ public class DevolucaoTests : IDisposable
       Assert.Equal((short)2, ((SdtSDTDocumentoTemporarioItem)dados.gxTpr_Selecionaritem.gxTpr_Sdtdocumentotemporarioitens.Item(1)).gxTpr_Documentotemporarioitemquantidadeadevolver);
    }
 
-   // The page's last step: Confirmar opens a return transaction for the operator and writes the
-   // return of the items chosen (gravardevolucao) with the reason and justification typed; then
-   // the sale screen.
+   // The page's last step: without a customer it opens the customer selection, which comes back
+   // to it with him; Confirmar opens a return transaction for the operator and writes the return
+   // of the items chosen (gravardevolucao) with the reason and justification typed; then the sale
+   // screen.
    [Fact]
    public void DefinirComplemento_ConfirmarGravaADevolucao( )
    {
@@ -275,6 +309,8 @@ public class DevolucaoTests : IDisposable
       new GxContext().GetSession().Set("FrenteCaixa.Devolucao", dados.ToJSonString(false, true));
       new CacheAPI().Set("mensagem-recebida:DevolucaoFinalizada", "true", 0);
       string destino;
+      Pagina("SelecionarItem,DefinirComplemento,false,0", out destino);
+      Assert.StartsWith("frentecaixa.selecionarcliente.aspx?", destino);
       var campos = new Dictionary<string, string> { ["vMOTIVODEVOLUCAOID"] = Motivo.ToString(), ["vDEVOLUCAOJUSTIFICATIVA"] = "Tamanho errado" };
       Pagina("SelecionarItem,DefinirComplemento,false," + Cliente, out destino, campos, "E'DOCONFIRMAR'.");
       Assert.Equal("frentecaixa.checkout.aspx", destino);

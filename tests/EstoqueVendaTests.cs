@@ -45,7 +45,6 @@ public class EstoqueVendaTests
    static void Restore( )
    {
       Scalar("DELETE FROM Configuracao WHERE ConfiguracaoId = 1");
-      Scalar($"UPDATE Filial SET FilialReplicaEstoque = NULL WHERE FilialId = {Filial()}");
    }
 
    // A sale document of the given user with one item of the product.

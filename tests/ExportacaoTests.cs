@@ -109,10 +109,11 @@ public class ExportacaoTests
    public void ExportarTransacoes_WritesTheDaysBatchZipped( )
    {
       Scalar("DELETE FROM Transacao WHERE TransacaoId BETWEEN 10601 AND 10609");
-      // Of the day's transactions, the finished and the cancelled till openings go; the open one
-      // and the internal one (an empty one of this installation) don't.
+      // Of the day's transactions, the finished and the cancelled till openings, the till's closing
+      // (its pendencies read) and a return (its cancellation read) go; the open one and the
+      // internal one (an empty one of this installation) don't.
       Scalar(Transacoes10601 + "(10601, 10, 0, 'F', '2021-03-05 10:00', 9), (10602, 101, 0, 'F', '2021-03-05 11:00', 1), "
-         + "(10603, 101, 0, 'C', '2021-03-05 12:00', 1), (10604, 101, 0, 'A', '2021-03-05 13:00', 1)");
+         + "(10603, 101, 0, 'C', '2021-03-05 12:00', 1), (10604, 101, 0, 'A', '2021-03-05 13:00', 1), (10605, 301, 0, 'F', '2021-03-05 13:30', 1), (10606, 299, 0, 'F', '2021-03-05 14:00', 1)");
       var context = new GxContext();
       var requisicao = new SdtSDTExternoRequisicaoExportaTransacao(context);
       requisicao.gxTpr_Data = new DateTime(2021, 3, 5, 14, 30, 0);
@@ -133,8 +134,8 @@ public class ExportacaoTests
       File.Delete(zip);
       Assert.StartsWith("<?xml version=\"1.0\" encoding=\"ISO-8859-1\" ?>\r\n<SDTExternoTransacoes", xml);
       Assert.Contains("<Filial>" + nome.Groups[2].Value + "</Filial><Ecf>" + nome.Groups[3].Value + "</Ecf><Empresa>" + nome.Groups[1].Value + "</Empresa>", xml);
-      Assert.Contains("<Qtd>2</Qtd>", xml);
-      Assert.Equal(new[] { "10602", "10603" }, System.Text.RegularExpressions.Regex.Matches(xml, "<Id>(1060[0-9])</Id>").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray());
+      Assert.Contains("<Qtd>4</Qtd>", xml);
+      Assert.Equal(new[] { "10602", "10603", "10605", "10606" }, System.Text.RegularExpressions.Regex.Matches(xml, "<Id>(1060[0-9])</Id>").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray());
    }
 
    [Fact]

@@ -71,7 +71,8 @@ public class NaturezaTests
    }
 
    // serie.aspx?UPD,8801 through the web host (the series a nature links to): the series is shown
-   // and a change posted with Confirm is saved, its list name following its code.
+   // and a change posted with Confirm is saved, its list name following its code; a new series
+   // (serie.aspx?INS,0) takes its key from the identity after the seeded ones.
    [Fact]
    public void SeriePage_ShowsSeriesAndSavesChange( )
    {
@@ -88,12 +89,20 @@ public class NaturezaTests
          Assert.Equal("882", Scalar($"SELECT SerieCodigo FROM Serie WHERE SerieId = {Serie}"));
          Assert.Equal("SÉRIE DE TESTE", Scalar($"SELECT SerieNome FROM Serie WHERE SerieId = {Serie}"));
          Assert.Equal("882", Scalar($"SELECT SerieLista FROM Serie WHERE SerieId = {Serie}"));
+         web = new Browser("http://127.0.0.1:" + host.Port + "/serie.aspx?INS,0");
+         form = Browser.Fields(web.Get());
+         form["SERIECHAVE"] = "S8802";
+         form["SERIECODIGO"] = "883";
+         web.Post(form, "EENTER.");
+         Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Serie WHERE SerieChave = 'S8802'"));
+         Scalar("DELETE FROM Serie WHERE SerieChave = 'S8802'");
       }
       Clean();
    }
 
    // naturezaww.aspx through the web host: the list shows the natures read from the database (the
-   // CFOP made from the state CFOP and the type by their names), and the text posted in its filter
+   // CFOP made from the state CFOP and the type by their names; the seeded VENDA with its series),
+   // and the text posted in its filter
    // with the search button leaves only the natures that match it.
    [Fact]
    public void NaturezaList_ShowsNaturesAndFiltersThem( )
@@ -106,6 +115,7 @@ public class NaturezaTests
          Assert.Contains("VENDA DE TESTE", page);
          Assert.Contains("DEVOLUCAO DE TESTE", page);
          Assert.Contains("Venda ao consumidor", HttpUtility.HtmlDecode(page));
+         Assert.Contains(">VENDA</a>", page);
 
          Dictionary<string, string> form = Browser.Fields(page);
          form["vFILTERFULLTEXT"] = "VENDA DE";

@@ -8,8 +8,9 @@ using Xunit;
 public partial class TabelaPrecoTests
 {
    // The price table page lists the active tables; Confirmar with a table other than the
-   // register's asks the supervisor's leave (to the authorization page) and, once authorized,
-   // applies it to the open sale and goes back to the sale screen.
+   // register's asks the supervisor's leave (to the authorization page, where the seeded
+   // SUPERVISOR, who holds permission 180, grants it) and, once authorized, applies it to the open
+   // sale and goes back to the sale screen.
    [Fact]
    public void PaginaTabelaPreco_PedeAutorizacaoEAplicaATabela( )
    {
@@ -20,7 +21,8 @@ public partial class TabelaPrecoTests
       PaginaOperador.Abrir("frentecaixa.selecionartabelapreco", "", c => new selecionartabelapreco(c), out redirecao, campos, "E'DOCONFIRMAR'.");
       Assert.EndsWith("administrativo.autorizar.aspx", redirecao);
       Assert.Equal(Varejo, TabelaDocumento());
-      Scalar($"UPDATE Autorizacao SET AutorizacaoSituacao = '1', AutorizacaoSupervisorId = 2 WHERE AutorizacaoTransacaoId = {Venda}");
+      var supervisor = new Dictionary<string, string> { { "vUSUARIO", "SUPERVISOR" }, { "vSENHA", "" } };
+      Assert.Contains("Autorizado por SUPERVISOR.", System.Web.HttpUtility.HtmlDecode(PaginaOperador.Abrir("administrativo.autorizar", "", c => new GeneXus.Programs.administrativo.autorizar(c), out redirecao, supervisor, "EENTER.")));
       PaginaOperador.Abrir("frentecaixa.selecionartabelapreco", "", c => new selecionartabelapreco(c), out redirecao, campos, "E'DOCONFIRMAR'.");
       Assert.EndsWith("frentecaixa.checkout.aspx", redirecao);
       Assert.Equal(Atacado, TabelaDocumento());

@@ -45,6 +45,8 @@ public class PrimeiraVendaTests
       // Sales that other tests left open on the seeded till, set aside meanwhile.
       object abertas = Scalar("SELECT string_agg(TransacaoId::text, ',') FROM Transacao WHERE TransacaoCaixaId = 1 AND TransacaoTipo = 99 AND TransacaoSituacao = 'A'");
       Scalar($"UPDATE Transacao SET TransacaoSituacao = 'C' WHERE TransacaoId IN ({abertas ?? 0})");
+      const string saldo = "SELECT SaldoEstoque FROM Saldo WHERE SaldoProdutoId = 1 AND SaldoFilialId = 2";
+      object antes = Scalar(saldo);
       try
       {
          using ( new ServicosExternosTests.Servicos(2, pasta, Path.Combine(pasta, "dados.json")) )
@@ -112,6 +114,8 @@ public class PrimeiraVendaTests
          }
          object venda = Scalar($"SELECT DocumentoTransacaoId FROM Documento WHERE DocumentoNotaManual = {nota}");
          Assert.Equal("F 20.00 true", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor || ' ' || (DocumentoNumero > 0) FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId = {venda}"));
+         // The shop keeps its stock: the two items sold are off the product's balance.
+         Assert.Equal((decimal)antes - 2, Scalar(saldo));
          if ( meio == "Cheque" )
             Assert.Equal("H 20.00 D true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroChequeValor || ' ' || FinanceiroChequeSituacao || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCheque ON FinanceiroCheque.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
          else if ( meio == "VISA" )

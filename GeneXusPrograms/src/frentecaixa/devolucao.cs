@@ -14,9 +14,10 @@ namespace GeneXus.Programs.frentecaixa {
    /// selection): frentecaixa.devolucao.aspx?PreviousStep,CurrentStep,GoingBack,ParticipanteId
    /// (encrypted with the session's key). Its data is kept in the web session under one key
    /// (SdtDevolucaoData). The step SelecionarDocumento (the one the menu opens) and SelecionarItem
-   /// are its web components; the last, DefinirComplemento, asks the reason and the justification
-   /// and writes the return (a return transaction, type 301, opened by inicializartransacao, then
-   /// gravardevolucao) and goes back to the sale screen.
+   /// are its web components; the last, DefinirComplemento, has the customer who gets the credit
+   /// chosen first (selecionarcliente, which comes back to it with him), asks the reason and the
+   /// justification and writes the return (a return transaction, type 301, opened by
+   /// inicializartransacao, then gravardevolucao) and goes back to the sale screen.
    /// </summary>
    public class devolucao : GXDataArea, IRequiresSessionState
    {
@@ -60,7 +61,8 @@ namespace GeneXus.Programs.frentecaixa {
       /// <summary>
       /// The parameters of the link; a link with none (the function menu's) starts a new return. The
       /// step's component is made and prepared with the wizard's key, the previous step, whether
-      /// the operator came back and the customer.
+      /// the operator came back and the customer; the last step without a customer opens the customer
+      /// selection.
       /// </summary>
       public override short ExecuteStartEvent( )
       {
@@ -99,6 +101,13 @@ namespace GeneXus.Programs.frentecaixa {
          else
          {
             AV11WizardData.FromJSonString(AV5WebSession.Get(AV6WebSessionKey), null);
+            if ( ( AV10ParticipanteId == 0 ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 ) )
+            {
+               GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
+               GXEncryptionTmp = "frentecaixa.selecionarcliente.aspx"+GXUtil.UrlEncode(StringUtil.LTrimStr(0,1,0)) + "," + GXUtil.UrlEncode(StringUtil.LTrimStr(0,1,0)) + "," + GXUtil.UrlEncode(StringUtil.RTrim("")) + "," + GXUtil.UrlEncode(StringUtil.RTrim(GetPgmname( )+"DefinirComplemento"));
+               CallWebObject(formatLink("frentecaixa.selecionarcliente.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
+               context.wjLocDisableFrm = 1;
+            }
          }
          return 0 ;
       }

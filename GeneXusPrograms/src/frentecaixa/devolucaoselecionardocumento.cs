@@ -475,14 +475,35 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// 'CARREGA GRIDS': the documents held for a return (DocumentoTemporario) whose customer's
-      /// name or document or whose number hold the filter; with Disponíveis, only the finished ones
-      /// (situation F). The newest first.
+      /// 'CARREGA GRIDS': the documents that the back office finds for a return
+      /// (commerceapi_consultadocumento, as obterdocumentovaletroca asks it; the step
+      /// LocalizarDocumento, whose filters would narrow the query, is not in the first commit) are
+      /// kept as documents held for a return (documentotemporario_bc), each once and finished, for
+      /// the item step asks the back office for the items of the one held; then the documents held
+      /// (DocumentoTemporario) whose customer's name or document or whose number hold the filter;
+      /// with Disponíveis, only the finished ones (situation F). The newest first.
       /// </summary>
       protected void S152( )
       {
          /* 'CARREGA GRIDS' Routine */
          returnInSub = false;
+         new GeneXus.Programs.api.commerce.montarparametrosconsultadocumento(context ).execute(  new SdtSDTParametrosConsultaDocumento(context), out  AV32Parametros) ;
+         new GeneXus.Programs.api.commerce.executarcommerceapi_consultadocumento(context ).execute(  AV32Parametros, out  AV33SDTRetornoConsultaDocumento) ;
+         foreach ( SdtSDTRetornoConsultaDocumento_LivreItem AV34Livre in AV33SDTRetornoConsultaDocumento.gxTpr_Livre )
+         {
+            new converterdocumentodevolucao(context ).execute(  AV34Livre, out  AV25SDTDocumentoTemporario) ;
+            /* Using cursor H003W3 */
+            pr_default.execute(1, new Object[] {AV25SDTDocumentoTemporario.gxTpr_Documentotemporariofilialchave, AV25SDTDocumentoTemporario.gxTpr_Documentotemporarioseriecodigo, AV25SDTDocumentoTemporario.gxTpr_Documentotemporarioecfnumero, AV25SDTDocumentoTemporario.gxTpr_Documentotemporariotransacaocoo});
+            if ( pr_default.getStatus(1) == 101 )
+            {
+               AV35DocumentoTemporario = new SdtDocumentoTemporario(context);
+               AV35DocumentoTemporario.FromJSonString(AV25SDTDocumentoTemporario.ToJSonString(false, true), null);
+               AV35DocumentoTemporario.gxTpr_Documentotemporariosituacao = "F";
+               AV35DocumentoTemporario.Save();
+            }
+            pr_default.close(1);
+         }
+         context.CommitDataStores("frentecaixa.devolucaoselecionardocumento",pr_default);
          AV12SDTDocumentoTemporarios.Clear();
          gx_BV17 = true;
          lV21Filtro = "%" + StringUtil.Upper( StringUtil.Trim( AV21Filtro)) + "%";
@@ -535,11 +556,16 @@ namespace GeneXus.Programs.frentecaixa {
          H003W2_A11DocumentoTemporarioValor = new decimal[1] ;
          H003W2_A12DocumentoTemporarioVendedores = new string[] {""} ;
          H003W2_A13DocumentoTemporarioSituacao = new string[] {""} ;
+         H003W3_A3DocumentoTemporarioId = new long[1] ;
+         AV33SDTRetornoConsultaDocumento = new SdtSDTRetornoConsultaDocumento(context);
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.frentecaixa.devolucaoselecionardocumento__default(),
             new Object[][] {
                 new Object[] {
                H003W2_A3DocumentoTemporarioId, H003W2_A4DocumentoTemporarioFilialChave, H003W2_A5DocumentoTemporarioSerieCodigo, H003W2_A6DocumentoTemporarioECFNumero, H003W2_A7DocumentoTemporarioTransacaoCOO, H003W2_A8DocumentoTemporarioDataHora, H003W2_A9DocumentoTemporarioParticipanteNome, H003W2_A10DocumentoTemporarioParticipanteDocumento, H003W2_A11DocumentoTemporarioValor, H003W2_A12DocumentoTemporarioVendedores,
                H003W2_A13DocumentoTemporarioSituacao
+               }
+               , new Object[] {
+               H003W3_A3DocumentoTemporarioId
                }
             }
          );
@@ -722,11 +748,16 @@ namespace GeneXus.Programs.frentecaixa {
       protected decimal[] H003W2_A11DocumentoTemporarioValor ;
       protected string[] H003W2_A12DocumentoTemporarioVendedores ;
       protected string[] H003W2_A13DocumentoTemporarioSituacao ;
+      protected long[] H003W3_A3DocumentoTemporarioId ;
+      protected GXBaseCollection<SdtSDTParametro> AV32Parametros ;
+      protected SdtSDTRetornoConsultaDocumento AV33SDTRetornoConsultaDocumento ;
+      protected SdtDocumentoTemporario AV35DocumentoTemporario ;
    }
 
    /// <summary>
    /// Cursor helper for devolucaoselecionardocumento: the documents held for a return whose
-   /// customer or number hold the filter, only the finished ones when asked, the newest first.
+   /// customer or number hold the filter, only the finished ones when asked, the newest first
+   /// (H003W2); the one held of a branch, series, terminal and number (H003W3).
    /// </summary>
    public class devolucaoselecionardocumento__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -735,6 +766,7 @@ namespace GeneXus.Programs.frentecaixa {
          cursorDefinitions();
          return new Cursor[] {
           new ForEachCursor(def[0])
+         ,new ForEachCursor(def[1])
          };
       }
 
@@ -748,8 +780,16 @@ namespace GeneXus.Programs.frentecaixa {
             new ParDef("lV21Filtro",GXType.VarChar,257,0) ,
             new ParDef("AV20ApenasDisponiveis",GXType.Boolean,4,0)
             };
+            Object[] prmH003W3;
+            prmH003W3 = new Object[] {
+            new ParDef("DocumentoTemporarioFilialChave",GXType.VarChar,20,0) ,
+            new ParDef("DocumentoTemporarioSerieCodigo",GXType.VarChar,3,0) ,
+            new ParDef("DocumentoTemporarioECFNumero",GXType.VarChar,20,0) ,
+            new ParDef("DocumentoTemporarioTransacaoCOO",GXType.Int32,9,0)
+            };
             def= new CursorDef[] {
                 new CursorDef("H003W2", "SELECT DocumentoTemporarioId, DocumentoTemporarioFilialChave, DocumentoTemporarioSerieCodigo, DocumentoTemporarioECFNumero, DocumentoTemporarioTransacaoCOO, DocumentoTemporarioDataHora, DocumentoTemporarioParticipanteNome, DocumentoTemporarioParticipanteDocumento, DocumentoTemporarioValor, DocumentoTemporarioVendedores, DocumentoTemporarioSituacao FROM public.DocumentoTemporario WHERE (UPPER(DocumentoTemporarioParticipanteNome) like :lV21Filtro or DocumentoTemporarioParticipanteDocumento like :lV21Filtro or CAST(DocumentoTemporarioTransacaoCOO AS varchar) like :lV21Filtro) and (:AV20ApenasDisponiveis = FALSE or DocumentoTemporarioSituacao = 'F') ORDER BY DocumentoTemporarioId DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH003W2,100, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("H003W3", "SELECT DocumentoTemporarioId FROM public.DocumentoTemporario WHERE DocumentoTemporarioFilialChave = :DocumentoTemporarioFilialChave and DocumentoTemporarioSerieCodigo = :DocumentoTemporarioSerieCodigo and DocumentoTemporarioECFNumero = :DocumentoTemporarioECFNumero and DocumentoTemporarioTransacaoCOO = :DocumentoTemporarioTransacaoCOO ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH003W3,1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -772,6 +812,9 @@ namespace GeneXus.Programs.frentecaixa {
                   ((decimal[]) buf[8])[0] = rslt.getDecimal(9);
                   ((string[]) buf[9])[0] = rslt.getVarchar(10);
                   ((string[]) buf[10])[0] = rslt.getVarchar(11);
+                  return;
+               case 1 :
+                  ((long[]) buf[0])[0] = rslt.getLong(1);
                   return;
          }
       }

@@ -122,7 +122,16 @@ namespace GeneXus.Programs.frentecaixa {
       protected void E12RV2( )
       {
          AV19SDTDocumentoTemporarioItem = AV11SDTRetornoDocumentoValeTroca.gxTpr_Documentoitem;
-         AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemchaveproduto = AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemnomeproduto;
+         // The item carries its product's key, by which gravardevolucao finds the product: that of
+         // the sale's item (the voucher's document is the sale's, dpobterdocumento).
+         new dpobterdocumento(context ).execute(  AV11SDTRetornoDocumentoValeTroca.gxTpr_Documento.gxTpr_Documentotemporarioid, out  AV23SDTDocumento) ;
+         foreach ( SdtSDTDocumentoItem AV24SDTDocumentoItem in AV23SDTDocumento.gxTpr_Itens )
+         {
+            if ( AV24SDTDocumentoItem.gxTpr_Documentoitemid == AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemid )
+            {
+               AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemchaveproduto = AV24SDTDocumentoItem.gxTpr_Documentoitemproduto.gxTpr_Produtochave;
+            }
+         }
          AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemquantidadeadevolver = AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemquantidadeitem;
          AV20Valor = AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemvalorunitario*AV19SDTDocumentoTemporarioItem.gxTpr_Documentotemporarioitemquantidadeadevolver;
          new GeneXus.Programs.sessao.carregarcontexto(context ).execute( out  AV17Contexto) ;
@@ -284,6 +293,7 @@ namespace GeneXus.Programs.frentecaixa {
       private SdtSDTDocumentoTemporarioItem AV19SDTDocumentoTemporarioItem ;
       private SdtSDTRetornoTrn AV21SDTRetornoTrn ;
       private SdtSDTDevolucaoTrn AV22SDTDevolucaoTrn ;
+      private SdtSDTDocumento AV23SDTDocumento ;
       private IGxDataStore dsDefault ;
    }
 }
