@@ -106,7 +106,7 @@ public partial class CheckoutTests
       }
       finally
       {
-         Scalar($"UPDATE Filial SET FilialReplicaEstoque = NULL, FilialMiddleIP = {(ip is string ? "'" + ip + "'" : "NULL")}, FilialMiddlePorta = {(porta is short ? porta : "NULL")} WHERE FilialId = {filial}");
+         Scalar($"UPDATE Filial SET FilialMiddleIP = {(ip is string ? "'" + ip + "'" : "NULL")}, FilialMiddlePorta = {(porta is short ? porta : "NULL")} WHERE FilialId = {filial}");
          Scalar($"UPDATE Ambiente SET AmbienteServidorNome = '{servidor}' WHERE AmbienteId = 1");
          Scalar($"DELETE FROM DocumentoItem WHERE DocumentoId = {documento}");
          Directory.Delete(pasta, true);

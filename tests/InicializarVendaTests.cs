@@ -179,8 +179,8 @@ public partial class CheckoutTests
    static object ItensDaVenda( ) => Scalar($"SELECT COALESCE(string_agg(DocumentoItemProdutoId || ' ' || DocumentoItemQuantidade || ' ' || DocumentoItemValorTotal, '; '), '') FROM DocumentoItem INNER JOIN Documento USING (DocumentoId) INNER JOIN Transacao ON TransacaoId = DocumentoTransacaoId WHERE TransacaoUsuarioId = {Usuario}");
 
    // The job (frentecaixa.selecionarproduto.aspx?InDocumentoId,InFiltro, part 077): the operator
-   // of the open till, with no sale yet, finds a product by the text typed on the sale screen and
-   // confirms it: the sale is started from the session context and the product added to it, one
+   // of the open till, with no sale yet, finds a product by the text typed on the sale screen (one
+   // in stock, as the seeded shop keeps its stock) and confirms it: the sale is started from the session context and the product added to it, one
    // unit at its price.
    [Fact]
    public void SelecionarProduto_ConfirmedProductStartsSaleWithIt( )
@@ -189,7 +189,7 @@ public partial class CheckoutTests
       try
       {
          Operador(context);
-         Scalar("UPDATE Produto SET ProdutoAtivo = true, ProdutoBusca = 'CADERNO 7301 FtsComPrecoFts' WHERE ProdutoId = 7301");
+         Scalar("UPDATE Produto SET ProdutoAtivo = true, ProdutoSaldo = 5, ProdutoBusca = 'CADERNO 7301 FtsComPrecoFts' WHERE ProdutoId = 7301");
          string page = Pagina(c => new selecionarproduto(c), "frentecaixa.selecionarproduto.aspx0,caderno 7301");
          Assert.Contains("Caderno", HttpUtility.HtmlDecode(page));
          Dictionary<string, string> campos = Browser.Fields(page);
