@@ -96,7 +96,8 @@ public class PrimeiraVendaTests
 
    // Issue 25: the sign-in takes the station's kind as its parameter (sessao.entrar.aspx?O, the
    // pre-sale station): the product typed on the sale screen starts a pre-sale (type 50, pending
-   // replication), which Finalizar keeps without payment.
+   // replication), which Finalizar keeps without payment. Another operator's pre-sale, edited
+   // with the supervisor's leave (DAV, its number, Editar), opens on the sale screen with its item.
    [Fact]
    public void EntrarNaEstacaoDePreVenda( )
    {
@@ -107,9 +108,16 @@ public class PrimeiraVendaTests
          fields["vCOMANDO"] = "1";
          string page = browser.Post(fields, "EENTER.", url + "frentecaixa.checkout.aspx");
          page = browser.Post(Browser.Fields(page), "E'DOFINALIZAR'.", url + "frentecaixa.checkout.aspx");
-         Aguardar(browser, url + Acao(page), "<title>Checkout</title>");
+         page = Aguardar(browser, url + Acao(page), "<title>Checkout</title>");
+         Assert.Equal("50 F 1", Scalar($"SELECT string_agg(TransacaoTipo || ' ' || TransacaoSituacao || ' ' || TransacaoTrasmissaoReplicagem, ', ') FROM Transacao WHERE TransacaoId NOT IN ({antes}) AND TransacaoTipo IN (50, 99)"));
+         object prevenda = Scalar($"UPDATE Transacao SET TransacaoUsuarioId = 2 WHERE TransacaoId NOT IN ({antes}) AND TransacaoTipo = 50 RETURNING TransacaoId");
+         fields = Browser.Fields(browser.Post(Browser.Fields(page), "E'DODAV'.", url + "frentecaixa.checkout.aspx"));
+         fields["vTRANSACAOID"] = prevenda.ToString();
+         Assert.Contains("vSENHA", browser.Post(fields, "E'DOEDITAR'.", url + "frentecaixa.selecionardav.aspx"));
+         browser.Post(new Dictionary<string, string> { ["vUSUARIO"] = "SUPERVISOR", ["vSENHA"] = "" }, "EENTER.", url + "administrativo.autorizar.aspx");
+         Assert.Contains("<h2>CADERNO</h2>", browser.Get(url + "frentecaixa.selecionardav.aspx"));
+         Scalar($"UPDATE Transacao SET TransacaoSituacao = 'C' WHERE TransacaoId = {prevenda}");
       });
-      Assert.Equal("50 F 1", Scalar($"SELECT string_agg(TransacaoTipo || ' ' || TransacaoSituacao || ' ' || TransacaoTrasmissaoReplicagem, ', ') FROM Transacao WHERE TransacaoId NOT IN ({antes}) AND TransacaoTipo IN (50, 99)"));
    }
 
    [Theory, InlineData("Dinheiro"), InlineData("Cheque"), InlineData("VISA")]
