@@ -3147,7 +3147,8 @@ INSERT INTO CupomDesconto (CupomDescontoId, CupomDescontoChave, CupomDescontoNum
    VALUES (1, 'CD1', '00000001', 'CUPOM CP1', '2020-01-01', '2099-12-31', 0, 0, true, 1);
 ALTER TABLE CupomDesconto ALTER COLUMN CupomDescontoId RESTART WITH 2;
 -- The printed text of a sale (imprimirtextonaofiscal: the model "TRN" and the transaction type,
--- a query run by executarformulasql with the transaction): its number, items and total.
+-- a query run by executarformulasql with the transaction): its number, items and the document's total
+-- (what is paid, after a campaign's discounts).
 INSERT INTO ModeloImpressao (ModeloImpressaoId, ModeloImpressaoAtivo, ModeloImpressaoCodigo, ModeloImpressaoTipo, ModeloImpressaoExpressao)
-   VALUES (1, true, 'TRN099', 1, 'SELECT ''VENDA '' || d.DocumentoNumero || ''<BR>'' || string_agg(trim(to_char(i.DocumentoItemQuantidade, ''999990.999'')) || '' '' || p.ProdutoNome || '' '' || i.DocumentoItemValorTotal, ''<BR>'' ORDER BY i.DocumentoItemId) || ''<BR>TOTAL '' || t.TransacaoValor FROM Transacao t JOIN Documento d ON d.DocumentoTransacaoId = t.TransacaoId JOIN DocumentoItem i ON i.DocumentoId = d.DocumentoId JOIN Produto p ON p.ProdutoId = i.DocumentoItemProdutoId WHERE t.TransacaoId = $1::bigint GROUP BY d.DocumentoNumero, t.TransacaoValor');
+   VALUES (1, true, 'TRN099', 1, 'SELECT ''VENDA '' || d.DocumentoNumero || ''<BR>'' || string_agg(trim(to_char(i.DocumentoItemQuantidade, ''999990.999'')) || '' '' || p.ProdutoNome || '' '' || i.DocumentoItemValorTotal, ''<BR>'' ORDER BY i.DocumentoItemId) || ''<BR>TOTAL '' || d.DocumentoTotal FROM Transacao t JOIN Documento d ON d.DocumentoTransacaoId = t.TransacaoId JOIN DocumentoItem i ON i.DocumentoId = d.DocumentoId JOIN Produto p ON p.ProdutoId = i.DocumentoItemProdutoId WHERE t.TransacaoId = $1::bigint GROUP BY d.DocumentoNumero, d.DocumentoTotal');
 
