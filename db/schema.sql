@@ -2976,6 +2976,8 @@ INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSo
 -- which a withdrawal (403) is taken (the final consumer's account lines are refused).
 INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipanteNomeFantasia, ParticipanteTipoPessoa, ParticipanteEstrangeiro, ParticipanteAtivo, ParticipanteConsumidorFinal, ParticipantePlanoId, ParticipanteContaCorrentePreferencialId)
    VALUES (3, '3', 'CLIENTE', 'CONTA CORRENTE', 0, false, true, false, 1, 1);
+-- Their search text, as the customer selection filters on it (names, upper-cased).
+UPDATE Participante SET ParticipanteBusca = UPPER(ParticipanteRazaoSocial || ' ' || ParticipanteNomeFantasia);
 -- New participants take their key from the identity after the seeded ones.
 ALTER TABLE Participante ALTER COLUMN ParticipanteId RESTART WITH 4;
 

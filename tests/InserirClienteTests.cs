@@ -16,7 +16,7 @@ public class InserirClienteTests : IDisposable
    }
 
    // Opened by the customer selection for the operator, the page draws the step: the customer's
-   // document and names.
+   // document and names, and its Próximo posting the step's event with the component's prefix.
    [Fact]
    public void DadosBasicos_DesenhaOsCamposDoCliente( )
    {
@@ -27,6 +27,7 @@ public class InserirClienteTests : IDisposable
       var campos = Browser.Fields(page);
       Assert.True(campos.ContainsKey("W0008vPARTICIPANTEDOCUMENTO"), page);
       Assert.True(campos.ContainsKey("W0008vPARTICIPANTERAZAOSOCIAL"));
+      Assert.Contains("value=\"W0008EENTER.\" id=\"W0008BTNWIZARDNEXT\"", page);
    }
 
    // Next (Enter) with the step's fields filled keeps them, with the document typed in the
