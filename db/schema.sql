@@ -3075,6 +3075,9 @@ INSERT INTO UnidadeNegocio (UnidadeNegocioId, UnidadeNegocioNome, UnidadeNegocio
 INSERT INTO UnidadeFederativa (UnidadeFederativaId, UnidadeFederativaSigla) VALUES (1, 'SP');
 INSERT INTO TabelaPreco (TabelaPrecoId, TabelaPrecoChave, TabelaPrecoNome, TabelaPrecoAtiva, TabelaPrecoUnidadeNegocioId, TabelaPrecoCategoria1Id, TabelaPrecoCategoria2Id, TabelaPrecoCategoria3Id, TabelaPrecoUnidadeFederativaId, TabelaPrecoFilialId)
    VALUES (1, '1', 'VAREJO', true, 1, 1, 1, 1, 1, 2);
+-- A second table, which a sale takes (/313) with the supervisor's leave (autorizartabelapreco, 180).
+INSERT INTO TabelaPreco (TabelaPrecoId, TabelaPrecoChave, TabelaPrecoNome, TabelaPrecoAtiva, TabelaPrecoUnidadeNegocioId, TabelaPrecoCategoria1Id, TabelaPrecoCategoria2Id, TabelaPrecoCategoria3Id, TabelaPrecoUnidadeFederativaId, TabelaPrecoFilialId)
+   VALUES (2, '2', 'ATACADO', true, 1, 1, 1, 1, 1, 2);
 INSERT INTO ECF (ECFId, ECFNomeComputador, ECFNumero, FilialId, ECFEstoqueId, ECFTabelaPrecoId, ECFAtivo) VALUES (1, '', '1', 2, 2, 1, true);
 INSERT INTO Serie (SerieId, SerieChave, SerieCodigo, SerieModelo, SerieAtiva) VALUES (1, '1', '1', 65, true);
 -- New series take their key from the identity after the seeded one.

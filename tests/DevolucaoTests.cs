@@ -195,6 +195,8 @@ public class DevolucaoTests : IDisposable
       Scalar("UPDATE DocumentoTemporario SET DocumentoTemporarioSituacao = 'C' WHERE DocumentoTemporarioId = 5202");
       string destino;
       string page = Pagina("", out destino);
+      // A plain form posts the step's buttons under the component's prefix, as its dispatch reads them.
+      Assert.Contains("value=\"W0010EENTER.\"", page);
       var campos = Browser.Fields(page);
       campos["W0010vFILTRO"] = "CLIENTE 520";
       page = Pagina(",SelecionarDocumento,false,0", out destino, campos, "W0010E'DODISPONIVEIS'.");

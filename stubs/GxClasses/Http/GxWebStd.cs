@@ -138,8 +138,10 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// A submit button named _EventName whose value is the event quoted last in eventJsCode
-      /// ("'',false,'EENTER.'" gives "EENTER.", "'',false,'E\'DOUPDATE\'.'" gives "E'DOUPDATE'."):
-      /// the page's event dispatch reads it from _EventName.
+      /// ("'',false,'EENTER.'" gives "EENTER.", "'',false,'E\'DOUPDATE\'.'" gives "E'DOUPDATE'."),
+      /// after the web component's prefix quoted first ("'W0010',false,'EENTER.'" gives
+      /// "W0010EENTER.", as a component's event dispatch looks for it): the page's event dispatch
+      /// reads it from _EventName.
       /// </summary>
       public static void gx_button_ctrl( IGxContext context, string id, string userOnClick, string caption, string jsonclick, int jsCode, string tooltip, string accessKey, string style, string cls, int visible, int enabled, string buttonKind, string eventJsCode, string tags, string p16, string buttonType, string help )
       {
@@ -152,6 +154,8 @@ namespace GeneXus.Programs
             start--;
          if ( start >= 0 )
             evt = eventJsCode.Substring(start + 1, end - start - 1).Replace("\\'", "'");
+         if ( start > 0 && eventJsCode.StartsWith("'") )
+            evt = eventJsCode.Substring(1, Math.Max(0, eventJsCode.IndexOf('\'', 1) - 1)) + evt;
          GxWebOutput.Write(context, "<button type=\"" + A(buttonType) + "\" name=\"_EventName\" value=\"" + A(evt) + "\" id=\"" + A(id) + "\"" + (string.IsNullOrEmpty(cls) ? "" : " class=\"" + A(cls) + "\"") + (string.IsNullOrEmpty(tooltip) ? "" : " title=\"" + A(tooltip) + "\"") + (enabled == 0 ? " disabled=\"disabled\"" : "") + ">" + H(caption) + "</button>\n");
       }
 
