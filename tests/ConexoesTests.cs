@@ -3,8 +3,9 @@ using Npgsql;
 using Xunit;
 
 // Issue 21: the forms natureza.aspx, participante.aspx and plano.aspx close their database
-// connections at the end of each request (their cleanup), through the web host. Needs the database
-// with db/schema.sql loaded.
+// connections at the end of each request (their cleanup), and so does a business component served
+// at its URL (the host, after its webExecute), through the web host. Needs the database with
+// db/schema.sql loaded.
 public class ConexoesTests
 {
    static long Conexoes( )
@@ -24,6 +25,7 @@ public class ConexoesTests
    public void FormsManyGets_LeaveConnectionCountWhereItWas( )
    {
       string[] paginas = { "natureza.aspx", "participante.aspx", "plano.aspx" };
+      string[] componentes = { "ambiente_bc.aspx", "documentoitem_bc.aspx", "financeiroccc_bc.aspx" };
       using ( var host = new Host() )
       {
          var web = new Browser("http://127.0.0.1:" + host.Port + "/");
@@ -33,6 +35,9 @@ public class ConexoesTests
          foreach ( string pagina in paginas )
             for ( int i = 0; i < 40; i++ )
                Assert.Contains("</form>", web.Get("http://127.0.0.1:" + host.Port + "/" + pagina));
+         foreach ( string componente in componentes )
+            for ( int i = 0; i < 40; i++ )
+               web.Get("http://127.0.0.1:" + host.Port + "/" + componente);
          Assert.InRange(Conexoes(), 0, antes + 3);
       }
    }

@@ -70,7 +70,8 @@ public class DepositoContaCorrenteTests : IDisposable
       }
       Assert.Contains("frentecaixa.checkout.aspx", espera);
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}"));
-      Assert.Equal($"D|-30.00|{Participante}|{Conta}", Scalar("SELECT f.FinanceiroDebitoCredito || '|' || c.FinanceiroCCCValor || '|' || c.FinanceiroCCCParticipanteId || '|' || c.ContaCorrenteId"
+      // The account entry counts the value once: as its first value, with no down payment.
+      Assert.Equal($"D|0.00|-30.00|{Participante}|{Conta}", Scalar("SELECT f.FinanceiroDebitoCredito || '|' || f.FinanceiroValorEntrada || '|' || c.FinanceiroCCCValor || '|' || c.FinanceiroCCCParticipanteId || '|' || c.ContaCorrenteId"
          + $" FROM Financeiro f JOIN FinanceiroCCC c ON c.FinanceiroId = f.FinanceiroId WHERE f.FinanceiroTransacaoId = {Transacao} AND f.FinanceiroMeioId = 6022"));
    }
 }

@@ -96,10 +96,12 @@ namespace GeneXus.Programs.frentecaixa {
          AV14SDTFinanceiroTrn.gxTpr_Financeirotransacaoid = AV20SDTTransacao.gxTpr_Transacaoid;
          AV14SDTFinanceiroTrn.gxTpr_Financeirotransacaotipo = AV20SDTTransacao.gxTpr_Transacaotipo;
          AV14SDTFinanceiroTrn.gxTpr_Financeirovalor = AV8SDTContaCorrenteTrn.gxTpr_Transacaovalor;
+         // As the withdrawal's account entry: the value is the first value, which gravarfinanceiro
+         // posts to the account's line (FinanceiroCCC), with no down payment, so it counts once.
          AV14SDTFinanceiroTrn.gxTpr_Financeirovalorprimeira = AV8SDTContaCorrenteTrn.gxTpr_Transacaovalor;
          AV14SDTFinanceiroTrn.gxTpr_Financeirovalorparcelas = 0;
          AV14SDTFinanceiroTrn.gxTpr_Financeiroquantidadeparcelas = 0;
-         AV14SDTFinanceiroTrn.gxTpr_Financeirovalorentrada = AV8SDTContaCorrenteTrn.gxTpr_Transacaovalor;
+         AV14SDTFinanceiroTrn.gxTpr_Financeirovalorentrada = 0;
          AV14SDTFinanceiroTrn.gxTpr_Financeiromeioid = AV22SDTMeioContaCorrente.gxTpr_Meioid;
          AV14SDTFinanceiroTrn.gxTpr_Financeiromeiotipoid = AV22SDTMeioContaCorrente.gxTpr_Meiotipoid;
          AV14SDTFinanceiroTrn.gxTpr_Financeiromeiotipo = AV22SDTMeioContaCorrente.gxTpr_Meiotipo;

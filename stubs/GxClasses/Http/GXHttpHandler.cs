@@ -34,9 +34,10 @@ namespace GeneXus.Http
          // links and hashes are keyed by, is made on the session's first request.
          if ( string.IsNullOrEmpty(context.GetCookie("GX_SESSION_ID")) )
             context.SetCookie("GX_SESSION_ID", Encrypt64(GeneXus.Encryption.Crypto.GetEncryptionKey(), GeneXus.Encryption.Crypto.GetServerKey()), "", DateTime.MinValue, "", 0);
-         // A request that fails before its cleanup still gives back its connections (rolled back).
+         // A request gives back its connections (rolled back) where the object's own cleanup has
+         // not: one that fails before it, or a business component, whose webExecute has none.
          try { webExecute(); }
-         catch { context.CloseConnections(); throw; }
+         finally { context.CloseConnections(); }
       }
 
       public virtual void webExecute( )
