@@ -180,8 +180,8 @@ public partial class CheckoutTests
 
    // The job (frentecaixa.selecionarproduto.aspx?InDocumentoId,InFiltro, part 077): the operator
    // of the open till, with no sale yet, finds a product by the text typed on the sale screen (one
-   // in stock, as the seeded shop keeps its stock) and confirms it: the sale is started from the session context and the product added to it, one
-   // unit at its price.
+   // in stock, as the seeded shop keeps its stock) and confirms it: the sale is started from the
+   // session context and the product added to it, one unit at its price.
    [Fact]
    public void SelecionarProduto_ConfirmedProductStartsSaleWithIt( )
    {

@@ -102,8 +102,7 @@ public class NaturezaTests
 
    // naturezaww.aspx through the web host: the list shows the natures read from the database (the
    // CFOP made from the state CFOP and the type by their names; the seeded VENDA with its series),
-   // and the text posted in its filter
-   // with the search button leaves only the natures that match it.
+   // and the text posted in its filter with the search button leaves only the natures that match it.
    [Fact]
    public void NaturezaList_ShowsNaturesAndFiltersThem( )
    {
