@@ -49,9 +49,9 @@ public class PrimeiraVendaTests
    }
 
    /// <summary>The steps run on the seed rows through the web host and the outside services'
-   /// stand-in (the terminal's SOAP services on 8081, as other tests may leave them otherwise),
-   /// with a browser and the host's address.</summary>
-   internal static void PelaTela( Action<Browser, string> passos )
+   /// stand-in (the terminal's SOAP services on 8081, as other tests may leave them otherwise; its
+   /// data file given, else none), with a browser and the host's address.</summary>
+   internal static void PelaTela( Action<Browser, string> passos, string dados = null )
    {
       string pasta = Path.Combine(Path.GetTempPath(), "tela-25-" + Guid.NewGuid().ToString("N"));
       Directory.CreateDirectory(pasta);
@@ -62,7 +62,7 @@ public class PrimeiraVendaTests
       Scalar($"UPDATE Transacao SET TransacaoSituacao = 'C' WHERE TransacaoId IN ({abertas ?? 0})");
       try
       {
-         using ( new ServicosExternosTests.Servicos(2, pasta, Path.Combine(pasta, "dados.json")) )
+         using ( new ServicosExternosTests.Servicos(2, pasta, dados ?? Path.Combine(pasta, "dados.json")) )
          using ( var host = new Host() )
             passos(new Browser("http://127.0.0.1:" + host.Port + "/sessao.entrar.aspx"), "http://127.0.0.1:" + host.Port + "/");
       }

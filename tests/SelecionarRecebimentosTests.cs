@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Programs.frentecaixa;
@@ -91,6 +92,35 @@ public class SelecionarRecebimentosTests : IDisposable
          Scalar($"UPDATE Filial SET FilialMiddleIP = '{ipPorta[0]}', FilialMiddlePorta = {(ipPorta.Length > 1 && ipPorta[1].Length > 0 ? ipPorta[1] : "NULL")} WHERE FilialId = {filial}");
          Directory.Delete(pasta, true);
       }
+   }
+
+   // Issue 30.2: through the web host, on the seed rows: /400, Cliente, the seeded customer 1 and
+   // Confirmar list his two bills of the stand-in's data; both ticked in a plain form (no line
+   // activated) and Confirmar open the receipt for their total, paid in cash at once: each bill is
+   // written as a Recebimento and the transaction closed.
+   [Fact]
+   public void RecebimentoPelaTela_ParcelasMarcadasSemAtivarALinha( )
+   {
+      object antes = Scalar("SELECT string_agg(TransacaoId::text, ',') FROM Transacao");
+      PrimeiraVendaTests.PelaTela((browser, url) =>
+      {
+         var fields = Browser.Fields(PrimeiraVendaTests.Entrar(browser, url));
+         fields["vCOMANDO"] = "/400";
+         string page = browser.Post(fields, "EENTER.", url + "frentecaixa.checkout.aspx");
+         page = browser.Post(Browser.Fields(page), "E'DOSELECIONARCLIENTE'.", url + PrimeiraVendaTests.Acao(page));
+         fields = Browser.Fields(page);
+         fields["vPARTICIPANTEID"] = "1";
+         page = browser.Post(fields, "E'DOCONFIRMAR'.", url + PrimeiraVendaTests.Acao(page));
+         fields = Browser.Fields(page);
+         fields["PARCELASARECEBER__SELECTED_0001"] = fields["PARCELASARECEBER__SELECTED_0002"] = "true";
+         page = browser.Post(fields, "E'DOCONFIRMAR'.", url + PrimeiraVendaTests.Acao(page));
+         fields = Browser.Fields(page);
+         fields["_EventRowId"] = Regex.Match(page, "data-gx-row=\"(\\d{4})\"><img [^>]*><span [^>]*>Dinheiro<").Groups[1].Value;
+         page = browser.Post(fields, "EMEIO.CLICK.", url + PrimeiraVendaTests.Acao(page));
+         page = browser.Post(Browser.Fields(page), "E'DOCONFIRMAR'.", url + PrimeiraVendaTests.Acao(page));
+         PrimeiraVendaTests.Aguardar(browser, url + PrimeiraVendaTests.Acao(page), "<title>Checkout</title>");
+      }, "dados.json");
+      Assert.Equal("F 50.00 CR-101-1 CR-101-2", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor || ' ' || string_agg(RecebimentoChave, ' ' ORDER BY RecebimentoChave) FROM Transacao INNER JOIN Recebimento ON Recebimento.TransacaoId = Transacao.TransacaoId WHERE Transacao.TransacaoId NOT IN ({antes ?? 0}) AND TransacaoTipo = 400 GROUP BY Transacao.TransacaoId"));
    }
 
    // With no bill chosen, confirming only says so and opens no receipt.

@@ -210,6 +210,10 @@ namespace GeneXus.Programs.frentecaixa {
          }
          else if ( StringUtil.StrCmp(sEvt, "'DOCONFIRMAR'.") == 0 )
          {
+            // The bills ticked (read in STRUP3G0) are kept as chosen with their total, as their
+            // line's activation (E233G2) keeps them when the page's script posts it.
+            new GeneXus.Programs.api.commerce.definirrecebimentosselecionados(context).execute(  AV49ParcelasAReceber) ;
+            S172 ();
             E203G2 ();
          }
          else if ( StringUtil.StrCmp(sEvt, "ATALHOTECLADO.SPACE.") == 0 )
