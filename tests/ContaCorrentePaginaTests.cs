@@ -70,7 +70,8 @@ public class ContaCorrentePaginaTests : IDisposable
    // Issue 25: from the sale screen through the web host, on the seed rows: /402 opens the account
    // means (the seeded PADRAO, which takes deposits), the seeded customer CLIENTE (3) is chosen and
    // 50,00 deposited in cash; /403 above his balance shows the balance's message and is cancelled,
-   // and 30,00 within it is withdrawn. Each operation writes the customer's FinanceiroCCC line.
+   // one with no value is refused on the wait and cancelled (issue 30.5), and 30,00 within it is
+   // withdrawn. Each operation writes the customer's FinanceiroCCC line.
    [Fact]
    public void DepositoERetiradaPelaTelaDeVenda( )
    {
@@ -78,7 +79,7 @@ public class ContaCorrentePaginaTests : IDisposable
       PrimeiraVendaTests.PelaTela((browser, url) =>
       {
          string page = PrimeiraVendaTests.Entrar(browser, url);
-         foreach ( string operacao in new[] { "402 50,00", "403 99999,00", "403 30,00" } )
+         foreach ( string operacao in new[] { "402 50,00", "403 99999,00", "403 ", "403 30,00" } )
          {
             var fields = Browser.Fields(page);
             fields["vCOMANDO"] = "/" + operacao.Substring(0, 3);
@@ -99,6 +100,12 @@ public class ContaCorrentePaginaTests : IDisposable
                page = browser.Get(url + "frentecaixa.checkout.aspx");
                continue;
             }
+            if ( operacao == "403 " )
+            {
+               PrimeiraVendaTests.Aguardar(browser, url + PrimeiraVendaTests.Acao(page), "sem valor");
+               page = browser.Get(url + "frentecaixa.checkout.aspx");
+               continue;
+            }
             if ( operacao.StartsWith("402") )
             {
                fields = Browser.Fields(page);
@@ -109,6 +116,6 @@ public class ContaCorrentePaginaTests : IDisposable
             page = PrimeiraVendaTests.Aguardar(browser, url + PrimeiraVendaTests.Acao(page), "<title>Checkout</title>");
          }
       });
-      Assert.Equal("402 F -50.00, 403 C, 403 F 30.00", Scalar($"SELECT string_agg(t.TransacaoTipo || ' ' || t.TransacaoSituacao || COALESCE(' ' || c.FinanceiroCCCValor, ''), ', ' ORDER BY t.TransacaoId) FROM Transacao t LEFT JOIN (Financeiro f INNER JOIN FinanceiroCCC c ON c.FinanceiroId = f.FinanceiroId AND c.FinanceiroCCCParticipanteId = 3) ON f.FinanceiroTransacaoId = t.TransacaoId WHERE t.TransacaoId NOT IN ({antes}) AND t.TransacaoTipo IN (402, 403)"));
+      Assert.Equal("402 F -50.00, 403 C, 403 C, 403 F 30.00", Scalar($"SELECT string_agg(t.TransacaoTipo || ' ' || t.TransacaoSituacao || COALESCE(' ' || c.FinanceiroCCCValor, ''), ', ' ORDER BY t.TransacaoId) FROM Transacao t LEFT JOIN (Financeiro f INNER JOIN FinanceiroCCC c ON c.FinanceiroId = f.FinanceiroId AND c.FinanceiroCCCParticipanteId = 3) ON f.FinanceiroTransacaoId = t.TransacaoId WHERE t.TransacaoId NOT IN ({antes}) AND t.TransacaoTipo IN (402, 403)"));
    }
 }

@@ -9,7 +9,7 @@ using Xunit;
 // operator signed in types "/299" on the sale screen (frentecaixa.sangria.aspx, opened from the
 // closing), skips the withdrawal, counts the notes and the means on frentecaixa.contagemcaixa, a
 // supervisor gives his leave on administrativo.autorizar, and the page opened again closes the
-// till; the opening then asks the supervisor's leave and opens a new till. The seeded till is the
+// till under him (issue 30.6); the opening then asks the supervisor's leave and opens a new till. The seeded till is the
 // open one again afterwards.
 public class FechamentoCaixaPaginaTests
 {
@@ -63,7 +63,7 @@ public class FechamentoCaixaPaginaTests
             page = browser.Post(new Dictionary<string, string> { ["vUSUARIO"] = "SUPERVISOR", ["vSENHA"] = "" }, "EENTER.", url + "administrativo.autorizar.aspx");
             Assert.Contains("Autorizado por SUPERVISOR.", HttpUtility.HtmlDecode(page));
             Aguardar(browser, url + "frentecaixa.contagemcaixa.aspx", "Caixa fechado.");
-            Assert.Equal("F", Scalar("SELECT CaixaSituacao FROM Caixa WHERE CaixaId = 1"));
+            Assert.Equal("F 2", Scalar("SELECT CaixaSituacao || ' ' || CaixaSupervisorId FROM Caixa WHERE CaixaId = 1"));
             // A new till opens with the supervisor's leave (command "10").
             Aguardar(browser, url + "frentecaixa.abertura.aspx", "vSENHA");
             page = browser.Post(new Dictionary<string, string> { ["vUSUARIO"] = "SUPERVISOR", ["vSENHA"] = "" }, "EENTER.", url + "administrativo.autorizar.aspx");

@@ -137,7 +137,8 @@ public class SangriaPaginaTests : IDisposable
    }
 
    // The job: the operator confirms a withdrawal of 40,00; the page waits for the save and goes
-   // back to the sale screen, with the movement written in a finished withdrawal transaction.
+   // back to the sale screen, with the movement written in a finished withdrawal transaction of
+   // that value (issue 30.6).
    [Fact]
    public void PaginaSangria_GravaARetiradaEVoltaParaAVenda( )
    {
@@ -150,7 +151,7 @@ public class SangriaPaginaTests : IDisposable
       }
       Assert.True(pedido.Destino.EndsWith("frentecaixa.checkout.aspx"), Html(pedido));
       Assert.Equal(-40.00m, Scalar($"SELECT MovimentoCaixaValor FROM MovimentoCaixa WHERE SangriaReforcoId = {Retirada}"));
-      Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoTipo = 799 AND TransacaoId IN (SELECT TransacaoId FROM MovimentoCaixa WHERE SangriaReforcoId = {Retirada})"));
+      Assert.Equal("F 40.00", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor FROM Transacao WHERE TransacaoTipo = 799 AND TransacaoId IN (SELECT TransacaoId FROM MovimentoCaixa WHERE SangriaReforcoId = {Retirada})"));
    }
 
    // Issue 22.7: a withdrawal of 0,00 is refused by the worker (a cash movement needs a value): the
@@ -172,7 +173,7 @@ public class SangriaPaginaTests : IDisposable
 
    // The supply page answers through the web host and offers the supply kinds only; the operator
    // confirms a supply of 50,00, which gravarsangria saves as a credit in a finished supply
-   // transaction (700), and the page goes back to the sale screen.
+   // transaction (700) of that value (issue 30.6), and the page goes back to the sale screen.
    [Fact]
    public void PaginaReforco_GravaOSuprimentoEVoltaParaAVenda( )
    {
@@ -192,6 +193,6 @@ public class SangriaPaginaTests : IDisposable
       const string transacao = "SELECT TransacaoId FROM MovimentoCaixa WHERE SangriaReforcoId = 3302";
       Assert.Equal(50.00m, Scalar($"SELECT MovimentoCaixaValor FROM MovimentoCaixa WHERE SangriaReforcoId = {Suprimento}"));
       Assert.Equal("C", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId IN ({transacao})"));
-      Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoTipo = 700 AND TransacaoId IN ({transacao})"));
+      Assert.Equal("F 50.00", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor FROM Transacao WHERE TransacaoTipo = 700 AND TransacaoId IN ({transacao})"));
    }
 }

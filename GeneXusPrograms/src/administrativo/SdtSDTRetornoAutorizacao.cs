@@ -8,7 +8,7 @@ namespace GeneXus.Programs.administrativo
 {
    /// <summary>
    /// The answer to an authorization request: the command it answers, whether it was authorized,
-   /// and the message of the authorization page.
+   /// the message of the authorization page and the supervisor who gave it.
    /// </summary>
    [XmlSerializerFormat]
    [XmlRoot(ElementName = "SDTRetornoAutorizacao")]
@@ -46,6 +46,7 @@ namespace GeneXus.Programs.administrativo
          AddObjectProperty("AcaoComando", gxTpr_Acaocomando, false);
          AddObjectProperty("Autorizado", gxTpr_Autorizado, false);
          AddObjectProperty("Mensagem", gxTpr_Mensagem, false);
+         AddObjectProperty("SupervisorId", gxTpr_Supervisorid, false);
          return  ;
       }
 
@@ -88,6 +89,19 @@ namespace GeneXus.Programs.administrativo
          }
       }
 
+      [SoapElement(ElementName = "SupervisorId")]
+      [XmlElement(ElementName = "SupervisorId")]
+      public long gxTpr_Supervisorid
+      {
+         get {
+            return gxTv_SdtSDTRetornoAutorizacao_Supervisorid ;
+         }
+         set {
+            gxTv_SdtSDTRetornoAutorizacao_Supervisorid = value;
+            SetDirty("Supervisorid");
+         }
+      }
+
       public override bool ShouldSerializeSdtJson( )
       {
          return true ;
@@ -103,6 +117,7 @@ namespace GeneXus.Programs.administrativo
       protected string gxTv_SdtSDTRetornoAutorizacao_Acaocomando ;
       protected bool gxTv_SdtSDTRetornoAutorizacao_Autorizado ;
       protected string gxTv_SdtSDTRetornoAutorizacao_Mensagem ;
+      protected long gxTv_SdtSDTRetornoAutorizacao_Supervisorid ;
       private static Hashtable mapper;
    }
 }

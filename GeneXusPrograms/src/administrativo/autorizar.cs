@@ -110,7 +110,8 @@ namespace GeneXus.Programs.administrativo {
 		/// <summary>
 		/// Enter (the Autorizar button): the user must exist, the password typed must be his and he
 		/// must hold the permission of each pending authorization (autorizarpermissaousuario); then
-		/// each of them takes him as its supervisor, and the result goes to the session context.
+		/// each of them takes him as its supervisor, and the result, with his id, goes to the session
+		/// context.
 		/// </summary>
 		protected void E112( )
 		{
@@ -173,6 +174,7 @@ namespace GeneXus.Programs.administrativo {
 			AV32SDTRetornoAutorizacao.gxTpr_Acaocomando = AV9AcaoComando;
 			AV32SDTRetornoAutorizacao.gxTpr_Autorizado = true;
 			AV32SDTRetornoAutorizacao.gxTpr_Mensagem = StringUtil.Format( "Autorizado por %1.", AV22SupervisorNome, "", "", "", "", "", "", "", "");
+			AV32SDTRetornoAutorizacao.gxTpr_Supervisorid = AV10SDTUsuario.gxTpr_Usuarioid;
 			S112 ();
 			GX_msglist.addItem(AV32SDTRetornoAutorizacao.gxTpr_Mensagem);
 			AV6Senha = "";

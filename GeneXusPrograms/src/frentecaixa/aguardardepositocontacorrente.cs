@@ -18,7 +18,7 @@ namespace GeneXus.Programs.frentecaixa {
    /// notifications kept for its client since its first request and acknowledging each one under
    /// "mensagem-recebida:&lt;id&gt;", as enviarnotificacao waits for: "Mensagem" shows the progress,
    /// "ContaCorrenteFinalizada" goes back to the sale screen (frentecaixa.checkout.aspx), and "Erro"
-   /// ends the wait with its message.
+   /// ends the wait with its message, its transaction closed as cancelled.
    /// </summary>
    public class aguardardepositocontacorrente : GXDataArea, IRequiresSessionState
    {
@@ -127,6 +127,8 @@ namespace GeneXus.Programs.frentecaixa {
             {
                AV10Etapa = "Erro";
                AV13Mensagem = AV9SDTNotificacaoInfo.gxTpr_Mensagem;
+               /* The refused transaction is closed as cancelled (concluiroperacao of a result not Ok). */
+               new concluiroperacao(context ).execute( AV9SDTNotificacaoInfo.gxTpr_Transacaoid, ref  AV18SDTRetornoTrn) ;
             }
          }
       }
@@ -204,6 +206,7 @@ namespace GeneXus.Programs.frentecaixa {
          AV12WebSession = context.GetSession();
          AV13Mensagem = "";
          AV17Cache = new CacheAPI();
+         AV18SDTRetornoTrn = new SdtSDTRetornoTrn(context);
          divLayoutmaintable_Internalname = "LAYOUTMAINTABLE";
          lblMensagem_Internalname = "MENSAGEM";
       }
@@ -221,6 +224,7 @@ namespace GeneXus.Programs.frentecaixa {
       private CacheAPI AV17Cache ;
       private SdtSocket AV11Socket ;
       private SdtSDTNotificacaoInfo AV9SDTNotificacaoInfo ;
+      private SdtSDTRetornoTrn AV18SDTRetornoTrn ;
       private IGxDataStore dsDefault ;
    }
 }

@@ -17,8 +17,8 @@ namespace GeneXus.Programs.frentecaixa {
    /// "ContagemCedulasFinalizada". Then each means of the till shows its entries as found and the value counted, which the
    /// operator may correct; Confirmar submits gravarcontagemcaixameios, whose
    /// "SolicitarAutorizacao" asks a supervisor's leave (solicitarautorizacao). Opened again with
-   /// that leave given (command "11"), the page submits fecharcaixa, under the signed-in user (the
-   /// leave names no supervisor), and waits for "FechamentoCaixaFinalizado". "Erro" shows its
+   /// that leave given (command "11"), the page submits fecharcaixa, under the supervisor who gave
+   /// it, and waits for "FechamentoCaixaFinalizado". "Erro" shows its
    /// message with the form of its step.
    /// </summary>
    public class contagemcaixa : GXDataArea, IRequiresSessionState
@@ -87,7 +87,6 @@ namespace GeneXus.Programs.frentecaixa {
          new dpobtercedulas(context ).execute( out  AV24SDTCedulas) ;
          new obtercaixa(context ).execute( out  AV13CaixaId) ;
          new dpobtercaixacontagens(context ).execute(  AV13CaixaId, out  AV21SDTCaixaContagens) ;
-         new GeneXus.Programs.sessao.carregarcontexto(context ).execute( out  AV8Contexto) ;
          AV10Etapa = AV12WebSession.Get("FrenteCaixa.ContagemCaixa.Etapa");
          AV14Mensagem = AV12WebSession.Get("FrenteCaixa.ContagemCaixa.Mensagem");
          if ( StringUtil.StrCmp(AV10Etapa, "Autorizando") == 0 )
@@ -214,8 +213,9 @@ namespace GeneXus.Programs.frentecaixa {
 
       /// <summary>
       /// 'FECHAR': the supervisor's answer to the count's request (command "11"), which
-      /// obterresultadoautorizacao takes out of the session context: given,
-      /// the closing is submitted; refused, or not yet given, the means are shown again.
+      /// obterresultadoautorizacao takes out of the session context: given, the closing is
+      /// submitted under the supervisor who gave it; refused, or not yet given, the means are
+      /// shown again.
       /// </summary>
       protected void S132( )
       {
@@ -228,7 +228,7 @@ namespace GeneXus.Programs.frentecaixa {
                S112 ();
                AV10Etapa = "Fechando";
                AV14Mensagem = "Fechando o caixa...";
-               new fecharcaixa(context ).executeSubmit(  AV8Contexto.gxTpr_Usuario.gxTpr_Usuarioid) ;
+               new fecharcaixa(context ).executeSubmit(  AV27SDTRetornoAutorizacao.gxTpr_Supervisorid) ;
             }
             else
             {
@@ -339,7 +339,6 @@ namespace GeneXus.Programs.frentecaixa {
       {
          Form = new GXWebForm();
          Form.Caption = "Contagem do caixa";
-         AV8Contexto = new GeneXus.Programs.sessao.SdtContexto(context);
          AV11Socket = new SdtSocket(context);
          AV12WebSession = context.GetSession();
          AV10Etapa = "";
@@ -386,7 +385,6 @@ namespace GeneXus.Programs.frentecaixa {
       private GeneXus.Programs.administrativo.SdtSDTSolicitaAutorizacao AV26SDTSolicitaAutorizacao ;
       private GeneXus.Programs.administrativo.SdtSDTRetornoAutorizacao AV27SDTRetornoAutorizacao ;
       private GeneXus.Programs.SdtCaixaContagem AV28CaixaContagem ;
-      private GeneXus.Programs.sessao.SdtContexto AV8Contexto ;
       private IGxDataStore dsDefault ;
    }
 }

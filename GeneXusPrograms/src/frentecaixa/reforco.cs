@@ -97,8 +97,9 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// 'DOCONFIRMAR': the supply transaction (type 700) is started for the session's operator on
-      /// the open till, and its movement (kind, value, note) is submitted to gravarsangria.
+      /// 'DOCONFIRMAR': the supply transaction (type 700) of the value typed is started for the
+      /// session's operator on the open till, and its movement (kind, value, note) is submitted to
+      /// gravarsangria.
       /// </summary>
       protected void E12RF2( )
       {
@@ -108,6 +109,7 @@ namespace GeneXus.Programs.frentecaixa {
          new GeneXus.Programs.sessao.carregarcontexto(context ).execute( out  AV8Contexto) ;
          AV18SDTInicializaTrn.gxTpr_Transacaotipo = 700;
          AV18SDTInicializaTrn.gxTpr_Transacaousuarioid = AV8Contexto.gxTpr_Usuario.gxTpr_Usuarioid;
+         AV18SDTInicializaTrn.gxTpr_Transacaovalor = AV16SangriaValor;
          new inicializartransacao(context ).execute( AV18SDTInicializaTrn, out  AV19SDTRetornoTrn) ;
          if ( ! AV19SDTRetornoTrn.gxTpr_Ok )
          {

@@ -124,8 +124,9 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// 'DOCONFIRMAR': the withdrawal transaction (type 799) is started for the session's operator
-      /// on the open till, and its movement (kind, value, note) is submitted to gravarsangria.
+      /// 'DOCONFIRMAR': the withdrawal transaction (type 799) of the value typed is started for the
+      /// session's operator on the open till, and its movement (kind, value, note) is submitted to
+      /// gravarsangria.
       /// </summary>
       protected void E12SG2( )
       {
@@ -135,6 +136,7 @@ namespace GeneXus.Programs.frentecaixa {
          new GeneXus.Programs.sessao.carregarcontexto(context ).execute( out  AV8Contexto) ;
          AV18SDTInicializaTrn.gxTpr_Transacaotipo = 799;
          AV18SDTInicializaTrn.gxTpr_Transacaousuarioid = AV8Contexto.gxTpr_Usuario.gxTpr_Usuarioid;
+         AV18SDTInicializaTrn.gxTpr_Transacaovalor = AV16SangriaValor;
          new inicializartransacao(context ).execute( AV18SDTInicializaTrn, out  AV19SDTRetornoTrn) ;
          if ( ! AV19SDTRetornoTrn.gxTpr_Ok )
          {
