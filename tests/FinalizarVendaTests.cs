@@ -163,8 +163,7 @@ public partial class CheckoutTests
    }
 
    // A sale that its validation refuses (a manual note without its number) is not finished: the
-   // page shows the error, and its Voltar goes back to the sale's payment means (not to the sale
-   // screen, whose start cancels the entries); the sale stays open.
+   // page shows the error with the button back to the sale screen, and the sale stays open.
    [Fact]
    public void FinalizarVenda_RefusedSale_StaysOpenAndThePageShowsWhy( )
    {
@@ -179,8 +178,6 @@ public partial class CheckoutTests
          page = System.Text.Encoding.UTF8.GetString(PaginaAguardarFinalizacao(venda.gxTpr_Documentoid).Saida.ToArray());
       }
       Assert.Contains("Número de nota manual é obrigatório.", page);
-      PaginaOperador.Abrir("frentecaixa.aguardarfinalizacaovenda", $"{venda.gxTpr_Documentoid}", c => new aguardarfinalizacaovenda(c), out string destino, Browser.Fields(page), "E'DOVOLTAR'.");
-      Assert.StartsWith("frentecaixa.meiopagamento.aspx?", destino);
       Assert.Equal("A", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {venda.gxTpr_Transacaoid}"));
    }
 }

@@ -10,7 +10,8 @@ using Xunit;
 // go: the operator signs in (sessao.entrar, the sign-in's stand-in; a wrong password is refused),
 // the opening takes him to the sale screen, where finishing a sale without items is refused; the
 // product typed by its code is added twice, the sale finished (the manual note's number and the
-// walk-in buyer's CPF on the complements page, cash at once on the payment pages, a cheque at
+// walk-in buyer's CPF on the complements page, cash at once on the payment pages after a finish
+// refused for want of the note's number, whose Voltar goes back to the sale screen; a cheque at
 // once, its CMC7 line read and the buyer's CPF typed on frentecaixa.complementarcheque, or the
 // credit card VISA typed by hand in one instalment on frentecaixa.complementarcartaomanual, its
 // expiry year kept in two digits), and the waiting page returns to the sale screen once
@@ -120,6 +121,30 @@ public class PrimeiraVendaTests
       });
    }
 
+   // Issue 30: at the till, DAV with two pre-sales made at the pre-sale station lists them
+   // (frentecaixa.selecionardocumentotemporario); Selecionar with no number opens the items of
+   // none, as an unknown number does, and Confirmar brings nothing in: the pre-sales stay unused.
+   [Fact]
+   public void DavSemNumeroNaoTrazPreVenda( )
+   {
+      object antes = Scalar("SELECT string_agg(TransacaoId::text, ',') FROM Transacao");
+      PelaTela((browser, url) =>
+      {
+         string page = Entrar(browser, url, "?O");
+         for ( int i = 0; i < 2; i++ )
+         {
+            var fields = Browser.Fields(page);
+            fields["vCOMANDO"] = "1";
+            page = browser.Post(Browser.Fields(browser.Post(fields, "EENTER.", url + "frentecaixa.checkout.aspx")), "E'DOFINALIZAR'.", url + "frentecaixa.checkout.aspx");
+            page = Aguardar(browser, url + Acao(page), "<title>Checkout</title>");
+         }
+         page = browser.Post(Browser.Fields(Entrar(browser, url)), "E'DODAV'.", url + "frentecaixa.checkout.aspx");
+         page = browser.Post(Browser.Fields(page), "E'DOSELECIONAR'.", url + "frentecaixa.selecionardocumentotemporario.aspx");
+         Assert.Contains("Selecione pelo menos um item.", HttpUtility.HtmlDecode(browser.Post(Browser.Fields(page), "E'DOCONFIRMAR'.", url + Acao(page))));
+      });
+      Assert.Equal("1 1", Scalar($"WITH c AS (UPDATE Transacao SET TransacaoSituacao = 'C' WHERE TransacaoId NOT IN ({antes}) AND TransacaoTipo = 50 RETURNING TransacaoTrasmissaoReplicagem) SELECT string_agg(TransacaoTrasmissaoReplicagem::text, ' ') FROM c"));
+   }
+
    [Theory, InlineData("Dinheiro"), InlineData("Cheque"), InlineData("VISA")]
    public void OperadorEntraAbreOCaixaEFazUmaVenda( string meio )
    {
@@ -155,6 +180,19 @@ public class PrimeiraVendaTests
                Assert.Contains("<h2>CADERNO</h2>", page);
             }
             page = browser.Post(Browser.Fields(page), "E'DOFINALIZAR'.", url + Acao(page));
+            if ( meio == "Dinheiro" )
+            {
+               // Paid without the manual note's number: refused; Voltar goes to the sale screen
+               // (its entry cancelled), where the sale is finalized again.
+               fields = Browser.Fields(page);
+               fields["_EventRowId"] = Regex.Match(page, "MEIONOME_(\\d{4})\" value=\"Dinheiro\"").Groups[1].Value;
+               page = browser.Post(fields, "EMEIO.CLICK.", url + Acao(page));
+               page = browser.Post(Browser.Fields(page), "E'DOCONFIRMAR'.", url + Acao(page));
+               page = Aguardar(browser, url + Acao(page), "Número de nota manual é obrigatório.");
+               page = browser.Post(Browser.Fields(page), "E'DOVOLTAR'.", url + Acao(page));
+               Assert.Contains("<h2>CADERNO</h2>", page);
+               page = browser.Post(Browser.Fields(page), "E'DOFINALIZAR'.", url + Acao(page));
+            }
             Assert.True(page.Contains("<title>Venda - Nota manual</title>"), HttpUtility.HtmlDecode(Regex.Match(page, "<title>.*?</title>").Value + Regex.Match(page, "<h2>.*?</h2>").Value + string.Join(" ", Regex.Matches(page, "message\">[^<]*"))));
             page = browser.Post(Browser.Fields(page), "E'DOCOMPLEMENTO'.", url + Acao(page));
             fields = Browser.Fields(page);
@@ -209,7 +247,7 @@ public class PrimeiraVendaTests
          else if ( meio == "VISA" )
             Assert.Equal($"2 20.00 123456 {nota} 2 12/30 true true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroCartaoManualValor || ' ' || FinanceiroCartaoManualAutorizacao || ' ' || FinanceiroCartaoManualNSU || ' ' || CartaoId || ' ' || FinanceiroCartaoManualMesValidade || '/' || FinanceiroCartaoManualAnoValidade || ' ' || (FinanceiroCartaoManualCartao NOT LIKE '%4111%') || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCartaoManual ON FinanceiroCartaoManual.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
          else
-            Assert.Equal("R 20.00 true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId WHERE FinanceiroTransacaoId = {venda}"));
+            Assert.Equal("R 20.00 true C, R 20.00 true N", Scalar($"SELECT string_agg(MeioTipo || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto || ' ' || FinanceiroSituacao, ', ' ORDER BY FinanceiroId) FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId WHERE FinanceiroTransacaoId = {venda}"));
          Assert.Contains(Directory.GetFiles(pasta, "*ImprimeTextoNaoFiscal.txt"), f => Regex.Matches(File.ReadAllText(f), "1.000 CADERNO 10.00").Count == 2);
       }
       finally

@@ -4,7 +4,6 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Core.genexus.server;
 using GeneXus.Data.NTier;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Utils;
@@ -19,7 +18,7 @@ namespace GeneXus.Programs.frentecaixa {
    /// as enviarnotificacao waits for: "Mensagem" and "Erro" (a retry with another sale type) show
    /// their text, and "VendaFinalizada" ends the wait: a finished sale (status 1) goes to the sale
    /// screen (frentecaixa.checkout.aspx) for the next one, a refused one shows its errors and a
-   /// button back to the payment means (frentecaixa.meiopagamento.aspx) it came from.
+   /// button back to the sale screen.
    /// </summary>
    public class aguardarfinalizacaovenda : GXDataArea, IRequiresSessionState
    {
@@ -103,13 +102,11 @@ namespace GeneXus.Programs.frentecaixa {
          }
       }
 
-      /// <summary>'DOVOLTAR': back to the payment means of the sale, whose entries stand.</summary>
+      /// <summary>'DOVOLTAR': back to the sale screen, whose start cancels the sale's pending entries (as the payment page's Voltar).</summary>
       protected void E12AB2( )
       {
          AV12WebSession.Remove("FrenteCaixa.AguardarFinalizacaoVenda.Etapa");
-         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
-         GXEncryptionTmp = "frentecaixa.meiopagamento.aspx"+UrlEncode(StringUtil.LTrimStr(AV18DocumentoId,18,0));
-         CallWebObject(formatLink("frentecaixa.meiopagamento.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
+         CallWebObject(formatLink("frentecaixa.checkout.aspx") );
          context.wjLocDisableFrm = 1;
       }
 
@@ -192,7 +189,7 @@ namespace GeneXus.Programs.frentecaixa {
          context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" class=\"form-horizontal Form\" action=\""+GetSelfLink( )+"\">") ;
       }
 
-      /// <summary>The step's message (the errors of a refused sale one a line) and the button back to the payment means.</summary>
+      /// <summary>The step's message (the errors of a refused sale one a line) and the button back to the sale screen.</summary>
       public override void RenderHtmlContent( )
       {
          GxWebStd.gx_div_start( context, divLayoutmaintable_Internalname, 1, 0, "px", 0, "px", "Table", "start", "top", "", "", "div");
@@ -262,8 +259,6 @@ namespace GeneXus.Programs.frentecaixa {
       private long AV18DocumentoId ;
       private string AV10Etapa ;
       private string AV13Mensagem ;
-      private string GXKey ;
-      private string GXEncryptionTmp ;
       private string divLayoutmaintable_Internalname ;
       private string lblMensagem_Internalname ;
       private string bttBtnvoltar_Internalname ;

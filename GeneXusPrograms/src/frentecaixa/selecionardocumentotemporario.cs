@@ -80,7 +80,9 @@ namespace GeneXus.Programs.frentecaixa {
       {
          /* 'DoSelecionar' Routine */
          GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ));
-         GXEncryptionTmp = "frentecaixa.selecionaritens.aspx"+UrlEncode(StringUtil.LTrimStr(AV10TmpTransacaoId,18,0));
+         // No number typed is no pre-sale (-1), as an unknown number: the items page would read 0
+         // as the session's first pre-sale.
+         GXEncryptionTmp = "frentecaixa.selecionaritens.aspx"+UrlEncode(StringUtil.LTrimStr(((0==AV10TmpTransacaoId) ? -1 : AV10TmpTransacaoId),18,0));
          CallWebObject(formatLink("frentecaixa.selecionaritens.aspx") + "?" + UriEncrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
          context.wjLocDisableFrm = 1;
       }
