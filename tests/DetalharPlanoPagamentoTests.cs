@@ -114,9 +114,10 @@ public class DetalharPlanoPagamentoTests
       }
    }
 
-   // Issue 26.2: a sale of 300.00 paid by cheques in 3 instalments, the entry and its cheques left
-   // by the plan page's Detalhes; Confirmar on the details page saves the same entry again (its
-   // cheques rewritten, none twice) and goes on to the cheques' page.
+   // Issue 26.2, 30.1: a sale of 300.00 paid by cheques in 3 instalments, the entry and its cheques
+   // left by the plan page's Detalhes; the number of instalments typed (1 after the first, in a
+   // plain form) is recomputed before Confirmar, which saves the same entry again (its cheques
+   // rewritten, none twice, the third deleted) and goes on to the cheques' page.
    [Fact]
    public void PaginaDetalharPlanoPagamento_ChequesConfirmados( )
    {
@@ -139,9 +140,11 @@ public class DetalharPlanoPagamentoTests
       try
       {
          string page = PaginaOperador.Abrir("frentecaixa.detalharplanopagamento", $"{Venda},{Venda},{Venda}", c => new detalharplanopagamento(c), out redirecao);
-         PaginaOperador.Abrir("frentecaixa.detalharplanopagamento", $"{Venda},{Venda},{Venda}", c => new detalharplanopagamento(c), out redirecao, Browser.Fields(page), "E'DOCONFIRMAR'.");
+         Dictionary<string, string> campos = Browser.Fields(page);
+         campos["vFINANCEIROQUANTIDADEPARCELAS"] = "1";
+         PaginaOperador.Abrir("frentecaixa.detalharplanopagamento", $"{Venda},{Venda},{Venda}", c => new detalharplanopagamento(c), out redirecao, campos, "E'DOCONFIRMAR'.");
          Assert.StartsWith("frentecaixa.complementarcheque.aspx?", redirecao);
-         Assert.Equal("99.00 100.50 100.50", Scalar($"SELECT string_agg(FinanceiroChequeValor::text, ' ' ORDER BY FinanceiroChequeId) FROM FinanceiroCheque INNER JOIN Financeiro ON Financeiro.FinanceiroId = FinanceiroCheque.FinanceiroId WHERE FinanceiroTransacaoId = {Venda}"));
+         Assert.Equal("99.00 201.00", Scalar($"SELECT string_agg(FinanceiroChequeValor::text, ' ' ORDER BY FinanceiroChequeId) FROM FinanceiroCheque INNER JOIN Financeiro ON Financeiro.FinanceiroId = FinanceiroCheque.FinanceiroId WHERE FinanceiroTransacaoId = {Venda}"));
       }
       finally
       {

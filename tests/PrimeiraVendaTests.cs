@@ -11,7 +11,7 @@ using Xunit;
 // the opening takes him to the sale screen, where finishing a sale without items is refused; the
 // product typed by its code is added twice, the sale finished (the manual note's number and the
 // walk-in buyer's CPF on the complements page, cash at once on the payment pages, a cheque at
-// once, its CMC7 line read and the buyer's CPF typed on frentecaixa.complementarcheque, or the
+// once, Ler, its CMC7 line and the buyer's CPF typed on frentecaixa.complementarcheque, or the
 // credit card VISA typed by hand in one instalment on frentecaixa.complementarcartaomanual, its
 // expiry year kept in two digits), and the waiting page returns to the sale screen once
 // finalizarvenda has finished it: the document numbered with the CPF typed, the entry (and its
@@ -172,11 +172,9 @@ public class PrimeiraVendaTests
             page = browser.Post(Browser.Fields(page), "E'DOCONFIRMAR'.", url + Acao(page));
             if ( meio == "Cheque" )
             {
-               // Its CMC7 line (bank 341, agency 1234, the note as its number) read, the CPF typed.
-               fields = Browser.Fields(page);
+               // Ler, its CMC7 line (bank 341, agency 1234, the note as its number) and the CPF typed.
+               fields = Browser.Fields(browser.Post(Browser.Fields(page), "E'DOLER'.", url + Acao(page)));
                fields["SDTFINANCEIROCHEQUES__FINANCEIROCHEQUECMC7_0001"] = "34112345018" + nota.PadLeft(6, '0') + "5000001234567";
-               page = browser.Post(fields, "ESDTFINANCEIROCHEQUES__FINANCEIROCHEQUECMC7.CONTROLVALUECHANGING.", url + Acao(page));
-               fields = Browser.Fields(page);
                fields["SDTFINANCEIROCHEQUES__FINANCEIROCHEQUEDOCUMENTO_0001"] = "52998224725";
                page = browser.Post(fields, "E'DOCONFIRMAR'.", url + Acao(page));
             }
@@ -205,7 +203,7 @@ public class PrimeiraVendaTests
          // The shop keeps its stock: the two items sold are off the product's balance.
          Assert.Equal((decimal)antes - 2, Scalar(saldo));
          if ( meio == "Cheque" )
-            Assert.Equal("H 20.00 D true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroChequeValor || ' ' || FinanceiroChequeSituacao || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCheque ON FinanceiroCheque.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
+            Assert.Equal($"H 20.00 D true 341 {nota}", Scalar($"SELECT MeioTipo || ' ' || FinanceiroChequeValor || ' ' || FinanceiroChequeSituacao || ' ' || FinanceiroLancamentoCompleto || ' ' || FinanceiroChequeBanco || ' ' || FinanceiroChequeNumero FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCheque ON FinanceiroCheque.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
          else if ( meio == "VISA" )
             Assert.Equal($"2 20.00 123456 {nota} 2 12/30 true true", Scalar($"SELECT MeioTipo || ' ' || FinanceiroCartaoManualValor || ' ' || FinanceiroCartaoManualAutorizacao || ' ' || FinanceiroCartaoManualNSU || ' ' || CartaoId || ' ' || FinanceiroCartaoManualMesValidade || '/' || FinanceiroCartaoManualAnoValidade || ' ' || (FinanceiroCartaoManualCartao NOT LIKE '%4111%') || ' ' || FinanceiroLancamentoCompleto FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId INNER JOIN FinanceiroCartaoManual ON FinanceiroCartaoManual.FinanceiroId = Financeiro.FinanceiroId WHERE FinanceiroTransacaoId = {venda}"));
          else

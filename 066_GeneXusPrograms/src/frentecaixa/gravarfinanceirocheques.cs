@@ -94,6 +94,15 @@ namespace GeneXus.Programs.frentecaixa {
             }
             AV10Parcela = (short)(AV10Parcela+1);
          }
+         // The cheques past the instalments, written by an earlier save of the entry with more,
+         // are deleted: the entry's cheques follow its instalments.
+         AV11FinanceiroCheque.Load(AV13SDTFinanceiroChequeTrn.gxTpr_Financeiroid, AV10Parcela);
+         while ( StringUtil.StrCmp(AV11FinanceiroCheque.GetMode(), "UPD") == 0 )
+         {
+            AV11FinanceiroCheque.Delete();
+            AV10Parcela = (short)(AV10Parcela+1);
+            AV11FinanceiroCheque.Load(AV13SDTFinanceiroChequeTrn.gxTpr_Financeiroid, AV10Parcela);
+         }
          AV8SDTRetornoTrn.gxTpr_Ok = true;
          AV8SDTRetornoTrn.gxTpr_Financeiroid = AV13SDTFinanceiroChequeTrn.gxTpr_Financeiroid;
          cleanup();

@@ -126,6 +126,12 @@ namespace GeneXus.Programs.frentecaixa {
             AV31SDTFinanceiroCheque.gxTpr_Financeirochequecmc7 = cgiGet( edtavSdtfinanceirocheques__financeirochequecmc7_Internalname);
          }
          context.wbHandled = 1;
+         // A line posted other than the one drawn is read (its change event) before the button's
+         // event, as the page's script posts it while the reader types.
+         if ( cgiChangedFields( ).Contains( edtavSdtfinanceirocheques__financeirochequecmc7_Internalname) && ( StringUtil.StrCmp(sEvt, "SDTFINANCEIROCHEQUES__FINANCEIROCHEQUECMC7.CONTROLVALUECHANGING.") != 0 ) )
+         {
+            E21302 ();
+         }
          if ( StringUtil.StrCmp(sEvt, "'DOLER'.") == 0 )
          {
             E12302 ();

@@ -183,6 +183,21 @@ namespace GeneXus.Programs.frentecaixa {
             return  ;
          }
          sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
+         // A field posted other than drawn runs its change and validation events first, as the
+         // page's script posts them when the field is changed.
+         foreach ( string sCtrl in cgiChangedFields( ) )
+         {
+            if ( ! sEvt.StartsWith( StringUtil.Upper( sCtrl)+".") )
+            {
+               EVT1A2( StringUtil.Upper( sCtrl)+".CONTROLVALUECHANGING.") ;
+               EVT1A2( StringUtil.Upper( sCtrl)+".ISVALID.") ;
+            }
+         }
+         EVT1A2( sEvt) ;
+      }
+
+      protected void EVT1A2( string sEvt )
+      {
          context.wbHandled = 1;
          if ( StringUtil.StrCmp(sEvt, "'DOCONFIRMAR'.") == 0 )
          {

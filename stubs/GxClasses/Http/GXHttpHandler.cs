@@ -200,12 +200,28 @@ namespace GeneXus.Http
          string v = Request?.Unvalidated.Form[name];
          if ( v != null )
             return v;
-         if ( postedState == null )
-         {
+         return PostedState.TryGetValue(name, out v) ? v : "";
+      }
+
+      Dictionary<string, string> PostedState
+      {
+         get {
             string json = Request?.Unvalidated.Form["GXState"];
-            postedState = string.IsNullOrEmpty(json) ? new Dictionary<string, string>() : JsonConvert.DeserializeObject<Dictionary<string, string>>(json);
+            return postedState ?? (postedState = string.IsNullOrEmpty(json) ? new Dictionary<string, string>() : JsonConvert.DeserializeObject<Dictionary<string, string>>(json));
          }
-         return postedState.TryGetValue(name, out v) ? v : "";
+      }
+
+      /// <summary>
+      /// The fields posted with a value other than the one the page drew in them (kept in its
+      /// state), in the order drawn: the changes that the page's script would have posted.
+      /// </summary>
+      protected List<string> cgiChangedFields( )
+      {
+         var changed = new List<string>();
+         foreach ( KeyValuePair<string, string> drawn in PostedState )
+            if ( drawn.Key.StartsWith("gxdrawn_") && (Request.Unvalidated.Form[drawn.Key.Substring(8)] ?? drawn.Value) != drawn.Value )
+               changed.Add(drawn.Key.Substring(8));
+         return changed;
       }
 
       /// <summary>

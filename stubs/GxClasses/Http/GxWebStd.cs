@@ -109,6 +109,10 @@ namespace GeneXus.Programs
             gx_hidden_field(context, id, value);
             return;
          }
+         // The value drawn in a field that can be typed in is kept in the page's state, so that a
+         // post can tell the fields changed (GXHttpHandler.cgiChangedFields).
+         if ( enabled != 0 && readOnly == 0 )
+            gx_hidden_field(context, "gxdrawn_" + id, value);
          GxWebOutput.Write(context, "<input type=\"" + (type == "password" ? "password" : "text") + "\" name=\"" + A(id) + "\" id=\"" + A(id) + "\" value=\"" + A(enabled != 0 || string.IsNullOrEmpty(formattedValue) ? value : formattedValue) + "\"" + (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "") + (size > 0 ? " size=\"" + size + "\"" : "") + (string.IsNullOrEmpty(cls) ? "" : " class=\"" + A(cls) + "\"") + (enabled == 0 || readOnly != 0 ? " readonly=\"readonly\"" : "") + "/>\n");
       }
 
