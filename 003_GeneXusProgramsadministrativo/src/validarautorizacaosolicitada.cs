@@ -125,15 +125,23 @@ namespace GeneXus.Programs.administrativo {
          if ( StringUtil.StrCmp(AV10AcaoComando, "06") == 0 )
          {
             /* Using cursor P008W2 */
+            AV12PossuiPendencia = false;
             pr_default.execute(0);
             // Reads every row cursor P008W2 returns, until status 101 ends the read.
             while ( (pr_default.getStatus(0) != 101) )
             {
                A3224PendenciaTEFSituacao = P008W2_A3224PendenciaTEFSituacao[0];
                A320PendenciaTEFId = P008W2_A320PendenciaTEFId[0];
+               AV12PossuiPendencia = true;
                pr_default.readNext(0);
             }
             pr_default.close(0);
+            if ( AV12PossuiPendencia )
+            {
+               AV9SDTRetorno.gxTpr_Erros.Add("Existem pendências TEF.", 0);
+               cleanup();
+               return  ;
+            }
          }
          // Every error path returns before this point, so Ok is set true only here or for command
          // "77".
@@ -181,6 +189,7 @@ namespace GeneXus.Programs.administrativo {
       }
 
       private long AV11CaixaId ;
+      private bool AV12PossuiPendencia ;
       private long GXt_int1 ;
       private long A320PendenciaTEFId ;
       private string scmdbuf ;
