@@ -86,6 +86,7 @@ namespace GeneXus.Programs {
          // must not render, so both stop here before the master page runs.
          if (  ( GxWebError != 0 ) || ( isAjaxCallMode( ) ) )
          {
+            cleanup();
             return  ;
          }
          // The page is rendered inside the back-office master page, which calls back into this
