@@ -143,6 +143,10 @@ namespace GeneXus.Programs {
          T004E7_A3855TransportadoraParticipanteRazaoSocial = new string[] {""} ;
          T004E7_A3860TransportadoraParticipanteTipoPessoa = new short[1] ;
          T004E7_A3858TransportadoraParticipanteDocumento = new string[] {""} ;
+         T004E8_A2303ParticipanteVinculadoParticipanteDocumento2 = new string[] {""} ;
+         T004E9_A301ParticipanteVinculadoParticipanteId = new long[1] ;
+         T004E9_n301ParticipanteVinculadoParticipanteId = new bool[] {false} ;
+         T004E9_A188ParticipanteId = new long[1] ;
          T004E11_A1537DocumentoTransacaoSituacao = new string[] {""} ;
          T004E12_A423TransportadoraParticipanteId = new long[1] ;
          T004E13_A3857TransportadoraParticipanteChave = new string[] {""} ;
