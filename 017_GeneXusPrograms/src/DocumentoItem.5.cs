@@ -159,13 +159,12 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "A2026DocumentoItemAnteriorId", StringUtil.LTrimStr( (decimal)(A2026DocumentoItemAnteriorId), 4, 0));
 				}
 			}
-			// On insert, the fiscal item id is copied from A15DocumentoItemId as it stands at this
-			// point. A15DocumentoItemId is only recomputed from the previous id later in this
-			// method, so this copy takes the value from before that step.
+			// On insert, the fiscal item id is the previous id plus 1. This is the same value
+			// that A15DocumentoItemId is given from the previous id later in this method.
 			if ( IsIns( )  )
 			{
 				nIsDirty_43 = 1;
-				A1706DocumentoItemItemFiscalId = A15DocumentoItemId;
+				A1706DocumentoItemItemFiscalId = (short)(A2026DocumentoItemAnteriorId+1);
 				AssignAttri("", false, "A1706DocumentoItemItemFiscalId", StringUtil.LTrimStr( (decimal)(A1706DocumentoItemItemFiscalId), 4, 0));
 			}
 			/* Using cursor T001719 */

@@ -84,10 +84,9 @@ namespace GeneXus.Programs {
          }
          if ( IsIns( )  )
          {
-            // Copies the item id as it stands at this point, which on insert is before the item
-            // number is recomputed from the previous item further down. Moving this below that
-            // step would change the value copied.
-            A1706DocumentoItemItemFiscalId = A15DocumentoItemId;
+            // The item number is recomputed from the previous item further down, so the fiscal id
+            // takes that same new number here.
+            A1706DocumentoItemItemFiscalId = (short)(A2026DocumentoItemAnteriorId+1);
             AssignAttri("", false, "A1706DocumentoItemItemFiscalId", StringUtil.LTrimStr( (decimal)(A1706DocumentoItemItemFiscalId), 4, 0));
          }
          if ( ( 0 == A167ImpostoDestinoId ) )
