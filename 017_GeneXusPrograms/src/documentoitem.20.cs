@@ -118,10 +118,10 @@ namespace GeneXus.Programs
 			// The integrity hashes are sent straight after Draw, before any value is normalised.
 			// Keep this call ahead of the attribute updates below.
 			send_integrity_footer_hashes( ) ;
-			// This applies only when the form is not inserting. The fiscal item id is then set to
-			// the item id, so on update or delete the two always match. On insert, the fiscal id
-			// keeps whatever value the reload left.
-			if ( ! ( IsIns() ) )
+			// This applies only when the form is inserting. The fiscal item id is then set to
+			// the item id, so a new item starts with the two matching. On update or delete, the
+			// fiscal id keeps whatever value the reload left.
+			if ( IsIns() )
 			{
 				A1706DocumentoItemItemFiscalId = A15DocumentoItemId;
 			}
