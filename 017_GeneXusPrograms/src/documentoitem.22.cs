@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
 			pr_default.execute(74, new Object[] {n160DocumentoItemLoteId, A160DocumentoItemLoteId});
 			// Status 101 means the cursor found no row. An error is raised only for a non-zero id,
 			// so an empty reference is accepted and a non-zero id with no match is rejected.
-			if ( (pr_default.getStatus(74) != 101) )
+			if ( (pr_default.getStatus(74) == 101) )
 			{
 				if ( ! ( (0==A160DocumentoItemLoteId) ) )
 				{
@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
 			}
 			/* Using cursor T001777 */
 			pr_default.execute(75, new Object[] {n159DocumentoItemFilialReservaId, A159DocumentoItemFilialReservaId});
-			if ( (pr_default.getStatus(75) != 101) )
+			if ( (pr_default.getStatus(75) == 101) )
 			{
 				if ( ! ( (0==A159DocumentoItemFilialReservaId) ) )
 				{
@@ -152,7 +152,7 @@ namespace GeneXus.Programs {
 			}
 			/* Using cursor T001778 */
 			pr_default.execute(76, new Object[] {n158DocumentoItemAliquotaId, A158DocumentoItemAliquotaId});
-			if ( (pr_default.getStatus(76) != 101) )
+			if ( (pr_default.getStatus(76) == 101) )
 			{
 				if ( ! ( (0==A158DocumentoItemAliquotaId) ) )
 				{
@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
 			}
 			/* Using cursor T001779 */
 			pr_default.execute(77, new Object[] {n157DocumentoItemPromocaoId, A157DocumentoItemPromocaoId});
-			if ( (pr_default.getStatus(77) != 101) )
+			if ( (pr_default.getStatus(77) == 101) )
 			{
 				if ( ! ( (0==A157DocumentoItemPromocaoId) ) )
 				{
@@ -251,7 +251,7 @@ namespace GeneXus.Programs {
 			n156DocumentoItemEstoqueId = false;
 			/* Using cursor T001780 */
 			pr_default.execute(78, new Object[] {n156DocumentoItemEstoqueId, A156DocumentoItemEstoqueId});
-			if ( (pr_default.getStatus(78) != 101) )
+			if ( (pr_default.getStatus(78) == 101) )
 			{
 				if ( ! ( (0==A156DocumentoItemEstoqueId) ) )
 				{
@@ -277,7 +277,7 @@ namespace GeneXus.Programs {
 			}
 			/* Using cursor T001781 */
 			pr_default.execute(79, new Object[] {n155DocumentoItemMedicoId, A155DocumentoItemMedicoId});
-			if ( (pr_default.getStatus(79) != 101) )
+			if ( (pr_default.getStatus(79) == 101) )
 			{
 				if ( ! ( (0==A155DocumentoItemMedicoId) ) )
 				{
@@ -307,7 +307,7 @@ namespace GeneXus.Programs {
 			}
 			/* Using cursor T001782 */
 			pr_default.execute(80, new Object[] {n154DocumentoItemMotivoPrecoId, A154DocumentoItemMotivoPrecoId});
-			if ( (pr_default.getStatus(80) != 101) )
+			if ( (pr_default.getStatus(80) == 101) )
 			{
 				if ( ! ( (0==A154DocumentoItemMotivoPrecoId) ) )
 				{
@@ -334,7 +334,7 @@ namespace GeneXus.Programs {
 			}
 			/* Using cursor T001783 */
 			pr_default.execute(81, new Object[] {n153DocumentoItemConcorrenteId, A153DocumentoItemConcorrenteId});
-			if ( (pr_default.getStatus(81) != 101) )
+			if ( (pr_default.getStatus(81) == 101) )
 			{
 				if ( ! ( (0==A153DocumentoItemConcorrenteId) ) )
 				{
@@ -380,7 +380,7 @@ namespace GeneXus.Programs {
 			}
 			/* Using cursor T001784 */
 			pr_default.execute(82, new Object[] {n152DocumentoItemTipoEntregaId, A152DocumentoItemTipoEntregaId});
-			if ( (pr_default.getStatus(82) != 101) )
+			if ( (pr_default.getStatus(82) == 101) )
 			{
 				if ( ! ( (0==A152DocumentoItemTipoEntregaId) ) )
 				{
@@ -421,7 +421,7 @@ namespace GeneXus.Programs {
 			}
 			/* Using cursor T001785 */
 			pr_default.execute(83, new Object[] {n151DocumentoItemPeriodoId, A151DocumentoItemPeriodoId});
-			if ( (pr_default.getStatus(83) != 101) )
+			if ( (pr_default.getStatus(83) == 101) )
 			{
 				if ( ! ( (0==A151DocumentoItemPeriodoId) ) )
 				{
