@@ -59,9 +59,9 @@ namespace GeneXus.Programs {
          }
          if ( IsIns( )  )
          {
-            // This reads the item id before it is assigned further down on insert, so it gets the
-            // value held at this point, not the new number.
-            A1706DocumentoItemItemFiscalId = A15DocumentoItemId;
+            // The item id is assigned further down on insert, so the new number is taken here from
+            // the previous item id.
+            A1706DocumentoItemItemFiscalId = (short)(A2026DocumentoItemAnteriorId+1);
          }
          if ( (0==A167ImpostoDestinoId) )
          {

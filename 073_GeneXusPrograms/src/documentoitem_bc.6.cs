@@ -58,11 +58,11 @@ namespace GeneXus.Programs
 					n2026DocumentoItemAnteriorId = true;
 				}
 			}
-			// This runs before line 138 reassigns the item id, so the fiscal id copies the id as
-			// it was on entry.
+			// This runs before line 138 reassigns the item id, so the fiscal id takes the new
+			// number from the previous id the same way.
 			if ( IsIns( )  )
 			{
-				A1706DocumentoItemItemFiscalId = A15DocumentoItemId;
+				A1706DocumentoItemItemFiscalId = (short)(A2026DocumentoItemAnteriorId+1);
 			}
 			if ( (0==A167ImpostoDestinoId) )
 			{
