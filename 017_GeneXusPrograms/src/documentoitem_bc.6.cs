@@ -152,11 +152,11 @@ namespace GeneXus.Programs {
             }
          }
          // This runs before line 567 assigns the new item id. On insert, the fiscal item id
-         // therefore takes the item id as it was before renumbering, not the new number.
+         // therefore takes the new number, computed the same way from the previous-item id.
          if ( IsIns( )  )
          {
             nIsDirty_43 = 1;
-            A1706DocumentoItemItemFiscalId = A15DocumentoItemId;
+            A1706DocumentoItemItemFiscalId = (short)(A2026DocumentoItemAnteriorId+1);
          }
          /* Using cursor BC001719 */
          pr_default.execute(17, new Object[] {A168ImpostoOrigemId});
