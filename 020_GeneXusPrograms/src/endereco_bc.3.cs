@@ -330,10 +330,13 @@ namespace GeneXus.Programs {
                AnyError = 1;
                return  ;
             }
-            // Status 101 means the row is gone since it was read; that case falls through with no
-            // error, so a vanished row is not reported as changed.
+            // Status 101 means the row is gone since it was read; that case is reported as changed
+            // so the write does not proceed against a missing row.
             if ( pr_default.getStatus(0) == 101 )
             {
+               GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"Endereco"}), "RecordWasChanged", 1, "");
+               AnyError = 1;
+               return  ;
             }
             else
             {
