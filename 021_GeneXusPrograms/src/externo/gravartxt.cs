@@ -184,7 +184,7 @@ namespace GeneXus.Programs.externo {
                   // Source is switched to the temporary name held in AV15NomeArquivo, so the
                   // existence test looks for the file left behind. The requested name was deleted
                   // beforehand, so it is not what is being checked.
-                  AV10Arquivo.Source = AV18SDTExternoRequisicaoExportaTransacao.gxTpr_Nomearquivo;
+                  AV10Arquivo.Source = AV15NomeArquivo;
                   if ( AV10Arquivo.Exists() )
                   {
                      AV18SDTExternoRequisicaoExportaTransacao.gxTpr_Ok = false;
