@@ -87,9 +87,13 @@ namespace GeneXus.Programs.frentecaixa {
          AV20Pathaplicacao = GXt_char1;
          AV15ScriptPath = AV20Pathaplicacao + AV14ScriptName;
          new lertxt(context ).execute(  AV15ScriptPath,  0, out  AV16SDTLerTxt) ;
-         if ( ( ! AV16SDTLerTxt.gxTpr_Ok ) && ( AV16SDTLerTxt.gxTpr_Erros.Count == 0 ) )
+         if ( ! AV16SDTLerTxt.gxTpr_Ok )
          {
             AV17SDTRetorno.gxTpr_Ok = false;
+            foreach ( string erroLeitura in AV16SDTLerTxt.gxTpr_Erros )
+            {
+               AV17SDTRetorno.gxTpr_Erros.Add(erroLeitura, 0);
+            }
             AV17SDTRetorno.gxTpr_Erros.Add("Não foi possível ler um arquivo.", 0);
             AV17SDTRetorno.gxTpr_Erros.Add("Solicite que sejam verificadas suas permissões de leitura nas pastas.", 0);
             AV17SDTRetorno.gxTpr_Erros.Add(StringUtil.Format( "Arquivo: \"%1\".", AV14ScriptName, "", "", "", "", "", "", "", ""), 0);
