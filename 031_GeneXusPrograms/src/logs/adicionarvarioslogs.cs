@@ -71,6 +71,7 @@ namespace GeneXus.Programs.logs {
             cleanup();
             return;
          }
+         AV9AppOrigem = AV23InAppOrigem;
          GXt_SdtSDTObjetoLog1 = AV16SDTObjetoLog;
          new obterlog(context ).execute(  AV9AppOrigem,  false, out  GXt_SdtSDTObjetoLog1) ;
          AV16SDTObjetoLog = GXt_SdtSDTObjetoLog1;
