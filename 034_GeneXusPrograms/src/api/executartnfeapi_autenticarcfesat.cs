@@ -8,7 +8,7 @@ namespace GeneXus.Programs.api
 {
 	/// <summary>
 	/// Sends the sale of a transaction to the CF-e SAT authentication call, then validates the
-	/// reply. On success the returned result carries the XML that was sent.
+	/// reply. On success the returned result carries the sale XML returned by the call.
 	/// </summary>
 	public class executartnfeapi_autenticarcfesat : GXProcedure
 	{
@@ -144,10 +144,10 @@ namespace GeneXus.Programs.api
 				GXt_SdtSDTValidarRetornoAutenticacao3 = AV21SDTValidarRetornoAutenticacao;
 				new GeneXus.Programs.api.validarautenticarcfesat(context ).execute(  AV11SDTRetornoAutenticarCFeSAT, out  GXt_SdtSDTValidarRetornoAutenticacao3) ;
 				AV21SDTValidarRetornoAutenticacao = GXt_SdtSDTValidarRetornoAutenticacao3;
-				// The XML attached is the request that was sent, not the XMLVEN of the reply.
+				// The XML attached is the XMLVEN of the reply, not the request that was sent.
 				if ( AV21SDTValidarRetornoAutenticacao.gxTpr_Ok )
 				{
-					AV21SDTValidarRetornoAutenticacao.gxTpr_Xmlvenda = AV10SDTRequisicaoAutenticarCFeSAT.gxTpr_Xmltrn;
+					AV21SDTValidarRetornoAutenticacao.gxTpr_Xmlvenda = AV11SDTRetornoAutenticarCFeSAT.gxTpr_Xmlven;
 				}
 			}
 			this.cleanup();
