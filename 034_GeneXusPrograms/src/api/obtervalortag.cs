@@ -82,14 +82,14 @@ namespace GeneXus.Programs.api {
          // The tag is matched literally as "<name>", so an opening tag carrying attributes or
          // whitespace is never found and the result stays empty.
          AV12TagAuxiliar = "<"+AV10TagParaBusca+">";
-         // StringSearch is 1-based and returns 0 when the tag is absent; the result is cast to
-         // short, so positions past 32767 do not fit.
-         AV9Pos = (short)(StringUtil.StringSearch( AV11XML, AV12TagAuxiliar, 1));
-         if ( 0 != AV9Pos )
+         // StringSearch is 1-based and returns 0 when the tag is absent; the result is kept as
+         // an int so positions past 32767 fit.
+         int nPosAbertura = StringUtil.StringSearch( AV11XML, AV12TagAuxiliar, 1);
+         if ( 0 != nPosAbertura )
          {
             // At most 254 characters after the opening tag are kept. For "<a>xy</a>", the tag
             // "<a>" is found at 1 and the copy starts at 1+3=4, giving "xy</a>".
-            AV8Dado = StringUtil.Substring( AV11XML, AV9Pos+StringUtil.Len( AV12TagAuxiliar), 254);
+            AV8Dado = StringUtil.Substring( AV11XML, nPosAbertura+StringUtil.Len( AV12TagAuxiliar), 254);
             AV12TagAuxiliar = StringUtil.StringReplace( AV12TagAuxiliar, "<", "</");
             // The closing tag is searched only inside the 254-character slice, so a value longer
             // than that comes back truncated with no closing tag removed.
