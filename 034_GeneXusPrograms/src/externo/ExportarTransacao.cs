@@ -436,7 +436,7 @@ namespace GeneXus.Programs.externo {
             GXt_SdtSDTExternoDia25 = AV25SDTExternoDia;
             new dpexternoobterdia(context ).execute( AV51TransacaoExterno.gxTpr_Datafiscal, out  GXt_SdtSDTExternoDia25) ;
             AV25SDTExternoDia = GXt_SdtSDTExternoDia25;
-            if ( AV25SDTExternoDia.gxTpr_Cupomfinal != AV25SDTExternoDia.gxTpr_Cupomfinal )
+            if ( AV25SDTExternoDia.gxTpr_Cupomfinal != 0 )
             {
                AV51TransacaoExterno.gxTpr_Operacao.gxTpr_Leituraz = AV25SDTExternoDia;
             }

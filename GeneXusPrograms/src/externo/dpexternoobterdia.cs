@@ -52,6 +52,8 @@ namespace GeneXus.Programs.externo {
             A189DiaCRZ = P00DI2_A189DiaCRZ[0];
             A190DiaCCF = P00DI2_A190DiaCCF[0];
             A192DiaGNF = P00DI2_A192DiaGNF[0];
+            A1453DiaCupomFinal = P00DI2_A1453DiaCupomFinal[0];
+            Gxm1sdtexternodia.gxTpr_Cupomfinal = A1453DiaCupomFinal;
             Gxm1sdtexternodia.gxTpr_Cro = A188DiaCRO;
             Gxm1sdtexternodia.gxTpr_Crz = A189DiaCRZ;
             Gxm1sdtexternodia.gxTpr_Ccf = A190DiaCCF;
@@ -84,10 +86,11 @@ namespace GeneXus.Programs.externo {
          P00DI2_A189DiaCRZ = new int[1] ;
          P00DI2_A190DiaCCF = new int[1] ;
          P00DI2_A192DiaGNF = new int[1] ;
+         P00DI2_A1453DiaCupomFinal = new int[1] ;
          pr_default = new DataStoreProvider(context, new dpexternoobterdia__default(),
             new Object[][] {
                 new Object[] {
-               P00DI2_A188DiaCRO, P00DI2_A189DiaCRZ, P00DI2_A190DiaCCF, P00DI2_A192DiaGNF
+               P00DI2_A188DiaCRO, P00DI2_A189DiaCRZ, P00DI2_A190DiaCCF, P00DI2_A192DiaGNF, P00DI2_A1453DiaCupomFinal
                }
             }
          );
@@ -100,10 +103,12 @@ namespace GeneXus.Programs.externo {
       private int A189DiaCRZ ;
       private int A190DiaCCF ;
       private int A192DiaGNF ;
+      private int A1453DiaCupomFinal ;
       private short[] P00DI2_A188DiaCRO ;
       private int[] P00DI2_A189DiaCRZ ;
       private int[] P00DI2_A190DiaCCF ;
       private int[] P00DI2_A192DiaGNF ;
+      private int[] P00DI2_A1453DiaCupomFinal ;
       private SdtSDTExternoDia aP1_Gxm1sdtexternodia ;
       private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
@@ -129,7 +134,7 @@ namespace GeneXus.Programs.externo {
             new ParDef("AV8DataFiscal",GXType.Date,20,0)
             };
             def = new CursorDef[] {
-                new CursorDef("P00DI2", "SELECT DiaCRO, DiaCRZ, DiaCCF, DiaGNF FROM public.Dia WHERE DiaDataFiscal = :AV8DataFiscal ORDER BY DiaId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00DI2,100, GxCacheFrequency.OFF ,false,false )
+                new CursorDef("P00DI2", "SELECT DiaCRO, DiaCRZ, DiaCCF, DiaGNF, DiaCupomFinal FROM public.Dia WHERE DiaDataFiscal = :AV8DataFiscal ORDER BY DiaId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00DI2,100, GxCacheFrequency.OFF ,false,false )
             };
          }
       }
@@ -145,6 +150,7 @@ namespace GeneXus.Programs.externo {
                   ((int[]) buf[1])[0] = rslt.getInt(2);
                   ((int[]) buf[2])[0] = rslt.getInt(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
+                  ((int[]) buf[4])[0] = rslt.getInt(5);
                   return;
          }
       }
