@@ -378,7 +378,7 @@ public class dpexternoobterdocumentoemitido : GXProcedure
          Gxm1sdtexternodocumento.gxTpr_Comissaoindicador = A1588DocumentoComissaoIndicador;
          Gxm1sdtexternodocumento.gxTpr_Prazomedio = A1590DocumentoPrazoMeio;
          Gxm1sdtexternodocumento.gxTpr_Tipopessoa = A1591DocumentoTipoPessoa;
-         Gxm1sdtexternodocumento.gxTpr_Internodoestado = (bool)((A1593DocumentoInternoEstado ? true : ((0==A1551DocumentoEnderecoFaturaPaisId) &&  (A1551DocumentoEnderecoFaturaPaisId != 1)) && ( StringUtil.StrCmp(A1553DocumentoEnderecoFaturaPaisApelido, "BRASIL")!=0) ? true : false));
+         Gxm1sdtexternodocumento.gxTpr_Internodoestado = (bool)((A1593DocumentoInternoEstado ? true : ((0!=A1551DocumentoEnderecoFaturaPaisId) &&  (A1551DocumentoEnderecoFaturaPaisId != 1)) && ( StringUtil.StrCmp(A1553DocumentoEnderecoFaturaPaisApelido, "BRASIL")!=0) ? true : false));
          Gxm1sdtexternodocumento.gxTpr_Financeiro = A1594DocumentoFinanceiro;
          Gxm1sdtexternodocumento.gxTpr_Tributado = A1595DocumentoTributado;
          Gxm1sdtexternodocumento.gxTpr_Consumidorfinal = A1596DocumentoConsumidorFinal;
