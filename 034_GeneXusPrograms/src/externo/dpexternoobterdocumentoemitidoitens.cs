@@ -397,9 +397,9 @@ namespace GeneXus.Programs.externo
 				// works because the collection holds this object, and every field set afterwards
 				// shows up in the result.
 				Gxm2rootcol.Add(Gxm1sdtexternodocumentoemitidoitem, 0);
-				// The item id is a short, so Item and Itemfiscal both carry the same value.
+				// Item carries the item id and Itemfiscal carries the fiscal item id read from the row.
 				Gxm1sdtexternodocumentoemitidoitem.gxTpr_Item = (short)(A15DocumentoItemId);
-				Gxm1sdtexternodocumentoemitidoitem.gxTpr_Itemfiscal = (short)(A15DocumentoItemId);
+				Gxm1sdtexternodocumentoemitidoitem.gxTpr_Itemfiscal = (short)(A1706DocumentoItemItemFiscalId);
 				Gxm1sdtexternodocumentoemitidoitem.gxTpr_Produtochave = A1864DocumentoItemProdutoChave;
 				Gxm1sdtexternodocumentoemitidoitem.gxTpr_Produtonome = A1867DocumentoItemProduto;
 				Gxm1sdtexternodocumentoemitidoitem.gxTpr_Pesoliquido = A1894DocumentoItemProdutoPesoLiquido;
@@ -473,7 +473,7 @@ namespace GeneXus.Programs.externo
 				new obterfilialchaveatual(context ).execute( out  GXt_char3) ;
 				GXt_char1 = GXt_char3;
 				new obterorigemchave(context ).execute(  A1331DocumentoItemChaveOrigem,  A1976DocumentoItemNumeroOrigem, out  GXt_char1) ;
-				Gxm1sdtexternodocumentoemitidoitem.gxTpr_Origemchave = GXt_char2;
+				Gxm1sdtexternodocumentoemitidoitem.gxTpr_Origemchave = GXt_char1;
 				// The origin item is cast to a short. When the origin item column is null, this is
 				// the default value read into the variable.
 				Gxm1sdtexternodocumentoemitidoitem.gxTpr_Origemitem = (short)(A1333DocumentoItemItemOrigem);
