@@ -440,10 +440,10 @@ namespace GeneXus.Programs.externo
 				A2115DocumentoItemPeriodoCodigo = P002P2_A2115DocumentoItemPeriodoCodigo[0];
 				A2137DocumentoItemPeriodoNome = P002P2_A2137DocumentoItemPeriodoNome[0];
 				// The net value is the item's fiscal total as read, and the total taxes are the
-				// federal taxes only. The state and municipal taxes are reported separately below
-				// and are not added into this total.
+				// sum of the federal, state and municipal taxes. Each of those is also reported
+				// separately below.
 				A2196DocumentoItemFiscalValorLiquido = A2148DocumentoItemFiscalValorTotal;
-				A2197DocumentoItemFiscalImpostosTotais = A2178DocumentoItemFiscalImpostosFederais;
+				A2197DocumentoItemFiscalImpostosTotais = A2178DocumentoItemFiscalImpostosFederais + A2179DocumentoItemFiscalImpostosEstaduais + A2180DocumentoItemFiscalImpostosMunicipais;
 				// The rate type is worked out from the product type, the ISS situation and the
 				// ICMS type. It must be computed before the ECF rate lookup below, which takes it
 				// as input.
