@@ -35,7 +35,7 @@ namespace GeneXus.Programs.externo {
 			sSelectString += " T1.DocumentoItemFiscalDocumentoDescontoRateado, T1.DocumentoItemFiscalDocumentoAcrescimoRateado, T1.DocumentoItemFiscalValorFrete, T1.DocumentoItemFiscalValorSeguro, T3.DocumentoItemReferenciaVenda, T4.TipoEntregaChave AS DocumentoItemTipoEntregaChave, T3.DocumentoItemEntregaData, T7.PeriodoChave AS DocumentoItemPeriodoChave, T7.PeriodoCodigo AS DocumentoItemPeriodoCodigo, T7.PeriodoNome AS DocumentoItemPeriodoNome, T3.DocumentoItemTipoEntrega, T1.DocumentoItemFiscalSubsidioFrete, T3.DocumentoItemDescontoImpresso, T1.DocumentoItemFiscalImpostosEstaduais, T1.DocumentoItemFiscalImpostosMunicipais, T3.DocumentoItemAliquotaFederal FROM ((((((public.DocumentoItemFiscal T1 INNER JOIN public.Documento T2 ON T2.DocumentoId = T1.DocumentoId) INNER JOIN public.DocumentoItem T3 ON T3.DocumentoId = T1.DocumentoId AND T3.DocumentoItemId = T1.DocumentoItemId) LEFT JOIN public.TipoEntrega T4 ON T4.TipoEntregaId = T3.DocumentoItemTipoEntregaId) INNER JOIN public.Produto T5 ON T5.ProdutoId = T3.DocumentoItemProdutoId) LEFT JOIN public.Promocao T6 ON T6.PromocaoId = T3.DocumentoItemPromocaoId) LEFT JOIN public.Periodo T7 ON T7.PeriodoId = T3.DocumentoItemPeriodoId)" ;
 			// This condition is always present and uses the first parameter. Its placeholder must
 			// stay first so that binding by position still matches prmP002P2.
-			AddWhere(sWhereString, "(T1.DocumentoItemFiscalId = :AV5DocumentoId)");
+			AddWhere(sWhereString, "(T1.DocumentoId = :AV5DocumentoId)");
 			// For transaction type 102 the situation filter is left out and items in every
 			// situation are returned. For any other type only items with situation 'N' are kept.
 			if ( ! ( AV6TransacaoTipo == 102 ) )
