@@ -205,8 +205,7 @@ namespace GeneXus.Programs.frentecaixa {
             /* Using cursor P005Z2 */
             pr_default.execute(0);
             // Cursor P005Z2 reads only environment row 1; the loop body runs at most once, and if
-            // that row is missing the code falls through to printing even though authorization
-            // failed.
+            // that row is missing the failure is reported through S131 after the loop.
             while ( (pr_default.getStatus(0) != 101) )
             {
                A9AmbienteId = P005Z2_A9AmbienteId[0];
@@ -275,6 +274,12 @@ namespace GeneXus.Programs.frentecaixa {
                if (true) break;
             }
             pr_default.close(0);
+            S131 ();
+            if ( returnInSub )
+            {
+               cleanup();
+               return;
+            }
          }
          new GeneXus.Programs.enviarnotificacao(context ).execute(  "Mensagem",  AV29TransacaoId,  "Imprimindo documento fiscal...") ;
          GXt_SdtSDTRetornoTrn5 = AV9SDTRetornoTrn;
