@@ -404,20 +404,21 @@ namespace GeneXus.Programs.frentecaixa {
          {
             // Type 105 is sent twice as the same object. It goes once as tipo 104 with modelo 65,
             // and then tipo and modelo are restored to 105/59. Add stores a reference to this
-            // object, so the restore after the Add may also change the entry already queued. Keep
-            // this order in mind before touching it.
+            // object, so the XML is serialized before the restore. Keep this order in mind before
+            // touching it.
             AV19SDTExternoTransacao.gxTpr_Operacao.gxTpr_Docemitido.gxTpr_Modelo = 65;
             AV19SDTExternoTransacao.gxTpr_Tipo = 104;
             AV20SDTExternoTransacoes.gxTpr_Transacoes.Add(AV19SDTExternoTransacao, 0);
+            AV13XMLdaVenda = AV20SDTExternoTransacoes.ToXml(false, true, "", "");
             AV19SDTExternoTransacao.gxTpr_Tipo = 105;
             AV19SDTExternoTransacao.gxTpr_Operacao.gxTpr_Docemitido.gxTpr_Modelo = 59;
          }
          else
          {
             AV20SDTExternoTransacoes.gxTpr_Transacoes.Add(AV19SDTExternoTransacao, 0);
+            AV13XMLdaVenda = AV20SDTExternoTransacoes.ToXml(false, true, "", "");
          }
          // Accents are removed from the serialized XML before it is Base64-encoded and sent.
-         AV13XMLdaVenda = AV20SDTExternoTransacoes.ToXml(false, true, "", "");
          GXt_char18 = AV13XMLdaVenda;
          new retiraracento(context ).execute(  true,  false,  AV13XMLdaVenda, out  GXt_char18) ;
          AV13XMLdaVenda = GXt_char18;
