@@ -38,8 +38,12 @@ namespace GeneXus.Programs.frentecaixa
       public GeneXus.Programs.externo.SdtSDTExternoTransacoes executeUdp( long aP0_TransacaoId ,
                                                                          short aP1_NivelLog )
       {
-         // The ref argument here is this instance's own field, which is null on a fresh object, so
-         // executePrivate dereferences a null list unless a list was supplied earlier.
+         // The ref argument here is this instance's own field; on a fresh object it starts as an
+         // empty list.
+         if ( aP2_SDTExternoTransacoes == null )
+         {
+            aP2_SDTExternoTransacoes = new GeneXus.Programs.externo.SdtSDTExternoTransacoes(context);
+         }
          execute(aP0_TransacaoId, aP1_NivelLog, ref aP2_SDTExternoTransacoes);
          return AV9SDTExternoTransacoes ;
       }
