@@ -46,6 +46,7 @@ namespace GeneXus.Programs.frentecaixa {
 
 		public SdtSDTRetencoes executeUdp( SdtSDTFilial aP0_SDTFilial )
 		{
+			aP1_SDTRetencoes = new SdtSDTRetencoes(context);
 			execute(aP0_SDTFilial, ref aP1_SDTRetencoes);
 			return AV10SDTRetencoes ;
 		}
