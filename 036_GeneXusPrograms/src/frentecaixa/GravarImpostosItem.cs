@@ -136,6 +136,7 @@ namespace GeneXus.Programs.frentecaixa {
          AV35Debug = GXt_boolean1;
          AV15TransacaoTipo = AV13SDTDocumento.gxTpr_Documentotransacao.gxTpr_Transacaotipo;
          AV16ValidadeId = 0;
+         AV9DocId = (long)(AV13SDTDocumento.gxTpr_Documentoid);
          // When the financial totalizer holds a nonzero ST amount that differs from the service's
          // document ST, the difference is kept and the service figure is overwritten. Later items
          // then absorb that difference. For example, totalizer 10.00 and service 9.97 give a
@@ -148,10 +149,12 @@ namespace GeneXus.Programs.frentecaixa {
          AV14SDTRetorno.gxTpr_Ok = false;
          AV14SDTRetorno.gxTpr_Erros.Clear();
          AV8Tentativas = 1;
+         AV42DiferencaSTTentativa = AV21DiferencaST;
          // Only a failed Save makes the loop try again. Validation errors and consistency errors
          // return at once. A successful save breaks out with Ok set.
          while ( ( AV8Tentativas <= 3 ) )
          {
+            AV21DiferencaST = AV42DiferencaSTTentativa;
             // The item key arrives as text. It is parsed with "." as the decimal separator and
             // narrowed to short, so it must be a small whole number.
             AV12DocumentoItem.Load(AV13SDTDocumento.gxTpr_Documentoid, (short)(NumberUtil.Val( AV10TaxItem.gxTpr_Chaveitem, ".")));
@@ -171,6 +174,7 @@ namespace GeneXus.Programs.frentecaixa {
                {
                   AV14SDTRetorno.gxTpr_Ok = false;
                   AV14SDTRetorno.gxTpr_Erros.Add(StringUtil.Format( "Não foi possível atualizar o documento.<LF> (%1:DocId=%2:Item=%3)", AV38Pgmname, StringUtil.LTrimStr( (decimal)(AV9DocId), 18, 0), AV10TaxItem.gxTpr_Chaveitem, "", "", "", "", "", ""), 0);
+                  AV34SDTRetornoTrn.gxTpr_Erros = AV14SDTRetorno.gxTpr_Erros;
                   cleanup();
                   if (true) return;
                }
@@ -183,6 +187,7 @@ namespace GeneXus.Programs.frentecaixa {
                   {
                      AV14SDTRetorno.gxTpr_Ok = false;
                      AV14SDTRetorno.gxTpr_Erros.Add(StringUtil.Format( "Foi identificado uma inconsistencia na conferência de dados de impostos.(%1:DocId=%2:Item=%3)", AV38Pgmname, StringUtil.LTrimStr( (decimal)(AV9DocId), 18, 0), AV10TaxItem.gxTpr_Chaveitem, "", "", "", "", "", ""), 0);
+                     AV34SDTRetornoTrn.gxTpr_Erros = AV14SDTRetorno.gxTpr_Erros;
                      cleanup();
                      if (true) return;
                   }
@@ -364,9 +369,8 @@ namespace GeneXus.Programs.frentecaixa {
             }
             // The procedure waits three seconds before loading the item again, so that a
             // concurrent change to the record can settle.
-            if ( AV8Tentativas <= 3 )
+            if ( AV8Tentativas < 3 )
             {
-               AV8Tentativas = (short)(AV8Tentativas+1);
                AV40Sleep = (decimal)(GXUtil.Sleep( 3));
             }
             AV8Tentativas = (short)(AV8Tentativas+1);
@@ -492,6 +496,7 @@ namespace GeneXus.Programs.frentecaixa {
       private long AV9DocId ;
       private long AV32ItemFiscalId ;
       private decimal AV21DiferencaST ;
+      private decimal AV42DiferencaSTTentativa ;
       private decimal AV40Sleep ;
       private decimal AV24Percentual ;
       private decimal AV33Valor ;
