@@ -43,6 +43,7 @@ namespace GeneXus.Programs.frentecaixa {
 
 		public SdtSDTRetornoTrn executeUdp( GXBaseCollection<SdtMessages_Message> aP0_Messages )
 		{
+			aP1_SDTRetornoTrn = new SdtSDTRetornoTrn(context);
 			execute(aP0_Messages, ref aP1_SDTRetornoTrn);
 			return AV9SDTRetornoTrn ;
 		}
