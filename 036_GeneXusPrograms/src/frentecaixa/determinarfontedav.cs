@@ -94,7 +94,7 @@ namespace GeneXus.Programs.frentecaixa {
          {
             AV11FonteDAV = 0;
          }
-         else if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV10FilialServidorPreVenda)) && ! AV15VendeSomenteSeparados )
+         else if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV10FilialServidorPreVenda)) && ! AV15VendeSomenteSeparados && ( StringUtil.StrCmp(StringUtil.StringReplace( AV8ASCIIFilialServidorPreVenda, "-", ""), "NAO USA") != 0 ) )
          {
             AV11FonteDAV = 2;
          }
