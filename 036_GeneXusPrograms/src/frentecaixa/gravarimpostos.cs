@@ -161,7 +161,9 @@ namespace GeneXus.Programs.frentecaixa {
          AV44DocumentoImpostosValidadeId = 0;
          // Commission percentage of the items value, guarded against a zero items value, which
          // yields 0. For example, a commission of 15 on items worth 300 gives 15*100/300 = 5.00.
-         // AV48Valorcomissaoitens is never assigned here, so it stays 0.
+         // AV48Valorcomissaoitens is the items' commission that gravarimpostositem added up in
+         // the items totalizer.
+         AV48Valorcomissaoitens = AV22SDTTotalizadorItem.gxTpr_Valorcomissao;
          AV34PercentualComissaoItens = (decimal)(AV10WsTaxas.gxTpr_Valoritens==Convert.ToDecimal(0) ? 0 : (AV48Valorcomissaoitens*100)/ (decimal)(AV10WsTaxas.gxTpr_Valoritens));
          AV34PercentualComissaoItens = NumberUtil.Round( AV34PercentualComissaoItens, 2);
          // A zero indicator on the stored document also clears the bonus; otherwise both existing
