@@ -139,8 +139,8 @@ namespace GeneXus.Programs.frentecaixa {
          {
             AV11SDTRetornoCondicional.gxTpr_Erros = AV9SDTRetornoTrn.gxTpr_Erros;
             new GeneXus.Programs.logs.finalizartrace(context ).execute(  ) ;
-            // Only a promotions failure rolls back, undoing whatever adicionarpromocoesvenda
-            // wrote. A tax failure returns without a rollback or a commit.
+            // A promotions failure rolls back, undoing whatever adicionarpromocoesvenda
+            // wrote. A tax failure rolls back the same way.
             context.RollbackDataStores("frentecaixa.iniciarfinalizacaovenda",pr_default);
             cleanup();
             return;
@@ -158,6 +158,7 @@ namespace GeneXus.Programs.frentecaixa {
          {
             AV11SDTRetornoCondicional.gxTpr_Erros = AV12SDTRetornoImposto.gxTpr_Erros;
             new GeneXus.Programs.logs.finalizartrace(context ).execute(  ) ;
+            context.RollbackDataStores("frentecaixa.iniciarfinalizacaovenda",pr_default);
             cleanup();
             return;
          }
