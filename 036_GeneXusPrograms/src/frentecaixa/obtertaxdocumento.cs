@@ -160,12 +160,13 @@ namespace GeneXus.Programs.frentecaixa {
          AV8TaxDocumento.gxTpr_Natureza.gxTpr_Consumofinal = AV14SDTDocumento.gxTpr_Naturezaconsumofinal;
          AV8TaxDocumento.gxTpr_Natureza.gxTpr_Cstcofins = AV14SDTDocumento.gxTpr_Naturezacstcofins;
          AV8TaxDocumento.gxTpr_Natureza.gxTpr_Cstpis = AV14SDTDocumento.gxTpr_Naturezacstpis;
-         // For country id 0 or 1 the default country is looked up, but its values are not copied
-         // into the partner, so the partner country code keeps its default. Any other id sends the
+         // For country id 0 or 1 the default country is looked up and its IBGE code is sent as
+         // the partner country code, truncated to int. Any other id sends the
          // transaction's IBGE code, truncated to int.
          if ( ( AV14SDTDocumento.gxTpr_Documentotransacao.gxTpr_Transacaoparticipantepaisid == 0 ) || ( AV14SDTDocumento.gxTpr_Documentotransacao.gxTpr_Transacaoparticipantepaisid == 1 ) )
          {
             new obterpais(context ).execute(  "", out  AV19PaisId, out  AV20PaisCodigoIBGE, out  AV21PaisApelido) ;
+            AV8TaxDocumento.gxTpr_Parceiro.gxTpr_Codigopais = (int)(AV20PaisCodigoIBGE);
          }
          else
          {
