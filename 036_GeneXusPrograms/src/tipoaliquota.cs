@@ -107,14 +107,15 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				// ISS "I" gives "I", "R" gives "F", and any other value gives "S". For "S" no
-				// value is assigned, so the result stays the empty string set in initialize.
+				// ISS "I" gives "I", "R" gives "F", and any other value gives "S". "S" also
+				// gives "S".
 				if ( StringUtil.StrCmp(AV9SituacaoISS, "I") == 0 )
 				{
 					AV11TipoAliquota = "I";
 				}
 				else if ( StringUtil.StrCmp(AV9SituacaoISS, "S") == 0 )
 				{
+					AV11TipoAliquota = "S";
 				}
 				else if ( StringUtil.StrCmp(AV9SituacaoISS, "R") == 0 )
 				{

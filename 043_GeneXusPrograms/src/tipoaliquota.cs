@@ -118,17 +118,16 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // ISS "I" gives "I", "R" gives "F", and any other value except "S" gives "S".
+            // ISS "I" gives "I", "R" gives "F", and any other value, "S" included, gives "S".
             if ( StringUtil.StrCmp(AV9SituacaoISS, "I") == 0 )
             {
                AV11TipoAliquota = "I";
             }
             else
             {
-               // For ISS "S" nothing is assigned, so the result stays the empty string set at the
-               // start.
                if ( StringUtil.StrCmp(AV9SituacaoISS, "S") == 0 )
                {
+                  AV11TipoAliquota = "S";
                }
                else
                {
