@@ -100,9 +100,9 @@ namespace GeneXus.Programs.frentecaixa {
 					AV12FinanceiroChequeContaCompleta = AV10SDTFinanceiroCheque.gxTpr_Financeirochequecontacompleta;
 					// Takes the full account text without its last two characters and parses the
 					// remainder as the account number. For example, "1234567" becomes "12345" and
-					// then 12345.
+					// then 12345. The last character is the account digit ("012345-6" gives "6").
 					AV11FinanceiroCheque.gxTpr_Financeirochequeconta = (int)(Math.Round(NumberUtil.Val( StringUtil.Substring( AV12FinanceiroChequeContaCompleta, 1, StringUtil.Len( AV12FinanceiroChequeContaCompleta)-2), "."), 18, MidpointRounding.ToEven));
-					AV11FinanceiroCheque.gxTpr_Financeirochequedigitoconta = StringUtil.Substring( "", 0, -1);
+					AV11FinanceiroCheque.gxTpr_Financeirochequedigitoconta = StringUtil.Substring( AV12FinanceiroChequeContaCompleta, StringUtil.Len( AV12FinanceiroChequeContaCompleta), 1);
 					// Stops the whole run if another cheque already has the same bank, branch,
 					// account and number. S111 has already rolled back and recorded the error by
 					// the time returnInSub is checked here.
