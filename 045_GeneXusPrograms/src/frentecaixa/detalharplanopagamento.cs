@@ -142,7 +142,10 @@ namespace GeneXus.Programs.frentecaixa {
          AssignAttri("", false, "AV57FinanceiroValorPrimeira", StringUtil.LTrimStr( AV57FinanceiroValorPrimeira, 10, 2));
          // The percentage is derived from the value, not the other way round, so it reflects the
          // rounding remainder. For example, 0.01 of 100.00 shows as 0.01%.
-         AV58FinanceiroValorPrimeiraPorcentagem = AV57FinanceiroValorPrimeira/ (decimal)(AV59FinanceiroValorTotal)*100;
+         if ( AV59FinanceiroValorTotal != 0 )
+         {
+            AV58FinanceiroValorPrimeiraPorcentagem = AV57FinanceiroValorPrimeira/ (decimal)(AV59FinanceiroValorTotal)*100;
+         }
          AssignAttri("", false, "AV58FinanceiroValorPrimeiraPorcentagem", StringUtil.LTrimStr( AV58FinanceiroValorPrimeiraPorcentagem, 6, 2));
          new GeneXus.Programs.dummy(context ).execute( ) ;
       }

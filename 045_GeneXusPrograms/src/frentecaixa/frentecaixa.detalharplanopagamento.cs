@@ -66,7 +66,10 @@ namespace GeneXus.Programs.frentecaixa
             // The first-instalment percentage is based on the net amount, not on the intended
             // value. For example, first 300 against intended 1000, discount 50 and surcharge 50
             // gives 300 / 1000 * 100 = 30.
-            AV58FinanceiroValorPrimeiraPorcentagem = (decimal)(AV57FinanceiroValorPrimeira/(decimal)(AV55FinanceiroValorIntencionado-AV53FinanceiroValorDesconto+AV51FinanceiroValorAcrescimo)*(decimal)(100));
+            if ( AV55FinanceiroValorIntencionado-AV53FinanceiroValorDesconto+AV51FinanceiroValorAcrescimo != 0 )
+            {
+               AV58FinanceiroValorPrimeiraPorcentagem = (decimal)(AV57FinanceiroValorPrimeira/(decimal)(AV55FinanceiroValorIntencionado-AV53FinanceiroValorDesconto+AV51FinanceiroValorAcrescimo)*(decimal)(100));
+            }
             AssignAttri("", false, "AV58FinanceiroValorPrimeiraPorcentagem", StringUtil.LTrimStr( AV58FinanceiroValorPrimeiraPorcentagem, 6, 2));
             AV50FinanceiroQuantidadeParcelas = AV39SDTFinanceiro.gxTpr_Financeiroquantidadeparcelas;
             AssignAttri("", false, "AV50FinanceiroQuantidadeParcelas", StringUtil.LTrimStr( (decimal)(AV50FinanceiroQuantidadeParcelas), 3, 0));
@@ -332,7 +335,10 @@ namespace GeneXus.Programs.frentecaixa
             AV57FinanceiroValorPrimeira = AV59FinanceiroValorTotal;
             AssignAttri("", false, "AV57FinanceiroValorPrimeira", StringUtil.LTrimStr( AV57FinanceiroValorPrimeira, 10, 2));
          }
-         AV58FinanceiroValorPrimeiraPorcentagem = (decimal)(AV57FinanceiroValorPrimeira/(decimal)(AV59FinanceiroValorTotal)*(decimal)(100));
+         if ( AV59FinanceiroValorTotal != 0 )
+         {
+            AV58FinanceiroValorPrimeiraPorcentagem = (decimal)(AV57FinanceiroValorPrimeira/(decimal)(AV59FinanceiroValorTotal)*(decimal)(100));
+         }
          AssignAttri("", false, "AV58FinanceiroValorPrimeiraPorcentagem", StringUtil.LTrimStr( AV58FinanceiroValorPrimeiraPorcentagem, 6, 2));
          S142 ();
          if (returnInSub) return;
