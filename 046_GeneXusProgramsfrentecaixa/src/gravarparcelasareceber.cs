@@ -136,9 +136,9 @@ namespace GeneXus.Programs.frentecaixa {
          // The current branch is resolved even when the check below does not need it, so its
          // lookup runs on every call that finds the installment.
          new dpobterfilial(context ).execute(  new GeneXus.Programs.administrativo.obterfilialatual(context).executeUdp( ), out  AV12Filial) ;
-         // The branch check runs only when nothing is being received and the installment has a
-         // nonzero external-settlement mode; any payment above zero skips it entirely.
-         if ( ( Convert.ToDecimal(0) == AV10ParcelaAReceber.gxTpr_Parcelasarecebervalorrecebido ) && ( AV9GravarParcelasAReceber.gxTpr_Parcelasareceberbaixasexternas != 0 ) )
+         // The branch check runs only when an amount is being received and the installment has a
+         // nonzero external-settlement mode; saving with nothing received skips it entirely.
+         if ( ( Convert.ToDecimal(0) != AV10ParcelaAReceber.gxTpr_Parcelasarecebervalorrecebido ) && ( AV9GravarParcelasAReceber.gxTpr_Parcelasareceberbaixasexternas != 0 ) )
          {
             // Mode 2 is matched against the branch's other-companies setting and mode 1 against
             // its other-branches setting; a value of 2 in that setting blocks the settlement. Any
