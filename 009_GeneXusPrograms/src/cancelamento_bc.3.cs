@@ -238,9 +238,8 @@ namespace GeneXus.Programs {
 				n39CancelamentoEnderecoId = true;
 			}
 			// With no address, the participant id is cleared too, because participant and address
-			// are looked up together as one composite key. This reads the BC000D3 null flag from
-			// the last getByPrimaryKey buffer.
-			if ( (0==A39CancelamentoEnderecoId) || BC000D3_n39CancelamentoEnderecoId[0] )
+			// are looked up together as one composite key. A null address counts as none.
+			if ( (0==A39CancelamentoEnderecoId) || n39CancelamentoEnderecoId )
 			{
 				nIsDirty_13 = 1;
 				nIsDirty_13 = 1;

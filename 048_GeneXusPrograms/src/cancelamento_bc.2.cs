@@ -248,10 +248,9 @@ namespace GeneXus.Programs {
             n39CancelamentoEnderecoId = false;
             n39CancelamentoEnderecoId = true;
          }
-         // The customer key is cleared to null whenever the address key is zero or the last
-         // primary-key read of this record found a null address, so the participant and address
-         // lookups below never run with a customer that has no address.
-         if ( ( A39CancelamentoEnderecoId == 0 ) || BC000D3_n39CancelamentoEnderecoId[0] )
+         // The customer key is cleared to null whenever the address key is zero or null, so the
+         // participant and address lookups below never run with a customer that has no address.
+         if ( ( A39CancelamentoEnderecoId == 0 ) || n39CancelamentoEnderecoId )
          {
             nIsDirty_13 = 1;
             nIsDirty_13 = 1;
