@@ -305,11 +305,8 @@ namespace GeneXus.Programs {
             n39CancelamentoEnderecoId = false;
             n39CancelamentoEnderecoId = true;
          }
-         // The participant is cleared when there is no address. This happens when the address id
-         // is zero or when the null flag in the BC000D3 buffer is set. That buffer belongs to a
-         // different cursor than the one Load0D13 reads, so its content is whatever that cursor
-         // last fetched.
-         if ( ( A39CancelamentoEnderecoId == 0 ) || BC000D3_n39CancelamentoEnderecoId[0] )
+         // The participant is cleared when there is no address: the address id is zero or null.
+         if ( ( A39CancelamentoEnderecoId == 0 ) || n39CancelamentoEnderecoId )
          {
             A38CancelamentoParticipanteId = 0;
             n38CancelamentoParticipanteId = false;

@@ -565,7 +565,7 @@ namespace GeneXus.Programs {
          // The customer is cleared to a null 0 whenever the address is 0 or flagged null. This
          // keeps a customer id from staying set without an address. Because of this, the address
          // check above must run first.
-         if ( ( A39CancelamentoEnderecoId == 0 ) || BC000D3_n39CancelamentoEnderecoId[0] )
+         if ( ( A39CancelamentoEnderecoId == 0 ) || n39CancelamentoEnderecoId )
 
          {
 
