@@ -80,11 +80,11 @@ public partial class FormulaTests
       Assert.Equal(false, Scalar($"SELECT AdicionalFormulaEmValidacao FROM Adicional WHERE AdicionalId = {Adicional}"));
    }
 
-   // A transaction that does not exist cannot be finished: the error is notified with the
-   // record's message.
+   // A transaction that does not exist cannot be finished: the error is notified for that
+   // transaction with the record's message.
    [Fact]
    public void GravarFormula_UnknownTransaction_NotifiesError( )
    {
-      Assert.StartsWith("Erro {\"TransacaoId\":0,\"Mensagem\":\"", Gravar(5299, 0, "F5201", "SELECT 3", false, "Erro"));
+      Assert.StartsWith("Erro {\"TransacaoId\":5299,\"Mensagem\":\"", Gravar(5299, 0, "F5201", "SELECT 3", false, "Erro"));
    }
 }

@@ -174,8 +174,8 @@ namespace GeneXus.Programs.frentecaixa
 
 		private void executePrivate()
 		{
-			// Every notification passes AV20TransacaoId, which is never assigned here, so it stays
-			// 0 rather than the formula's transaction id.
+			// Every notification passes AV20TransacaoId, which holds the formula's transaction id.
+			AV20TransacaoId = AV8Formula.gxTpr_Transacaoid;
 			AV12NotificacaoMensagem = StringUtil.Format("Iniciando a gravação da fórmula", "", "", "", "", "", "", "", "", "");
 			S111();
 			if (returnInSub)
