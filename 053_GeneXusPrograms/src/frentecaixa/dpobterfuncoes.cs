@@ -108,6 +108,7 @@ namespace GeneXus.Programs.frentecaixa {
             AV9FuncoesPermitidas.Add(201, 0);
             AV9FuncoesPermitidas.Add(202, 0);
             AV9FuncoesPermitidas.Add(300, 0);
+            AV9FuncoesPermitidas.Add(301, 0);
             AV9FuncoesPermitidas.Add(399, 0);
             AV9FuncoesPermitidas.Add(809, 0);
          }
