@@ -91,9 +91,8 @@ namespace GeneXus.Programs.frentecaixa {
             // The short cast limits how high this can go.
             new obtermaiorenderecoparticipante(context ).execute(  AV8SDTEndereco.gxTpr_Participanteid, out  GXt_int1) ;
             AV9Endereco.gxTpr_Enderecoid = (short)(GXt_int1+1);
-            // The key is built from the incoming address id, not the id just computed. For a new
-            // address with incoming id 0 this gives "**0".
-            AV9Endereco.gxTpr_Enderecochave = "**"+StringUtil.RTrim( StringUtil.LTrim( StringUtil.Str( (decimal)(AV8SDTEndereco.gxTpr_Enderecoid), 4, 0)));
+            // The key is built from the address id just computed, e.g. id 4 gives "**4".
+            AV9Endereco.gxTpr_Enderecochave = "**"+StringUtil.RTrim( StringUtil.LTrim( StringUtil.Str( (decimal)(AV9Endereco.gxTpr_Enderecoid), 4, 0)));
          }
          // Copies every editable field from the incoming structure; fields not listed here keep
          // their loaded or default values.
