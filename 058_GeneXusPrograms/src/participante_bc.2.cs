@@ -257,9 +257,8 @@ namespace GeneXus.Programs
          GXt_char1 = A3136ParticipantePaisLista;
          new GeneXus.Programs.funcoes.gerarnomelistagem(context ).execute(  A3176ParticipantePaisAtivo,  A3175ParticipantePaisApelido, out  GXt_char1) ;
          A3136ParticipantePaisLista = GXt_char1;
-         // The fidelity reference is cleared whenever it is 0 or 1, so an id of 1 is stored as
-         // null just like an empty one; only ids other than 0 and 1 are kept.
-         if ( ! ( ( 0 != A306ParticipanteFidelizacaoId ) && ! ( A306ParticipanteFidelizacaoId == 1 ) ) )
+         // An empty fidelity reference (0) is stored as null; any other id is kept.
+         if ( ! ( ( 0 != A306ParticipanteFidelizacaoId ) ) )
          {
             A306ParticipanteFidelizacaoId = 0;
             n306ParticipanteFidelizacaoId = false;

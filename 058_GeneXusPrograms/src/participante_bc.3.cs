@@ -143,9 +143,8 @@ namespace GeneXus.Programs
             GXt_char1 = A3136ParticipantePaisLista;
             new GeneXus.Programs.funcoes.gerarnomelistagem(context).execute( A3176ParticipantePaisAtivo, A3175ParticipantePaisApelido, out  GXt_char1);
             A3136ParticipantePaisLista = GXt_char1;
-            // Loyalty ids 0 and 1 are both reset to 0 and marked null, so a record never keeps a
-            // reference to loyalty 1 and neither value fails the lookup.
-            if ((0 == A306ParticipanteFidelizacaoId) || (1 == A306ParticipanteFidelizacaoId))
+            // A zero loyalty id is kept as 0 but marked null, so it does not fail the lookup.
+            if ((0 == A306ParticipanteFidelizacaoId))
             {
                 nIsDirty_99 = 1;
                 nIsDirty_99 = 1;
