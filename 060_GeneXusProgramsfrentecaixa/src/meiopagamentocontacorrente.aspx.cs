@@ -408,8 +408,10 @@ namespace GeneXus.Programs.frentecaixa
          }
          AV47GXV8 = (int)(AV47GXV8+1);
       }
-      // The selected type and level are cleared after the loop whether or not a letter matched, so
-      // the hidden combos are blank for the next keystroke. The method id is left unchanged.
+      // The selected id, type and level are cleared after the loop whether or not a letter
+      // matched, so the hidden combos are blank for the next keystroke or Enter.
+      AV28SelecionarMeioId = 0;
+      AssignAttri("", false, "AV28SelecionarMeioId", StringUtil.LTrimStr( (decimal)(AV28SelecionarMeioId), 18, 0));
       AV29SelecionarTipoMeio = "";
       AssignAttri("", false, "AV29SelecionarTipoMeio", AV29SelecionarTipoMeio);
       AV30SelecionarTipoNivelTela = 0;

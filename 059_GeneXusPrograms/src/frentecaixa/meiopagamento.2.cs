@@ -350,8 +350,8 @@ namespace GeneXus.Programs.frentecaixa {
 
       /// <summary>
       /// Maps the pressed shortcut letter to the first listed method whose letter matches, then
-      /// selects it as a click would. Duplicate letters pick the lowest index. No match leaves the
-      /// selection id unchanged.
+      /// selects it as a click would. Duplicate letters pick the lowest index. Either way the
+      /// selection is cleared afterwards.
       /// </summary>
       protected void S142( )
       {
@@ -376,8 +376,10 @@ namespace GeneXus.Programs.frentecaixa {
             AV47GXV9 = (int)(AV47GXV9+1);
          }
          // This runs after the loop, even after a match whose S132 has already redirected or
-         // reloaded the list. The type and level are always cleared, so a later key press starts
-         // from an empty choice. The selected id is not cleared.
+         // reloaded the list. The id, type and level are always cleared, so a later key press or
+         // Enter starts from an empty choice.
+         AV23SelecionarMeioId = 0;
+         AssignAttri("", false, "AV23SelecionarMeioId", StringUtil.LTrimStr( (decimal)(AV23SelecionarMeioId), 18, 0));
          AV7SelecionarTipoMeio = "";
          AssignAttri("", false, "AV7SelecionarTipoMeio", AV7SelecionarTipoMeio);
          AV20SelecionarTipoNivelTela = 0;

@@ -445,7 +445,9 @@ namespace GeneXus.Programs.frentecaixa {
             AV53GXV8 = (int)(AV53GXV8+1);
          }
          // Selection type and level are cleared after every shortcut, matched or not, so a later
-         // Enter does not reuse a stale selection; the method id is left as set.
+         // Enter does not reuse a stale selection; the method id is cleared as well.
+         AV25SelecionarMeioId = 0;
+         AssignAttri("", false, "AV25SelecionarMeioId", StringUtil.LTrimStr( (decimal)(AV25SelecionarMeioId), 18, 0));
          AV26SelecionarTipoMeio = "";
          AssignAttri("", false, "AV26SelecionarTipoMeio", AV26SelecionarTipoMeio);
          AV27SelecionarTipoNivelTela = 0;
