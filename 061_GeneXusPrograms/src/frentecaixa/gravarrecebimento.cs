@@ -63,6 +63,7 @@ namespace GeneXus.Programs.frentecaixa {
       {
          // Each step sends a progress message through S111, which sleeps after sending, so every
          // message adds a delay to the run.
+         AV13TransacaoId = (long)(AV15SDTRecebimentoTrn.gxTpr_Transacaoid);
          AV10NotificacaoMensagem = StringUtil.Format( "Obtendo a transação", "", "", "", "", "", "", "", "", "");
          S111 ();
          if (returnInSub) { cleanup(); return; }
@@ -183,8 +184,8 @@ namespace GeneXus.Programs.frentecaixa {
       {
          /* 'GRAVAMENSAGEM' Routine */
          returnInSub = false;
-         // AV13TransacaoId and AV12Temporizador are never set in this class, so they keep their
-         // field defaults of zero.
+         // AV13TransacaoId holds the requested transaction id; AV12Temporizador is never set in
+         // this class, so it keeps its field default of zero.
          new GeneXus.Programs.enviarnotificacao(context ).execute(  "Mensagem",  AV13TransacaoId,  AV10NotificacaoMensagem) ;
          AV11ret = GXUtil.Sleep( (int)(AV12Temporizador));
       }
