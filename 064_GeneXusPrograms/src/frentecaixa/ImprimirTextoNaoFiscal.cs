@@ -92,8 +92,8 @@ namespace GeneXus.Programs.frentecaixa {
 			GXt_char3 = AV14Texto;
 			// The print template is chosen by the transaction type, and the text is then rendered
 			// from that template for the transaction id.
-			new GeneXus.Programs.modelosimpressao.obtermodelopadraotrn(context ).execute(  AV15SDTransacao.gxTpr_Transacaotipo, out  GXt_char3) ;
-			new GeneXus.Programs.frentecaixa.obtertextoimpressao(context ).execute(  AV15SDTransacao.gxTpr_Transacaoid,  GXt_char3, out  GXt_char2) ;
+			new GeneXus.Programs.modelosimpressao.obtermodelopadraotrn(context ).execute(  AV13SDTTransacao.gxTpr_Transacaotipo, out  GXt_char3) ;
+			new GeneXus.Programs.frentecaixa.obtertextoimpressao(context ).execute(  AV13SDTTransacao.gxTpr_Transacaoid,  GXt_char3, out  GXt_char2) ;
 			AV14Texto = GXt_char2;
 			// The debug message is logged only, since AV9Mensagem is overwritten below by the
 			// print result.
