@@ -45,11 +45,12 @@ namespace GeneXus.Programs.api.commerce {
       }
 
       /// <summary>
-      /// aP1 is a private field that starts as null, so the result is always a fresh value from
-      /// executePrivate, not a caller-supplied object.
+      /// aP1 is a private field set to a fresh object here, so the result is always a fresh value
+      /// from executePrivate, not a caller-supplied object.
       /// </summary>
       public SdtSDTRetornoConsultaDocumento executeUdp( SdtSDTRequisicaoConsultaRetaguarda aP0_SDTRequisicaoConsultaDocumento )
       {
+         aP1_SDTRetornoConsultaDocumento = new SdtSDTRetornoConsultaDocumento(context);
          execute(aP0_SDTRequisicaoConsultaDocumento, ref aP1_SDTRetornoConsultaDocumento);
          return AV9SDTRetornoConsultaDocumento ;
       }
