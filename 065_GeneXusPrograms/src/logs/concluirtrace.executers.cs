@@ -36,6 +36,7 @@ namespace GeneXus.Programs.logs {
 
       public SdtTrace executeUdp( decimal aP0_Epoca )
       {
+         aP1_Trace = new SdtTrace(context);
          execute(aP0_Epoca, ref aP1_Trace);
          return AV8Trace ;
       }
