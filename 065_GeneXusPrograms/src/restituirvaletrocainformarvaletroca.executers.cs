@@ -110,11 +110,10 @@ namespace GeneXus.Programs {
          if ( AV18ParametroEhJSON )
          {
             AV17Replace = "\"" + AV15Marcacao + "\"";
-            // The raw input is spliced in here, not the date-cleaned copy, so the all-zero
-            // timestamp replacement only reaches the output when the input is passed as a plain
-            // string. An input that itself contains "**" in quotes would also be matched by this
-            // replacement.
-            AV9OutJSON = StringUtil.StringReplace( AV9OutJSON, AV17Replace, AV8InJSON) ;
+            // The date-cleaned input is spliced in here, so the all-zero timestamp replacement
+            // reaches the output in both forms. An input that itself contains "**" in quotes would
+            // also be matched by this replacement.
+            AV9OutJSON = StringUtil.StringReplace( AV9OutJSON, AV17Replace, StringUtil.StringReplace( AV8InJSON, "\"0000-00-00T00:00:00\"", "\"\"")) ;
          }
          cleanup();
       }
