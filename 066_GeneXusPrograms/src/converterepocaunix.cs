@@ -1,6 +1,6 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Resorces;
+using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
