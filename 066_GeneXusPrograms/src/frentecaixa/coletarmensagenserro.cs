@@ -33,6 +33,7 @@ namespace GeneXus.Programs.frentecaixa {
 
       public SdtSDTRetornoTrn executeUdp( GXBaseCollection<GeneXus.Utils.SdtMessages_Message> aP0_Messages )
       {
+         aP1_SDTRetornoTrn = new SdtSDTRetornoTrn(context);
          execute(aP0_Messages, ref aP1_SDTRetornoTrn);
          return AV9SDTRetornoTrn ;
       }
