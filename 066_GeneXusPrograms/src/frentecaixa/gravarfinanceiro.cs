@@ -94,9 +94,9 @@ namespace GeneXus.Programs.frentecaixa {
          // the first-instalment and down-payment amounts below overwrite the shared result object,
          // and only their corrected values are kept.
          AV24FinanceiroValorMoedaId = (long)(AV26SDTRetornoValorMoeda.gxTpr_Moedaid);
-         // The rate is rounded and then narrowed to a short, so only its whole part reaches the
-         // currency record further down.
-         AV25FinanceiroValorCotacao = (short)(Math.Round(AV26SDTRetornoValorMoeda.gxTpr_Cotacao, 18, MidpointRounding.ToEven));
+         // The rate is kept with its fractional part, and that value reaches the currency record
+         // further down.
+         AV25FinanceiroValorCotacao = AV26SDTRetornoValorMoeda.gxTpr_Cotacao;
          GXt_SdtSDTRetornoValorMoeda1 = AV26SDTRetornoValorMoeda;
          // The first-instalment and down-payment amounts use the same payment type, type id and
          // debit/credit settings as the main amount.
@@ -271,14 +271,14 @@ namespace GeneXus.Programs.frentecaixa {
          else
          {
             // Any payment type not listed above is treated as foreign currency: it stores the
-            // converted value, the original value, the currency id and the whole-number rate.
+            // converted value, the original value, the currency id and the rate.
             AV16SDTFinanceiroMoedaTrn = new SdtSDTFinanceiroMoedaTrn(context);
             AV16SDTFinanceiroMoedaTrn.gxTpr_Financeiroid = AV8Financeiro.gxTpr_Financeiroid;
             AV16SDTFinanceiroMoedaTrn.gxTpr_Financeiromeiotipo = AV14SDTFinanceiroTrn.gxTpr_Financeiromeiotipo;
             AV16SDTFinanceiroMoedaTrn.gxTpr_Financeiromoedaid = (short)(AV24FinanceiroValorMoedaId);
             AV16SDTFinanceiroMoedaTrn.gxTpr_Financeiromoedavalor = AV19FinanceiroValor;
             AV16SDTFinanceiroMoedaTrn.gxTpr_Financeiromoedavalororiginal = AV31FinanceiroValorOriginal;
-            AV16SDTFinanceiroMoedaTrn.gxTpr_Financeiromoedacotacao = (decimal)(AV25FinanceiroValorCotacao);
+            AV16SDTFinanceiroMoedaTrn.gxTpr_Financeiromoedacotacao = AV25FinanceiroValorCotacao;
             GXt_SdtSDTRetornoTrn4 = AV13SDTRetornoTrn;
             new gravarfinanceiromoeda(context ).execute(  AV16SDTFinanceiroMoedaTrn, out  GXt_SdtSDTRetornoTrn4) ;
             AV13SDTRetornoTrn = GXt_SdtSDTRetornoTrn4;
@@ -332,8 +332,8 @@ namespace GeneXus.Programs.frentecaixa {
          context.Gx_err = (short)(0);
       }
 
-      private short AV25FinanceiroValorCotacao ;
       private long AV24FinanceiroValorMoedaId ;
+      private decimal AV25FinanceiroValorCotacao ;
       private decimal AV31FinanceiroValorOriginal ;
       private decimal AV19FinanceiroValor ;
       private decimal AV20FinanceiroValorPrimeira ;
