@@ -99,7 +99,7 @@ namespace GeneXus.Programs.frentecaixa
 			AV19MovimentoCaixaValorOriginal = AV10SDTMovimentoCaixaTrn.gxTpr_Movimentocaixavalor;
 			// With flag "D", the original value is stored negated, e.g. 50.00 becomes -50.00. The
 			// corrected value keeps whatever sign the correction returned.
-			if ( StringUtil.StrCmp(AV15SDTFinanceiroTrn.gxTpr_Financeirodebitocredito, "D") == 0 )
+			if ( StringUtil.StrCmp(AV10SDTMovimentoCaixaTrn.gxTpr_Debitocredito, "D") == 0 )
 			{
 				AV19MovimentoCaixaValorOriginal = (decimal)(AV10SDTMovimentoCaixaTrn.gxTpr_Movimentocaixavalor*(-1));
 			}
