@@ -69,6 +69,7 @@ namespace GeneXus.Programs.frentecaixa {
       {
          // A progress notice goes out before any database work, so the terminal shows activity
          // even if a later step fails.
+         AV12TransacaoId = AV31SDTSangriaTrn.gxTpr_Transacaoid;
          AV19NotificacaoMensagem = StringUtil.Format( "Obtendo a transação", "", "", "", "", "", "", "", "", "");
          /* Execute user subroutine: 'GRAVAMENSAGEM' */
          S111 ();
