@@ -86,7 +86,7 @@ namespace GeneXus.Programs.logs {
             if (true) return;
          }
          GXt_SdtSDTObjetoLog1 = AV16SDTObjetoLog;
-         new obterlog(context ).execute(  AV9AppOrigem,  false, out  GXt_SdtSDTObjetoLog1) ;
+         new obterlog(context ).execute(  AV23InAppOrigem,  false, out  GXt_SdtSDTObjetoLog1) ;
          AV16SDTObjetoLog = GXt_SdtSDTObjetoLog1;
          // With no log object to attach to (empty Uid), nothing is added or saved.
          if ( System.Guid.Empty == AV16SDTObjetoLog.gxTpr_Uid )
