@@ -79,8 +79,8 @@ namespace GeneXus.Programs
 		void executePrivate( )
 		{
 			// Serialised zero dates become empty strings before the payload is built; this runs on
-			// the raw input, so when it is spliced back unquoted below the original text is used,
-			// not this cleaned copy.
+			// the raw input, and the same cleanup is applied again when it is spliced back unquoted
+			// below.
 			AV9OutJSON = StringUtil.StringReplace( AV8InJSON, "\"0000-00-00T00:00:00\"", "\"\"");
 			AV10SDTDadosMiddleware.gxTpr_Parametros.gxTpr_Id = AV11SessaoId;
 			if ( AV18ParametroEhJSON )
@@ -105,9 +105,9 @@ namespace GeneXus.Programs
 				// embedded object. If the input text itself contained this quoted marker it would
 				// also be matched once serialised.
 				AV17Replace = "\"" + AV15Marcacao + "\"";
-				// AV8InJSON is used here rather than AV9OutJSON, so zero dates are not blanked in
-				// the JSON-parameter path.
-				AV9OutJSON = StringUtil.StringReplace( AV9OutJSON, AV17Replace, AV8InJSON);
+				// AV9OutJSON now holds the serialised payload, so zero dates are blanked in
+				// AV8InJSON here for the JSON-parameter path.
+				AV9OutJSON = StringUtil.StringReplace( AV9OutJSON, AV17Replace, StringUtil.StringReplace( AV8InJSON, "\"0000-00-00T00:00:00\"", "\"\""));
 			}
 			cleanup();
 		}
