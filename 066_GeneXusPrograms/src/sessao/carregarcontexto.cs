@@ -62,7 +62,7 @@ namespace GeneXus.Programs.sessao {
 
       void executePrivate( )
       {
-         AV10Contexto.FromJSonString(context.GetCookie( "wwpcontext"), null);
+         AV10Contexto.FromJSonString(AV9Session.Get("wwpcontext"), null);
          if ( ! AV10Contexto.gxTpr_Carregado )
          {
             AV10Contexto.FromJSonString(AV9Session.Get("wwpcontext"), null);
