@@ -100,10 +100,9 @@ namespace GeneXus.Programs {
             n418TransacaoCaixaId = TRANSACAOU2_n418TransacaoCaixaId[0] ;
             AV2GXV418 = A418TransacaoCaixaId ;
             AV3GXV2512 = AV2GXV418 ;
-            // The null flag is forced false, so the update writes the value even when the row's
-            // TransacaoCaixaId was null. In that case the value read is whatever the result buffer
-            // holds, not a null.
-            n2512FinanceiroTransacaoCaixaId = false ;
+            // The null flag is passed on to the update, so a null TransacaoCaixaId is stored as
+            // null.
+            n2512FinanceiroTransacaoCaixaId = n418TransacaoCaixaId ;
             /* Using cursor TRANSACAOU3 */
             pr_default.execute(1, new Object[] {n2512FinanceiroTransacaoCaixaId, AV3GXV2512, A136TransacaoId});
             pr_default.close(1);

@@ -118,12 +118,12 @@ namespace GeneXus.Programs {
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A418TransacaoCaixaId = TRANSACAOU2_A418TransacaoCaixaId[0];
-				// The null flag is read, but the update below always writes the value as non-null,
-				// so a null cash-register id is stored as the value the reader returned for it.
+				// The null flag is read and passed on to the update,
+				// so a null cash-register id is stored as null.
 				n418TransacaoCaixaId = TRANSACAOU2_n418TransacaoCaixaId[0];
 				AV2GXV418 = A418TransacaoCaixaId;
 				AV3GXV2512 = AV2GXV418;
-				n2512FinanceiroTransacaoCaixaId = false;
+				n2512FinanceiroTransacaoCaixaId = n418TransacaoCaixaId;
 				/* Using cursor TRANSACAOU3 */
 				pr_default.execute(1, new Object[] {n2512FinanceiroTransacaoCaixaId, AV3GXV2512, A136TransacaoId});
 				pr_default.close(1);
