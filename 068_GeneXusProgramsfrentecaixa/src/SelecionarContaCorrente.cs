@@ -1061,6 +1061,7 @@ namespace GeneXus.Programs.frentecaixa {
 				AV30SelecionarTipoNivelTela = (short)(context.localUtil.CToN( cgiGet( "vSELECIONARTIPONIVELTELA"), ",", "."));
 				AV29SelecionarTipoMeio = cgiGet( "vSELECIONARTIPOMEIO");
 				AV28SelecionarMeioId = (long)(context.localUtil.CToN( cgiGet( "vSELECIONARMEIOID"), ",", "."));
+				AV33SelecionarMeioTipoId = (short)(context.localUtil.CToN( cgiGet( "vSELECIONARMEIOTIPOID"), ",", "."));
 				AV11Idx = (long)(context.localUtil.CToN( cgiGet( "vIDX"), ",", "."));
 				/* Read saved values. */
 				Atalhoteclado_Priority = cgiGet( "ATALHOTECLADO_Priority");
