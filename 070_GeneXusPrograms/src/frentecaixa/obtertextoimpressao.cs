@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
@@ -130,9 +131,19 @@ namespace GeneXus.Programs.frentecaixa {
             AV13VariavelMagica = AV10RegExMatch.Groups.Item(1);
             AV9NovoCodigoModelo = AV10RegExMatch.Groups.Item(2);
             GXt_char1 = AV14NovoTexto;
-            // Each nested template is loaded with the same transaction and context. A template
-            // that refers to itself, directly or through others, never stops recursing.
-            new obtertextoimpressao(context ).execute(  AV12TransacaoId,  AV9NovoCodigoModelo, out  GXt_char1) ;
+            // Each nested template is loaded with the same transaction and context. A code already
+            // being expanded further up the chain is filled in with an empty text.
+            if ( ( AV9NovoCodigoModelo == AV8CodigoModelo ) || ModelosEmExpansao.Contains( AV9NovoCodigoModelo) )
+            {
+               GXt_char1 = "";
+            }
+            else
+            {
+               obtertextoimpressao objNested = new obtertextoimpressao(context );
+               objNested.ModelosEmExpansao = new List<string>( ModelosEmExpansao);
+               objNested.ModelosEmExpansao.Add( AV8CodigoModelo);
+               objNested.execute(  AV12TransacaoId,  AV9NovoCodigoModelo, out  GXt_char1) ;
+            }
             AV14NovoTexto = GXt_char1;
             // Replaces every occurrence of the placeholder, so a code repeated in the text is
             // filled in by the first match and later matches find nothing left to replace.
@@ -212,6 +223,7 @@ namespace GeneXus.Programs.frentecaixa {
       private string aP2_Texto ;
       private GxRegexMatch AV10RegExMatch ;
       private GxUnknownObjectCollection AV19GXV1 ;
+      private List<string> ModelosEmExpansao = new List<string>() ;
    }
 
    public class obtertextoimpressao__default : DataStoreHelperBase, IDataStoreHelper
