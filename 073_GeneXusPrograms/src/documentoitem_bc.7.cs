@@ -152,11 +152,11 @@ namespace GeneXus.Programs {
             }
          }
          // The item id is assigned near the end of this method. On insert, this copy therefore
-         // takes A15DocumentoItemId as it stood before that assignment.
+         // uses the same previous + 1 value that the item id will receive.
          if ( IsIns( ) )
          {
             nIsDirty_43 = 1;
-            A1706DocumentoItemItemFiscalId = A15DocumentoItemId;
+            A1706DocumentoItemItemFiscalId = (short)(A2026DocumentoItemAnteriorId+1);
          }
          /* Using cursor BC001719 */
          pr_default.execute(17, new Object[] {A168ImpostoOrigemId});
