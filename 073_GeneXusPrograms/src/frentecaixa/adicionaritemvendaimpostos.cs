@@ -267,7 +267,7 @@ namespace GeneXus.Programs.frentecaixa {
             {
                 AV19Contribuinte = false;
             }
-            else if ( StringUtil.StrCmp(AV20SDTParticipante.gxTpr_Participantedocumento2, GeneXus.Programs.gxdomainlistadocumento.getDescription(context,"IE")) == 0 && !String.IsNullOrEmpty(StringUtil.RTrim( AV20SDTParticipante.gxTpr_Participanteinscricaoestadual)) && (StringUtil.StrCmp(StringUtil.RTrim( StringUtil.LTrim( StringUtil.Upper( AV20SDTParticipante.gxTpr_Participanteinscricaoestadual))), "ISENTO")==0) )
+            else if ( StringUtil.StrCmp(AV20SDTParticipante.gxTpr_Participantedocumento2, GeneXus.Programs.gxdomainlistadocumento.getDescription(context,"IE")) == 0 && !String.IsNullOrEmpty(StringUtil.RTrim( AV20SDTParticipante.gxTpr_Participanteinscricaoestadual)) && (StringUtil.StrCmp(StringUtil.RTrim( StringUtil.LTrim( StringUtil.Upper( AV20SDTParticipante.gxTpr_Participanteinscricaoestadual))), "ISENTO")!=0) )
             {
                 AV19Contribuinte = true;
                 AV29InternoEstado = true;
