@@ -39,6 +39,7 @@ namespace GeneXus.Programs.frentecaixa
 
 		public SdtSDTRetornoTrn executeUdp( long aP0_TransacaoId )
 		{
+			aP1_SDTRetornoTrn = new SdtSDTRetornoTrn(context);
 			execute(aP0_TransacaoId, ref aP1_SDTRetornoTrn);
 			return AV9SDTRetornoTrn ;
 		}
