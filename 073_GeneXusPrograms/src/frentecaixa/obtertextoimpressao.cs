@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -124,13 +125,19 @@ namespace GeneXus.Programs.frentecaixa {
 				AV13VariavelMagica = AV10RegExMatch.Groups.Item(1) ;
 				AV9NovoCodigoModelo = AV10RegExMatch.Groups.Item(2) ;
 				GXt_char1 = AV14NovoTexto ;
-				// Each placeholder triggers a new recursive call. A template that refers to
-				// itself, directly or through others, never ends.
-				new obtertextoimpressao(context ).execute(  AV12TransacaoId,  AV9NovoCodigoModelo, out  GXt_char1) ;
-				AV14NovoTexto = GXt_char1 ;
-				// Every occurrence of the placeholder is replaced at once, so a repeated match
-				// finds nothing left to replace and only reruns the lookup.
-				AV11Texto = StringUtil.StringReplace( AV11Texto, AV13VariavelMagica, AV14NovoTexto) ;
+				// Each placeholder triggers a new recursive call. A placeholder naming a template
+				// that is already being expanded further up the chain is left as it is.
+				obtertextoimpressao objobtertextoimpressao = new obtertextoimpressao(context );
+				objobtertextoimpressao.AV21Cadeia = new HashSet<String>( AV21Cadeia );
+				objobtertextoimpressao.AV21Cadeia.Add( AV8CodigoModelo );
+				if ( ! objobtertextoimpressao.AV21Cadeia.Contains( AV9NovoCodigoModelo ) )
+				{
+					objobtertextoimpressao.execute(  AV12TransacaoId,  AV9NovoCodigoModelo, out  GXt_char1) ;
+					AV14NovoTexto = GXt_char1 ;
+					// Every occurrence of the placeholder is replaced at once, so a repeated match
+					// finds nothing left to replace and only reruns the lookup.
+					AV11Texto = StringUtil.StringReplace( AV11Texto, AV13VariavelMagica, AV14NovoTexto) ;
+				}
 				AV20GXV2 = (int)(AV20GXV2+1) ;
 			}
 			this.cleanup();
@@ -203,6 +210,7 @@ namespace GeneXus.Programs.frentecaixa {
 		private String aP2_Texto ;
 		private GxRegexMatch AV10RegExMatch ;
 		private GxUnknownObjectCollection AV19GXV1 ;
+		private HashSet<String> AV21Cadeia = new HashSet<String>() ;
 	}
 
 	/// <summary>
