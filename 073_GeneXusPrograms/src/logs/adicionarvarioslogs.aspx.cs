@@ -118,6 +118,7 @@ namespace GeneXus.Programs.logs {
             cleanup();
             return  ;
          }
+         AV9AppOrigem = AV23InAppOrigem;
          GXt_SdtSDTObjetoLog1 = AV16SDTObjetoLog;
          new GeneXus.Programs.logs.obterlog(context ).execute(  AV9AppOrigem,  false, out  GXt_SdtSDTObjetoLog1) ;
          AV16SDTObjetoLog = GXt_SdtSDTObjetoLog1;
