@@ -131,10 +131,10 @@ namespace GeneXus.Programs.frentecaixa {
             // Gross value = down payment + entry value; with the numbers above, 100 + 145 gives
             // 245.
             AV13SDTAtualizaValorVenda.gxTpr_Valorbruto = A2578FinanceiroValorEntrada+A2573FinanceiroValorLancamento;
-            // Acrescimo receives the discount field and Desconto the surcharge field;
-            // atualizarvalortrn gets them in that crossed order.
-            AV13SDTAtualizaValorVenda.gxTpr_Acrescimo = A2561FinanceiroValorDesconto;
-            AV13SDTAtualizaValorVenda.gxTpr_Desconto = A2563FinanceiroValorAcrescimo;
+            // Acrescimo receives the surcharge field and Desconto the discount field;
+            // atualizarvalortrn gets them in that order.
+            AV13SDTAtualizaValorVenda.gxTpr_Acrescimo = A2563FinanceiroValorAcrescimo;
+            AV13SDTAtualizaValorVenda.gxTpr_Desconto = A2561FinanceiroValorDesconto;
             AV13SDTAtualizaValorVenda.gxTpr_Valorfinal = A2577FinanceiroValorNominal;
             // Passes the current result through a temporary; the called procedure's result
             // replaces it.
