@@ -331,7 +331,7 @@ namespace GeneXus.Programs.frentecaixa {
          // The available amount starts equal to the usable amount. It is compared with the
          // intended amount and reported separately from it.
          AV18ParticipanteContaCorrenteSaldoDisponivel = AV22SDTRetornoValor.gxTpr_Valor;
-         if ( AV24SDTTransacao.gxTpr_Transacaotipo == 99 )
+         if ( AV24SDTTransacao.gxTpr_Transacaotipo == 400 )
          {
             AV18ParticipanteContaCorrenteSaldoDisponivel = (decimal)(AV18ParticipanteContaCorrenteSaldoDisponivel+AV15ParticipanteContaCorrenteLimite);
          }
