@@ -112,6 +112,8 @@ namespace GeneXus.Programs.frentecaixa
          AV16SDTTotalizador.gxTpr_Financeirovalorstbruto = 0;
          AV20ValorTotalDasParcelas = 0;
          AV21ValorTotalPonderado = 0;
+         AV22TotalDasParcelas = 0;
+         AV27TotalPonderado = 0;
          AV11ExisteTEF = false;
          AV34GXV1 = 1;
          while ( AV34GXV1 <= AV17SDTTransacaoFinanceiros.Count )
@@ -193,9 +195,8 @@ namespace GeneXus.Programs.frentecaixa
                // entry paid on the fiscal date counts as zero days. For example, with a first due
                // date 30 days after the fiscal date, 100.00 adds 3000 to the weighted total.
                AV23Prazo = (short)((short)(DateTimeUtil.DDiff( AV9SDTTransacaoFinanceiro.gxTpr_Financeirodataprimeira, AV24DataFiscal)));
-               // The weighted totals are not reset at the start of the run, unlike the other
-               // accumulators. They rely on the fields starting at zero on a fresh instance.
-               // Reusing the same instance would carry totals over from the previous run.
+               // The weighted totals are reset at the start of each run, like the other
+               // accumulators.
                AV22TotalDasParcelas += AV9SDTTransacaoFinanceiro.gxTpr_Financeirovalorprimeira;
                AV27TotalPonderado += AV9SDTTransacaoFinanceiro.gxTpr_Financeirovalorprimeira*AV23Prazo;
                AV25Parcela = 1;
@@ -241,9 +242,9 @@ namespace GeneXus.Programs.frentecaixa
                // 25.5 yields "A00000000025.50".
                AV8SDTRegistro.gxTpr_Chave = AV8SDTRegistro.gxTpr_Chave+StringUtil.Str( AV31Absoluto, 14, 2);
                AV8SDTRegistro.gxTpr_Chave = StringUtil.StringReplace( AV8SDTRegistro.gxTpr_Chave, " ", "0");
-               // The subroutine merges records whose keys match exactly. The key encodes the
-               // prefix and the amount, not the name, so records are merged only when both of
-               // those match.
+               // The subroutine merges records whose keys and names match exactly. The key encodes
+               // the prefix and the amount, so records are merged only when the prefix, the amount
+               // and the name all match.
                S111 ();
                if ( returnInSub )
                {
@@ -278,7 +279,7 @@ namespace GeneXus.Programs.frentecaixa
       }
 
       /// <summary>
-      /// Adds the current record's value to an existing record with the same key, or appends it. A
+      /// Adds the current record's value to an existing record with the same key and name, or appends it. A
       /// stored record is the same object that is later added to the output list.
       /// </summary>
       protected void S111( )
@@ -289,7 +290,7 @@ namespace GeneXus.Programs.frentecaixa
          while ( AV36GXV3 <= AV15SDTRegistros.Count )
          {
             AV29SDTRegistrosItem = ((SdtSDTRegistro)AV15SDTRegistros.Item(AV36GXV3));
-            if ( StringUtil.StrCmp(AV29SDTRegistrosItem.gxTpr_Chave, AV8SDTRegistro.gxTpr_Chave) == 0 )
+            if ( ( StringUtil.StrCmp(AV29SDTRegistrosItem.gxTpr_Chave, AV8SDTRegistro.gxTpr_Chave) == 0 ) && ( StringUtil.StrCmp(AV29SDTRegistrosItem.gxTpr_Nome, AV8SDTRegistro.gxTpr_Nome) == 0 ) )
             {
                AV29SDTRegistrosItem.gxTpr_Valor = AV29SDTRegistrosItem.gxTpr_Valor+AV8SDTRegistro.gxTpr_Valor;
                AV30AchouRegistro = true;
