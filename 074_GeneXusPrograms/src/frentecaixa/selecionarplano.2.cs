@@ -25,8 +25,6 @@ namespace GeneXus.Programs.frentecaixa
          AssignAttri("", false, "AV12MeioTipo", AV12MeioTipo);
          AV27MeioTipoTrocoAceito = AV18SDTMeio.gxTpr_Meiotipotrocoaceito;
          AssignAttri("", false, "AV27MeioTipoTrocoAceito", StringUtil.Str( (decimal)(AV27MeioTipoTrocoAceito), 1, 0));
-         AV27MeioTipoTrocoAceito = 0;
-         AssignAttri("", false, "AV27MeioTipoTrocoAceito", StringUtil.Str( (decimal)(AV27MeioTipoTrocoAceito), 1, 0));
          lblTitulo_Caption = StringUtil.Format( "<h2>Pagamento em %1</h2>", AV18SDTMeio.gxTpr_Meionome, "", "", "", "", "", "", "", "");
          AssignProp("", false, lblTitulo_Internalname, "Caption", lblTitulo_Caption, true);
          AV41SDTRetornoAutorizacao = new GeneXus.Programs.administrativo.obterresultadoautorizacao(context).executeUdp( );

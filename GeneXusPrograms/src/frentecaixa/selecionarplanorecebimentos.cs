@@ -350,10 +350,6 @@ namespace GeneXus.Programs.frentecaixa {
          AssignAttri("", false, "AV14MeioTipo", AV14MeioTipo);
          AV15MeioTipoTrocoAceito = AV23SDTMeio.gxTpr_Meiotipotrocoaceito;
          AssignAttri("", false, "AV15MeioTipoTrocoAceito", StringUtil.Str( (decimal)(AV15MeioTipoTrocoAceito), 1, 0));
-         // The change-accepted flag read from the payment method is overwritten with 0 right away,
-         // so this page always posts it as 0.
-         AV15MeioTipoTrocoAceito = 0;
-         AssignAttri("", false, "AV15MeioTipoTrocoAceito", StringUtil.Str( (decimal)(AV15MeioTipoTrocoAceito), 1, 0));
          lblTitulo_Caption = StringUtil.Format( "<h2>Pagamento em %1</h2>", AV23SDTMeio.gxTpr_Meionome, "", "", "", "", "", "", "", "");
          AssignProp("", false, lblTitulo_Internalname, "Caption", lblTitulo_Caption, true);
          new obtervalorestotalizador(context ).execute(  AV41TransacaoId, out  AV46Valores) ;
