@@ -44,6 +44,7 @@ namespace GeneXus.Programs.api.commerce {
 		public GXBaseCollection<GeneXus.Programs.frentecaixa.SdtSDTParametro> executeUdp( string aP0_Nome ,
                                                                                          string aP1_Valor )
 		{
+			aP2_Parametros = new GXBaseCollection<GeneXus.Programs.frentecaixa.SdtSDTParametro>( context, "SDTParametro", "MivinoPoS");
 			execute(aP0_Nome, aP1_Valor, ref aP2_Parametros);
 			return AV10Parametros ;
 		}
