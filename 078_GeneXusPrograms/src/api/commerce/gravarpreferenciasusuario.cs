@@ -89,6 +89,7 @@ namespace GeneXus.Programs.api.commerce {
 				// Preferences are stored as XML text, replacing any earlier value in full.
 				AV10Usuario.gxTpr_Usuariopreferencias = AV9Preferencias.ToXml(false, true, "", "");
 				AV10Usuario.Save();
+				AV11Ok = AV10Usuario.Success();
 			}
 			else
 			{
