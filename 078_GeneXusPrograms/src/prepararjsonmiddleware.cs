@@ -100,10 +100,10 @@ namespace GeneXus.Programs {
          if ( AV18ParametroEhJSON )
          {
             AV17Replace = "\"" + AV15Marcacao + "\"";
-            // Replaces the quoted placeholder with the original input. The original text is used,
-            // not the date-cleaned AV9OutJSON, and any other "**" string value in the envelope
+            // Replaces the quoted placeholder with the date-cleaned input. Any other "**" string
+            // value in the envelope
             // would be replaced as well.
-            AV9OutJSON = StringUtil.StringReplace( AV9OutJSON, AV17Replace, AV8InJSON);
+            AV9OutJSON = StringUtil.StringReplace( AV9OutJSON, AV17Replace, StringUtil.StringReplace( AV8InJSON, "\"0000-00-00T00:00:00\"", "\"\""));
          }
          cleanup();
       }
