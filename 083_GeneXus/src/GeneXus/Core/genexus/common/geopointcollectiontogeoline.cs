@@ -26,7 +26,7 @@ namespace GeneXus.Core.genexus.common
 		}
 
 		/// <summary>
-		/// The input collection is modified: its first item is removed while the text is built.
+		/// The input collection is not modified while the text is built.
 		/// </summary>
 		public void execute( GxSimpleCollection<Geospatial> aP0_GeoPointCollection ,
 							 out Geospatial aP1_GeoLine )
@@ -86,12 +86,10 @@ namespace GeneXus.Core.genexus.common
 					cleanup();
 					return;
 				}
-				// Removing the first item shifts the rest down, so the loop restarts at index 1
-				// and only visits the remaining points. Example: with three points, the first is
-				// written here, and the loop writes the former second and third items as items 1
-				// and 2.
-				AV9GeoPointCollection.RemoveItem(1);
-				AV18GXV1 = 1;
+				// The first item is already written, so the loop starts at index 2 and only
+				// visits the remaining points. Example: with three points, the first is written
+				// here, and the loop writes the second and third items.
+				AV18GXV1 = 2;
 				while ( AV18GXV1 <= AV9GeoPointCollection.Count )
 				{
 					AV8geoPoint = AV9GeoPointCollection.GetGeospatial(AV18GXV1);
