@@ -99,10 +99,11 @@ namespace evneNix
                         }
                         else
                         {
-                            // File.Create overwrites an existing file, and the parent folder must
-                            // already exist, normally created by an earlier directory entry in the
-                            // archive.
-                            using (FileStream outputStream = File.Create(GetEntryPath(destinyFile, zipEntryFile.Name)))
+                            // File.Create overwrites an existing file; the parent folder is created
+                            // first, since the archive may hold no directory entry for it.
+                            string entryPath = GetEntryPath(destinyFile, zipEntryFile.Name);
+                            Directory.CreateDirectory(Path.GetDirectoryName(entryPath));
+                            using (FileStream outputStream = File.Create(entryPath))
                             {
                                 var size = 0;
                                 var buffer = new byte[20480];
