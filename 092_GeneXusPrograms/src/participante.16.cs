@@ -126,15 +126,15 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Validates the loyalty tier. Both 0 and 1 are treated as "no tier": either one is reset to
-      /// 0 and looked up as null, so tier 1 can never be stored through this field.
+      /// Validates the loyalty tier. A zero id is treated as "no tier": it is looked up as null
+      /// and is never reported as missing.
       /// </summary>
       public void Valid_Participantefidelizacaoid( )
       {
          n306ParticipanteFidelizacaoId = false;
-         // Tier 1 is folded into the empty case here. After this step the id is 0, so the
-         // not-found branch below can never fire for it.
-         if ( ((0==A306ParticipanteFidelizacaoId)||(A306ParticipanteFidelizacaoId==1)) )
+         // Zero is the empty value for this optional key. The null flag is raised so the lookup
+         // runs as a lookup for a null reference rather than for id 0.
+         if ( (0==A306ParticipanteFidelizacaoId) )
          {
             A306ParticipanteFidelizacaoId = 0 ;
             n306ParticipanteFidelizacaoId = false ;
