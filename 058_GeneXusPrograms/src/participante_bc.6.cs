@@ -75,10 +75,10 @@ namespace GeneXus.Programs {
             AnyError = 1;
          }
          // Birth date is enforced only for TipoPessoa 0 and only when the store setting returns
-         // exactly "T". It then needs a date other than DateTime.MinValue and an
-         // obtervalorabsoluto result from 10 to 150 inclusive. For example, 9 or 151 fails, while
-         // 10 and 150 pass. That procedure is called twice here, once for each bound.
-         if ( ! ( ( A1050ParticipanteTipoPessoa != 0 ) || ( StringUtil.StrCmp(new GeneXus.Programs.frentecaixa.obterconfiguracaoexigedatanascimento(context).executeUdp( ), "T") != 0 ) || ( !(DateTime.MinValue==A3133ParticipanteDataNascimento) && ( new GeneXus.Programs.frentecaixa.obtervalorabsoluto(context).executeUdp( ) >= Convert.ToDecimal( 10 ) ) && ( new GeneXus.Programs.frentecaixa.obtervalorabsoluto(context).executeUdp( ) <= Convert.ToDecimal( 150 ) ) ) ) )
+         // exactly "T". It then needs a date other than DateTime.MinValue giving an age on the
+         // current date from 10 to 150 inclusive. For example, 9 or 151 fails, while 10 and 150
+         // pass.
+         if ( ! ( ( A1050ParticipanteTipoPessoa != 0 ) || ( StringUtil.StrCmp(new GeneXus.Programs.frentecaixa.obterconfiguracaoexigedatanascimento(context).executeUdp( ), "T") != 0 ) || ( !(DateTime.MinValue==A3133ParticipanteDataNascimento) && ( DateTimeUtil.Age( A3133ParticipanteDataNascimento, Gx_date) >= Convert.ToDecimal( 10 ) ) && ( DateTimeUtil.Age( A3133ParticipanteDataNascimento, Gx_date) <= Convert.ToDecimal( 150 ) ) ) ) )
          {
             GX_msglist.addItem("Dado obrigatório para participante não informado: Data de Nascimento.", 1, "");
             AnyError = 1;

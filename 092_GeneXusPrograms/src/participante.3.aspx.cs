@@ -127,10 +127,9 @@ namespace GeneXus.Programs
 				GX_FocusControl = cmbParticipanteTipoPessoa_Internalname ;
 				AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 			}
-			// When the setting is on, a person needs a birth date, and obtervalorabsoluto must
-			// return a value from 10 to 150 inclusive. That routine takes no arguments here and is
-			// called twice, so it gets no birth date from this line.
-			if ( ! ( (0==0)&&(  ( A1050ParticipanteTipoPessoa != 0 ) || (  ( StringUtil.StrCmp(new GeneXus.Programs.frentecaixa.obterconfiguracaoexigedatanascimento(context).executeUdp( ), "T")!=0 ) || ( ! (DateTime.MinValue==A3133ParticipanteDataNascimento) && ( new GeneXus.Programs.frentecaixa.obtervalorabsoluto(context).executeUdp( ) >= Convert.ToDecimal( 10) ) && ( new GeneXus.Programs.frentecaixa.obtervalorabsoluto(context).executeUdp( ) <= Convert.ToDecimal( 150) ) ) ) ) ) )
+			// When the setting is on, a person needs a birth date, and the age it gives on the
+			// current date must be from 10 to 150 inclusive.
+			if ( ! ( (0==0)&&(  ( A1050ParticipanteTipoPessoa != 0 ) || (  ( StringUtil.StrCmp(new GeneXus.Programs.frentecaixa.obterconfiguracaoexigedatanascimento(context).executeUdp( ), "T")!=0 ) || ( ! (DateTime.MinValue==A3133ParticipanteDataNascimento) && ( DateTimeUtil.Age( A3133ParticipanteDataNascimento, Gx_date) >= Convert.ToDecimal( 10) ) && ( DateTimeUtil.Age( A3133ParticipanteDataNascimento, Gx_date) <= Convert.ToDecimal( 150) ) ) ) ) ) )
 			{
 				GX_msglist.addItem("Dado obrigatório para participante não informado: Data de Nascimento.", 1, "PARTICIPANTETIPOPESSOA");
 				AnyError = 1 ;

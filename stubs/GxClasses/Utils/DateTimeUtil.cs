@@ -24,6 +24,8 @@ namespace GeneXus.Utils
       public static DateTime TAdd( DateTime d, int seconds ) => d == DateTime.MinValue ? d : d.AddSeconds(seconds);
       /// <summary>The days from d2 to d1, by date (an empty date counts as no difference).</summary>
       public static int DDiff( DateTime d1, DateTime d2 ) => d1 == DateTime.MinValue || d2 == DateTime.MinValue ? 0 : (int)(d1.Date - d2.Date).TotalDays;
+      /// <summary>The whole years from the birth date to the date given; 0 when either is empty.</summary>
+      public static int Age( DateTime birth, DateTime on ) => birth == DateTime.MinValue || on == DateTime.MinValue ? 0 : on.Year - birth.Year - (on.Date < birth.Date.AddYears(on.Year - birth.Year) ? 1 : 0);
       /// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
       public static int Dow( DateTime d ) => d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1;
 
