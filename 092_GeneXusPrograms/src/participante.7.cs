@@ -56,9 +56,9 @@ namespace GeneXus.Programs
 			new GeneXus.Programs.funcoes.gerarnomelistagem(context ).execute(  A3176ParticipantePaisAtivo,  A3175ParticipantePaisApelido, out GXt_char1) ;
 			A3136ParticipantePaisLista = GXt_char1;
 			AssignAttri("", false, "A3136ParticipantePaisLista", A3136ParticipantePaisLista);
-			// Both 0 and 1 are treated as empty here, so a loyalty id of 1 is cleared to 0 and
-			// flagged null, unlike the other references, which clear only on 0.
-			if ( (0==A306ParticipanteFidelizacaoId) || (1==A306ParticipanteFidelizacaoId) )
+			// Only 0 is treated as empty here, as with the other references, so an empty loyalty
+			// id is flagged null.
+			if ( (0==A306ParticipanteFidelizacaoId) )
 			{
 				A306ParticipanteFidelizacaoId = 0;
 				n306ParticipanteFidelizacaoId = false;
