@@ -148,9 +148,9 @@ namespace GeneXus.Programs {
          new GeneXus.Programs.funcoes.gerarnomelistagem(context ).execute(  A3176ParticipantePaisAtivo,  A3175ParticipantePaisApelido, out  GXt_char1) ;
          A3136ParticipantePaisLista = GXt_char1;
          AssignAttri("", false, "A3136ParticipantePaisLista", A3136ParticipantePaisLista);
-         // Loyalty id 1 is treated like 0 here. Both are reset to 0 and flagged null, so the
-         // lookup below runs with a null key and raises no not-found error.
-         if ( (0==A306ParticipanteFidelizacaoId) || ( A306ParticipanteFidelizacaoId == 1 ) )
+         // A zero loyalty id is reset to 0 and flagged null, so the lookup below runs with a
+         // null key and raises no not-found error.
+         if ( (0==A306ParticipanteFidelizacaoId) )
          {
             nIsDirty_99 = 1;
             nIsDirty_99 = 1;
