@@ -160,6 +160,17 @@ public class ServicosExternosTests : IDisposable
       }
    }
 
+   // A body that is already JSON goes into the middleware's envelope as it is, its all-zero
+   // timestamps blanked as in a body sent as plain text.
+   [Fact]
+   public void Middleware_CorpoJSONComDataZeradaEmBranco( )
+   {
+      var context = new GxContext();
+      new prepararjsonmiddleware(context).execute(7, "{\"Data\":\"0000-00-00T00:00:00\"}", true, out string corpo);
+      Assert.Contains("{\"Data\":\"\"}", corpo);
+      context.CloseConnections();
+   }
+
    // The tax authority's authorization, read from the middleware's envelope (conteudo.str): the
    // document comes back with the protocol of its key; one without a key is refused with the
    // middleware's message.
