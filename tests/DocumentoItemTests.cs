@@ -158,6 +158,21 @@ public class DocumentoItemTests
       Assert.Equal("F", aliquota);
    }
 
+   // A new item's fiscal number is its own number, the one after the document's last item.
+   [Fact]
+   public void SdtDocumentoItem_Inserted_TakesItsNumberAsFiscalItem( )
+   {
+      Documents("A");
+      Scalar($"INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId) VALUES ({Documento}, 1)");
+      var context = new GxContext();
+      SdtDocumentoItem item = NewItem(context);
+      item.Save();
+      Assert.True(item.Success(), Messages(item));
+      context.CommitDataStores();
+      context.CloseConnections();
+      Assert.Equal((short)2, Scalar($"SELECT DocumentoItemItemFiscalId FROM DocumentoItem WHERE DocumentoId = {Documento} AND DocumentoItemId = 2"));
+   }
+
    // An item of a transaction that is already finished is refused, and nothing is written.
    [Fact]
    public void SdtDocumentoItem_OfFinishedTransaction_IsRefused( )
