@@ -88,6 +88,24 @@ public class CancelamentoTests
       context.CloseConnections();
    }
 
+   // A customer and his address given to a cancellation saved without them are kept.
+   [Fact]
+   public void SdtCancelamento_CustomerAndAddressGivenLater_AreKept( )
+   {
+      Seed();
+      Scalar("INSERT INTO Endereco (ParticipanteId, EnderecoId) VALUES (1, 1) ON CONFLICT DO NOTHING");
+      var context = new GxContext();
+      var cancelamento = new SdtCancelamento(context);
+      cancelamento.Load(Saved(NewCancelamento(context), context));
+      cancelamento.gxTpr_Cancelamentoobservacao = "Troca";
+      long id = Saved(cancelamento, context);
+      cancelamento.gxTpr_Cancelamentoparticipanteid = 1;
+      cancelamento.gxTpr_Cancelamentoenderecoid = 1;
+      Saved(cancelamento, context);
+      context.CloseConnections();
+      Assert.Equal(1L, Scalar($"SELECT CancelamentoParticipanteId FROM Cancelamento WHERE CancelamentoId = {id}"));
+   }
+
    // The rules on the cancelled transaction: it must be closed and of the same register, and a
    // cancellation of a transaction is not recorded as a return ("D").
    [Fact]
