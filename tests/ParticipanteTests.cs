@@ -128,6 +128,24 @@ public class ParticipanteTests
       }
    }
 
+   // A loyalty class is kept whatever its id: only 0 means none (class 1 is not dropped).
+   [Fact]
+   public void SdtParticipante_LoyaltyOne_IsKept( )
+   {
+      Scalar("INSERT INTO Fidelizacao (FidelizacaoId, FidelizacaoChave, FidelizacaoNome) VALUES (1, 'OURO', 'OURO') ON CONFLICT DO NOTHING");
+      var context = new GxContext();
+      SdtParticipante participante = NewParticipante(context, "P9204", "RITA");
+      participante.gxTpr_Participantefidelizacaoid = 1;
+      long id = Save(participante, context);
+      Assert.Equal(1L, Scalar($"SELECT ParticipanteFidelizacaoId FROM Participante WHERE ParticipanteId = {id}"));
+      var loaded = new SdtParticipante(context);
+      loaded.Load(id);
+      Assert.Equal(1L, loaded.gxTpr_Participantefidelizacaoid);
+      Assert.Equal("OURO", loaded.gxTpr_Participantefidelizacaonome);
+      Scalar($"DELETE FROM Participante WHERE ParticipanteId = {id}");
+      context.CloseConnections();
+   }
+
    // A participant with a key above the others, so that the form's Last button reaches it (the
    // form's key is read-only: a record is reached with the navigation buttons).
    static long NewLast( long id, string razaoSocial )
