@@ -146,6 +146,33 @@ public class ParticipanteTests
       context.CloseConnections();
    }
 
+   // When the store's settings ask for a person's birth date, the date must give an age from 10
+   // to 150 years.
+   [Fact]
+   public void SdtParticipante_BirthDate_MustGiveAnAgeInRangeWhenTheSettingSaysSo( )
+   {
+      Scalar("DELETE FROM Configuracao WHERE ConfiguracaoId = 9201");
+      Scalar("INSERT INTO Configuracao (ConfiguracaoId, ConfiguracaoExigeDataNascimento) VALUES (9201, 'T')");
+      try
+      {
+         var context = new GxContext();
+         SdtParticipante participante = NewParticipante(context, "P9205", "RUTH");
+         participante.gxTpr_Participantedatanascimento = DateTime.Today.AddYears(-5);
+         participante.Save();
+         Assert.Contains("Dado obrigatório para participante não informado: Data de Nascimento.", Messages(participante));
+         context.RollbackDataStores();
+
+         participante.gxTpr_Participantedatanascimento = new DateTime(1990, 5, 2);
+         long id = Save(participante, context);
+         Scalar($"DELETE FROM Participante WHERE ParticipanteId = {id}");
+         context.CloseConnections();
+      }
+      finally
+      {
+         Scalar("DELETE FROM Configuracao WHERE ConfiguracaoId = 9201");
+      }
+   }
+
    // A participant with a key above the others, so that the form's Last button reaches it (the
    // form's key is read-only: a record is reached with the navigation buttons).
    static long NewLast( long id, string razaoSocial )
