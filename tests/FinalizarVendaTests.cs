@@ -41,6 +41,16 @@ public class FinalizarVendaTests
       Assert.False(retorno.gxTpr_Ok);
       Assert.Equal("Não foi possível numerar o documento 3499: documento ou série não encontrado.", string.Join("; ", retorno.gxTpr_Erros.ToArray()));
    }
+
+   // The authority's protocol of a note with many items stands past the 32767th character of
+   // its XML, and is read there all the same.
+   [Fact]
+   public void ObterValorTag_ReadsATagFarIntoTheXml( )
+   {
+      string protocolo;
+      new GeneXus.Programs.api.obtervalortag(new GxContext()).execute("nProt", "<NFe>" + new string(' ', 40000) + "</NFe><nProt>135240000012345</nProt>", out protocolo);
+      Assert.Equal("135240000012345", protocolo);
+   }
 }
 
 public partial class CheckoutTests
