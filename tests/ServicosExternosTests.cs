@@ -272,14 +272,17 @@ public class ServicosExternosTests : IDisposable
    // when a sale is finished: gerarxmldocumentofiscal exports the sale with its issuer (the branch's
    // participant at its address, read through the views of db/schema.sql's dbo schema) and items,
    // and the fiscal document service's stand-in answers the document's XML with them inside, its
-   // access key made of the issuer's state and CNPJ, the model and the document's number.
-   [Fact]
-   public void DocumentoFiscal_XmlComEmitenteEItens( )
+   // access key made of the issuer's state and CNPJ, the model and the document's number. A SAT
+   // sale (type 5, transaction type 105) goes to the service as an NFC-e too (type 104, model 65).
+   [Theory]
+   [InlineData(3)]
+   [InlineData(5)]
+   public void DocumentoFiscal_XmlComEmitenteEItens( short tipoVenda )
    {
       const long Venda = 10501;
       VendaComDocumento.Seed(Venda, 12m);
       object endereco = Scalar($"SELECT FilialEnderecoParticipanteId || ',' || FilialEnderecoId FROM Filial WHERE FilialId = {filial}");
-      Scalar($@"UPDATE Transacao SET TransacaoTipoVenda = 3 WHERE TransacaoId = {Venda};
+      Scalar($@"UPDATE Transacao SET TransacaoTipoVenda = {tipoVenda} WHERE TransacaoId = {Venda};
          UPDATE Documento SET DocumentoNumero = 7 WHERE DocumentoId = {Venda};
          INSERT INTO Produto (ProdutoId, ProdutoChave, ProdutoNome, ProdutoAtivo) VALUES ({Venda}, 'P{Venda}', 'ARROZ', true) ON CONFLICT DO NOTHING;
          INSERT INTO DocumentoItem (DocumentoId, DocumentoItemId, DocumentoItemProdutoId, DocumentoItemProduto, DocumentoItemSituacao, DocumentoItemQuantidade, DocumentoItemValorUnitario, DocumentoItemValorTotal) VALUES ({Venda}, 1, {Venda}, 'ARROZ', 'N', 2, 6, 12);
