@@ -234,4 +234,16 @@ public partial class DAVTests : IDisposable
       new obtertextoimpressao(context).execute(Dav, "DAV70", out texto);
       Assert.Equal("PRE-VENDA No. 7001 DE MARIA SILVA FIM", texto);
    }
+
+   // A model that names itself through another is filled in once: the inner mention of it gives
+   // no text.
+   [Fact]
+   public void ObterTextoImpressao_ModeloQueSeCitaNaoSeRepete( )
+   {
+      Scalar("INSERT INTO ModeloImpressao (ModeloImpressaoId, ModeloImpressaoAtivo, ModeloImpressaoCodigo, ModeloImpressaoTipo, ModeloImpressaoExpressao) VALUES " +
+         "(7004, true, 'CAB71', 0, 'CABECALHO {{ROD71}}'), (7005, true, 'ROD71', 0, 'RODAPE {{CAB71}}FIM')");
+      string texto;
+      new obtertextoimpressao(context).execute(Dav, "CAB71", out texto);
+      Assert.Equal("CABECALHO RODAPE FIM", texto);
+   }
 }
