@@ -77,6 +77,8 @@ public class SangriaTests : IDisposable
       Assert.Equal("D", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId = {transacao}"));
       Assert.Equal(Meio, Scalar($"SELECT FinanceiroMeioId FROM Financeiro WHERE FinanceiroTransacaoId = {transacao}"));
       Assert.Equal(-40.00m, Scalar($"SELECT MovimentoCaixaValor FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
+      // The amount as typed is kept as the original value, with the debit's sign too.
+      Assert.Equal(-40.00m, Scalar($"SELECT MovimentoCaixaValorOriginal FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
       Assert.Equal(Retirada, Scalar($"SELECT SangriaReforcoId FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {transacao}"));
    }
