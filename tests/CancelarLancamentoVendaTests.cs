@@ -130,4 +130,21 @@ public partial class CancelarLancamentoVendaTests
       Assert.Equal(0m, pedido.gxTpr_Atualizacaovalorvenda.gxTpr_Valorfinal);
       Assert.Equal(100m, Convert.ToDecimal(Scalar($"SELECT DocumentoTotal FROM Documento WHERE DocumentoId = {Documento}")));
    }
+
+   // Completing an entry (completarlancamentofinanceiro) adds its discount (1) to the sale's plan
+   // discounts (5) and its surcharge (3) to the sale's surcharge (2).
+   [Fact]
+   public void CompletarLancamentoFinanceiro_DiscountAndSurchargeGoToTheirTotals( )
+   {
+      Seed();
+      Scalar("UPDATE Financeiro SET FinanceiroLancamentoCompleto = false, FinanceiroValorAcrescimo = 3 WHERE FinanceiroId = 3501");
+      var context = new GxContext();
+      SdtSDTRetornoTrn retorno;
+      new completarlancamentofinanceiro(context).execute(Transacao, 3501, out retorno);
+      context.CommitDataStores();
+      context.CloseConnections();
+      Assert.True(retorno.gxTpr_Ok, string.Join("; ", retorno.gxTpr_Erros.ToArray()));
+      Assert.Equal(6m, Convert.ToDecimal(Scalar($"SELECT DocumentoDescontoPlanos FROM Documento WHERE DocumentoId = {Documento}")));
+      Assert.Equal(5m, Convert.ToDecimal(Scalar($"SELECT DocumentoAcrescimo FROM Documento WHERE DocumentoId = {Documento}")));
+   }
 }
