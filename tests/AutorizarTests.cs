@@ -93,4 +93,23 @@ public class AutorizarTests
       if ( erro != null )
          Assert.Contains(erro, retorno.gxTpr_Erros);
    }
+
+   // Cancelling a sale (06) is refused while a card (TEF) operation is pending.
+   [Fact]
+   public void ValidarAutorizacaoSolicitada_CancelamentoComPendenciaTEFRecusado( )
+   {
+      Scalar("INSERT INTO PendenciaTEF (PendenciaTEFId, PendenciaTEFSituacao) VALUES (301, 'P') ON CONFLICT DO NOTHING");
+      var context = new GxContext();
+      try
+      {
+         new validarautorizacaosolicitada(context).execute(Solicitacao("06", 0), out SdtSDTRetorno retorno);
+         Assert.False(retorno.gxTpr_Ok);
+         Assert.Contains("Existem pendências TEF.", retorno.gxTpr_Erros);
+      }
+      finally
+      {
+         context.CloseConnections();
+         Scalar("DELETE FROM PendenciaTEF WHERE PendenciaTEFId = 301");
+      }
+   }
 }
