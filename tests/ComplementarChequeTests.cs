@@ -120,9 +120,9 @@ public class ComplementarChequeTests : IDisposable
 
    static string Erros( SdtSDTRetornoTrn retorno ) => string.Join("; ", retorno.gxTpr_Erros.ToArray());
 
-   // A cheque complemented from its line: its fields, the account without its digit, the
-   // document's digits and the name of the participant with that document are saved, marked
-   // "D", and the entry is completed.
+   // A cheque complemented from its line: its fields, the account without its digit and the
+   // digit apart, the document's digits and the name of the participant with that document are
+   // saved, marked "D", and the entry is completed.
    [Fact]
    public void ChequeComplementadoEGravado( )
    {
@@ -134,6 +134,7 @@ public class ComplementarChequeTests : IDisposable
       Assert.Equal((short)1234, Scalar($"SELECT FinanceiroChequeAgencia {onde}"));
       Assert.Equal((short)18, Scalar($"SELECT FinanceiroChequeCompensacao {onde}"));
       Assert.Equal(12345, Scalar($"SELECT FinanceiroChequeConta {onde}"));
+      Assert.Equal("6", Scalar($"SELECT FinanceiroChequeDigitoConta {onde}"));
       Assert.Equal(123, Scalar($"SELECT FinanceiroChequeNumero {onde}"));
       Assert.Equal((short)3, Scalar($"SELECT FinanceiroChequeC1 {onde}"));
       Assert.Equal((short)6, Scalar($"SELECT FinanceiroChequeC3 {onde}"));
