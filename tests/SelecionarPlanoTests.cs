@@ -147,6 +147,15 @@ public class SelecionarPlanoTests : IDisposable
       Assert.Equal($"{Plano} 300.00 true", Scalar($"SELECT FinanceiroPlanoId || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}"));
    }
 
+   // The cash means gives change in cash (its change type 9): the page keeps that type, which its
+   // amount typed above the total goes by.
+   [Fact]
+   public void SelecionarPlano_MantemOTrocoDoMeio( )
+   {
+      Operador();
+      Assert.Contains("\"vMEIOTIPOTROCOACEITO\":\"9\"", HttpUtility.HtmlDecode(SelecionarPlano()));
+   }
+
    // Issue 26.1: a line of the grid activated in the browser (another plan of the means) is the
    // plan the page goes on with: drawn again as the plan chosen, and Confirmar saves its entry.
    [Fact]
