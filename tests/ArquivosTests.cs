@@ -61,6 +61,18 @@ namespace Tests
          Assert.Equal("conteúdo protegido", File.ReadAllText(certa + "a.txt"));
       }
 
+      // An archive whose file lies in a folder that has no entry of its own: the folder is made.
+      [Fact]
+      public void FileInAFolderWithoutItsEntryUnzips( )
+      {
+         using ( var arquivo = new System.IO.Compression.ZipArchive(File.Create(pasta + "sub.zip"), System.IO.Compression.ZipArchiveMode.Create) )
+         using ( var escrita = new StreamWriter(arquivo.CreateEntry("sub/b.txt").Open()) )
+            escrita.Write("dentro");
+         var zip = new elrenexZip();
+         Assert.True(zip.UncompressFile(pasta + "sub.zip", pasta), zip.ErrorMessage);
+         Assert.Equal("dentro", File.ReadAllText(pasta + "sub" + Path.DirectorySeparatorChar + "b.txt"));
+      }
+
       [Fact]
       public void UnzippingAMissingFileGivesItsError( )
       {
