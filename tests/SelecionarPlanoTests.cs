@@ -204,6 +204,23 @@ public class SelecionarPlanoTests : IDisposable
       Assert.Equal($"{Plano} 300.00 true", Scalar($"SELECT FinanceiroPlanoId || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto FROM Financeiro WHERE FinanceiroTransacaoId = {Deposito}"));
    }
 
+   // A receipt (transaction 400) paid from an account with a credit limit: the balance check
+   // (obtersaldocontacorrente) lets an amount within the balance and the limit through.
+   [Fact]
+   public void SaldoContaCorrente_RecebimentoDentroDoLimite( )
+   {
+      Scalar($"INSERT INTO Transacao (TransacaoId, TransacaoTipo, TransacaoSituacao, TransacaoAberta, TransacaoResumoCaixa, TransacaoInicio, TransacaoCaixaId, TransacaoUsuarioId, TransacaoDiaId, TransacaoValor) VALUES ({Deposito}, 400, 'A', 'A', '2', CURRENT_DATE, 1, 1, 1, 50)");
+      Scalar($"INSERT INTO ParticipanteContaCorrente (ParticipanteContaCorrenteId, ParticipanteContaCorrenteParticipanteId, ParticipanteContaCorrenteContaCorrenteId, ParticipanteContaCorrenteSaldo, ParticipanteContaCorrenteLimite, ParticipanteContaCorrenteAtivo, ParticipanteContaCorrenteAtualizando, ParticipanteContaCorrenteAtualizacaoDataHora) VALUES ({Conta}, 0, {Conta}, 0, 100, true, false, now() + interval '1 day')");
+      var context = new GxContext();
+      var saldo = new SdtSDTSaldoContaCorrente(context);
+      saldo.gxTpr_Contacorrenteid = Conta;
+      saldo.gxTpr_Transacao = new dpobtertransacao(context).executeUdp(Deposito);
+      saldo.gxTpr_Valorintencionado = 50;
+      new obtersaldocontacorrente(context).execute(saldo, out SdtSDTRetornoValor retorno);
+      context.CloseConnections();
+      Assert.True(retorno.gxTpr_Ok, retorno.gxTpr_Erros.ToJSonString(false));
+   }
+
    // Part 076: a receipt paid in cash, the page lists the plans of the means (any nature).
    [Fact]
    public void SelecionarPlanoRecebimentos_ListaOsPlanosDoMeio( )
