@@ -8,7 +8,7 @@ using GeneXus.Programs.frentecaixa;
 using GeneXus.Programs.sessao;
 using Xunit;
 
-// Issue 15: the opening page frentecaixa.abertura, which submits the system start and then the
+// The opening page frentecaixa.abertura, which submits the system start and then the
 // checkout's start, and waits for their notifications reloading itself.
 public partial class InicializarSistemaTests
 {

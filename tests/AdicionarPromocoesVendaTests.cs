@@ -97,7 +97,7 @@ public class AdicionarPromocoesVendaTests
       Assert.Equal(0m, Desconto("DocumentoDescontoPromocoesItens"));
    }
 
-   // Issue 26.4: a campaign of the sale's coupon, 10% from 40.00, with its rule in the local
+   // A campaign of the sale's coupon, 10% from 40.00, with its rule in the local
    // service's data file: the request carries the sale's total (50.00; its document's total is 0
    // until payment) and each item, so each item takes its 10% (3.00 and 2.00) with its campaign
    // row and coupon use.

@@ -3,7 +3,7 @@ using System.Web;
 using GeneXus.Programs.frentecaixa;
 using Xunit;
 
-// Issue 15: the page that cancels a sale's payments, frentecaixa.cancelarlancamento (from the
+// The page that cancels a sale's payments, frentecaixa.cancelarlancamento (from the
 // payment page's F8, with the transaction), in this process for an operator signed in the session
 // context.
 public partial class CancelarLancamentoVendaTests

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using GeneXus.Programs.frentecaixa;
 using Xunit;
 
-// Issue 15: the complement of a current-account payment, frentecaixa.complementarcontacorrente,
+// The complement of a current-account payment, frentecaixa.complementarcontacorrente,
 // opened by rotearplanopagamento with the sale's transaction and the entry. Needs the database
 // with db/schema.sql.
 public class ComplementarContaCorrenteTests : IDisposable

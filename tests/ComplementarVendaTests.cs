@@ -3,7 +3,7 @@ using System.Web;
 using GeneXus.Programs.frentecaixa;
 using Xunit;
 
-// Issue 15: the page of a sale's complements, frentecaixa.complementarvenda (from the payment
+// The page of a sale's complements, frentecaixa.complementarvenda (from the payment
 // page's F4), in this process for an operator signed in the session context.
 public partial class ComplementosVendaTests
 {

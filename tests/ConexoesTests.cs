@@ -2,7 +2,7 @@ using GeneXus.Data.NTier;
 using Npgsql;
 using Xunit;
 
-// Issue 21: the forms natureza.aspx, participante.aspx and plano.aspx close their database
+// The forms natureza.aspx, participante.aspx and plano.aspx close their database
 // connections at the end of each request (their cleanup), and so does a business component served
 // at its URL (the host, after its webExecute), through the web host. Needs the database with
 // db/schema.sql loaded.

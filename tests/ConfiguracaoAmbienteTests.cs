@@ -179,7 +179,7 @@ public class ConfiguracaoAmbienteTests
             Assert.Contains("Configuração atualizado com sucesso!", page);
             Assert.Equal((short)8102, Scalar("SELECT AmbienteWsLocalPorta FROM Ambiente WHERE AmbienteId = 1"));
             Assert.Equal(true, Scalar("SELECT AmbienteSerialUtiliza FROM Ambiente WHERE AmbienteId = 1"));
-            // The signal light is kept and shown as the other devices are (issue 23).
+            // The signal light is kept and shown as the other devices are.
             Assert.Equal("true|5", Convert.ToString(Scalar("SELECT AmbienteSinaleiraUtiliza || '|' || AmbienteSinaleiraPorta FROM Ambiente WHERE AmbienteId = 1")));
 
             form = Browser.Fields(web.Get());

@@ -8,7 +8,7 @@ using GeneXus.Programs.sessao;
 using Npgsql;
 using Xunit;
 
-// Issue 15: the current-account page frentecaixa.contacorrente, opened by the account means
+// The current-account page frentecaixa.contacorrente, opened by the account means
 // chosen, the deposit's means page and the customer selection with the account, the transaction
 // type, the customer and their own name. Needs the database with db/schema.sql.
 public class ContaCorrentePaginaTests : IDisposable
@@ -67,10 +67,10 @@ public class ContaCorrentePaginaTests : IDisposable
       Assert.Equal(1L, Scalar($"SELECT COUNT(*) FROM Transacao WHERE TransacaoTipo = 402 AND TransacaoSituacao = 'A' AND TransacaoParticipanteId = {Participante}"));
    }
 
-   // Issue 25: from the sale screen through the web host, on the seed rows: /402 opens the account
+   // From the sale screen through the web host, on the seed rows: /402 opens the account
    // means (the seeded PADRAO, which takes deposits), the seeded customer CLIENTE (3) is chosen and
    // 50,00 deposited in cash; /403 above his balance shows the balance's message and is cancelled,
-   // one with no value is refused on the wait and cancelled (issue 30.5), and 30,00 within it is
+   // one with no value is refused on the wait and cancelled, and 30,00 within it is
    // withdrawn. Each operation writes the customer's FinanceiroCCC line.
    [Fact]
    public void DepositoERetiradaPelaTelaDeVenda( )

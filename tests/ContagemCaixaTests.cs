@@ -169,7 +169,7 @@ public class ContagemCaixaTests
       new gravarcontagemcaixa(context).execute(contagem);
       // Counted: entries less cancelled sales (100 - 30); found 100, cancelled 30, one entry.
       Assert.Equal("70.00 100.00 30.00 1", Contagem(CartaoContagem));
-      // The notes and coins, cents kept (issue 23): 2 x 10 + 1 x 2 + 2 x 0,25.
+      // The notes and coins, cents kept: 2 x 10 + 1 x 2 + 2 x 0,25.
       Assert.Equal("22.50 0.00 0.00 0", Contagem(Cedulas));
       // An inactive means is counted only when it has entries.
       Assert.Null(Contagem(Inativo));

@@ -51,7 +51,7 @@ public class DepositoContaCorrenteTests : IDisposable
    }
 
    // With the deposit paid in, the page submits the deposit and goes to the waiting page
-   // (aguardardepositocontacorrente, issue 15), which reloads until the deposit's end is notified
+   // (aguardardepositocontacorrente), which reloads until the deposit's end is notified
    // and goes back to the sale screen: the account's means takes a debit entry of the deposit,
    // whose current-account line takes the value off the customer's account, and the transaction
    // is closed.

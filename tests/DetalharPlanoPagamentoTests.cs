@@ -114,7 +114,7 @@ public class DetalharPlanoPagamentoTests
       }
    }
 
-   // Issue 26.2, 30.1: a sale of 300.00 paid by cheques in 3 instalments, the entry and its cheques
+   // A sale of 300.00 paid by cheques in 3 instalments, the entry and its cheques
    // left by the plan page's Detalhes; the number of instalments typed (1 after the first, in a
    // plain form) is recomputed before Confirmar, which saves the same entry again (its cheques
    // rewritten, none twice, the third deleted) and goes on to the cheques' page.

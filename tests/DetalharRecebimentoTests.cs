@@ -5,7 +5,7 @@ using GeneXus.Programs.administrativo;
 using GeneXus.Programs.frentecaixa;
 using Xunit;
 
-// Issue 15: the detail pages that the customer's bills (frentecaixa.selecionarrecebimentos) link
+// The detail pages that the customer's bills (frentecaixa.selecionarrecebimentos) link
 // to: frentecaixa.detalharrecebimento (the bills chosen) and frentecaixa.detalharnotarecebimento
 // (the items sold in a bill's document, asked of the back office), for the operator signed in the
 // session context. Needs the database with db/schema.sql loaded.

@@ -158,7 +158,7 @@ public class DevolucaoTests : IDisposable
       Assert.Equal("1|DI5101|5101|4|5101|1.0000|80.40|N", Scalar($"SELECT string_agg(CancelamentoItemId || '|' || CancelamentoItemDocumentoChave || '|' || CancelamentoItemDocumento || '|' || CancelamentoItemDocumentoItemId || '|' || CancelamentoItemProdutoId || '|' || CancelamentoItemQuantidade || '|' || CancelamentoItemValor || '|' || CancelamentoItemSituacao, ';') FROM CancelamentoItem WHERE CancelamentoId IN (SELECT CancelamentoId FROM Cancelamento WHERE CancelamentoTransacao2Id = {Retorno})"));
       Assert.Equal("C", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro INNER JOIN Meio ON MeioId = FinanceiroMeioId WHERE FinanceiroTransacaoId = {Retorno} AND MeioTipo = 'V'"));
       // The credit goes to the customer's purchase voucher, with its "VC:" complement, for the
-      // value returned once (issue 23).
+      // value returned once.
       Assert.Equal(80.40m, Scalar($"SELECT FinanceiroCCCValor FROM FinanceiroCCC WHERE FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Retorno})"));
       Assert.StartsWith("VC:", (string)Scalar($"SELECT FinanceiroCCCComplemento FROM FinanceiroCCC WHERE FinanceiroCCCParticipanteId = {Cliente} AND FinanceiroId IN (SELECT FinanceiroId FROM Financeiro WHERE FinanceiroTransacaoId = {Retorno})"));
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Retorno}"));
@@ -322,7 +322,7 @@ public class DevolucaoTests : IDisposable
       Assert.Equal("", new GxContext().GetSession().Get("FrenteCaixa.Devolucao"));
    }
 
-   // Issue 22.7: a return that gravardevolucao refuses (a reason that does not exist) keeps the
+   // A return that gravardevolucao refuses (a reason that does not exist) keeps the
    // page at its last step with the worker's error, and the return transaction that the page
    // opened is closed as cancelled (situation "C", reason 7), not left open.
    [Fact]

@@ -5,11 +5,11 @@ using System.Threading;
 using System.Web;
 using Xunit;
 
-// Issue 15: the till's closing from the function menu through the web host, on the seed rows: the
+// The till's closing from the function menu through the web host, on the seed rows: the
 // operator signed in types "/299" on the sale screen (frentecaixa.sangria.aspx, opened from the
 // closing), skips the withdrawal, counts the notes and the means on frentecaixa.contagemcaixa, a
 // supervisor gives his leave on administrativo.autorizar, and the page opened again closes the
-// till under him (issue 30.6); the opening then asks the supervisor's leave and opens a new till. The seeded till is the
+// till under him; the opening then asks the supervisor's leave and opens a new till. The seeded till is the
 // open one again afterwards.
 public class FechamentoCaixaPaginaTests
 {

@@ -124,7 +124,7 @@ public partial class CheckoutTests
    }
 
    // The job: a sale of the open till, with an item of a product in stock, finished through the
-   // page that waits for it (issue 15), which submits finalizarvenda (with the outside services'
+   // page that waits for it, which submits finalizarvenda (with the outside services'
    // stand-in for its printing) and, once "VendaFinalizada" comes with status 1, sends the browser
    // to the sale screen: the document authorized (a manual note, type 1, needs no fiscal
    // document), the stock taken off the branch's balance, the sale finished.

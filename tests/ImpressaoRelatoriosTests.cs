@@ -7,7 +7,7 @@ using static VendaComDocumento;
 
 // Part 054: the report printing page frentecaixa.impressaorelatorios: the sales with a receipt,
 // never printed or printed, and one receipt by its number; the printing settings that it links to
-// (frentecaixa.configurarimpressao, issue 15). Needs the database with db/schema.sql
+// (frentecaixa.configurarimpressao). Needs the database with db/schema.sql
 // loaded.
 public class ImpressaoRelatoriosTests : System.IDisposable
 {
@@ -50,7 +50,7 @@ public class ImpressaoRelatoriosTests : System.IDisposable
       Assert.DoesNotContain("CLIENTE 5402", page);
    }
 
-   // Issue 22.10: a report is chosen by its transaction (the grid's first column), typed in the
+   // A report is chosen by its transaction (the grid's first column), typed in the
    // page's field: Imprimir with none chosen says so; with a withdrawal's receipt chosen, its text
    // goes to the outside services' printer and the receipt counts one more print.
    [Fact]

@@ -207,8 +207,7 @@ public partial class CheckoutTests
    // one DAV that obterdavs kept in the session): the DAV's normal items are listed, all chosen at
    // the start; confirming with none chosen is refused with the page's message, all of them are
    // unchosen at once, and confirming the chosen ones brings them into the sale, started from the session context, in their quantity
-   // at the DAV's total; the browser goes on to the sale screen. The DAV is then concluded (issue
-   // 25), and bringing it in again is refused: the sale keeps its items once.
+   // at the DAV's total; the browser goes on to the sale screen. The DAV is then concluded, and bringing it in again is refused: the sale keeps its items once.
    [Fact]
    public void SelecionarItens_ChosenDavItemsGoIntoSale( )
    {
@@ -252,7 +251,7 @@ public partial class CheckoutTests
       }
    }
 
-   // The job (frentecaixa.detalharitem.aspx?DocumentoId,DocumentoItemId, issue 15, as the sale
+   // The job (frentecaixa.detalharitem.aspx?DocumentoId,DocumentoItemId, as the sale
    // screen opens it): the item's details are shown, and the quantity, discount and note confirmed
    // are saved with the total they give (gravardetalhesitem); the browser goes back to the sale
    // screen. With no item chosen the page says so.

@@ -7,7 +7,7 @@ using GeneXus.Programs.frentecaixa;
 using Npgsql;
 using Xunit;
 
-// Issue 15: the exchange voucher page frentecaixa.iniciarcupomtroca, opened by the function
+// The exchange voucher page frentecaixa.iniciarcupomtroca, opened by the function
 // menu's link (function 310), for an operator signed in. Needs the database with db/schema.sql.
 public class IniciarCupomTrocaTests : IDisposable
 {

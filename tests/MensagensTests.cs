@@ -68,7 +68,7 @@ public class MensagensTests
       Assert.Equal("error", (string)lido["Type"]);
    }
 
-   // Issue 22.9: a page script's message (mivinoMsgUtils' error, through
+   // A page script's message (mivinoMsgUtils' error, through
    // executeExternalObjectMethod) is drawn with the page's own messages, as its text: the sale
    // screen's interpreter refuses an unknown product code.
    [Fact]

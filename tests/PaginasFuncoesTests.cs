@@ -3,7 +3,7 @@ using System.Threading;
 using GeneXus.Programs.frentecaixa;
 using Xunit;
 
-// Issue 15: the pages of the function menu that the first commit lacks, in the point-of-sale
+// The pages of the function menu that the first commit lacks, in the point-of-sale
 // master page, for the operator signed in the session context.
 public partial class TabelaPrecoTests
 {
@@ -56,7 +56,7 @@ public partial class FormulaTests
    }
 }
 
-// Issue 15: the products by group (frentecaixa.selecionargrupoprodutos), linked by the sale screen
+// The products by group (frentecaixa.selecionargrupoprodutos), linked by the sale screen
 // with its document.
 public class GrupoProdutosTests
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using GeneXus.Programs.frentecaixa;
 using Xunit;
 
-// Issue 15: the payment pages that the first commit lacks, in the point-of-sale master page, for
+// The payment pages that the first commit lacks, in the point-of-sale master page, for
 // the operator signed in the session context.
 public partial class ComplementarFinanceiroManualTests
 {

@@ -104,7 +104,7 @@ public class PlanoPagamentoTests : IDisposable
    }
 
    // Of the entry 7401: within the limits, nothing is asked; 4 instalments ask a leave, pending
-   // with its message; asked again above the plan's sales too (issue 26.3), the pending request
+   // with its message; asked again above the plan's sales too, the pending request
    // is kept and the new one written in a row of its own.
    [Fact]
    public void AutorizacaoAcimaDoLimiteDeParcelas( )

@@ -6,7 +6,7 @@ using System.Threading;
 using System.Web;
 using Xunit;
 
-// Issue 15: a first sale from the start through the web host, on the seed rows, as README's steps
+// A first sale from the start through the web host, on the seed rows, as README's steps
 // go: the operator signs in (sessao.entrar, the sign-in's stand-in; a wrong password is refused),
 // the opening takes him to the sale screen, where finishing a sale without items is refused; the
 // product typed by its code is added twice, the sale finished (the manual note's number and the
@@ -54,7 +54,7 @@ public class PrimeiraVendaTests
    /// data file given, else none), with a browser and the host's address.</summary>
    internal static void PelaTela( Action<Browser, string> passos, string dados = null )
    {
-      string pasta = Path.Combine(Path.GetTempPath(), "tela-25-" + Guid.NewGuid().ToString("N"));
+      string pasta = Path.Combine(Path.GetTempPath(), "tela-" + Guid.NewGuid().ToString("N"));
       Directory.CreateDirectory(pasta);
       object servidor = Scalar("SELECT AmbienteServidorNome || ''',' || COALESCE(AmbienteServidorPorta, 0) || ',' || COALESCE(AmbienteWsLocalPorta, 0) FROM Ambiente WHERE AmbienteId = 1");
       Scalar("UPDATE Ambiente SET AmbienteServidorNome = '127.0.0.1', AmbienteServidorPorta = 8081, AmbienteWsLocalPorta = 8081 WHERE AmbienteId = 1");
@@ -74,7 +74,7 @@ public class PrimeiraVendaTests
       }
    }
 
-   // Issue 25: Cancelar on the sale screen asks the supervisor's leave (administrativo.autorizar,
+   // Cancelar on the sale screen asks the supervisor's leave (administrativo.autorizar,
    // command "06"); given, the sale screen opened again cancels the sale in progress (situation C,
    // reason 5, cancelled by the user) and shows none.
    [Fact]
@@ -95,7 +95,7 @@ public class PrimeiraVendaTests
       Assert.Equal("C 5", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoMotivoFechamento FROM Transacao INNER JOIN Documento ON DocumentoTransacaoId = TransacaoId WHERE TransacaoId NOT IN ({antes}) AND TransacaoTipo = 99"));
    }
 
-   // Issue 25: the sign-in takes the station's kind as its parameter (sessao.entrar.aspx?O, the
+   // The sign-in takes the station's kind as its parameter (sessao.entrar.aspx?O, the
    // pre-sale station): the product typed on the sale screen starts a pre-sale (type 50, pending
    // replication), which Finalizar keeps without payment. Another operator's pre-sale, edited
    // with the supervisor's leave (DAV, its number, Editar), opens on the sale screen with its item.
@@ -121,7 +121,7 @@ public class PrimeiraVendaTests
       });
    }
 
-   // Issue 30: at the till, DAV with two pre-sales made at the pre-sale station lists them
+   // At the till, DAV with two pre-sales made at the pre-sale station lists them
    // (frentecaixa.selecionardocumentotemporario); Selecionar with no number opens the items of
    // none, as an unknown number does, and Confirmar brings nothing in: the pre-sales stay unused.
    [Fact]

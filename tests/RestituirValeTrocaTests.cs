@@ -6,7 +6,7 @@ using GeneXus.Programs.frentecaixa;
 using Npgsql;
 using Xunit;
 
-// Issue 15: the voucher refund page frentecaixa.restituirvaletroca, opened by the function menu's
+// The voucher refund page frentecaixa.restituirvaletroca, opened by the function menu's
 // link (function 320), for an operator signed in. Needs the database with db/schema.sql.
 public class RestituirValeTrocaTests : IDisposable
 {

@@ -71,8 +71,7 @@ public class RetiradaContaCorrenteTests
       Assert.Equal("C", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroMeioId = {MeioConta}"));
       Assert.Equal("D", Scalar($"SELECT FinanceiroDebitoCredito FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroMeioId <> {MeioConta}"));
       Assert.Equal(-30.00m, Scalar($"SELECT FinanceiroValorEntrada FROM Financeiro WHERE FinanceiroTransacaoId = {Transacao} AND FinanceiroMeioId <> {MeioConta}"));
-      // The account's entry holds the value once, as its first value, which its account line takes
-      // (issue 23).
+      // The account's entry holds the value once, as its first value, which its account line takes.
       Assert.Equal("0.00|30.00|30.00", Scalar("SELECT f.FinanceiroValorEntrada || '|' || f.FinanceiroValorPrimeira || '|' || c.FinanceiroCCCValor FROM Financeiro f JOIN FinanceiroCCC c ON c.FinanceiroId = f.FinanceiroId"
          + $" WHERE f.FinanceiroTransacaoId = {Transacao} AND f.FinanceiroMeioId = {MeioConta}"));
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {Transacao}"));

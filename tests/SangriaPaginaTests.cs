@@ -13,7 +13,7 @@ using GeneXus.Programs.sessao;
 using Npgsql;
 using Xunit;
 
-// Issue 15: the withdrawal page frentecaixa.sangria, opened by the function menu's links (1 from
+// The withdrawal page frentecaixa.sangria, opened by the function menu's links (1 from
 // the till's closing, 0 from the withdrawal), and the supply page frentecaixa.reforco (function
 // 700, no parameter), for an operator on the open till. Needs the
 // database with db/schema.sql loaded.
@@ -138,7 +138,7 @@ public class SangriaPaginaTests : IDisposable
 
    // The job: the operator confirms a withdrawal of 40,00; the page waits for the save and goes
    // back to the sale screen, with the movement written in a finished withdrawal transaction of
-   // that value (issue 30.6).
+   // that value.
    [Fact]
    public void PaginaSangria_GravaARetiradaEVoltaParaAVenda( )
    {
@@ -154,7 +154,7 @@ public class SangriaPaginaTests : IDisposable
       Assert.Equal("F 40.00", Scalar($"SELECT TransacaoSituacao || ' ' || TransacaoValor FROM Transacao WHERE TransacaoTipo = 799 AND TransacaoId IN (SELECT TransacaoId FROM MovimentoCaixa WHERE SangriaReforcoId = {Retirada})"));
    }
 
-   // Issue 22.7: a withdrawal of 0,00 is refused by the worker (a cash movement needs a value): the
+   // A withdrawal of 0,00 is refused by the worker (a cash movement needs a value): the
    // page shows its error with the form, and the withdrawal transaction it started is closed as
    // cancelled (situation "C", reason 7), not left open.
    [Fact]
@@ -173,7 +173,7 @@ public class SangriaPaginaTests : IDisposable
 
    // The supply page answers through the web host and offers the supply kinds only; the operator
    // confirms a supply of 50,00, which gravarsangria saves as a credit in a finished supply
-   // transaction (700) of that value (issue 30.6), and the page goes back to the sale screen.
+   // transaction (700) of that value, and the page goes back to the sale screen.
    [Fact]
    public void PaginaReforco_GravaOSuprimentoEVoltaParaAVenda( )
    {

@@ -84,7 +84,7 @@ public class SangriaTests : IDisposable
    }
 
    // A supply (transaction 700) is a credit in the cash means, counted once in the amount that the
-   // till's count expects of it (obterlancamentosmeio), as a sale's cash entry (issue 23).
+   // till's count expects of it (obterlancamentosmeio), as a sale's cash entry.
    [Fact]
    public void GravarSangria_ASupplyIsACreditCountedOnceAtTheCount( )
    {

@@ -250,7 +250,7 @@ public class SelecionarCupomTests : IDisposable
       Assert.Contains("69000002", page);
    }
 
-   // Issue 22.6: the operator adds a coupon to the sale on the page and confirms: it is linked to
+   // The operator adds a coupon to the sale on the page and confirms: it is linked to
    // the sale's document, its campaign's rule (10%) takes 3.00 off the item, whose use of the
    // coupon is recorded, and the page goes back to the payment screen.
    [Fact]

@@ -5,7 +5,7 @@ using GeneXus.Programs.frentecaixa;
 using GeneXus.Programs.sessao;
 using Xunit;
 
-// Issue 15: the page of the pre-sales to edit, frentecaixa.selecionardav (from the sale screen
+// The page of the pre-sales to edit, frentecaixa.selecionardav (from the sale screen
 // in a pre-sale context), in this process for an operator signed in the session context.
 public partial class DAVTests
 {

@@ -3,7 +3,7 @@ using System.Web;
 using GeneXus.Programs.frentecaixa;
 using Xunit;
 
-// Issue 15: the page of the pre-sales that the sale screen kept in the session,
+// The page of the pre-sales that the sale screen kept in the session,
 // frentecaixa.selecionardocumentotemporario, in this process for an operator signed in the
 // session context.
 public partial class DocumentosTemporariosTests

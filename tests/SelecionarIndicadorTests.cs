@@ -5,7 +5,7 @@ using GeneXus.Programs.frentecaixa;
 using Xunit;
 using static VendaComDocumento;
 
-// Issue 15: the referrer of a sale, frentecaixa.selecionarindicador (from the payment page's F6
+// The referrer of a sale, frentecaixa.selecionarindicador (from the payment page's F6
 // with the sale's document), saved on the document through its business component.
 public class SelecionarIndicadorTests : IDisposable
 {

@@ -156,7 +156,7 @@ public class SelecionarPlanoTests : IDisposable
       Assert.Contains("\"vMEIOTIPOTROCOACEITO\":\"9\"", HttpUtility.HtmlDecode(SelecionarPlano()));
    }
 
-   // Issue 26.1: a line of the grid activated in the browser (another plan of the means) is the
+   // A line of the grid activated in the browser (another plan of the means) is the
    // plan the page goes on with: drawn again as the plan chosen, and Confirmar saves its entry.
    [Fact]
    public void SelecionarPlano_LinhaAtivadaEscolheOPlano( )
@@ -232,7 +232,7 @@ public class SelecionarPlanoTests : IDisposable
       Assert.Contains("A VISTA 74", page);
    }
 
-   // Issue 26.5: a receipt of 300.00 (transaction 400) paid in cash: Confirmar posted back with the
+   // A receipt of 300.00 (transaction 400) paid in cash: Confirmar posted back with the
    // page's fields saves the entry of the plan chosen, which the page read back from its state.
    [Fact]
    public void SelecionarPlanoRecebimentos_ConfirmarGravaOLancamento( )

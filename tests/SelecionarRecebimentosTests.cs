@@ -59,7 +59,7 @@ public class SelecionarRecebimentosTests : IDisposable
       Assert.Equal(150.00m, Scalar($"SELECT TransacaoValor FROM Transacao WHERE TransacaoParticipanteId = {Participante} AND TransacaoTipo = 400"));
    }
 
-   // Issue 26.6: from the customer page the bills are asked of the back office (the stand-in's
+   // From the customer page the bills are asked of the back office (the stand-in's
    // data file holds two of the customer's and one of another's); the second ticked and its line
    // activated is kept as chosen in ParcelasAReceber, and the footer shows its amount.
    [Fact]
@@ -94,7 +94,7 @@ public class SelecionarRecebimentosTests : IDisposable
       }
    }
 
-   // Issue 30.2: through the web host, on the seed rows: /400, Cliente, the seeded customer 1 and
+   // Through the web host, on the seed rows: /400, Cliente, the seeded customer 1 and
    // Confirmar list his two bills of the stand-in's data; both ticked in a plain form (no line
    // activated) and Confirmar open the receipt for their total, paid in cash at once: each bill is
    // written as a Recebimento and the transaction closed.

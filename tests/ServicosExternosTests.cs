@@ -18,7 +18,7 @@ using GeneXus.Utils;
 using Npgsql;
 using Xunit;
 
-// Issue 14: the outside services through the program's own clients, against the stand-in
+// The outside services through the program's own clients, against the stand-in
 // stubs/ServicosExternos started by the test: the back-office middleware (administrativo.executarmiddleware
 // over frentecaixa.enviarrequisicaoretaguarda), the non-fiscal printer (SdtWsNFis at the location of
 // api.obterlocationwsnfis), the fiscal document service (SdtWsDocFis through
@@ -125,7 +125,7 @@ public class ServicosExternosTests : IDisposable
 
    // The connection check opens a session of the middleware; a document query answers the documents
    // of the stand-in's data file that match what it names (str_Numero: Numero), read back into the
-   // program's record; the customer's bills are those of his key (set_Clientes: Clientes, issue 24.9).
+   // program's record; the customer's bills are those of his key (set_Clientes: Clientes).
    [Fact]
    public void Middleware_ConexaoEConsultaDocumento( )
    {
