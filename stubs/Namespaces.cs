@@ -72,7 +72,6 @@ namespace GeneXus.Procedure { }
 namespace GeneXus.Process { }
 namespace GeneXus.Reorg { }
 namespace GeneXus.Reports { }
-namespace GeneXus.Resorces { }
 namespace GeneXus.Resources { }
 namespace GeneXus.Rest { }
 namespace GeneXus.Security.ZipArchives { }
@@ -230,7 +229,6 @@ namespace GeneXus.Mock.Web { }
 namespace com.genexus.db.web { }
 namespace GeneXus.Web.Distributed { }
 namespace GeneXus.M4.Preferences { }
-namespace GeneXus.Secutity { }
 namespace GeneXus.Security.Preferences { }
 namespace GeneXus.WebStyles { }
 namespace GxClasses.Web.Layout { }

@@ -9,7 +9,7 @@ using GeneXus.M4.Preferences;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
-using GeneXus.Secutity;
+using GeneXus.Security;
 using GeneXus.Security.Preferences;
 using GeneXus.Utils;
 using GeneXus.WebControls;

@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Db;
    using GeneXus.Images;
-   using GeneXus.Resorces;
+   using GeneXus.Resources;
    using GeneXus.UserControls;
    using GeneXus.Utils;
    using GeneXus.Web;

@@ -1,7 +1,7 @@
 using GeneXus.Programs.frentecaixa;
 using System;
 using GeneXus.Application;
-using GeneXus.Resorces;
+using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
