@@ -101,8 +101,7 @@ namespace GeneXus.Programs {
          {
             AV17Replace = "\"" + AV15Marcacao + "\"";
             // Replaces the quoted placeholder with the date-cleaned input. Any other "**" string
-            // value in the envelope
-            // would be replaced as well.
+            // value in the envelope would be replaced as well.
             AV9OutJSON = StringUtil.StringReplace( AV9OutJSON, AV17Replace, StringUtil.StringReplace( AV8InJSON, "\"0000-00-00T00:00:00\"", "\"\""));
          }
          cleanup();
