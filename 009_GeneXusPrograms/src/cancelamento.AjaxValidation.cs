@@ -201,7 +201,7 @@ namespace GeneXus.Programs {
             n39CancelamentoEnderecoId = false;
             n39CancelamentoEnderecoId = true;
          }
-         // Reads the participant null flag from the T000D3 buffer filled by an earlier read, not
+         // Reads the address null flag from the T000D3 buffer filled by an earlier read, not
          // from this request. Without a non-null address id, the participant is cleared to null so
          // the lookups below skip the foreign-key check.
          if ( ! ( ( A39CancelamentoEnderecoId != 0 ) && ( ! T000D3_n39CancelamentoEnderecoId[0] ) ) )
@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
             n38CancelamentoParticipanteId = false;
             n38CancelamentoParticipanteId = true;
          }
-         /* Using cursor T000D35 */
+         /* Using cursor T000D37 */
          pr_default.execute(35, new Object[] {n38CancelamentoParticipanteId, A38CancelamentoParticipanteId});
          if ( (pr_default.getStatus(35) == 101) )
          {

@@ -340,7 +340,7 @@ namespace GeneXus.Programs
 				n119CupomDescontoUsoTransacaoId = true;
 				AssignAttri("", false, "A119CupomDescontoUsoTransacaoId", StringUtil.LTrimStr( (decimal)(A119CupomDescontoUsoTransacaoId), 18, 0));
 			}
-			/* Using cursor T00124 */
+			/* Using cursor T00126 */
 			pr_default.execute(4, new Object[] {n119CupomDescontoUsoTransacaoId, A119CupomDescontoUsoTransacaoId});
 			if ( (pr_default.getStatus(4) == 101) )
 			{
@@ -352,9 +352,8 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 				}
 			}
-			// The situation is read from the T00126 buffer, which this method does not execute.
-			// Cursor 4 (T00124) checks the transaction, so the value shown is whatever that buffer
-			// last held.
+			// Cursor 4 is T00126, which checks the transaction and reads its situation, so the
+			// situation comes from the row that execute(4) just read.
 			A4138CupomDescontoUsoTransacaoSituacao = T00126_A4138CupomDescontoUsoTransacaoSituacao[0];
 			AssignAttri("", false, "A4138CupomDescontoUsoTransacaoSituacao", A4138CupomDescontoUsoTransacaoSituacao);
 			pr_default.close(4);
