@@ -33,9 +33,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Runs only while Gx_BScreen is 0, which standaloneNotModal sets; each default fills a
-		/// field only when it is still empty, zero or false on insert, so caller-supplied values
-		/// are kept.
+		/// Sets the signed-data marker "[DOCITE]" in every mode (it has no column, so nothing stored
+		/// is replaced); each other default fills a field only on insert, while Gx_BScreen is 0 and
+		/// the field is still empty, zero or false, so caller-supplied values are kept.
 		/// </summary>
 		protected void standaloneModal( )
 		{

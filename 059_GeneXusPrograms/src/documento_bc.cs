@@ -29,9 +29,8 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void standaloneModal( )
 		{
-			// This assignment has no mode or Gx_BScreen guard. A1648DocumentoDadosAssinados is set
-			// to "X" on every call, including in update mode and after a load, and any loaded or
-			// caller-set value is overwritten.
+			// A1648DocumentoDadosAssinados has no column: its value is "X" in every mode, so it is
+			// set here with no mode or Gx_BScreen guard, and nothing stored or loaded is replaced.
 			A1648DocumentoDadosAssinados = "X";
 			// The test trims trailing blanks with RTrim before the emptiness check. A value made
 			// only of spaces counts as empty and is replaced, so "   " becomes "1".
