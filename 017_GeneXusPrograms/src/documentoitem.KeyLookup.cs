@@ -124,8 +124,8 @@ namespace GeneXus.Programs {
             n167ImpostoDestinoId = T00173_n167ImpostoDestinoId[0] ;
             AssignAttri("", false, "A167ImpostoDestinoId", StringUtil.LTrimStr( (decimal)(A167ImpostoDestinoId), 18, 0));
             this.A168ImpostoOrigemId = T00173_A168ImpostoOrigemId[0] ;
-            // This attribute has no null flag copied here, unlike the other ids around it, so a
-            // null column reaches the form as the value in the buffer.
+            // Unlike the ids around it, ImpostoOrigemId has no null flag: the origin tax is
+            // mandatory (a missing one is refused with "Não existe 'Imposto de origem'").
             AssignAttri("", false, "A168ImpostoOrigemId", StringUtil.LTrimStr( (decimal)(A168ImpostoOrigemId), 18, 0));
             this.A1997DocumentoItemBaseISS = T00173_A1997DocumentoItemBaseISS[0] ;
             AssignAttri("", false, "A1997DocumentoItemBaseISS", StringUtil.LTrimStr( A1997DocumentoItemBaseISS, 14, 2));
