@@ -341,12 +341,12 @@ namespace GeneXus.Programs.frentecaixa {
         }
 
         /// <summary>
-        /// Unmark: turns on the skip toggle and takes the id from the current item of the available
-        /// coupons collection, then runs S112 with both values and refreshes both grids.
+        /// Click of the Adicionado check box on a row of the offered-coupons grid: the box has
+        /// already flipped that row, so it turns on the skip toggle, takes its id and runs S112.
         /// </summary>
         protected void E172Q2( )
         {
-            /* 'Desmarcar' Routine */
+            /* Sdtselecionarcupom__adicionado_Click Routine */
             AV33GXV6 = (int)(nGXsfl_21_idx+GRIDCUPONSSELECIONADOS_nFirstRecordOnPage);
             if ( ( AV33GXV6 > 0 ) && ( AV19CuponsSelecionados.Count >= AV33GXV6 ) )
             {

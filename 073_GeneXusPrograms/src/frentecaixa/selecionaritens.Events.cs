@@ -109,14 +109,14 @@ namespace GeneXus.Programs.frentecaixa
 		}
 
 		/// <summary>
-		/// Row load for the selected grid. It sets AV20PularToggle, so S132 only re-syncs the
-		/// current item's entry and does not flip it. Its Idx is read from
-		/// AV25SDTSelecionarItens.CurrentItem, which is positioned just above. If that row index is
-		/// out of range, CurrentItem keeps its earlier value.
+		/// Click of the Selecionado check box on a row of the items grid (grid 15). The box has
+		/// already flipped that row, so it sets AV20PularToggle and S132 only re-syncs the selected
+		/// list. The Idx is read from AV25SDTSelecionarItens.CurrentItem, positioned just above on
+		/// the clicked row. If that row index is out of range, CurrentItem keeps its earlier value.
 		/// </summary>
 		protected void E193B2( )
 		{
-			/* Griditensselecionados_Load Routine */
+			/* Sdtselecionaritens__selecionado_Click Routine */
 			returnInSub = false;
 			AV42GXV9 = (int)(nGXsfl_26_idx+GRIDITENSSELECIONADOS_nFirstRecordOnPage);
 			if ( ( AV42GXV9 > 0 ) && ( AV16ItensSelecionados.Count >= AV42GXV9 ) )
