@@ -151,8 +151,8 @@ namespace GeneXus.Programs.frentecaixa
 			{
 				new GeneXus.Programs.logs.logdebug(context ).execute(  AV21Pgmname, StringUtil.Format( "(%1) Depois Valor Trn: %2", AV18SDTAtualizaValorTrn.gxTpr_Etapacheckout, StringUtil.LTrimStr( AV11Transacao.gxTpr_Transacaovalor, 14, 2), "", "", "", "", "", "", "")) ;
 			}
-			// Type 99 stops here: only the transaction is touched and the linked document is left
-			// unchanged.
+			// Every type but 99 stops here, touching only the transaction: a sale (type 99) goes on
+			// to update its linked document's totals.
 			if ( ! ( AV11Transacao.gxTpr_Transacaotipo == 99 ) )
 			{
 				S111 ();
