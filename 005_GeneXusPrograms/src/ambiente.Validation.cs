@@ -224,8 +224,8 @@ namespace GeneXus.Programs {
             GX_FocusControl = cmbAmbienteTipoVendaSecundario_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          }
-         // The printer models are listed unordered. The accepted set is 0 to 16 plus 101 to 105
-         // and 198.
+         // The printer models are listed unordered. The accepted set is 0, 2 to 16 (no model 1, as
+         // in the form's combo and the business component), 101 to 105 and 198.
          if ( ! ( (A559AmbienteImpressoraModelo==0) || (A559AmbienteImpressoraModelo==101) || (A559AmbienteImpressoraModelo==102) || (A559AmbienteImpressoraModelo==103) || (A559AmbienteImpressoraModelo==104) || (A559AmbienteImpressoraModelo==105) || (A559AmbienteImpressoraModelo==198) || (A559AmbienteImpressoraModelo==2) || (A559AmbienteImpressoraModelo==10) || (A559AmbienteImpressoraModelo==4) || (A559AmbienteImpressoraModelo==8) || (A559AmbienteImpressoraModelo==16) || (A559AmbienteImpressoraModelo==13) || (A559AmbienteImpressoraModelo==12) || (A559AmbienteImpressoraModelo==14) || (A559AmbienteImpressoraModelo==6) || (A559AmbienteImpressoraModelo==11) || (A559AmbienteImpressoraModelo==3) || (A559AmbienteImpressoraModelo==5) || (A559AmbienteImpressoraModelo==15) || (A559AmbienteImpressoraModelo==7) || (A559AmbienteImpressoraModelo==9) ) )
          {
             GX_msglist.addItem("Campo Modelo de impressora fora do intervalo", "OutOfRange", 1, "AMBIENTEIMPRESSORAMODELO");
