@@ -81,8 +81,8 @@ namespace GeneXus.Programs {
 				AddWhere(sWhereString, "((char_length(trim(trailing ' ' from ParametroSistemaFiltroSerie))=0) or ParametroSistemaFiltroSerie IS NULL)");
 			}
 			scmdbuf += sWhereString.ToString();
-			// Rows with the highest terminal number and branch come first, so a caller reading the
-			// first row gets the most specific match.
+			// PostgreSQL sorts NULLs first under DESC, so a row with a NULL terminal and branch comes
+			// first: the caller widens its filters level by level and wants the general row.
 			scmdbuf += " ORDER BY ParametroSistemaFiltroECFNumero DESC, ParametroSistemaFiltroFilial DESC";
 			result[0] = scmdbuf;
 			result[1] = nullFlags;
