@@ -97,8 +97,8 @@ namespace GeneXus.Programs.api.commerce
             // Erros is cleared explicitly so a successful result never carries error entries.
             AV9SDTRetornoConsultaContasAReceber.gxTpr_Ok = true;
             AV9SDTRetornoConsultaContasAReceber.gxTpr_Erros.Clear();
-            // Dados is nested JSON. It is parsed into the middleware envelope first, and only the
-            // Result.Conteudo.Livre part is then parsed into the receivables result.
+            // Dados already holds the reply's "result" part (enviarrequisicaoretaguarda takes it out),
+            // so it is parsed into the envelope's Result, whose Conteudo.Livre holds the receivables.
             AV11SDTRetornoRestMiddleware.gxTpr_Result.FromJSonString(AV10SDTRetornoRetaguarda.gxTpr_Dados, null);
             AV9SDTRetornoConsultaContasAReceber.gxTpr_Livre.FromJSonString(AV11SDTRetornoRestMiddleware.gxTpr_Result.gxTpr_Conteudo.gxTpr_Livre, null);
             cleanup();
