@@ -95,8 +95,8 @@ namespace GeneXus.Programs
 			{
 				cmbTransacaoTipo.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A680TransacaoTipo), 3, 0));
 			}
-			// TransacaoInicio is sent formatted as a date-time with "/" and ":" separators,
-			// matching the 99/99/9999 99:99 picture declared for this field in the event metadata.
+			// TransacaoInicio is sent as a date-time with "/" and ":" separators and a time of length
+			// 8 (with seconds), as every Valid_ handler sends a date-time output.
 			AssignAttri("", false, "A537TransacaoInicio", context.localUtil.TToC( A537TransacaoInicio, 10, 8, 0, 3, "/", ":", " "));
 			AssignAttri("", false, "A535TransacaoSituacao", A535TransacaoSituacao);
 			cmbTransacaoSituacao.CurrentValue = StringUtil.RTrim( A535TransacaoSituacao);
