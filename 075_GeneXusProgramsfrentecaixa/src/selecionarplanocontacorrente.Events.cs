@@ -281,8 +281,8 @@ namespace GeneXus.Programs.frentecaixa {
          returnInSub = false;
          AV17ObservacaoInterna = "";
          AssignAttri("", false, "AV17ObservacaoInterna", AV17ObservacaoInterna);
-         // Only points type "F" asks for the account balance. Any other type clears the previous
-         // result and hides the warning note.
+         // Only a current-account means (type "F") asks for a balance: of the account it draws on,
+         // its MeioTipoId. Any other type clears the previous result and hides the warning note.
          if ( StringUtil.StrCmp(AV14MeioTipo, "F") == 0 )
          {
             AV37SDTSaldoContaCorrente.gxTpr_Participanteid = AV20ParticipanteId;
