@@ -14,7 +14,7 @@ using System;
 namespace GeneXus.Programs.frentecaixa
 {
 	/// <summary>
-	/// Finds the id of an open cash register for the current date; returns 0 when none matches.
+	/// Finds the id of the newest open cash register dated today or earlier; 0 when none is open.
 	/// </summary>
 	public class obtercaixa : GXProcedure
 	{
