@@ -36,7 +36,7 @@ public class LogTests
    }
 
    [Fact]
-   public void LogPage_ShowsLogAndSavesPostedChange( )
+   public void Log_ShowsLogAndSavesPostedChange( )
    {
       NewLog();
       using ( var host = new Host() )
@@ -63,7 +63,7 @@ public class LogTests
    // The rules of the form, as log_bc checks them: a log's transaction must exist, and the log of
    // a transaction already transmitted to the back office (9) carries operation 0 only.
    [Fact]
-   public void LogPage_RefusesUnknownTransactionAndOperationOnTransmittedOne( )
+   public void Log_RefusesUnknownTransactionAndOperationOnTransmittedOne( )
    {
       NewLog();
       Scalar($"DELETE FROM Transacao WHERE TransacaoId = {Transacao}");
