@@ -345,8 +345,8 @@ CREATE TABLE Log (
    PRIMARY KEY (LogId)
 );
 
--- Adicional: columns for the buffers of funcoes dpexternoobterformulas in aa.cs (buffers P00374,
--- P00375).
+-- Adicional: columns for the buffers of funcoes dpexternoobterformulas in
+-- dpexternoobterformulas.cs (buffers P00374, P00375).
 CREATE TABLE Adicional (
    AdicionalId                 bigint,
    AdicionalChave              varchar(20),
@@ -524,8 +524,8 @@ CREATE TABLE Cidade (
    PRIMARY KEY (CidadeId)
 );
 
--- ContaCorrente: columns for the buffers of funcoes dpexternoobterformulas in aa.cs (buffers
--- P00373).
+-- ContaCorrente: columns for the buffers of funcoes dpexternoobterformulas in
+-- dpexternoobterformulas.cs (buffers P00373).
 CREATE TABLE ContaCorrente (
    ContaCorrenteId                 bigint,
    ContaCorrenteChave              varchar(20),
