@@ -226,8 +226,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(34) != 101) )
          {
             RcdFound13 = 1 ;
-            // T000D36 is the same buffer the item reference check uses, so these two cursors must
-            // not be read at the same time.
+            // T000D36 is cursor 34's own buffer; the item reference check reads T000D35.
             A36CancelamentoId = T000D36_A36CancelamentoId[0] ;
             AssignAttri("", false, "A36CancelamentoId", StringUtil.LTrimStr( (decimal)(A36CancelamentoId), 18, 0));
          }
