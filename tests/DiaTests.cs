@@ -165,4 +165,28 @@ public class DiaTests
       }
       Scalar($"DELETE FROM Dia WHERE DiaId = {id}");
    }
+
+   // dia.aspx in delete mode on a day that another user removed after it was shown: Confirm
+   // reports the record as deleted and does not write the day again.
+   [Fact]
+   public void DiaPage_ConfirmDeleteOfRemovedDay_ReportsItAndInsertsNothing( )
+   {
+      Seed();
+      long id = SaveNewDia();
+      Scalar($"UPDATE Dia SET DiaObservacao = 'Dia removido {id}' WHERE DiaId = {id}");
+
+      using ( var host = new Host() )
+      {
+         var web = new Browser("http://127.0.0.1:" + host.Port + "/dia.aspx");
+         Dictionary<string, string> form = Browser.Fields(web.Get());
+         form["DIAID"] = id.ToString();
+         form = Browser.Fields(web.Post(form, "ESELECT."));
+         form["GXState"] = form["GXState"].Replace("\"Mode\":\"UPD\"", "\"Mode\":\"DLT\"");
+         Assert.Contains("\"Mode\":\"DLT\"", form["GXState"]);
+         Scalar($"DELETE FROM Dia WHERE DiaId = {id}");
+         string page = web.Post(form, "EENTER.");
+         Assert.Contains("O registro foi eliminado por outro usuário", HttpUtility.HtmlDecode(page));
+         Assert.Equal(0L, Scalar($"SELECT COUNT(*) FROM Dia WHERE DiaObservacao = 'Dia removido {id}'"));
+      }
+   }
 }

@@ -510,9 +510,9 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // The record being updated no longer exists, so this reports it as deleted
+                  // The record being updated or deleted no longer exists, so this reports it as deleted
                   // instead of quietly inserting it again.
-                  if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+                  if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
                   {
                      GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "CANCELAMENTOID");
                      AnyError = 1;

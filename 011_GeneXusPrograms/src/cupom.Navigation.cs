@@ -281,10 +281,10 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // The key is unchanged but the row is gone while in UPD, which means the record
+                  // The key is unchanged but the row is gone while in UPD or DLT, which means the record
                   // was deleted after it was loaded. This is reported rather than silently
                   // re-inserting it.
-                  if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+                  if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
                   {
                      GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "CUPOMID");
                      AnyError = 1;

@@ -254,9 +254,9 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // The key is unchanged but the row is gone while in update mode, which means it
+                  // The key is unchanged but the row is gone while in update or delete mode, which means it
                   // was deleted elsewhere. It is reported instead of being inserted again.
-                  if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+                  if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
                   {
                      GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "CUPOMDESCONTOID");
                      AnyError = 1;

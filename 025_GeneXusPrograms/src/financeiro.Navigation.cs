@@ -356,7 +356,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Handles the confirm action. An existing entry whose key was edited is refused and the key
       /// restored; otherwise it deletes or updates according to the mode. A key with no entry is
-      /// inserted, except in update mode with an unchanged key, where the entry has vanished since
+      /// inserted, except in update or delete mode with an unchanged key, where the entry has vanished since
       /// it was loaded and a "deleted" message is raised instead.
       /// </summary>
       protected void btn_enter( )
@@ -428,9 +428,9 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // In update mode an unchanged key that is no longer found means the entry was
+                  // In update or delete mode an unchanged key that is no longer found means the entry was
                   // removed by someone else; inserting it again would silently bring it back.
-                  if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+                  if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
                   {
                      GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "FINANCEIROID");
                      AnyError = 1;

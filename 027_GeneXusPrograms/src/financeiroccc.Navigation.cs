@@ -299,9 +299,9 @@ namespace GeneXus.Programs
                }
                else
                {
-                  // In update mode, an unchanged key that is no longer found means the record was
+                  // In update or delete mode, an unchanged key that is no longer found means the record was
                   // deleted by someone else after it was loaded.
-                  if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+                  if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
                   {
                      GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "FINANCEIROID");
                      AnyError = 1;

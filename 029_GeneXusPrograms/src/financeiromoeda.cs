@@ -541,10 +541,10 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						// The typed key matches the loaded key but the row is gone, so in update
+						// The typed key matches the loaded key but the row is gone, so in update or delete
 						// mode this means the record was deleted meanwhile. In any other mode a
 						// new row is inserted.
-						if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+						if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 						{
 							GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "FINANCEIROID");
 							AnyError = 1;

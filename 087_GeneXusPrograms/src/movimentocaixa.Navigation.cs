@@ -250,9 +250,9 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // The record vanished while in update mode, meaning it was deleted elsewhere. It
+                  // The record vanished while in update or delete mode, meaning it was deleted elsewhere. It
                   // is reported as deleted rather than quietly reinserted.
-                  if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+                  if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
                   {
                      GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "MOVIMENTOCAIXAID");
                      AnyError = 1;

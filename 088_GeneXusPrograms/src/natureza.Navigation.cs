@@ -498,9 +498,9 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // In update mode, an unchanged key with no row means the record was deleted by
+                  // In update or delete mode, an unchanged key with no row means the record was deleted by
                   // someone else, so it is reported instead of being re-inserted.
-                  if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+                  if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
                   {
                      GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "NATUREZAID");
                      AnyError = 1;

@@ -90,10 +90,10 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
-                     // No record was found, the key is unchanged, and the form was in update mode.
+                     // No record was found, the key is unchanged, and the form was in update or delete mode.
                      // This means the record that was loaded has since been removed, so an error
                      // is reported and nothing is inserted.
-                     if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+                     if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
                      {
                         GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "PARCELASARECEBERID");
                         AnyError = 1;

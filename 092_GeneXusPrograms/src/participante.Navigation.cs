@@ -406,10 +406,10 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						// Same key, no row, and the mode is update. The record shown was removed
+						// Same key, no row, and the mode is update or delete. The record shown was removed
 						// after it was loaded, so the user gets a "deleted" message instead of a
 						// silent insert.
-						if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+						if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 						{
 							GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "PARTICIPANTEID");
 							AnyError = 1;

@@ -405,9 +405,9 @@ namespace GeneXus.Programs
 					else
 					{
 						// The key is unchanged but the row can no longer be found while the form
-						// was in update mode. The plan is taken as deleted in the meantime, and it
+						// was in update or delete mode. The plan is taken as deleted in the meantime, and it
 						// is not inserted again.
-						if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+						if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 						{
 							GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "PLANOID");
 							AnyError = 1;

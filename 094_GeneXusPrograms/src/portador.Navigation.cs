@@ -517,9 +517,9 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						// The key is unchanged and update mode is set, yet the row is gone, which
-						// means it was removed after loading; the update is refused.
-						if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+						// The key is unchanged and update or delete mode is set, yet the row is gone, which
+						// means it was removed after loading; the update or delete is refused.
+						if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 						{
 							GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "PORTADORID");
 							AnyError = 1;

@@ -92,10 +92,10 @@ namespace GeneXus.Programs
 					}
 					else
 					{
-						// The key is unchanged but its row is gone. In update mode this means the
+						// The key is unchanged but its row is gone. In update or delete mode this means the
 						// record was deleted meanwhile, so it is reported instead of quietly
 						// inserted again.
-						if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+						if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 						{
 							GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "RECEBIMENTOID");
 							AnyError = 1;

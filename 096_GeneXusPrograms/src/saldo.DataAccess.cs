@@ -103,9 +103,9 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // In update mode a key that still matches the fetched one but has no row means
+                  // In update or delete mode a key that still matches the fetched one but has no row means
                   // the record was removed by someone else.
-                  if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+                  if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
                   {
                      GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "SALDOID");
                      AnyError = 1;

@@ -134,7 +134,7 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+						if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 						{
 							GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "AUTORIZACAOID");
 							AnyError = 1;

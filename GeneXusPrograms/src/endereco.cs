@@ -592,7 +592,7 @@ GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNot
 					}
 					else
 					{
-						if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+						if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 						{
 							GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "PARTICIPANTEID");
 							AnyError = 1;

@@ -527,7 +527,7 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					if ( ( A209FinanceiroId != Z209FinanceiroId ) || ( A228FinanceiroPendenciaId != Z228FinanceiroPendenciaId ) || ( StringUtil.StrCmp(Gx_mode, "UPD") != 0 ) )
+					if ( ( A209FinanceiroId != Z209FinanceiroId ) || ( A228FinanceiroPendenciaId != Z228FinanceiroPendenciaId ) || ( ( StringUtil.StrCmp(Gx_mode, "UPD") != 0 ) && ( StringUtil.StrCmp(Gx_mode, "DLT") != 0 ) ) )
 					{
 						Gx_mode = "INS";
 						AssignAttri("", false, "Gx_mode", Gx_mode);

@@ -515,9 +515,9 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						// If the key is absent but unchanged in "UPD" mode, the record was deleted
+						// If the key is absent but unchanged in "UPD" or "DLT" mode, the record was deleted
 						// after it was loaded, so that is reported instead of inserting it again.
-						if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+						if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 						{
 							GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "DIAID");
 							AnyError = 1;
