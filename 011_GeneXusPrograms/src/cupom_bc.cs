@@ -1181,11 +1181,10 @@ namespace GeneXus.Programs
 
       public void Load( )
       {
-         // Unlike LoadKey, the caller's message list is cleared here before it is swapped out.
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          // The key comes from the bound object. forceLoad 0 here and 1 elsewhere is passed
          // through; RowToVars36 does not read it.
          RowToVars36( bcCupom, 0) ;
