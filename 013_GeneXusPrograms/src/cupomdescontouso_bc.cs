@@ -1131,12 +1131,12 @@ namespace GeneXus.Programs {
 
 		public void Load( )
 		{
-			// Errors are reset and the current list is cleared before the swap, so the caller's
-			// list is emptied.
+			// Errors are reset and the private list is cleared after the swap, so the caller's
+			// list is kept.
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars38( bcCupomDescontoUso, 0) ;
 			ScanKeyStart1238( ) ;
 			if ( RcdFound38 == 0 )

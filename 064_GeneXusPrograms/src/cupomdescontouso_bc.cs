@@ -1175,9 +1175,9 @@ namespace GeneXus.Programs
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars38( bcCupomDescontoUso, 0) ;
 			ScanKeyStart1238( ) ;
 			if ( RcdFound38 == 0 )
