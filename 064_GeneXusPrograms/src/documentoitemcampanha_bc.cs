@@ -846,9 +846,9 @@ namespace GeneXus.Programs
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars44( bcDocumentoItemCampanha, 0) ;
 			ScanKeyStart1844( ) ;
 			if ( RcdFound44 == 0 )
