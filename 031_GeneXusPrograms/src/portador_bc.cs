@@ -1572,15 +1572,14 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Loads the row whose key is already in the SDT. The caller's message list is cleared before
-      /// it is swapped for the private one.
+      /// Loads the row whose key is already in the SDT.
       /// </summary>
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars111( bcPortador, 0) ;
          ScanKeyStart36111( ) ;
          if ( RcdFound111 == 0 )

@@ -1601,15 +1601,14 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Reloads the row keyed by the SDT's current id. The message list is cleared before it is
-      /// swapped, so here the cleared list is the caller's.
+      /// Reloads the row keyed by the SDT's current id.
       /// </summary>
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars111( bcPortador, 0) ;
          ScanKeyStart36111( ) ;
          if ( RcdFound111 == 0 )
