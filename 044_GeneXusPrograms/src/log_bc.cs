@@ -1007,14 +1007,14 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Reloads the row by the key already set in the row, with the same not-found handling as
-		/// LoadKey. The caller's message list is cleared before it is swapped out.
+		/// LoadKey.
 		/// </summary>
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars77( bcLog, 0) ;
 			ScanKeyStart2877( ) ;
 			if ( RcdFound77 == 0 )

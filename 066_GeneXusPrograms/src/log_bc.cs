@@ -1017,15 +1017,14 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Unlike LoadKey, messages are cleared on the caller's list before it is swapped out, and
-		/// the key comes from the current record object.
+		/// Unlike LoadKey, the key comes from the current record object.
 		/// </summary>
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars77( bcLog, 0) ;
 			ScanKeyStart2877( ) ;
 			if ( RcdFound77 == 0 )
