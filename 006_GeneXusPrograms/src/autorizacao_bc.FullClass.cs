@@ -1559,15 +1559,14 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Like LoadKey, but the key comes from the row object. The caller's message list is
-		/// cleared before it is swapped out.
+		/// Like LoadKey, but the key comes from the row object.
 		/// </summary>
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars6( bcAutorizacao, 0) ;
 			ScanKeyStart066( ) ;
 			if ( RcdFound6 == 0 )

@@ -1295,15 +1295,14 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Like LoadKey, but the key comes from bcCaixa. Here the caller's message list is cleared
-      /// before the local list is swapped in.
+      /// Like LoadKey, but the key comes from bcCaixa.
       /// </summary>
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist= LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars8( bcCaixa, 0) ;
          ScanKeyStart088( ) ;
          if ( RcdFound8 == 0 )

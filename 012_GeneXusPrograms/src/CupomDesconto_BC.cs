@@ -1135,9 +1135,9 @@ namespace GeneXus.Programs
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars37( bcCupomDesconto, 0) ;
 			ScanKeyStart1137( ) ;
 			if ( RcdFound37 == 0 )

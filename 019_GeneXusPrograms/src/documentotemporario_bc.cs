@@ -1502,9 +1502,9 @@ namespace GeneXus.Programs {
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          // Load takes the key from the row object as it stands; forceLoad 0 is passed here, while
          // the saving paths pass 1.
          RowToVars162( bcDocumentoTemporario, 0) ;

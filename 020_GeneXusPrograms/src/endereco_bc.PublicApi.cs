@@ -252,12 +252,10 @@ namespace GeneXus.Programs {
 
          public void Load( )
          {
-            // Unlike the other entry points, this clears the caller's message list before swapping
-            // in the local one.
             AnyError = 0;
-            context.GX_msglist.removeAllItems();
             BackMsgLst = context.GX_msglist;
             context.GX_msglist = LclMsgLst;
+            context.GX_msglist.removeAllItems();
             // The key comes from bcEndereco instead of from a parameter array; the rest of the
             // flow matches LoadKey.
             RowToVars49( bcEndereco, 0) ;

@@ -292,12 +292,9 @@ namespace GeneXus.Programs
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
-         // Clearing happens before the swap here, so it empties the list that was current on
-         // entry. LclMsgLst keeps any earlier contents until a method that clears after swapping
-         // runs.
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          // Unlike LoadKey, the key comes from bcFinanceiro rather than a parameter.
          RowToVars56( bcFinanceiro, 0) ;
          ScanKeyStart1L56( ) ;

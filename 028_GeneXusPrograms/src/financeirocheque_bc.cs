@@ -1587,15 +1587,14 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Same as LoadKey, but the key comes from the SDT. The message list is cleared before the
-      /// private list is swapped in, so those are the caller's messages.
+      /// Same as LoadKey, but the key comes from the SDT.
       /// </summary>
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars60( bcFinanceiroCheque, 0) ;
          ScanKeyStart1P60( ) ;
          if ( RcdFound60 == 0 )

@@ -1419,9 +1419,9 @@ namespace GeneXus.Programs
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars41( bcDia, 0) ;
          ScanKeyStart1541( ) ;
          if ( RcdFound41 == 0 )

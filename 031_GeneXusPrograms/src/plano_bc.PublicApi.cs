@@ -330,12 +330,10 @@ namespace GeneXus.Programs {
       /// </summary>
       public void Load( )
       {
-         // Here the message list is cleared before the swap, so it is the caller's list that gets
-         // emptied, not the local one.
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars106( bcPlano, 0) ;
          ScanKeyStart31106( ) ;
          if ( RcdFound106 == 0 )

@@ -1199,12 +1199,11 @@ namespace GeneXus.Programs {
 
     public void Load( )
     {
-      // Load also clears the list that is current before the swap, and then reloads using the key
-      // already held in the business component.
+      // Load reloads using the key already held in the business component.
       AnyError = 0;
-      context.GX_msglist.removeAllItems();
       BackMsgLst = context.GX_msglist;
       context.GX_msglist = LclMsgLst;
+      context.GX_msglist.removeAllItems();
       RowToVars8( bcCaixa, 0) ;
       ScanKeyStart088( ) ;
       if ( RcdFound8 == 0 )

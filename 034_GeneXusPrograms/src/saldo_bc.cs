@@ -1054,9 +1054,9 @@ namespace GeneXus.Programs {
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          // forceLoad 0 keeps the component's own timestamps, so the SDT values do not override
          // them before the scan.
          RowToVars119( bcSaldo, 0) ;

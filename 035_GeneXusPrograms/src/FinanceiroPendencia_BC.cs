@@ -1206,15 +1206,14 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Same as LoadKey, but the key is taken from the SDT. Here the message list is cleared
-      /// before it is swapped.
+      /// Same as LoadKey, but the key is taken from the SDT.
       /// </summary>
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars63( bcFinanceiroPendencia, 0) ;
          ScanKeyStart1S63( ) ;
          if ( RcdFound63 == 0 )

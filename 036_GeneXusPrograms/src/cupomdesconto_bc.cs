@@ -1357,15 +1357,14 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Same as LoadKey, but takes the key from the SDT. This one clears the caller's message
-		/// list before swapping in the local list.
+		/// Same as LoadKey, but takes the key from the SDT.
 		/// </summary>
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars37( bcCupomDesconto, 0) ;
 			ScanKeyStart1137( ) ;
 			if ( RcdFound37 == 0 )

@@ -877,9 +877,9 @@ namespace GeneXus.Programs {
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          // forceLoad 0 keeps the id already held by this component, so the search uses that id,
          // not the one in the SDT.
          RowToVars66( bcFuncionalidade, 0) ;

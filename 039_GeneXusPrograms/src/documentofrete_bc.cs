@@ -1346,12 +1346,10 @@ namespace GeneXus.Programs {
 
       public void Load( )
       {
-         // The caller's list is cleared here before being swapped out, the reverse of the order
-         // used by the other public entry points.
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars42( bcDocumentoFrete, 0) ;
          ScanKeyStart4E42( ) ;
          if ( RcdFound42 == 0 )

@@ -304,9 +304,9 @@ namespace GeneXus.Programs {
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars134( bcTransacao, 0) ;
          ScanKeyStart3T134( ) ;
          if ( RcdFound134 == 0 )

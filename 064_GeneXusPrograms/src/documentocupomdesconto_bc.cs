@@ -718,11 +718,10 @@ namespace GeneXus.Programs {
 
       public void Load( )
       {
-         // The list cleared here is the one active on entry, before the swap to the local list.
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars155( bcDocumentoCupomDesconto, 0) ;
          ScanKeyStart4F155( ) ;
          if ( RcdFound155 == 0 )

@@ -298,16 +298,15 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Load differs from LoadKey in two ways. The key comes from the current bcFinanceiro through
-      /// RowToVars56, not from a parameter. The list cleared here is the one in place before the
-      /// swap to LclMsgLst.
+      /// Load differs from LoadKey in that the key comes from the current bcFinanceiro through
+      /// RowToVars56, not from a parameter.
       /// </summary>
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars56( bcFinanceiro, 0) ;
          ScanKeyStart1L56( ) ;
          if ( RcdFound56 == 0 )

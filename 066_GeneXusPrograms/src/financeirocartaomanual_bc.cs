@@ -1432,12 +1432,10 @@ namespace GeneXus.Programs {
 
       public void Load( )
       {
-         // Unlike the other entry points, this clears the caller's message list before swapping in
-         // the local one.
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          // The key and values come from the bound row object (forceLoad 0) rather than from
          // parameters.
          RowToVars57( bcFinanceiroCartaoManual, 0) ;

@@ -1272,12 +1272,10 @@ namespace GeneXus.Programs
 
 		public void Load( )
 		{
-			// Here the caller's list is cleared before the swap, whereas LoadKey clears only the
-			// private list.
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			backMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars59( bcFinanceiroCCC, 0) ;
 			ScanKeyStart1O59( ) ;
 			if ( RcdFound59 == 0 )

@@ -1605,9 +1605,9 @@ namespace GeneXus.Programs {
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars60( bcFinanceiroCheque, 0) ;
          ScanKeyStart1P60( ) ;
          if ( RcdFound60 == 0 )

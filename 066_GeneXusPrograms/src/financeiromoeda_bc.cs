@@ -1006,9 +1006,9 @@ namespace GeneXus.Programs
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars61( bcFinanceiroMoeda, 0) ;
 			ScanKeyStart1Q61( ) ;
 			if ( RcdFound61 == 0 )

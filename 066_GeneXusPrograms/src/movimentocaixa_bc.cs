@@ -1237,11 +1237,9 @@ namespace GeneXus.Programs {
 		public void Load( )
 		{
 			AnyError = 0;
-			// The caller's list is cleared before it is saved aside, unlike the other entries,
-			// which clear only the local list.
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars86( bcMovimentoCaixa, 0) ;
 			ScanKeyStart2H86( ) ;
 			if ( RcdFound86 == 0 )

@@ -123,9 +123,9 @@ namespace GeneXus.Programs
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars43( bcDocumentoItem, 0) ;
          this.ScanKeyStart1743( ) ;
          if ( RcdFound43 == 0 )

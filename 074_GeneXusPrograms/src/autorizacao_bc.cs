@@ -1612,15 +1612,14 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Reloads the record whose key is already in the SDT. The caller's message list is cleared
-		/// before it is swapped out, unlike in LoadKey.
+		/// Reloads the record whose key is already in the SDT.
 		/// </summary>
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars6( bcAutorizacao, 0) ;
 			ScanKeyStart066( ) ;
 			if ( RcdFound6 == 0 )

@@ -1345,15 +1345,14 @@ namespace GeneXus.Programs {
 			context.GX_msglist = BackMsgLst;
 		}
 		/// <summary>
-		/// Unlike LoadKey, the key comes from the bound record. The caller's message list is
-		/// cleared before it is swapped out.
+		/// Unlike LoadKey, the key comes from the bound record.
 		/// </summary>
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars161( bcParcelasAReceber, 0) ;
 			ScanKeyStart4L161( ) ;
 			if ( RcdFound161 == 0 )

@@ -1757,12 +1757,10 @@ namespace GeneXus.Programs {
 
       public void Load( )
       {
-         // The messages are cleared before the swap here, unlike LoadKey, so it is the context
-         // list that gets emptied.
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          // forceLoad 0 keeps the current key, key-like fields and timestamps, and takes only the
          // other fields from the SDT.
          RowToVars138( bcUsuario, 0) ;

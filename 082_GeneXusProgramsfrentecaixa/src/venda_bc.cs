@@ -797,15 +797,14 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// Like LoadKey, but the key comes from bcVenda. The caller's message list is cleared before
-      /// it is swapped out.
+      /// Like LoadKey, but the key comes from bcVenda.
       /// </summary>
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars140( bcVenda, 0) ;
          ScanKeyStart3Z140( ) ;
          if ( RcdFound140 == 0 )

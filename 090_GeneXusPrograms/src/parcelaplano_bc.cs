@@ -766,16 +766,12 @@ namespace GeneXus.Programs {
 			context.GX_msglist = BackMsgLst;
 		}
 
-		/// <summary>
-		/// The caller's list is cleared before the swap, unlike in LoadKey. This means Load also
-		/// empties the caller's messages.
-		/// </summary>
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars98( bcParcelaPlano, 0) ;
 			ScanKeyStart2T98( ) ;
 			if ( RcdFound98 == 0 )

@@ -342,11 +342,9 @@ public partial class plano_bc : GXHttpHandler, IGxSilentTrn
    public void Load( )
    {
       AnyError = 0;
-      // The list is cleared before the swap below, so the list emptied here is the one the context
-      // held on entry, not the local list.
-      context.GX_msglist.removeAllItems();
       BackMsgLst = context.GX_msglist;
       context.GX_msglist = LclMsgLst;
+      context.GX_msglist.removeAllItems();
       RowToVars106( bcPlano, 0) ;
       ScanKeyStart31106( ) ;
       if ( RcdFound106 == 0 )

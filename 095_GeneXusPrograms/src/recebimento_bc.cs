@@ -1448,9 +1448,9 @@ namespace GeneXus.Programs
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars116( bcRecebimento, 0) ;
 			ScanKeyStart3B116( ) ;
 			if ( RcdFound116 == 0 )

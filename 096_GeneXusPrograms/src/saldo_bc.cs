@@ -1058,11 +1058,9 @@ namespace GeneXus.Programs
       public void Load( )
       {
          AnyError = 0;
-         // The shared message list is cleared before it is swapped out, so Load, unlike the other
-         // entry points, empties the caller's list as well.
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars119( bcSaldo, 0) ;
          ScanKeyStart3E119( ) ;
          if ( RcdFound119 == 0 )

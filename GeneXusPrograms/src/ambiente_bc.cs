@@ -138,9 +138,9 @@ namespace GeneXus.Programs {
       public void Load( )
       {
          AnyError = 0;
-         context.GX_msglist.removeAllItems();
          BackMsgLst = context.GX_msglist;
          context.GX_msglist = LclMsgLst;
+         context.GX_msglist.removeAllItems();
          RowToVars5( bcAmbiente, 0) ;
          ScanKeyStart055( ) ;
          if ( RcdFound5 == 0 )

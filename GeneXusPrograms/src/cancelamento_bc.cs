@@ -203,12 +203,11 @@ namespace GeneXus.Programs {
 
       public void Load( )
       {
-        // Load also clears the list that is current before the swap, and then reloads using the key
-        // already held in the business component.
+        // Load reloads using the key already held in the business component.
         AnyError = 0;
-        context.GX_msglist.removeAllItems();
         BackMsgLst = context.GX_msglist;
         context.GX_msglist = LclMsgLst;
+        context.GX_msglist.removeAllItems();
         RowToVars13( bcCancelamento, 0) ;
         ScanKeyStart0D13( ) ;
         if ( RcdFound13 == 0 )

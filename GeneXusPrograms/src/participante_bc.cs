@@ -743,15 +743,14 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Same as LoadKey, but the key comes from the SDT. The caller's message list is cleared
-		/// before the local list is swapped in.
+		/// Same as LoadKey, but the key comes from the SDT.
 		/// </summary>
 		public void Load( )
 		{
 			AnyError = 0;
-			context.GX_msglist.removeAllItems();
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
+			context.GX_msglist.removeAllItems();
 			RowToVars99( bcParticipante, 0) ;
 			ScanKeyStart2U99( ) ;
 			if ( RcdFound99 == 0 )

@@ -1354,11 +1354,10 @@ public class dia_bc : GXHttpHandler, IGxSilentTrn
 
 	public void Load( )
 	{
-		// Load clears the caller's message list before swapping in the local one, unlike LoadKey.
 		AnyError = 0;
-		context.GX_msglist.removeAllItems();
 		BackMsgLst = context.GX_msglist;
 		context.GX_msglist = LclMsgLst;
+		context.GX_msglist.removeAllItems();
 		RowToVars41( bcDia, 0) ;
 		ScanKeyStart1541( ) ;
 		if ( RcdFound41 == 0 )
