@@ -127,7 +127,7 @@ namespace GeneXus.Programs.frentecaixa {
          }
          // Only the last item of the loop is passed here; with an empty item list this is the
          // fresh object created in initialize.
-         new obterobservacoesdocumento(context ).execute(  AV18WsTaxasItem,  AV42TransacaoTipo, ref  AV24DocumentoObservacao, out  AV25DocumentoObservacaoFiscal, out  AV37SDTRetornoObservacao) ;
+         new obterobservacoesdocumento(context ).execute(  AV18WsTaxasItem,  AV42TransacaoTipo, ref  AV24DocumentoObservacao, out  AV25DocumentoObservacaoFiscal, out  AV37SDTRetornoObservacao,  AV41TransacaoId) ;
          if ( ! AV37SDTRetornoObservacao.gxTpr_Ok )
          {
             AV39SDTRetornoTrn.gxTpr_Ok = AV37SDTRetornoObservacao.gxTpr_Ok;

@@ -32,10 +32,12 @@ namespace GeneXus.Programs.frentecaixa {
                            short aP1_TransacaoTipo ,
                            ref string aP2_DocumentoObservacao ,
                            out string aP3_ObservacoesFiscais ,
-                           out SdtSDTRetornoTrn aP4_SDTRetornoTrn )
+                           out SdtSDTRetornoTrn aP4_SDTRetornoTrn ,
+                           long aP5_TransacaoId )
       {
          this.AV21WsTaxasItem = aP0_WsTaxasItem;
          this.AV20TransacaoTipo = aP1_TransacaoTipo;
+         this.AV22TransacaoId = aP5_TransacaoId;
          // The general note is passed by ref, so on type 103 the caller's text comes back with the
          // extra text appended.
          this.AV8DocumentoObservacao = aP2_DocumentoObservacao;
@@ -51,9 +53,10 @@ namespace GeneXus.Programs.frentecaixa {
       public SdtSDTRetornoTrn executeUdp( GeneXus.Programs.SdtTImpostosItemDocumentoRemotoOut aP0_WsTaxasItem ,
                                           short aP1_TransacaoTipo ,
                                           ref string aP2_DocumentoObservacao ,
-                                          out string aP3_ObservacoesFiscais )
+                                          out string aP3_ObservacoesFiscais ,
+                                          long aP5_TransacaoId )
       {
-         execute(aP0_WsTaxasItem, aP1_TransacaoTipo, ref aP2_DocumentoObservacao, out aP3_ObservacoesFiscais, out aP4_SDTRetornoTrn);
+         execute(aP0_WsTaxasItem, aP1_TransacaoTipo, ref aP2_DocumentoObservacao, out aP3_ObservacoesFiscais, out aP4_SDTRetornoTrn, aP5_TransacaoId);
          return AV17SDTRetornoTrn ;
       }
 
@@ -61,12 +64,14 @@ namespace GeneXus.Programs.frentecaixa {
                                  short aP1_TransacaoTipo ,
                                  ref string aP2_DocumentoObservacao ,
                                  out string aP3_ObservacoesFiscais ,
-                                 out SdtSDTRetornoTrn aP4_SDTRetornoTrn )
+                                 out SdtSDTRetornoTrn aP4_SDTRetornoTrn ,
+                                 long aP5_TransacaoId )
       {
          obterobservacoesdocumento objobterobservacoesdocumento;
          objobterobservacoesdocumento = new obterobservacoesdocumento();
          objobterobservacoesdocumento.AV21WsTaxasItem = aP0_WsTaxasItem;
          objobterobservacoesdocumento.AV20TransacaoTipo = aP1_TransacaoTipo;
+         objobterobservacoesdocumento.AV22TransacaoId = aP5_TransacaoId;
          objobterobservacoesdocumento.AV8DocumentoObservacao = aP2_DocumentoObservacao;
          objobterobservacoesdocumento.AV14ObservacoesFiscais = "" ;
          objobterobservacoesdocumento.AV17SDTRetornoTrn = new SdtSDTRetornoTrn(context) ;
