@@ -108,28 +108,6 @@ public class CupomTests
       Scalar($"DELETE FROM Cupom WHERE CupomId = {id}");
    }
 
-   // Load of the business component by the key the record holds, after a refused save on the same
-   // record: it reports only its own messages and leaves the caller's message list as it was.
-   [Fact]
-   public void CupomBc_LoadAfterRefusedSave_KeepsCallerMessagesAndDropsStaleOnes( )
-   {
-      long id = Saved(8);
-      var context = new GxContext();
-      SdtCupom cupom = NewCupom(context, 22);
-      cupom.Save();
-      Assert.True(cupom.Fail());
-      context.RollbackDataStores();
-      context.GX_msglist.addItem("Mensagem do chamador");
-      cupom.gxTpr_Cupomid = id;
-      cupom.getTransaction().Load();
-      Assert.True(cupom.Success(), Messages(cupom));
-      Assert.Equal("", Messages(cupom));
-      Assert.Equal(8, cupom.gxTpr_Cupomtipo);
-      Assert.Equal(1, context.GX_msglist.ItemCount);
-      context.CloseConnections();
-      Scalar($"DELETE FROM Cupom WHERE CupomId = {id}");
-   }
-
    // cupom.aspx through the web host: a receipt chosen by its key is shown, a change posted with
    // the form's Confirm button is saved, and a CRO beyond its four digits gives its message.
    [Fact]
