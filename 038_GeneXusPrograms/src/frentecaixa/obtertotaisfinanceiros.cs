@@ -236,20 +236,17 @@ namespace GeneXus.Programs.frentecaixa {
                   AV8SDTRegistro.gxTpr_Nome = AV28NomeRegistrador;
                }
                AV8SDTRegistro = new SdtSDTRegistro(context);
-               // The record was created just above, so its Valor is still at its initial value
-               // when the prefix is chosen. A prefix of "C" therefore depends only on that
-               // starting value. The key is "B" for an R-type payment when a TEF entry exists,
-               // otherwise "A".
-               AV8SDTRegistro.gxTpr_Chave = ((AV8SDTRegistro.gxTpr_Valor<Convert.ToDecimal(0)) ? "C" : ((AV11ExisteTEF&&StringUtil.StrCmp(AV9SDTTransacaoFinanceiro.gxTpr_Financeiromeiotipo, "R")==0) ? "B" : "A"));
                AV8SDTRegistro.gxTpr_Nome = AV28NomeRegistrador;
                // The register amount is the entry amount plus the cash withdrawal minus the prize.
                AV8SDTRegistro.gxTpr_Valor = AV8SDTRegistro.gxTpr_Valor+((AV9SDTTransacaoFinanceiro.gxTpr_Financeirovalorlancamentos+AV9SDTTransacaoFinanceiro.gxTpr_Financeirovalorsaque)-AV9SDTTransacaoFinanceiro.gxTpr_Financeirovalorpremio);
+               // The prefix is "C" for a negative amount, such as change. The key is "B" for an
+               // R-type payment when a TEF entry exists, otherwise "A".
+               AV8SDTRegistro.gxTpr_Chave = ((AV8SDTRegistro.gxTpr_Valor<Convert.ToDecimal(0)) ? "C" : ((AV11ExisteTEF&&StringUtil.StrCmp(AV9SDTTransacaoFinanceiro.gxTpr_Financeiromeiotipo, "R")==0) ? "B" : "A"));
                AV31Absoluto = (decimal)(AV8SDTRegistro.gxTpr_Valor<Convert.ToDecimal(0) ? -1 : 1);
                AV31Absoluto *= AV8SDTRegistro.gxTpr_Valor;
                // Padding the absolute value to 14 characters with 2 decimals and turning spaces
                // into zeros lets keys sort as text. For example, A plus 12.50 becomes
-               // "A00000000012.50". Because the sign is dropped, a positive and a negative amount
-               // of the same size produce the same key.
+               // "A00000000012.50".
                AV8SDTRegistro.gxTpr_Chave += StringUtil.Str( AV31Absoluto, 14, 2);
                AV8SDTRegistro.gxTpr_Chave = StringUtil.StringReplace( AV8SDTRegistro.gxTpr_Chave, " ", "0");
                /* Execute user subroutine: 'REGISTRAVALOR' */
@@ -288,9 +285,9 @@ namespace GeneXus.Programs.frentecaixa {
       }
 
       /// <summary>
-      /// This merges the current record into the register list. A record whose key exactly matches
-      /// an existing one adds its value to that entry; otherwise it is appended. Because the key
-      /// includes the amount, only equal amounts under the same prefix merge.
+      /// This merges the current record into the register list. A record whose key and name exactly
+      /// match an existing one adds its value to that entry; otherwise it is appended. Because the key
+      /// includes the amount, only equal amounts under the same prefix and name merge.
       /// </summary>
       protected void S111( )
       {
@@ -301,7 +298,7 @@ namespace GeneXus.Programs.frentecaixa {
          while ( AV36GXV3 <= AV15SDTRegistros.Count )
          {
             AV29SDTRegistrosItem = ((SdtSDTRegistro)AV15SDTRegistros.Item(AV36GXV3));
-            if ( StringUtil.StrCmp(AV29SDTRegistrosItem.gxTpr_Chave, AV8SDTRegistro.gxTpr_Chave) == 0 )
+            if ( ( StringUtil.StrCmp(AV29SDTRegistrosItem.gxTpr_Chave, AV8SDTRegistro.gxTpr_Chave) == 0 ) && ( StringUtil.StrCmp(AV29SDTRegistrosItem.gxTpr_Nome, AV8SDTRegistro.gxTpr_Nome) == 0 ) )
             {
                AV29SDTRegistrosItem.gxTpr_Valor = AV29SDTRegistrosItem.gxTpr_Valor+AV8SDTRegistro.gxTpr_Valor;
                AV30AchouRegistro = true;
