@@ -129,6 +129,7 @@ public class MensagensTests
       GeneXus.Programs.externo.verificarpalavraimpropria verificar = new GeneXus.Programs.externo.verificarpalavraimpropria(new GxContext());
       Assert.Equal("Bobo", verificar.executeUdp("cliente bobo demais"));
       Assert.Equal("Bobo", verificar.executeUdp("seu bobo"));
+      Assert.Equal("Bobo", verificar.executeUdp("bobo"));
       Assert.Equal("", verificar.executeUdp("embobou o caixa"));
       Assert.Equal("", verificar.executeUdp("   "));
    }

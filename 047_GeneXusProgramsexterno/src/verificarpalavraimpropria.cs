@@ -84,9 +84,9 @@ namespace GeneXus.Programs.externo {
 			while ( AV14GXV1 <= AV9PalavrasImproprias.Count )
 			{
 				AV8PalavraImpropria = ((GeneXus.Programs.frentecaixa.SdtSDTPalavraImpropria)AV9PalavrasImproprias.Item(AV14GXV1));
-				// A word counts only with a space on its open side. With word "abc", it matches
-				// "ABC DEF", "X ABC" and "X ABC Y", but not "XABC Y".
-				if ( ( StringUtil.StartsWith( AV10Texto, StringUtil.Upper( AV8PalavraImpropria.gxTpr_Palavraimproprianome) + " ")) || ( StringUtil.EndsWith( AV10Texto, " " + StringUtil.Upper( AV8PalavraImpropria.gxTpr_Palavraimproprianome))) || ( StringUtil.StringSearch( AV10Texto, " " + StringUtil.Upper( AV8PalavraImpropria.gxTpr_Palavraimproprianome) + " ", 1) > 0 ) )
+				// A word counts only alone or with a space on its open side. With word "abc", it
+				// matches "ABC", "ABC DEF", "X ABC" and "X ABC Y", but not "XABC Y".
+				if ( ( StringUtil.StrCmp( AV10Texto, StringUtil.Upper( AV8PalavraImpropria.gxTpr_Palavraimproprianome)) == 0 ) || ( StringUtil.StartsWith( AV10Texto, StringUtil.Upper( AV8PalavraImpropria.gxTpr_Palavraimproprianome) + " ")) || ( StringUtil.EndsWith( AV10Texto, " " + StringUtil.Upper( AV8PalavraImpropria.gxTpr_Palavraimproprianome))) || ( StringUtil.StringSearch( AV10Texto, " " + StringUtil.Upper( AV8PalavraImpropria.gxTpr_Palavraimproprianome) + " ", 1) > 0 ) )
 				{
 					// Keeps the word's casing as stored in the list. The first match in list order
 					// wins and stops the scan.
