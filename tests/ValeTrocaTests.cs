@@ -71,6 +71,20 @@ public class ValeTrocaTests
       }
    }
 
+   // With no default SAT series on the branch, model 1 takes the first active series of model 59 (SAT).
+   [Fact]
+   public void DecomporValeTroca_Modelo1SemSeriePadrao_PrimeiraSerieSat( )
+   {
+      Scalar("INSERT INTO Serie (SerieId, SerieModelo, SerieCodigo, SerieAtiva) VALUES (6503, 59, 'S59', true) ON CONFLICT DO NOTHING");
+      string serie59 = (string)Scalar("SELECT SerieCodigo FROM Serie WHERE SerieModelo = 59 AND SerieAtiva ORDER BY SerieId LIMIT 1");
+      var context = new GxContext();
+      long filial = FilialAtual(context);
+      context.CloseConnections();
+      Assert.Equal(0L, Convert.ToInt64(Scalar($"SELECT COALESCE(FilialSatSeriePadraoId, 0) FROM Filial WHERE FilialId = {filial}")));
+      var valeTroca = Decompor(CodigoBarras("1", 12, 1));
+      Assert.Equal("105/" + serie59, valeTroca.gxTpr_Valetrocatipotrn + "/" + valeTroca.gxTpr_Valetrocaserie);
+   }
+
    // Model 2 takes the first active series of model 65, model 3 the series "CF"; models 4 to 6 give
    // only a type, and any other model neither.
    [Fact]

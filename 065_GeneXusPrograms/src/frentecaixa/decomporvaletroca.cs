@@ -90,8 +90,8 @@ namespace GeneXus.Programs.frentecaixa
 				GXt_char1 = AV15Serie;
 				GXt_int2 = 0;
 				// Model 1 looks up the branch default series first and passes it to the
-				// series-code lookup together with AV18ModeloSerie, which this procedure never
-				// assigns, so it is always 0 here.
+				// series-code lookup together with the SAT model 59, used when the branch has none.
+				AV18ModeloSerie = 59;
 				new obterfilialsatseriepadrao(context ).execute( out  GXt_int2) ;
 				new obterseriecodigo(context ).execute(  GXt_int2,  AV18ModeloSerie, out  GXt_char1) ;
 				AV15Serie = GXt_char1;
