@@ -220,6 +220,28 @@ public partial class InicializarSistemaTests
       }
    }
 
+   // A base behind the program's version with no upgrade script "0" in the application's folder:
+   // no upgrade runs, and the answer says so with the reading's errors.
+   [Fact]
+   public void VerificarUpgradeBaseSemScriptZeroNaoDaOk( )
+   {
+      object versao = Scalar("SELECT COALESCE(AmbienteVersaoBase::text, 'NULL') FROM Ambiente WHERE AmbienteId = 1");
+      Scalar("UPDATE Ambiente SET AmbienteVersaoBase = 529 WHERE AmbienteId = 1");
+      var context = new GxContext();
+      try
+      {
+         new verificarupgradebase(context).execute(out SdtSDTRetornoUpgradeBase retorno);
+         Assert.False(retorno.gxTpr_Ok);
+         Assert.Contains("Não foi possível ler um arquivo.", retorno.gxTpr_Erros);
+      }
+      finally
+      {
+         context.RollbackDataStores();
+         context.CloseConnections();
+         Scalar($"UPDATE Ambiente SET AmbienteVersaoBase = {versao} WHERE AmbienteId = 1");
+      }
+   }
+
    // The job: submitted, the start brings the database to its version, opens today's day and
    // loads the payment means, telling the client each step, and ends with "AberturaFinalizada",
    // acknowledged as the page does. The middleware does not answer: the fiscal data stay as they are.

@@ -128,10 +128,12 @@ namespace GeneXus.Programs.frentecaixa {
 			// inserted into the last script later.
 			AV16StrVersao = "0";
 			new lerscript(context ).execute(  AV16StrVersao, out  AV11SDTRetorno, out  AV20Script) ;
-			// If script "0" cannot be read the method returns with Ok still true and without
-			// committing, so a caller sees no error.
+			// If script "0" cannot be read the method returns without committing, with Ok false
+			// and the reading's errors.
 			if ( ! AV11SDTRetorno.gxTpr_Ok )
 			{
+				AV12SDTRetornoUpgradeBase.gxTpr_Ok = false;
+				AV12SDTRetornoUpgradeBase.gxTpr_Erros = AV11SDTRetorno.gxTpr_Erros;
 				cleanup();
 				return;
 			}
