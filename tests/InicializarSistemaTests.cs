@@ -242,6 +242,35 @@ public partial class InicializarSistemaTests
       }
    }
 
+   // A credit card whose carrier's chain (branch, its salesperson, the participant's plan) ends at a
+   // finance company of that card: the card is saved as that company's type "4" entry.
+   [Fact]
+   public void CarregarMeiosSalvaCartaoDaFinanceiraComNomeEAtivo( )
+   {
+      GuardarMeios();
+      Scalar("INSERT INTO Financeira (FinanceiraId, FinanceiraNome, FinanceiraAtiva, FinanceiraCartaoId) VALUES (3101, 'FINANCEIRA-LOJA', true, 3101);"
+         + "INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoFinanceiraId) VALUES (3101, '3101', true, 'PLANO FIN', 3101);"
+         + "INSERT INTO Participante (ParticipanteId, ParticipanteChave, ParticipanteRazaoSocial, ParticipantePlanoId) VALUES (3101, '3101', 'VENDEDOR FIN', 3101);"
+         + "INSERT INTO Usuario (UsuarioId, UsuarioChave, UsuarioApelido, UsuarioParticipanteId) VALUES (3101, '3101', 'VENDFIN', 3101);"
+         + "INSERT INTO Filial (FilialId, FilialChave, FilialApelido, FilialVendedorId) VALUES (3101, '3101', 'FILIAL FIN', 3101);"
+         + "INSERT INTO Portador (PortadorId, PortadorChave, PortadorNome, PortadorTipo, PortadorAtivo, PortadorFilialId) VALUES (3101, '3101', 'CARTOES FIN', 'C', true, 3101);"
+         + "INSERT INTO Cartao (CartaoId, CartaoPortadorId, CartaoChave, CartaoNome, CartaoAtivo, CartaoTaxaCredito) VALUES (3101, 3101, '3101', 'CARTAO FIN', true, 1.5)");
+      try
+      {
+         var context = new GxContext();
+         new carregarmeios(context).execute();
+         Assert.Equal(0, context.Gx_err);
+         Assert.Equal("FINANCEIRA<BR>LOJA", Meio("4", 3101, "MeioDescricao"));
+         Assert.Equal("True", Meio("4", 3101, "MeioAtivo"));
+      }
+      finally
+      {
+         Scalar("DELETE FROM Financeira WHERE FinanceiraId = 3101; DELETE FROM Plano WHERE PlanoId = 3101; DELETE FROM Participante WHERE ParticipanteId = 3101;"
+            + "DELETE FROM Usuario WHERE UsuarioId = 3101; DELETE FROM Filial WHERE FilialId = 3101; DELETE FROM Portador WHERE PortadorId = 3101; DELETE FROM Cartao WHERE CartaoId = 3101");
+         RestaurarMeios();
+      }
+   }
+
    // The job: submitted, the start brings the database to its version, opens today's day and
    // loads the payment means, telling the client each step, and ends with "AberturaFinalizada",
    // acknowledged as the page does. The middleware does not answer: the fiscal data stay as they are.

@@ -237,6 +237,8 @@ namespace GeneXus.Programs.frentecaixa
       private string[] P00I219_A868CartaoLetra ;
       private decimal[] P00I219_A4200CartaoLimiteNoCaixa ;
       private string[] P00I219_A869CartaoLinkImagem ;
+      private string[] P00I219_A2496FinanceiraNome ;
+      private bool[] P00I219_A2500FinanceiraAtiva ;
       private GeneXus.Programs.SdtSDTConfiguracao AV8Configuracao ;
       private SdtSDTFilial AV10Filial ;
       private SdtSDTMeio AV11Meio ;
@@ -1594,6 +1596,8 @@ namespace GeneXus.Programs.frentecaixa
                   n329PlanoFinanceiraId = P00I219_n329PlanoFinanceiraId[0];
                   A208FinanceiraCartaoId = P00I219_A208FinanceiraCartaoId[0];
                   n208FinanceiraCartaoId = P00I219_n208FinanceiraCartaoId[0];
+                  A2496FinanceiraNome = P00I219_A2496FinanceiraNome[0];
+                  A2500FinanceiraAtiva = P00I219_A2500FinanceiraAtiva[0];
                   if ( A208FinanceiraCartaoId == AV34CartaoId )
                   {
                      AV11Meio.gxTpr_Meiodescricao = StringUtil.StringReplace( A2496FinanceiraNome, "-", " ");
@@ -1839,6 +1843,8 @@ namespace GeneXus.Programs.frentecaixa
          P00I219_A868CartaoLetra = new string[] {""} ;
          P00I219_A4200CartaoLimiteNoCaixa = new decimal[1] ;
          P00I219_A869CartaoLinkImagem = new string[] {""} ;
+         P00I219_A2496FinanceiraNome = new string[] {""} ;
+         P00I219_A2500FinanceiraAtiva = new bool[] {false} ;
          A853CartaoNome = "";
          A871CartaoRegistradorECF = "";
          A868CartaoLetra = "";
@@ -1900,7 +1906,7 @@ namespace GeneXus.Programs.frentecaixa
                , new Object[] {
                P00I219_A46CartaoPortadorId, P00I219_A349PortadorFilialId, P00I219_n349PortadorFilialId, P00I219_A206FilialVendedorId, P00I219_n206FilialVendedorId, P00I219_A430UsuarioParticipanteId, P00I219_n430UsuarioParticipanteId, P00I219_A308ParticipantePlanoId, P00I219_n308ParticipantePlanoId, P00I219_A329PlanoFinanceiraId,
                P00I219_n329PlanoFinanceiraId, P00I219_A45CartaoId, P00I219_A208FinanceiraCartaoId, P00I219_n208FinanceiraCartaoId, P00I219_A855CartaoAtivo, P00I219_A853CartaoNome, P00I219_A872CartaoTamanhoAutorizacao, P00I219_A859CartaoTaxaDebito, P00I219_A858CartaoTaxaCredito, P00I219_A871CartaoRegistradorECF,
-               P00I219_A868CartaoLetra, P00I219_A4200CartaoLimiteNoCaixa, P00I219_A869CartaoLinkImagem
+               P00I219_A868CartaoLetra, P00I219_A4200CartaoLimiteNoCaixa, P00I219_A869CartaoLinkImagem, P00I219_A2496FinanceiraNome, P00I219_A2500FinanceiraAtiva
                }
             }
          );
