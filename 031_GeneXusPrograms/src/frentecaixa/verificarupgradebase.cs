@@ -266,7 +266,7 @@ namespace GeneXus.Programs.frentecaixa {
 						AV34GXV2 = (int)(AV34GXV2+1);
 					}
 					context.RollbackDataStores("frentecaixa.verificarupgradebase",pr_default);
-					AV26Sleep = (short)(GeneXus.Utils.GXUtil.Sleep( 1000));
+					AV26Sleep = (short)(GeneXus.Utils.GXUtil.Sleep( 1));
 					AV28Vez = (short)(AV28Vez+1);
 				}
 			}
