@@ -114,7 +114,7 @@ namespace Tests
 
       // Writes Upgrade/Script-<versao>.SQL in the application folder: the script, then "MD5:" and
       // the MD5 of versao + salt + script, as lerscript checks it.
-      static string GravarScript( string versao, string script, string scriptAssinado )
+      internal static string GravarScript( string versao, string script, string scriptAssinado )
       {
          string pasta = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Upgrade");
          Directory.CreateDirectory(pasta);

@@ -220,24 +220,35 @@ public partial class InicializarSistemaTests
       }
    }
 
-   // A base behind the program's version with no upgrade script "0" in the application's folder:
-   // no upgrade runs, and the answer says so with the reading's errors.
+   // A base behind the program's version with no upgrade script "0" in the application's folder,
+   // then with script "0" but not the script of the version due: no upgrade runs, the version
+   // stays, and the answer says so with the reading's errors.
    [Fact]
-   public void VerificarUpgradeBaseSemScriptZeroNaoDaOk( )
+   public void VerificarUpgradeBaseSemScriptNaoDaOk( )
    {
       object versao = Scalar("SELECT COALESCE(AmbienteVersaoBase::text, 'NULL') FROM Ambiente WHERE AmbienteId = 1");
       Scalar("UPDATE Ambiente SET AmbienteVersaoBase = 529 WHERE AmbienteId = 1");
+      string script0 = null;
       var context = new GxContext();
       try
       {
          new verificarupgradebase(context).execute(out SdtSDTRetornoUpgradeBase retorno);
          Assert.False(retorno.gxTpr_Ok);
          Assert.Contains("Não foi possível ler um arquivo.", retorno.gxTpr_Erros);
+         context.RollbackDataStores();
+         script0 = Tests.CriptografiaTests.GravarScript("0", "SELECT 1;\r\n", "SELECT 1;\r\n");
+         new verificarupgradebase(context).execute(out retorno);
+         Assert.False(retorno.gxTpr_Ok);
+         Assert.Contains("Arquivo: \"\\Upgrade\\Script-530.SQL\".", retorno.gxTpr_Erros);
+         context.RollbackDataStores();
+         Assert.Equal((short)529, Scalar("SELECT AmbienteVersaoBase FROM Ambiente WHERE AmbienteId = 1"));
       }
       finally
       {
          context.RollbackDataStores();
          context.CloseConnections();
+         if ( script0 != null )
+            System.IO.File.Delete(script0);
          Scalar($"UPDATE Ambiente SET AmbienteVersaoBase = {versao} WHERE AmbienteId = 1");
       }
    }

@@ -149,6 +149,11 @@ namespace GeneXus.Programs.frentecaixa {
 				// The version is formatted with no padding, so version 12 asks for script "12".
 				AV16StrVersao = StringUtil.RTrim( StringUtil.LTrim( StringUtil.Str( (decimal)(AV24Versao), 4, 0)));
 				new lerscript(context ).execute(  AV16StrVersao, out  AV11SDTRetorno, out  AV20Script) ;
+				if ( ! AV11SDTRetorno.gxTpr_Ok )
+				{
+					AV12SDTRetornoUpgradeBase.gxTpr_Ok = false;
+					AV12SDTRetornoUpgradeBase.gxTpr_Erros = AV11SDTRetorno.gxTpr_Erros;
+				}
 				// Only the script for the current base must contain the marker query; script "0"
 				// is placed just before that marker, so it runs after the rest of the final
 				// script.
