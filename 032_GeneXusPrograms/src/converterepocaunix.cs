@@ -76,9 +76,8 @@ namespace GeneXus.Programs
 			// The Unix epoch, 1970-01-01 00:00:00, built with the context's local utilities, so no
 			// time zone shift is applied.
 			AV9DataHoraUnix = context.localUtil.YMDHMSMToT( (short)(1970), (short)(1), (short)(1), (short)(0), (short)(0), (short)(0), (short)(0));
-			// decimal(1,0,0,false,3) is 0.001, so the input is multiplied by 0.001 before being
-			// added as milliseconds; an input of 1000 adds 1 ms, and 1700000000000 adds 1700000000
-			// ms, about 19.7 days past the epoch.
+			// decimal(1,0,0,false,3) is 0.001, so the input, in milliseconds, becomes the seconds
+			// that TAddMs takes; an input of 1000 adds 1 second.
 			AV8DataHoraPrecisa = DateTimeUtil.TAddMs( AV9DataHoraUnix, (double)(new decimal(1, 0, 0, false, 3)*AV10Epoca));
 			cleanup();
 		}

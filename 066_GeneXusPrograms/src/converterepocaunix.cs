@@ -73,9 +73,9 @@ namespace GeneXus.Programs
          // The base is midnight of the epoch start, built without any time-zone offset. The result
          // is therefore a plain date-time with no zone conversion.
          AV9DataHoraUnix = context.localUtil.YMDHMSMToT( 1970, 1, 1, 0, 0, 0, 0);
-         // The input is scaled by 0.001 before being added as milliseconds, so each unit counts as
-         // one microsecond. For example, 1,500,000 becomes 1500 ms, which is 1.5 seconds after the
-         // base. Going through double can lose sub-millisecond precision on large values.
+         // The input, in milliseconds, is scaled by 0.001 into the seconds that TAddMs takes (to the
+         // millisecond). For example, 1500 becomes 1.5 seconds after the base. Going through double
+         // can lose sub-millisecond precision on large values.
          AV8DataHoraPrecisa = DateTimeUtil.TAddMs( AV9DataHoraUnix, (double)(0.001m*AV10Epoca));
 			cleanup();
 		}
