@@ -110,7 +110,8 @@ public class SelecionarCupomTests : IDisposable
    }
 
    // The use limits: overall and per customer, 0 meaning no limit; an anonymous sale counts only
-   // against the overall limit; a coupon that does not exist is never usable.
+   // against the overall limit; a use deactivated, or of a sale cancelled, does not count; a
+   // coupon that does not exist is never usable.
    [Fact]
    public void ValidarUsosCupom_LimitesGeralEPorCliente( )
    {
@@ -125,6 +126,10 @@ public class SelecionarCupomTests : IDisposable
       Uso(Outro, Ana);
       Uso(Outro, Ana);
       Assert.True(UsoPermitido(Outro, Ana));
+      Scalar($"UPDATE CupomDescontoUso SET CupomDescontoUsoAtivo = false WHERE CupomDescontoUsoCupomDescontoId = {Valido} AND CupomDescontoUsoParticipanteId = {Beto}");
+      Assert.True(UsoPermitido(Valido, Beto));
+      Scalar($"UPDATE Transacao SET TransacaoSituacao = 'C' WHERE TransacaoId = {Transacao}");
+      Assert.True(UsoPermitido(Valido, Ana));
       Assert.False(UsoPermitido(6999, Ana));
    }
 

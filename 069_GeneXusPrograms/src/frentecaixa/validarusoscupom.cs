@@ -112,8 +112,8 @@ namespace GeneXus.Programs.frentecaixa
          AV14UsoCliente = 0;
          /* Using cursor P009M3 */
          pr_default.execute(1, new Object[] {AV8CupomDescontoId});
-         // Every CupomDescontoUso row for the coupon counts, whatever its active flag or
-         // transaction status; those columns are read but not tested here.
+         // A CupomDescontoUso row counts only while it is active and its transaction is not
+         // cancelled ("C").
          while ( (pr_default.getStatus(1) != 101) )
          {
             A119CupomDescontoUsoTransacaoId = P009M3_A119CupomDescontoUsoTransacaoId[0];
@@ -125,14 +125,17 @@ namespace GeneXus.Programs.frentecaixa
             A121CupomDescontoUsoParticipanteId = P009M3_A121CupomDescontoUsoParticipanteId[0];
             A118CupomDescontoUsoId = P009M3_A118CupomDescontoUsoId[0];
             A4138CupomDescontoUsoTransacaoSituacao = P009M3_A4138CupomDescontoUsoTransacaoSituacao[0];
-            // Counters are shorts, so more than 32767 recorded uses would wrap to a negative
-            // count.
-            AV13UsoGeral = (short)(AV13UsoGeral+1);
-            // A participant id of 0 never matches, so an anonymous sale always has a customer
-            // count of 0 and only the overall limit can block it.
-            if ( ( AV10ParticipanteId != 0 ) && ( A121CupomDescontoUsoParticipanteId == AV10ParticipanteId ) )
+            if ( A4130CupomDescontoUsoAtivo && ( StringUtil.StrCmp(A4138CupomDescontoUsoTransacaoSituacao, "C") != 0 ) )
             {
-               AV14UsoCliente = (short)(AV14UsoCliente+1);
+               // Counters are shorts, so more than 32767 recorded uses would wrap to a negative
+               // count.
+               AV13UsoGeral = (short)(AV13UsoGeral+1);
+               // A participant id of 0 never matches, so an anonymous sale always has a customer
+               // count of 0 and only the overall limit can block it.
+               if ( ( AV10ParticipanteId != 0 ) && ( A121CupomDescontoUsoParticipanteId == AV10ParticipanteId ) )
+               {
+                  AV14UsoCliente = (short)(AV14UsoCliente+1);
+               }
             }
             pr_default.readNext(1);
          }
