@@ -42,6 +42,21 @@ public class FinalizarVendaTests
       Assert.Equal("Não foi possível numerar o documento 3499: documento ou série não encontrado.", string.Join("; ", retorno.gxTpr_Erros.ToArray()));
    }
 
+   // An authentication's return that the document cannot keep (no such document) is rolled back
+   // and comes back failed, with the document's message.
+   [Fact]
+   public void GravarRetornoAutenticacao_UnknownDocument_ReportsTheFailure( )
+   {
+      var context = new GxContext();
+      var retorno = new GeneXus.Programs.api.SdtSDTValidarRetornoAutenticacao(context);
+      retorno.gxTpr_Ok = true;
+      retorno.gxTpr_Xmlvenda = "<NFe/>";
+      new gravarretornoautenticacao(context).execute(3499, retorno);
+      context.CloseConnections();
+      Assert.False(retorno.gxTpr_Ok);
+      Assert.StartsWith("(PrimaryKeyNotFound) Registro não encontrado", string.Join("; ", retorno.gxTpr_Erros.ToArray()));
+   }
+
    // The authority's protocol of a note with many items stands past the 32767th character of
    // its XML, and is read there all the same.
    [Fact]

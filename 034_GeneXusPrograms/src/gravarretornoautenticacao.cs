@@ -14,7 +14,7 @@ using System.Drawing.Printing;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Stores the outcome of a fiscal receipt authentication on a sale document and commits it, or
-	/// rolls back and collects the document's validation messages.
+	/// rolls back and hands the document's validation messages back in the result, with Ok false.
 	/// </summary>
 	public class gravarretornoautenticacao : GXProcedure {
 		public gravarretornoautenticacao( )
@@ -113,6 +113,9 @@ namespace GeneXus.Programs {
 				// describe the failed Update.
 				new GeneXus.Programs.frentecaixa.coletarmensagenserro(context ).execute( AV10Documento.GetMessages(), ref  GXt_SdtSDTRetornoTrn1) ;
 				AV11SDTRetornoTrn = GXt_SdtSDTRetornoTrn1;
+				// The caller reads the failure and its messages from the authentication result.
+				AV8SDTValidarRetornoAutenticacao.gxTpr_Ok = false;
+				AV8SDTValidarRetornoAutenticacao.gxTpr_Erros = AV11SDTRetornoTrn.gxTpr_Erros;
 				context.RollbackDataStores("gravarretornoautenticacao",pr_default);
 				cleanup();
 				// Early return so cleanup runs only once on the failure path.
