@@ -71,6 +71,8 @@ public class ExportacaoTests
       Assert.True(Gravar("N", arquivo, "<Transações>").gxTpr_Ok);
       var requisicao = Gravar("A", arquivo, "</Transações>");
       Assert.True(requisicao.gxTpr_Ok, string.Join("; ", requisicao.gxTpr_Erros.ToArray()));
+      // executeUdp hands over a new, empty request: nothing to write, not Ok.
+      Assert.False(new gravartxt(new GxContext()).executeUdp("A").gxTpr_Ok);
       Assert.Equal("<Transações>\r\n</Transações>\r\n", File.ReadAllText(arquivo, Encoding.GetEncoding("ISO-8859-1")));
       Directory.Delete(pasta, true);
    }

@@ -33,6 +33,7 @@ namespace GeneXus.Programs.externo {
 
       public SdtSDTExternoRequisicaoExportaTransacao executeUdp( string aP0_Acao )
       {
+         aP1_SDTExternoRequisicaoExportaTransacao = new SdtSDTExternoRequisicaoExportaTransacao(context);
          execute(aP0_Acao, ref aP1_SDTExternoRequisicaoExportaTransacao);
          return AV18SDTExternoRequisicaoExportaTransacao ;
       }
