@@ -84,7 +84,7 @@ public class PlanoPagamentoTests : IDisposable
       Assert.Equal(30, intervalo.gxTpr_Condicoes.gxTpr_Intervaloentrevencimentos);
    }
 
-   SdtSDTRetornoCondicional Autorizar( short parcelas, decimal valor = 300m )
+   SdtSDTRetornoCondicional Autorizar( short parcelas, decimal valor = 300m, decimal acrescimo = 0m )
    {
       var pedido = new SdtSDTAutorizaPlanoPagamento(context);
       pedido.gxTpr_Documento.gxTpr_Documentoid = Venda;
@@ -92,6 +92,7 @@ public class PlanoPagamentoTests : IDisposable
       pedido.gxTpr_Financeiro.gxTpr_Financeiroid = Venda;
       pedido.gxTpr_Financeiro.gxTpr_Financeirotransacaoid = Venda;
       pedido.gxTpr_Financeiro.gxTpr_Financeirovalortotal = valor;
+      pedido.gxTpr_Financeiro.gxTpr_Financeirovaloracrescimo = acrescimo;
       pedido.gxTpr_Parcelaplano = Plano(3, 30);
       pedido.gxTpr_Parcelaplano.gxTpr_Parcelaplano.gxTpr_Planodescontoacrescimentominimo = -1;
       pedido.gxTpr_Condicoessolicitadas.gxTpr_Parcelas = parcelas;
@@ -116,6 +117,16 @@ public class PlanoPagamentoTests : IDisposable
       Assert.Equal("Plano \"3x\" permite no máximo 3 PARCELAS. Esta operação tem 4.", Scalar($"SELECT AutorizacaoMensagem FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda} AND AutorizacaoTipo = 10213 AND AutorizacaoSituacao = '0'"));
       Assert.Equal(2, Autorizar(4, 1200m).gxTpr_Status);
       Assert.Equal("10213 4213", Scalar($"SELECT string_agg(AutorizacaoTipo::text, ' ' ORDER BY AutorizacaoId) FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda} AND AutorizacaoFinanceiroId = {Venda}"));
+   }
+
+   // A surcharge of 45.00 on the 300.00 of items, on a plan that takes no surcharge: the leave
+   // asked is for the surcharge.
+   [Fact]
+   public void AutorizacaoDeAcrescimo( )
+   {
+      Scalar($"INSERT INTO Financeiro (FinanceiroId, FinanceiroSituacao, FinanceiroTransacaoId, FinanceiroDebitoCredito, FinanceiroLancamentoCompleto) VALUES ({Venda}, 'N', {Venda}, 'C', false)");
+      Assert.Equal(2, Autorizar(3, 345m, 45m).gxTpr_Status);
+      Assert.Equal("20213", Scalar($"SELECT string_agg(AutorizacaoTipo::text, ' ') FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda}"));
    }
 
    // The page that follows a plan chosen: the entry's complement picks it (1, the cheque's page,

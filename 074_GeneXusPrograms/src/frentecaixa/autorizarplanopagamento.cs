@@ -258,7 +258,8 @@ namespace GeneXus.Programs.frentecaixa
 				}
 			}
 			// Item discount takes priority over the financial discount, and surcharge is used only
-			// when neither discount is positive. A zero item total throws at the division.
+			// when neither discount is positive; a surcharge's ratio is taken negative, so that it
+			// comes out positive after the negation below. A zero item total throws at the division.
 			if ( AV30SDTDocumento.gxTpr_Documentodescontoitens > Convert.ToDecimal( 0 ) )
 			{
 				AV20Percentual = AV30SDTDocumento.gxTpr_Documentodescontoitens / (decimal)(AV30SDTDocumento.gxTpr_Documentototalitens);
@@ -269,11 +270,11 @@ namespace GeneXus.Programs.frentecaixa
 			}
 			else
 			{
-				AV20Percentual = AV31SDTFinanceiro.gxTpr_Financeirovaloracrescimo / (decimal)(AV31SDTFinanceiro.gxTpr_Financeirovalortotal);
+				AV20Percentual = - AV31SDTFinanceiro.gxTpr_Financeirovaloracrescimo / (decimal)(AV31SDTFinanceiro.gxTpr_Financeirovalortotal);
 			}
 			// Rescales the ratio by total over item total and then negates it, so discounts come
 			// out negative and surcharges positive. For example, a discount of 50 on items of 1000
-			// with a total of 950 gives -0.05 × 0.95 × -100 = 4.75. The message shows the absolute
+			// with a total of 950 gives 0.05 × 0.95 × -100 = -4.75. The message shows the absolute
 			// value truncated to 4 places.
 			AV20Percentual = AV20Percentual * ( (decimal)(AV31SDTFinanceiro.gxTpr_Financeirovalortotal) / (decimal)(AV30SDTDocumento.gxTpr_Documentototalitens) );
 			AV20Percentual = AV20Percentual * -100;
