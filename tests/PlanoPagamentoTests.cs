@@ -106,7 +106,8 @@ public class PlanoPagamentoTests : IDisposable
 
    // Of the entry 7401: within the limits, nothing is asked; 4 instalments ask a leave, pending
    // with its message; asked again above the plan's sales too, the pending request
-   // is kept and the new one written in a row of its own.
+   // is kept and the new one written in a row of its own; the sales' leave given, the
+   // instalments' request still pending keeps the status 2.
    [Fact]
    public void AutorizacaoAcimaDoLimiteDeParcelas( )
    {
@@ -117,6 +118,8 @@ public class PlanoPagamentoTests : IDisposable
       Assert.Equal("Plano \"3x\" permite no máximo 3 PARCELAS. Esta operação tem 4.", Scalar($"SELECT AutorizacaoMensagem FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda} AND AutorizacaoTipo = 10213 AND AutorizacaoSituacao = '0'"));
       Assert.Equal(2, Autorizar(4, 1200m).gxTpr_Status);
       Assert.Equal("10213 4213", Scalar($"SELECT string_agg(AutorizacaoTipo::text, ' ' ORDER BY AutorizacaoId) FROM Autorizacao WHERE AutorizacaoTransacaoId = {Venda} AND AutorizacaoFinanceiroId = {Venda}"));
+      Scalar($"UPDATE Autorizacao SET AutorizacaoSituacao = '1' WHERE AutorizacaoTransacaoId = {Venda} AND AutorizacaoTipo = 4213");
+      Assert.Equal(2, Autorizar(4, 1200m).gxTpr_Status);
    }
 
    // A surcharge of 45.00 on the 300.00 of items, on a plan that takes no surcharge: the leave

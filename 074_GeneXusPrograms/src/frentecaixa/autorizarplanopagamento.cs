@@ -32,8 +32,8 @@ namespace GeneXus.Programs.frentecaixa
 
 		/// <summary>
 		/// Status starts at 1; it becomes 2 when a breach needs authorization and 0 when preparing
-		/// the request fails. A status of 1 reaches the caller only when no check needed
-		/// authorization or the matching request already has situation "1".
+		/// the request fails. A status of 1 reaches the caller only when every check that needed
+		/// authorization found its matching request with situation "1".
 		/// </summary>
 		public void execute( SdtSDTAutorizaPlanoPagamento aP0_SDTAutorizaPlanoPagamento ,
                            out SdtSDTRetornoCondicional aP1_SDTRetornoCondicional )
@@ -458,13 +458,14 @@ namespace GeneXus.Programs.frentecaixa
 
 		/// <summary>
 		/// Sets status 2 and looks up a request for this financial id and permission. A request
-		/// whose situation is "1" clears the status back to 1; any other existing request id is
-		/// reused so preparation updates it rather than adding a new one.
+		/// whose situation is "1" puts back the status that the earlier checks left; any other
+		/// existing request id is reused so preparation updates it rather than adding a new one.
 		/// </summary>
 		protected void S111( )
 		{
 			/* 'AUTORIZAR' Routine */
 			returnInSub = false;
+			AV44StatusAnterior = AV39SDTRetornoCondicional.gxTpr_Status;
 			AV39SDTRetornoCondicional.gxTpr_Status = 2;
 			S121 ();
 			// S121 always leaves returnInSub false, so this never exits here.
@@ -479,7 +480,8 @@ namespace GeneXus.Programs.frentecaixa
 			{
 				if ( StringUtil.StrCmp(AV11AutorizacaoSituacao, "1") == 0 )
 				{
-					AV39SDTRetornoCondicional.gxTpr_Status = 1;
+					AV39SDTRetornoCondicional.gxTpr_Status = AV44StatusAnterior;
+					if (true) return;
 				}
 				else
 				{
@@ -620,6 +622,7 @@ namespace GeneXus.Programs.frentecaixa
 		private short AV17Dias ;
 		private short AV19Parcelas ;
 		private short AV43GXLvl320 ;
+		private short AV44StatusAnterior ;
 		private int AV22Permissao ;
 		private int A689AutorizacaoTipo ;
 		private long AV9AutorizacaoId ;
