@@ -10,6 +10,8 @@ namespace GeneXus.Programs.frentecaixa {
    /// </summary>
    public class autorizarplanopagamento__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private static CursorDef[] def;
+
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
@@ -42,7 +44,7 @@ namespace GeneXus.Programs.frentecaixa {
 
       protected void cursorDefinitions( )
       {
-         // Definitions are built once per helper instance and then reused.
+         // Definitions are built once and then reused by every helper instance.
          if ( def == null )
          {
             Object[] prmP00AE2;
