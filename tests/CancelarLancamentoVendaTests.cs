@@ -66,9 +66,9 @@ public partial class CancelarLancamentoVendaTests
       Assert.Equal(41m, pedido.gxTpr_Atualizacaovalorvenda.gxTpr_Valorbruto);
       Assert.Equal(1m, pedido.gxTpr_Atualizacaovalorvenda.gxTpr_Desconto);
       Assert.Equal(40m, pedido.gxTpr_Atualizacaovalorvenda.gxTpr_Valorfinal);
-      // The payment stage takes the gross value and discount off the document; the transaction
-      // then takes the document's items total.
-      Assert.Equal(59m, Convert.ToDecimal(Scalar($"SELECT DocumentoTotal FROM Documento WHERE DocumentoId = {Documento}")));
+      // The payment stage takes the final value (as its credit added it) and the discount off the
+      // document; the transaction then takes the document's items total.
+      Assert.Equal(60m, Convert.ToDecimal(Scalar($"SELECT DocumentoTotal FROM Documento WHERE DocumentoId = {Documento}")));
       Assert.Equal(4m, Convert.ToDecimal(Scalar($"SELECT DocumentoDescontoPlanos FROM Documento WHERE DocumentoId = {Documento}")));
       Assert.Equal(100m, Convert.ToDecimal(Scalar($"SELECT TransacaoValor FROM Transacao WHERE TransacaoId = {Transacao}")));
       // The entries left are numbered again from 1.

@@ -228,10 +228,9 @@ namespace GeneXus.Programs.frentecaixa
 			{
 				if ( StringUtil.StrCmp(AV18SDTAtualizaValorTrn.gxTpr_Debitocredito, "D") == 0 )
 				{
-					// A payment debit subtracts the gross value, while a payment credit below adds
-					// the final value, so a credit followed by a debit of the same request only
-					// cancels out when gross and final values are equal.
-					AV10Documento.gxTpr_Documentototal = AV10Documento.gxTpr_Documentototal - AV18SDTAtualizaValorTrn.gxTpr_Valorbruto;
+					// A payment debit subtracts the final value that the payment credit below adds,
+					// so a credit followed by a debit of the same request cancels out.
+					AV10Documento.gxTpr_Documentototal = AV10Documento.gxTpr_Documentototal - AV18SDTAtualizaValorTrn.gxTpr_Valorfinal;
 					AV10Documento.gxTpr_Documentodescontoplanos = AV10Documento.gxTpr_Documentodescontoplanos - AV18SDTAtualizaValorTrn.gxTpr_Desconto;
 					AV10Documento.gxTpr_Documentoacrescimo = AV10Documento.gxTpr_Documentoacrescimo - AV18SDTAtualizaValorTrn.gxTpr_Acrescimo;
 				}
