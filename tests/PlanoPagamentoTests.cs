@@ -187,7 +187,8 @@ public class PlanoPagamentoTests : IDisposable
    }
 
    // A plan chosen for a cash payment (gravarplano): the entry is saved complete with the plan,
-   // the value less discount plus surcharge, with the transaction's next sequence.
+   // the value less discount plus surcharge, with the transaction's next sequence; the sale takes
+   // the plan.
    [Fact]
    public void GravarPlano_GravaOLancamentoDoPlanoEscolhido( )
    {
@@ -206,5 +207,7 @@ public class PlanoPagamentoTests : IDisposable
       new gravarplano(context).execute(plano, out SdtSDTRetornoCondicional retorno);
       Assert.Equal(1, retorno.gxTpr_Status);
       Assert.Equal($"{retorno.gxTpr_Financeiroid} {Venda + 10} 294.00 true 1", Scalar($"SELECT FinanceiroId || ' ' || FinanceiroPlanoId || ' ' || FinanceiroValorEntrada || ' ' || FinanceiroLancamentoCompleto || ' ' || FinanceiroSequencia FROM Financeiro WHERE FinanceiroTransacaoId = {Venda}"));
+      // The sale takes the plan of its one entry (atualizarplanovenda).
+      Assert.Equal(Venda + 10, Convert.ToInt64(Scalar($"SELECT PlanoId FROM Documento WHERE DocumentoId = {Venda}")));
    }
 }

@@ -122,10 +122,15 @@ namespace GeneXus.Programs.frentecaixa {
                cleanup();
                return  ;
             }
-            // A133PlanoId is only assigned in memory here. No update statement is issued anywhere
-            // in this class.
             A133PlanoId = AV10PlanoId;
          }
+         // The plan settled above is written on the transaction's sale document.
+         /* Optimized UPDATE. */
+         /* Using cursor P00BZ4 */
+         pr_default.execute(2, new Object[] {A133PlanoId, AV14TransacaoId});
+         pr_default.close(2);
+         pr_default.SmartCacheProvider.SetUpdated("Documento");
+         /* End optimized UPDATE. */
          AV12Mensagem = StringUtil.Format( "Plano atualizado para %1.", StringUtil.LTrimStr( (decimal)(AV10PlanoId), 18, 0), "", "", "", "", "", "", "", "");
          new adicionarlog(context ).execute(  AV17Pgmname,  0,  AV12Mensagem) ;
          new finalizartrace(context ).execute() ;
@@ -226,8 +231,8 @@ namespace GeneXus.Programs.frentecaixa {
          P00BZ2_A209FinanceiroId = new long[1] ;
          P00BZ3_A63ConfiguracaoId = new long[1] ;
          P00BZ3_A97ConfiguracaoPlanoMultiploId = new long[1] ;
-         // Buffer order must match the order of the cursor definitions (P00BZ2, P00BZ3) and the
-         // column order in getResults.
+         // Buffer order must match the order of the cursor definitions (P00BZ2, P00BZ3, P00BZ4) and
+         // the column order in getResults.
          this.pr_default = new DataStoreProvider(context, new atualizarplanovenda__default(),
             new Object[][] {
                 new Object[] {
@@ -235,6 +240,8 @@ namespace GeneXus.Programs.frentecaixa {
                }
                , new Object[] {
                P00BZ3_A63ConfiguracaoId, P00BZ3_A97ConfiguracaoPlanoMultiploId
+               }
+               , new Object[] {
                }
             }
          );
@@ -286,6 +293,7 @@ namespace GeneXus.Programs.frentecaixa {
          return new Cursor[] {
           new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
+         ,new UpdateCursor(def[2])
        };
     }
 
@@ -356,6 +364,11 @@ namespace GeneXus.Programs.frentecaixa {
           Object[] prmP00BZ3;
           prmP00BZ3 = new Object[] {
           };
+          Object[] prmP00BZ4;
+          prmP00BZ4 = new Object[] {
+          new ParDef("PlanoId",GXType.Int64,18,0) ,
+          new ParDef("AV14TransacaoId",GXType.Int64,18,0)
+          };
           Object[] prmP00BZ2;
           prmP00BZ2 = new Object[] {
           new ParDef("AV19Frentecaixa_dslancamento_1_financeirotransacaoid",GXType.Int64,18,0) ,
@@ -367,6 +380,7 @@ namespace GeneXus.Programs.frentecaixa {
           def= new CursorDef[] {
               new CursorDef("P00BZ2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00BZ2,100, GxCacheFrequency.OFF ,false,false )
              ,new CursorDef("P00BZ3", "SELECT ConfiguracaoId, ConfiguracaoPlanoMultiploId FROM public.Configuracao WHERE ConfiguracaoId = 1 ORDER BY ConfiguracaoId ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00BZ3,1, GxCacheFrequency.OFF ,false,true )
+             ,new CursorDef("P00BZ4", "UPDATE public.Documento SET PlanoId=:PlanoId  WHERE DocumentoTransacaoId = :AV14TransacaoId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00BZ4)
           };
        }
     }
