@@ -81,6 +81,9 @@ public class SangriaTests : IDisposable
       Assert.Equal(-40.00m, Scalar($"SELECT MovimentoCaixaValorOriginal FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
       Assert.Equal(Retirada, Scalar($"SELECT SangriaReforcoId FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {transacao}"));
+      // The withdrawal's document and its five-digit identification are written onto the movement.
+      Assert.NotEqual("", Scalar($"SELECT MovimentoCaixaDocumento FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
+      Assert.Matches("^[0-9]{5}$", (string)Scalar($"SELECT MovimentoCaixaIdentificacao FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
    }
 
    // A supply (transaction 700) is a credit in the cash means, counted once in the amount that the

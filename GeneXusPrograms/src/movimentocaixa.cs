@@ -1029,7 +1029,7 @@ namespace GeneXus.Programs {
 			/* Attribute/Variable Label */
 			GxWebStd.gx_label_element( context, edtMovimentoCaixaDocumento_Internalname, "Documento", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
-			GxWebStd.gx_single_line_edit( context, edtMovimentoCaixaDocumento_Internalname, A2977MovimentoCaixaDocumento, StringUtil.RTrim( context.localUtil.Format( A2977MovimentoCaixaDocumento, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMovimentoCaixaDocumento_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMovimentoCaixaDocumento_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_MovimentoCaixa.htm");
+			GxWebStd.gx_single_line_edit( context, edtMovimentoCaixaDocumento_Internalname, A2977MovimentoCaixaDocumento, StringUtil.RTrim( context.localUtil.Format( A2977MovimentoCaixaDocumento, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMovimentoCaixaDocumento_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMovimentoCaixaDocumento_Enabled, 0, "text", "", 100, "chr", 1, "row", 100, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_MovimentoCaixa.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");
@@ -1207,7 +1207,7 @@ namespace GeneXus.Programs {
 			/* Attribute/Variable Label */
 			GxWebStd.gx_label_element( context, edtMovimentoCaixaDadosAssinados_Internalname, "Dados assinados", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
-			GxWebStd.gx_single_line_edit( context, edtMovimentoCaixaDadosAssinados_Internalname, A2985MovimentoCaixaDadosAssinados, StringUtil.RTrim( context.localUtil.Format( A2985MovimentoCaixaDadosAssinados, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtMovimentoCaixaDadosAssinados_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_MovimentoCaixa.htm");
+			GxWebStd.gx_single_line_edit( context, edtMovimentoCaixaDadosAssinados_Internalname, A2985MovimentoCaixaDadosAssinados, StringUtil.RTrim( context.localUtil.Format( A2985MovimentoCaixaDadosAssinados, "")), TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtMovimentoCaixaDadosAssinados_Enabled, 0, "text", "", 100, "chr", 1, "row", 100, 0, 0, 0, 0, -1, -1, true, "", "start", true, "", "HLP_MovimentoCaixa.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");

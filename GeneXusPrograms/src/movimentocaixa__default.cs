@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
             Object[] prmT002H14;
             prmT002H14 = new Object[] {
             new ParDef("MovimentoCaixaUso",GXType.Int16,1,0){Nullable=true},
-            new ParDef("MovimentoCaixaDocumento",GXType.VarChar,20,0),
+            new ParDef("MovimentoCaixaDocumento",GXType.VarChar,100,0),
             new ParDef("MovimentoCaixaIdentificada",GXType.Boolean,4,0),
             new ParDef("MovimentoCaixaValor",GXType.Number,14,2),
             new ParDef("MovimentoCaixaValorOriginal",GXType.Number,14,2),
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
             Object[] prmT002H16;
             prmT002H16 = new Object[] {
             new ParDef("MovimentoCaixaUso",GXType.Int16,1,0){Nullable=true},
-            new ParDef("MovimentoCaixaDocumento",GXType.VarChar,20,0),
+            new ParDef("MovimentoCaixaDocumento",GXType.VarChar,100,0),
             new ParDef("MovimentoCaixaIdentificada",GXType.Boolean,4,0),
             new ParDef("MovimentoCaixaValor",GXType.Number,14,2),
             new ParDef("MovimentoCaixaValorOriginal",GXType.Number,14,2),

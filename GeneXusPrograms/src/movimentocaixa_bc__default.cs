@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
             Object[] prmBC002H9;
             prmBC002H9 = new Object[] {
             new ParDef("MovimentoCaixaUso",GXType.Int16,1,0){Nullable=true},
-            new ParDef("MovimentoCaixaDocumento",GXType.VarChar,20,0),
+            new ParDef("MovimentoCaixaDocumento",GXType.VarChar,100,0),
             new ParDef("MovimentoCaixaIdentificada",GXType.Boolean,4,0),
             new ParDef("MovimentoCaixaValor",GXType.Number,14,2),
             new ParDef("MovimentoCaixaValorOriginal",GXType.Number,14,2),
@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
             Object[] prmBC002H11;
             prmBC002H11 = new Object[] {
             new ParDef("MovimentoCaixaUso",GXType.Int16,1,0){Nullable=true},
-            new ParDef("MovimentoCaixaDocumento",GXType.VarChar,20,0),
+            new ParDef("MovimentoCaixaDocumento",GXType.VarChar,100,0),
             new ParDef("MovimentoCaixaIdentificada",GXType.Boolean,4,0),
             new ParDef("MovimentoCaixaValor",GXType.Number,14,2),
             new ParDef("MovimentoCaixaValorOriginal",GXType.Number,14,2),

@@ -134,7 +134,7 @@ namespace GeneXus.Programs.frentecaixa
 				cleanup();
 				return  ;
 			}
-			if ( (AV15SDTFinanceiroTrn.gxTpr_Financeirotransacaotipo==799) || (AV15SDTFinanceiroTrn.gxTpr_Financeirotransacaotipo==700) )
+			if ( (AV8MovimentoCaixa.gxTpr_Transacaotipo==799) || (AV8MovimentoCaixa.gxTpr_Transacaotipo==700) )
 			{
 				// The document generator receives the new movement id, the means-type id and the
 				// corrected amount. It returns the document text and the identification to store.
