@@ -17,7 +17,7 @@ using Xunit;
 // any failure rolls all of it back and notifies "Erro". Needs the database with db/schema.sql.
 public class SangriaTests : IDisposable
 {
-   const long Caixa = 6602, Meio = 661, Moeda = 661, Plano = 6602, Retirada = 6601, Suprimento = 6602;
+   const long Caixa = 6602, Meio = 661, Moeda = 662, Plano = 6602, Retirada = 6601, Suprimento = 6602;
 
    static object Scalar( string sql )
    {
@@ -36,7 +36,7 @@ public class SangriaTests : IDisposable
       // The test's currency is the configured one (the seeded configuration's, back after).
       Scalar($"UPDATE Configuracao SET ConfiguracaoMoedaCorrenteId = {Moeda} WHERE ConfiguracaoId = 10000");
       Scalar($"INSERT INTO Moeda (MoedaId, MoedaChave, MoedaLista, MoedaSimbolo, MoedaAtiva) VALUES ({Moeda}, 'BRL', 'REAL', 'R$', true) ON CONFLICT DO NOTHING");
-      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioTipoTrocoAceito, MeioAVista, MeioAtivo) VALUES ({Meio}, 'DINHEIRO', 'R', {Moeda}, 9, true, true) ON CONFLICT DO NOTHING");
+      Scalar($"INSERT INTO Meio (MeioId, MeioDescricao, MeioTipo, MeioTipoId, MeioTipoTrocoAceito, MeioAVista, MeioAtivo, MeioChave) VALUES ({Meio}, 'DINHEIRO', 'R', {Moeda}, 9, true, true, 66) ON CONFLICT DO NOTHING");
       // The withdrawal means is the first active cash means: those that an opening made come after.
       Scalar($"UPDATE Meio SET MeioAtivo = false WHERE MeioTipo = 'R' AND MeioId < {Meio}");
       Scalar($"INSERT INTO Plano (PlanoId, PlanoChave, PlanoAtivo, PlanoApelido, PlanoUsaDinheiro, PlanoIntervaloParcelas) VALUES ({Plano}, 'AV662', true, 'A VISTA', true, 30) ON CONFLICT DO NOTHING");
@@ -81,9 +81,10 @@ public class SangriaTests : IDisposable
       Assert.Equal(-40.00m, Scalar($"SELECT MovimentoCaixaValorOriginal FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
       Assert.Equal(Retirada, Scalar($"SELECT SangriaReforcoId FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
       Assert.Equal("F", Scalar($"SELECT TransacaoSituacao FROM Transacao WHERE TransacaoId = {transacao}"));
-      // The withdrawal's document and its five-digit identification are written onto the movement.
+      // The withdrawal's document and its identification (its means' key and two check digits) are
+      // written onto the movement.
       Assert.NotEqual("", Scalar($"SELECT MovimentoCaixaDocumento FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
-      Assert.Matches("^[0-9]{5}$", (string)Scalar($"SELECT MovimentoCaixaIdentificacao FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
+      Assert.Matches("^066[0-9]{2}$", (string)Scalar($"SELECT MovimentoCaixaIdentificacao FROM MovimentoCaixa WHERE TransacaoId = {transacao}"));
    }
 
    // A supply (transaction 700) is a credit in the cash means, counted once in the amount that the

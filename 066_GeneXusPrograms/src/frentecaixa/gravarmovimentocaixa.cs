@@ -136,9 +136,9 @@ namespace GeneXus.Programs.frentecaixa
 			}
 			if ( (AV8MovimentoCaixa.gxTpr_Transacaotipo==799) || (AV8MovimentoCaixa.gxTpr_Transacaotipo==700) )
 			{
-				// The document generator receives the new movement id, the means-type id and the
+				// The document generator receives the new movement id, the means id and the
 				// corrected amount. It returns the document text and the identification to store.
-				new GeneXus.Programs.frentecaixa.gerardocumentosangria(context ).execute(  AV22MovimentoCaixaId,  AV10SDTMovimentoCaixaTrn.gxTpr_Meiotipoid,  AV17MovimentoCaixaValor, out  AV9MovimentoCaixaDocumento, out  AV24MovimentoCaixaIdentificacao) ;
+				new GeneXus.Programs.frentecaixa.gerardocumentosangria(context ).execute(  AV22MovimentoCaixaId,  AV10SDTMovimentoCaixaTrn.gxTpr_Meioid,  AV17MovimentoCaixaValor, out  AV9MovimentoCaixaDocumento, out  AV24MovimentoCaixaIdentificacao) ;
 				// The saved record is reloaded before the document fields are changed, so the
 				// second Save updates this movement.
 				AV8MovimentoCaixa.Load(AV22MovimentoCaixaId);
