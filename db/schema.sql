@@ -989,7 +989,7 @@ CREATE TABLE FinanceiroCheque (
    FinanceiroChequeCMC7             varchar(34),
    FinanceiroChequeSituacao         char(1),
    FinanceiroChequeAlteracoes       smallint,
-   FinanceiroChequeUnicidadeId      smallint,
+   FinanceiroChequeUnicidadeId      bigint,
    FinanceiroChequeAutorizacao      varchar(20),
    FinanceiroChequeNome             varchar(100),
    FinanceiroChequeAssinatura       varchar(50),

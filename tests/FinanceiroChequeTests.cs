@@ -59,6 +59,8 @@ public class FinanceiroChequeTests
       Assert.True(cheque.Insert(), string.Join("; ", Array.ConvertAll(cheque.GetMessages().ToArray(), m => m.gxTpr_Description)));
       context.CommitDataStores();
       Assert.Equal(150.25m, Convert.ToDecimal(Scalar($"SELECT FinanceiroChequeValor FROM FinanceiroCheque WHERE FinanceiroId = {Financeiro} AND FinanceiroChequeId = 1")));
+      // In situation I the uniqueness id is the entry's id, whole (above a short's range).
+      Assert.Equal(Financeiro, Convert.ToInt64(Scalar($"SELECT FinanceiroChequeUnicidadeId FROM FinanceiroCheque WHERE FinanceiroId = {Financeiro} AND FinanceiroChequeId = 1")));
 
       var loaded = new SdtFinanceiroCheque(context);
       loaded.Load(Financeiro, 1);
@@ -96,9 +98,6 @@ public class FinanceiroChequeTests
       Assert.True(NewCheque(context, 3, 150.25m).Insert());
       context.CommitDataStores();
       context.CloseConnections();
-      // A cheque in situation I takes its entry's id as uniqueness id, which does not fit the
-      // form's 4-digit field for this entry; a cancelled (C) cheque has none.
-      Scalar($"UPDATE FinanceiroCheque SET FinanceiroChequeSituacao = 'C', FinanceiroChequeUnicidadeId = 0 WHERE FinanceiroId = {Financeiro} AND FinanceiroChequeId = 3");
 
       using ( var host = new Host() )
       {

@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
          A2663FinanceiroChequeAlteracoes = 0;
          AssignAttri("", false, "A2663FinanceiroChequeAlteracoes", StringUtil.LTrimStr( (decimal)(A2663FinanceiroChequeAlteracoes), 4, 0));
          A2660FinanceiroChequeUnicidadeId = 0;
-         AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrimStr( (decimal)(A2660FinanceiroChequeUnicidadeId), 4, 0));
+         AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrimStr( (decimal)(A2660FinanceiroChequeUnicidadeId), 18, 0));
          A2654FinanceiroChequeContaCompleta = "";
          AssignAttri("", false, "A2654FinanceiroChequeContaCompleta", A2654FinanceiroChequeContaCompleta);
          A2650FinanceiroChequeDigitosDocumento1 = "";

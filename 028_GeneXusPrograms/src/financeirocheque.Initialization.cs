@@ -97,7 +97,7 @@ namespace GeneXus.Programs
          T001P9_A222FinanceiroChequeId = new short[1] ;
          T001P9_A2661FinanceiroChequeSituacao = new string[] {""} ;
          T001P9_A2663FinanceiroChequeAlteracoes = new short[1] ;
-         T001P9_A2660FinanceiroChequeUnicidadeId = new short[1] ;
+         T001P9_A2660FinanceiroChequeUnicidadeId = new long[1] ;
          T001P9_A2509FinanceiroTransacaoDataHoraInicio = new DateTime[] {DateTime.MinValue} ;
          T001P9_A2510FinanceiroTransacaoSituacao = new string[] {""} ;
          T001P9_A2513FinanceiroTransacaoCaixaSituacao = new string[] {""} ;
@@ -168,7 +168,7 @@ namespace GeneXus.Programs
          T001P3_A222FinanceiroChequeId = new short[1] ;
          T001P3_A2661FinanceiroChequeSituacao = new string[] {""} ;
          T001P3_A2663FinanceiroChequeAlteracoes = new short[1] ;
-         T001P3_A2660FinanceiroChequeUnicidadeId = new short[1] ;
+         T001P3_A2660FinanceiroChequeUnicidadeId = new long[1] ;
          T001P3_A2645FinanceiroChequeValor = new decimal[1] ;
          T001P3_A2646FinanceiroChequeVencimento = new DateTime[] {DateTime.MinValue} ;
          T001P3_A2647FinanceiroChequeCompensacao = new short[1] ;
@@ -198,7 +198,7 @@ namespace GeneXus.Programs
          T001P2_A222FinanceiroChequeId = new short[1] ;
          T001P2_A2661FinanceiroChequeSituacao = new string[] {""} ;
          T001P2_A2663FinanceiroChequeAlteracoes = new short[1] ;
-         T001P2_A2660FinanceiroChequeUnicidadeId = new short[1] ;
+         T001P2_A2660FinanceiroChequeUnicidadeId = new long[1] ;
          T001P2_A2645FinanceiroChequeValor = new decimal[1] ;
          T001P2_A2646FinanceiroChequeVencimento = new DateTime[] {DateTime.MinValue} ;
          T001P2_A2647FinanceiroChequeCompensacao = new short[1] ;

@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A2650FinanceiroChequeDigitosDocumento1", A2650FinanceiroChequeDigitosDocumento1);
          AssignAttri("", false, "A2654FinanceiroChequeContaCompleta", A2654FinanceiroChequeContaCompleta);
          AssignAttri("", false, "A223FinanceiroChequeTransacaoSaidaId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A223FinanceiroChequeTransacaoSaidaId), 18, 0, ".", "")));
-         AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2660FinanceiroChequeUnicidadeId), 4, 0, ".", "")));
+         AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2660FinanceiroChequeUnicidadeId), 18, 0, ".", "")));
          AssignAttri("", false, "A2663FinanceiroChequeAlteracoes", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2663FinanceiroChequeAlteracoes), 4, 0, ".", "")));
          // The mode goes back to the browser so the next post is handled as the same kind of
          // operation.
@@ -188,7 +188,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z2650FinanceiroChequeDigitosDocumento1", Z2650FinanceiroChequeDigitosDocumento1);
          GxWebStd.gx_hidden_field( context, "Z2654FinanceiroChequeContaCompleta", Z2654FinanceiroChequeContaCompleta);
          GxWebStd.gx_hidden_field( context, "Z223FinanceiroChequeTransacaoSaidaId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z223FinanceiroChequeTransacaoSaidaId), 18, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z2660FinanceiroChequeUnicidadeId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z2660FinanceiroChequeUnicidadeId), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z2660FinanceiroChequeUnicidadeId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z2660FinanceiroChequeUnicidadeId), 18, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z2663FinanceiroChequeAlteracoes", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z2663FinanceiroChequeAlteracoes), 4, 0, ".", "")));
          // The O fields hold the prior values of the editable cheque fields and go back as
          // attributes. Unlike the current values above, these numbers use "," as the decimal

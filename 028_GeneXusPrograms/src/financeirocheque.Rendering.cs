@@ -295,7 +295,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z222FinanceiroChequeId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z222FinanceiroChequeId), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z2661FinanceiroChequeSituacao", Z2661FinanceiroChequeSituacao);
          GxWebStd.gx_hidden_field( context, "Z2663FinanceiroChequeAlteracoes", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z2663FinanceiroChequeAlteracoes), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "Z2660FinanceiroChequeUnicidadeId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z2660FinanceiroChequeUnicidadeId), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z2660FinanceiroChequeUnicidadeId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z2660FinanceiroChequeUnicidadeId), 18, 0, ",", "")));
          // The amount is written with 14 digits and 2 decimals, using a comma as the decimal
          // separator, so 1234.5 becomes "1234,50". The parser on submit must use the same
          // separator.

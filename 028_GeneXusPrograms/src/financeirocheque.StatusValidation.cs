@@ -58,7 +58,7 @@ namespace GeneXus.Programs
 				}
 			}
 			pr_default.close(24);
-			A2660FinanceiroChequeUnicidadeId = (short)((0==A223FinanceiroChequeTransacaoSaidaId)&&!(StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I")==0) ? 0 : A209FinanceiroId);
+			A2660FinanceiroChequeUnicidadeId = (long)((0==A223FinanceiroChequeTransacaoSaidaId)&&!(StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I")==0) ? 0 : A209FinanceiroId);
 			// Compares against the old value (O223). Once a positive outgoing transaction had been
 			// recorded, changing or clearing it is refused unless the new status is Z.
 			if ( ( ( O223FinanceiroChequeTransacaoSaidaId != A223FinanceiroChequeTransacaoSaidaId ) && (O223FinanceiroChequeTransacaoSaidaId > 0 ) ) && ! (StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "Z")==0) )
@@ -144,7 +144,7 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "A223FinanceiroChequeTransacaoSaidaId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A223FinanceiroChequeTransacaoSaidaId), 18, 0, ".", "")));
 			// Sends the recomputed transaction id and uniqueness id back to the client. The widths
 			// 18 and 4 match the long and short ranges.
-			AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2660FinanceiroChequeUnicidadeId), 4, 0, ".", "")));
+			AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2660FinanceiroChequeUnicidadeId), 18, 0, ".", "")));
 		}
 
 		/// <summary>

@@ -282,8 +282,8 @@ namespace GeneXus.Programs
 			// Set to 0 unless the cheque has an output transaction or its status is "I". In those
 			// cases it takes FinanceiroId, cast to short. The cast is unchecked, so an id above
 			// 32767 wraps: 40000 becomes -25536.
-			A2660FinanceiroChequeUnicidadeId = (short)(( ! ( ( 0 != A223FinanceiroChequeTransacaoSaidaId ) || ( StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I") == 0 ) ) ? 0 : A209FinanceiroId));
-			AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrimStr( (decimal)(A2660FinanceiroChequeUnicidadeId), 4, 0));
+			A2660FinanceiroChequeUnicidadeId = (long)(( ! ( ( 0 != A223FinanceiroChequeTransacaoSaidaId ) || ( StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I") == 0 ) ) ? 0 : A209FinanceiroId));
+			AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrimStr( (decimal)(A2660FinanceiroChequeUnicidadeId), 18, 0));
 			// Once an output transaction id above zero is stored, it cannot be changed or cleared
 			// unless the status is "Z". This also applies when the D/I/Z branch above has just
 			// zeroed the id, so a "D" or "I" cheque that already left the register is rejected.

@@ -25,7 +25,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		private short Z222FinanceiroChequeId;
 		private short Z2663FinanceiroChequeAlteracoes;
-		private short Z2660FinanceiroChequeUnicidadeId;
+		private long Z2660FinanceiroChequeUnicidadeId;
 		private short Z2647FinanceiroChequeCompensacao;
 		/// <summary>
 		/// Bank, branch, C1 and C3 are shorts, so each holds at most 32767. A value such as 40000
@@ -63,7 +63,7 @@ namespace GeneXus.Programs
 		private short A2649FinanceiroChequeAgencia;
 		private short A2651FinanceiroChequeC1;
 		private short A2656FinanceiroChequeC3;
-		private short A2660FinanceiroChequeUnicidadeId;
+		private long A2660FinanceiroChequeUnicidadeId;
 		private short A2663FinanceiroChequeAlteracoes;
 		private short GX_JID;
 		private short Gx_BScreen;
@@ -76,7 +76,7 @@ namespace GeneXus.Programs
 		private short ZZ2649FinanceiroChequeAgencia;
 		private short ZZ2651FinanceiroChequeC1;
 		private short ZZ2656FinanceiroChequeC3;
-		private short ZZ2660FinanceiroChequeUnicidadeId;
+		private long ZZ2660FinanceiroChequeUnicidadeId;
 		private short ZZ2663FinanceiroChequeAlteracoes;
 		private short ZO2663FinanceiroChequeAlteracoes;
 		private short ZO2656FinanceiroChequeC3;
@@ -383,7 +383,7 @@ namespace GeneXus.Programs
 		private short[] T001P9_A222FinanceiroChequeId ;
 		private string[] T001P9_A2661FinanceiroChequeSituacao ;
 		private short[] T001P9_A2663FinanceiroChequeAlteracoes ;
-		private short[] T001P9_A2660FinanceiroChequeUnicidadeId ;
+		private long[] T001P9_A2660FinanceiroChequeUnicidadeId ;
 		private DateTime[] T001P9_A2509FinanceiroTransacaoDataHoraInicio ;
 		private string[] T001P9_A2510FinanceiroTransacaoSituacao ;
 		private string[] T001P9_A2513FinanceiroTransacaoCaixaSituacao ;
@@ -440,7 +440,7 @@ namespace GeneXus.Programs
 		private short[] T001P3_A222FinanceiroChequeId ;
 		private string[] T001P3_A2661FinanceiroChequeSituacao ;
 		private short[] T001P3_A2663FinanceiroChequeAlteracoes ;
-		private short[] T001P3_A2660FinanceiroChequeUnicidadeId ;
+		private long[] T001P3_A2660FinanceiroChequeUnicidadeId ;
 		private decimal[] T001P3_A2645FinanceiroChequeValor ;
 		private DateTime[] T001P3_A2646FinanceiroChequeVencimento ;
 		private short[] T001P3_A2647FinanceiroChequeCompensacao ;
@@ -466,7 +466,7 @@ namespace GeneXus.Programs
 		private short[] T001P2_A222FinanceiroChequeId ;
 		private string[] T001P2_A2661FinanceiroChequeSituacao ;
 		private short[] T001P2_A2663FinanceiroChequeAlteracoes ;
-		private short[] T001P2_A2660FinanceiroChequeUnicidadeId ;
+		private long[] T001P2_A2660FinanceiroChequeUnicidadeId ;
 		private decimal[] T001P2_A2645FinanceiroChequeValor ;
 		private DateTime[] T001P2_A2646FinanceiroChequeVencimento ;
 		private short[] T001P2_A2647FinanceiroChequeCompensacao ;

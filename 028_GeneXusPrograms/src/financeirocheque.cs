@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 				Z222FinanceiroChequeId = (short)(context.localUtil.CToN( cgiGet( "Z222FinanceiroChequeId"), ",", "."));
 				Z2661FinanceiroChequeSituacao = cgiGet( "Z2661FinanceiroChequeSituacao");
 				Z2663FinanceiroChequeAlteracoes = (short)(context.localUtil.CToN( cgiGet( "Z2663FinanceiroChequeAlteracoes"), ",", "."));
-				Z2660FinanceiroChequeUnicidadeId = (short)(context.localUtil.CToN( cgiGet( "Z2660FinanceiroChequeUnicidadeId"), ",", "."));
+				Z2660FinanceiroChequeUnicidadeId = (long)(context.localUtil.CToN( cgiGet( "Z2660FinanceiroChequeUnicidadeId"), ",", "."));
 				Z2645FinanceiroChequeValor = context.localUtil.CToN( cgiGet( "Z2645FinanceiroChequeValor"), ",", ".");
 				Z2646FinanceiroChequeVencimento = context.localUtil.CToD( cgiGet( "Z2646FinanceiroChequeVencimento"), 0);
 				Z2647FinanceiroChequeCompensacao = (short)(context.localUtil.CToN( cgiGet( "Z2647FinanceiroChequeCompensacao"), ",", "."));
@@ -327,8 +327,9 @@ namespace GeneXus.Programs
 				// Zero is the null convention for the outgoing transaction id. For example, a
 				// posted "0" ends with the null flag set, overriding both branches above.
 				n223FinanceiroChequeTransacaoSaidaId = ((0==A223FinanceiroChequeTransacaoSaidaId) ? true : false);
-				// The uniqueness id and the change count both use the 0–9999 short range.
-				if ( ( context.localUtil.CToN( cgiGet( edtFinanceiroChequeUnicidadeId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtFinanceiroChequeUnicidadeId_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+				// The uniqueness id takes the 18 digits of an entry's id; the change count the 0–9999
+				// short range.
+				if ( ( context.localUtil.CToN( cgiGet( edtFinanceiroChequeUnicidadeId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtFinanceiroChequeUnicidadeId_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999999L )) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "FINANCEIROCHEQUEUNICIDADEID");
 					AnyError = 1;
@@ -336,12 +337,12 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
 					A2660FinanceiroChequeUnicidadeId = 0;
-					AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrimStr( (decimal)(A2660FinanceiroChequeUnicidadeId), 4, 0));
+					AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrimStr( (decimal)(A2660FinanceiroChequeUnicidadeId), 18, 0));
 				}
 				else
 				{
-					A2660FinanceiroChequeUnicidadeId = (short)(context.localUtil.CToN( cgiGet( edtFinanceiroChequeUnicidadeId_Internalname), ",", "."));
-					AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrimStr( (decimal)(A2660FinanceiroChequeUnicidadeId), 4, 0));
+					A2660FinanceiroChequeUnicidadeId = (long)(context.localUtil.CToN( cgiGet( edtFinanceiroChequeUnicidadeId_Internalname), ",", "."));
+					AssignAttri("", false, "A2660FinanceiroChequeUnicidadeId", StringUtil.LTrimStr( (decimal)(A2660FinanceiroChequeUnicidadeId), 18, 0));
 				}
 				cmbFinanceiroChequeSituacao.CurrentValue = cgiGet( cmbFinanceiroChequeSituacao_Internalname);
 				A2661FinanceiroChequeSituacao = cgiGet( cmbFinanceiroChequeSituacao_Internalname);

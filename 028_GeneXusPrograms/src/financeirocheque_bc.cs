@@ -346,9 +346,8 @@ namespace GeneXus.Programs {
             n223FinanceiroChequeTransacaoSaidaId = true;
          }
          // Worked example: with no exit transaction (0) and state "D", the uniqueness id is 0.
-         // With state "I", or with any exit transaction set, it takes the financial entry id,
-         // narrowed to short.
-         A2660FinanceiroChequeUnicidadeId = (short)(( ( A223FinanceiroChequeTransacaoSaidaId == 0 ) && ( StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I") != 0) ) ? 0 : A209FinanceiroId);
+         // With state "I", or with any exit transaction set, it takes the financial entry id.
+         A2660FinanceiroChequeUnicidadeId = (long)(( ( A223FinanceiroChequeTransacaoSaidaId == 0 ) && ( StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I") != 0) ) ? 0 : A209FinanceiroId);
          if ( ! ( IsIns( ) ) )
          {
             A2663FinanceiroChequeAlteracoes = (short)(O2663FinanceiroChequeAlteracoes+1);
@@ -562,7 +561,7 @@ namespace GeneXus.Programs {
          nIsDirty_60 = 1;
          // Same uniqueness rule as in OnLoadActions1P60, recomputed here after the
          // exit-transaction reset above, so it sees the cleared value.
-         A2660FinanceiroChequeUnicidadeId = (short)(( ( A223FinanceiroChequeTransacaoSaidaId == 0 ) && ( StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I") != 0) ) ? 0 : A209FinanceiroId);
+         A2660FinanceiroChequeUnicidadeId = (long)(( ( A223FinanceiroChequeTransacaoSaidaId == 0 ) && ( StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I") != 0) ) ? 0 : A209FinanceiroId);
          // Moving an already set exit transaction (O > 0) to another value is refused unless the
          // new state is "Z". This keeps cheques that have left the register from being reassigned.
          if ( ( O223FinanceiroChequeTransacaoSaidaId != A223FinanceiroChequeTransacaoSaidaId ) && ( O223FinanceiroChequeTransacaoSaidaId > 0 ) && ( StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "Z") != 0 ) )
@@ -2116,7 +2115,7 @@ namespace GeneXus.Programs {
          BC001P9_A222FinanceiroChequeId = new short[1] ;
          BC001P9_A2661FinanceiroChequeSituacao = new string[] {""} ;
          BC001P9_A2663FinanceiroChequeAlteracoes = new short[1] ;
-         BC001P9_A2660FinanceiroChequeUnicidadeId = new short[1] ;
+         BC001P9_A2660FinanceiroChequeUnicidadeId = new long[1] ;
          BC001P9_A2509FinanceiroTransacaoDataHoraInicio = new DateTime[] {DateTime.MinValue} ;
          BC001P9_A2510FinanceiroTransacaoSituacao = new string[] {""} ;
          BC001P9_A2513FinanceiroTransacaoCaixaSituacao = new string[] {""} ;
@@ -2167,7 +2166,7 @@ namespace GeneXus.Programs {
          BC001P3_A222FinanceiroChequeId = new short[1] ;
          BC001P3_A2661FinanceiroChequeSituacao = new string[] {""} ;
          BC001P3_A2663FinanceiroChequeAlteracoes = new short[1] ;
-         BC001P3_A2660FinanceiroChequeUnicidadeId = new short[1] ;
+         BC001P3_A2660FinanceiroChequeUnicidadeId = new long[1] ;
          BC001P3_A2645FinanceiroChequeValor = new decimal[1] ;
          BC001P3_A2646FinanceiroChequeVencimento = new DateTime[] {DateTime.MinValue} ;
          BC001P3_A2647FinanceiroChequeCompensacao = new short[1] ;
@@ -2190,7 +2189,7 @@ namespace GeneXus.Programs {
          BC001P2_A222FinanceiroChequeId = new short[1] ;
          BC001P2_A2661FinanceiroChequeSituacao = new string[] {""} ;
          BC001P2_A2663FinanceiroChequeAlteracoes = new short[1] ;
-         BC001P2_A2660FinanceiroChequeUnicidadeId = new short[1] ;
+         BC001P2_A2660FinanceiroChequeUnicidadeId = new long[1] ;
          BC001P2_A2645FinanceiroChequeValor = new decimal[1] ;
          BC001P2_A2646FinanceiroChequeVencimento = new DateTime[] {DateTime.MinValue} ;
          BC001P2_A2647FinanceiroChequeCompensacao = new short[1] ;
@@ -2223,7 +2222,7 @@ namespace GeneXus.Programs {
          BC001P18_A222FinanceiroChequeId = new short[1] ;
          BC001P18_A2661FinanceiroChequeSituacao = new string[] {""} ;
          BC001P18_A2663FinanceiroChequeAlteracoes = new short[1] ;
-         BC001P18_A2660FinanceiroChequeUnicidadeId = new short[1] ;
+         BC001P18_A2660FinanceiroChequeUnicidadeId = new long[1] ;
          BC001P18_A2509FinanceiroTransacaoDataHoraInicio = new DateTime[] {DateTime.MinValue} ;
          BC001P18_A2510FinanceiroTransacaoSituacao = new string[] {""} ;
          BC001P18_A2513FinanceiroTransacaoCaixaSituacao = new string[] {""} ;
@@ -2344,8 +2343,8 @@ namespace GeneXus.Programs {
       private short GX_JID ;
       private short Z2663FinanceiroChequeAlteracoes ;
       private short A2663FinanceiroChequeAlteracoes ;
-      private short Z2660FinanceiroChequeUnicidadeId ;
-      private short A2660FinanceiroChequeUnicidadeId ;
+      private long Z2660FinanceiroChequeUnicidadeId ;
+      private long A2660FinanceiroChequeUnicidadeId ;
       private short Z2647FinanceiroChequeCompensacao ;
       private short A2647FinanceiroChequeCompensacao ;
       private short Z2648FinanceiroChequeBanco ;
@@ -2443,7 +2442,7 @@ namespace GeneXus.Programs {
       private short[] BC001P9_A222FinanceiroChequeId ;
       private String[] BC001P9_A2661FinanceiroChequeSituacao ;
       private short[] BC001P9_A2663FinanceiroChequeAlteracoes ;
-      private short[] BC001P9_A2660FinanceiroChequeUnicidadeId ;
+      private long[] BC001P9_A2660FinanceiroChequeUnicidadeId ;
       private DateTime[] BC001P9_A2509FinanceiroTransacaoDataHoraInicio ;
       private String[] BC001P9_A2510FinanceiroTransacaoSituacao ;
       private String[] BC001P9_A2513FinanceiroTransacaoCaixaSituacao ;
@@ -2488,7 +2487,7 @@ namespace GeneXus.Programs {
       private short[] BC001P3_A222FinanceiroChequeId ;
       private String[] BC001P3_A2661FinanceiroChequeSituacao ;
       private short[] BC001P3_A2663FinanceiroChequeAlteracoes ;
-      private short[] BC001P3_A2660FinanceiroChequeUnicidadeId ;
+      private long[] BC001P3_A2660FinanceiroChequeUnicidadeId ;
       private decimal[] BC001P3_A2645FinanceiroChequeValor ;
       private DateTime[] BC001P3_A2646FinanceiroChequeVencimento ;
       private short[] BC001P3_A2647FinanceiroChequeCompensacao ;
@@ -2510,7 +2509,7 @@ namespace GeneXus.Programs {
       private short[] BC001P2_A222FinanceiroChequeId ;
       private String[] BC001P2_A2661FinanceiroChequeSituacao ;
       private short[] BC001P2_A2663FinanceiroChequeAlteracoes ;
-      private short[] BC001P2_A2660FinanceiroChequeUnicidadeId ;
+      private long[] BC001P2_A2660FinanceiroChequeUnicidadeId ;
       private decimal[] BC001P2_A2645FinanceiroChequeValor ;
       private DateTime[] BC001P2_A2646FinanceiroChequeVencimento ;
       private short[] BC001P2_A2647FinanceiroChequeCompensacao ;
@@ -2543,7 +2542,7 @@ namespace GeneXus.Programs {
       private short[] BC001P18_A222FinanceiroChequeId ;
       private String[] BC001P18_A2661FinanceiroChequeSituacao ;
       private short[] BC001P18_A2663FinanceiroChequeAlteracoes ;
-      private short[] BC001P18_A2660FinanceiroChequeUnicidadeId ;
+      private long[] BC001P18_A2660FinanceiroChequeUnicidadeId ;
       private DateTime[] BC001P18_A2509FinanceiroTransacaoDataHoraInicio ;
       private String[] BC001P18_A2510FinanceiroTransacaoSituacao ;
       private String[] BC001P18_A2513FinanceiroTransacaoCaixaSituacao ;

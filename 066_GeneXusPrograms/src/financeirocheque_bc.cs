@@ -388,9 +388,9 @@ namespace GeneXus.Programs {
             }
          }
          // The uniqueness id is 0 when there is no exit transaction and the status is not "I";
-         // otherwise it is the FinanceiroId narrowed to short. Example: status "D" with exit id 0
+         // otherwise it is the FinanceiroId. Example: status "D" with exit id 0
          // gives 0, and status "I" with FinanceiroId 57 gives 57.
-         A2660FinanceiroChequeUnicidadeId = (short)(((0==A223FinanceiroChequeTransacaoSaidaId)&&(StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I")!=0)) ? 0 : A209FinanceiroId);
+         A2660FinanceiroChequeUnicidadeId = (long)(((0==A223FinanceiroChequeTransacaoSaidaId)&&(StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I")!=0)) ? 0 : A209FinanceiroId);
          // Each update bumps the change counter from the value as first read. Example: O = 3
          // writes 4. The concurrency check compares this counter through Z.
          if ( ! ( IsIns( ) ) )
@@ -594,7 +594,7 @@ namespace GeneXus.Programs {
             }
          }
          nIsDirty_60 = 1;
-         A2660FinanceiroChequeUnicidadeId = (short)(((0==A223FinanceiroChequeTransacaoSaidaId)&&(StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I")!=0)) ? 0 : A209FinanceiroId);
+         A2660FinanceiroChequeUnicidadeId = (long)(((0==A223FinanceiroChequeTransacaoSaidaId)&&(StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I")!=0)) ? 0 : A209FinanceiroId);
          // Once the cheque is tied to an exit transaction (original id > 0), changing that link is
          // refused, except when moving to status "Z".
          if ( ( O223FinanceiroChequeTransacaoSaidaId != A223FinanceiroChequeTransacaoSaidaId ) && ( O223FinanceiroChequeTransacaoSaidaId > 0 ) && ( StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "Z") != 0 ) )
@@ -2127,7 +2127,7 @@ namespace GeneXus.Programs {
          BC001P9_A222FinanceiroChequeId = new short[1] ;
          BC001P9_A2661FinanceiroChequeSituacao = new String[] {""} ;
          BC001P9_A2663FinanceiroChequeAlteracoes = new short[1] ;
-         BC001P9_A2660FinanceiroChequeUnicidadeId = new short[1] ;
+         BC001P9_A2660FinanceiroChequeUnicidadeId = new long[1] ;
          BC001P9_A2509FinanceiroTransacaoDataHoraInicio = new DateTime[] {DateTime.MinValue} ;
          BC001P9_A2510FinanceiroTransacaoSituacao = new String[] {""} ;
          BC001P9_A2513FinanceiroTransacaoCaixaSituacao = new String[] {""} ;
@@ -2178,7 +2178,7 @@ namespace GeneXus.Programs {
          BC001P3_A222FinanceiroChequeId = new short[1] ;
          BC001P3_A2661FinanceiroChequeSituacao = new String[] {""} ;
          BC001P3_A2663FinanceiroChequeAlteracoes = new short[1] ;
-         BC001P3_A2660FinanceiroChequeUnicidadeId = new short[1] ;
+         BC001P3_A2660FinanceiroChequeUnicidadeId = new long[1] ;
          BC001P3_A2645FinanceiroChequeValor = new decimal[1] ;
          BC001P3_A2646FinanceiroChequeVencimento = new DateTime[] {DateTime.MinValue} ;
          BC001P3_A2647FinanceiroChequeCompensacao = new short[1] ;
@@ -2201,7 +2201,7 @@ namespace GeneXus.Programs {
          BC001P2_A222FinanceiroChequeId = new short[1] ;
          BC001P2_A2661FinanceiroChequeSituacao = new String[] {""} ;
          BC001P2_A2663FinanceiroChequeAlteracoes = new short[1] ;
-         BC001P2_A2660FinanceiroChequeUnicidadeId = new short[1] ;
+         BC001P2_A2660FinanceiroChequeUnicidadeId = new long[1] ;
          BC001P2_A2645FinanceiroChequeValor = new decimal[1] ;
          BC001P2_A2646FinanceiroChequeVencimento = new DateTime[] {DateTime.MinValue} ;
          BC001P2_A2647FinanceiroChequeCompensacao = new short[1] ;
@@ -2234,7 +2234,7 @@ namespace GeneXus.Programs {
          BC001P18_A222FinanceiroChequeId = new short[1] ;
          BC001P18_A2661FinanceiroChequeSituacao = new String[] {""} ;
          BC001P18_A2663FinanceiroChequeAlteracoes = new short[1] ;
-         BC001P18_A2660FinanceiroChequeUnicidadeId = new short[1] ;
+         BC001P18_A2660FinanceiroChequeUnicidadeId = new long[1] ;
          BC001P18_A2509FinanceiroTransacaoDataHoraInicio = new DateTime[] {DateTime.MinValue} ;
          BC001P18_A2510FinanceiroTransacaoSituacao = new String[] {""} ;
          BC001P18_A2513FinanceiroTransacaoCaixaSituacao = new String[] {""} ;
@@ -2341,8 +2341,8 @@ namespace GeneXus.Programs {
       private short GX_JID ;
       private short Z2663FinanceiroChequeAlteracoes ;
       private short A2663FinanceiroChequeAlteracoes ;
-      private short Z2660FinanceiroChequeUnicidadeId ;
-      private short A2660FinanceiroChequeUnicidadeId ;
+      private long Z2660FinanceiroChequeUnicidadeId ;
+      private long A2660FinanceiroChequeUnicidadeId ;
       private short Z2647FinanceiroChequeCompensacao ;
       private short A2647FinanceiroChequeCompensacao ;
       private short Z2648FinanceiroChequeBanco ;
@@ -2440,7 +2440,7 @@ namespace GeneXus.Programs {
       private short[] BC001P9_A222FinanceiroChequeId ;
       private string[] BC001P9_A2661FinanceiroChequeSituacao ;
       private short[] BC001P9_A2663FinanceiroChequeAlteracoes ;
-      private short[] BC001P9_A2660FinanceiroChequeUnicidadeId ;
+      private long[] BC001P9_A2660FinanceiroChequeUnicidadeId ;
       private DateTime[] BC001P9_A2509FinanceiroTransacaoDataHoraInicio ;
       private string[] BC001P9_A2510FinanceiroTransacaoSituacao ;
       private string[] BC001P9_A2513FinanceiroTransacaoCaixaSituacao ;
@@ -2485,7 +2485,7 @@ namespace GeneXus.Programs {
       private short[] BC001P3_A222FinanceiroChequeId ;
       private string[] BC001P3_A2661FinanceiroChequeSituacao ;
       private short[] BC001P3_A2663FinanceiroChequeAlteracoes ;
-      private short[] BC001P3_A2660FinanceiroChequeUnicidadeId ;
+      private long[] BC001P3_A2660FinanceiroChequeUnicidadeId ;
       private decimal[] BC001P3_A2645FinanceiroChequeValor ;
       private DateTime[] BC001P3_A2646FinanceiroChequeVencimento ;
       private short[] BC001P3_A2647FinanceiroChequeCompensacao ;
@@ -2507,7 +2507,7 @@ namespace GeneXus.Programs {
       private short[] BC001P2_A222FinanceiroChequeId ;
       private string[] BC001P2_A2661FinanceiroChequeSituacao ;
       private short[] BC001P2_A2663FinanceiroChequeAlteracoes ;
-      private short[] BC001P2_A2660FinanceiroChequeUnicidadeId ;
+      private long[] BC001P2_A2660FinanceiroChequeUnicidadeId ;
       private decimal[] BC001P2_A2645FinanceiroChequeValor ;
       private DateTime[] BC001P2_A2646FinanceiroChequeVencimento ;
       private short[] BC001P2_A2647FinanceiroChequeCompensacao ;
@@ -2540,7 +2540,7 @@ namespace GeneXus.Programs {
       private short[] BC001P18_A222FinanceiroChequeId ;
       private string[] BC001P18_A2661FinanceiroChequeSituacao ;
       private short[] BC001P18_A2663FinanceiroChequeAlteracoes ;
-      private short[] BC001P18_A2660FinanceiroChequeUnicidadeId ;
+      private long[] BC001P18_A2660FinanceiroChequeUnicidadeId ;
       private DateTime[] BC001P18_A2509FinanceiroTransacaoDataHoraInicio ;
       private string[] BC001P18_A2510FinanceiroTransacaoSituacao ;
       private string[] BC001P18_A2513FinanceiroTransacaoCaixaSituacao ;

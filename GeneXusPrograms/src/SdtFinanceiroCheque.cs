@@ -171,7 +171,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName = "FinanceiroChequeUnicidadeId")]
       [XmlElement(ElementName = "FinanceiroChequeUnicidadeId")]
-      public short gxTpr_Financeirochequeunicidadeid
+      public long gxTpr_Financeirochequeunicidadeid
       {
          get {
             return gxTv_SdtFinanceiroCheque_Financeirochequeunicidadeid ;
@@ -955,7 +955,7 @@ namespace GeneXus.Programs
 
       [SoapElement(ElementName = "FinanceiroChequeUnicidadeId_Z")]
       [XmlElement(ElementName = "FinanceiroChequeUnicidadeId_Z")]
-      public short gxTpr_Financeirochequeunicidadeid_Z
+      public long gxTpr_Financeirochequeunicidadeid_Z
       {
          get {
             return gxTv_SdtFinanceiroCheque_Financeirochequeunicidadeid_Z ;
@@ -1091,7 +1091,7 @@ namespace GeneXus.Programs
 
       protected string gxTv_SdtFinanceiroCheque_Financeirochequesituacao ;
       protected short gxTv_SdtFinanceiroCheque_Financeirochequealteracoes ;
-      protected short gxTv_SdtFinanceiroCheque_Financeirochequeunicidadeid ;
+      protected long gxTv_SdtFinanceiroCheque_Financeirochequeunicidadeid ;
       protected string gxTv_SdtFinanceiroCheque_Financeirochequecontacompleta ;
       protected string gxTv_SdtFinanceiroCheque_Financeirochequedigitosdocumento1 ;
       protected string gxTv_SdtFinanceiroCheque_Financeirochequedadosassinados ;
@@ -1149,7 +1149,7 @@ namespace GeneXus.Programs
       protected string gxTv_SdtFinanceiroCheque_Financeirochequeautorizacao_Z ;
       protected string gxTv_SdtFinanceiroCheque_Financeirochequecmc7_Z ;
       protected long gxTv_SdtFinanceiroCheque_Financeirochequetransacaosaidaid_Z ;
-      protected short gxTv_SdtFinanceiroCheque_Financeirochequeunicidadeid_Z ;
+      protected long gxTv_SdtFinanceiroCheque_Financeirochequeunicidadeid_Z ;
       protected string gxTv_SdtFinanceiroCheque_Financeirochequesituacao_Z ;
       protected string gxTv_SdtFinanceiroCheque_Financeirochequenome_Z ;
       protected short gxTv_SdtFinanceiroCheque_Financeirochequealteracoes_Z ;

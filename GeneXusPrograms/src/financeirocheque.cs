@@ -611,7 +611,7 @@ namespace GeneXus.Programs {
 				n223FinanceiroChequeTransacaoSaidaId = false;
 				n223FinanceiroChequeTransacaoSaidaId = true;
 			}
-			A2660FinanceiroChequeUnicidadeId = (short)(( ( A223FinanceiroChequeTransacaoSaidaId == 0 ) && ( StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I") != 0) ) ? 0 : A209FinanceiroId);
+			A2660FinanceiroChequeUnicidadeId = (long)(( ( A223FinanceiroChequeTransacaoSaidaId == 0 ) && ( StringUtil.StrCmp(A2661FinanceiroChequeSituacao, "I") != 0) ) ? 0 : A209FinanceiroId);
 			if ( ! ( IsIns( ) ) )
 			{
 				A2663FinanceiroChequeAlteracoes = (short)(O2663FinanceiroChequeAlteracoes+1);
@@ -1334,7 +1334,7 @@ namespace GeneXus.Programs {
 			/* Attribute/Variable Label */
 			GxWebStd.gx_label_element( context, edtFinanceiroChequeUnicidadeId_Internalname, "Unicidade", "col-sm-3 AttributeLabel", 1, true, "");
 			/* Single line edit */
-			GxWebStd.gx_single_line_edit( context, edtFinanceiroChequeUnicidadeId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2660FinanceiroChequeUnicidadeId), 4, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A2660FinanceiroChequeUnicidadeId), "ZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtFinanceiroChequeUnicidadeId_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtFinanceiroChequeUnicidadeId_Enabled, 0, "text", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_FinanceiroCheque.htm");
+			GxWebStd.gx_single_line_edit( context, edtFinanceiroChequeUnicidadeId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2660FinanceiroChequeUnicidadeId), 18, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A2660FinanceiroChequeUnicidadeId), "ZZZZZZZZZZZZZZZZZ9")), " dir=\"ltr\" inputmode=\"numeric\" pattern=\"[0-9]*\""+TempTags, "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtFinanceiroChequeUnicidadeId_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtFinanceiroChequeUnicidadeId_Enabled, 0, "text", "1", 18, "chr", 1, "row", 18, 0, 0, 0, 0, -1, 0, true, "", "end", false, "", "HLP_FinanceiroCheque.htm");
 			GxWebStd.gx_div_end( context, "start", "top", "div");
 			/* Div Control */
 			GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "form-group gx-attribute", "start", "top", "", "", "div");

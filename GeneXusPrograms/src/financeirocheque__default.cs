@@ -123,7 +123,7 @@ namespace GeneXus.Programs {
             new ParDef("FinanceiroChequeId",GXType.Int16,4,0),
             new ParDef("FinanceiroChequeSituacao",GXType.Char,1,0),
             new ParDef("FinanceiroChequeAlteracoes",GXType.Int16,4,0),
-            new ParDef("FinanceiroChequeUnicidadeId",GXType.Int16,4,0),
+            new ParDef("FinanceiroChequeUnicidadeId",GXType.Int64,18,0),
             new ParDef("FinanceiroChequeValor",GXType.Number,14,2),
             new ParDef("FinanceiroChequeVencimento",GXType.Date,8,0),
             new ParDef("FinanceiroChequeCompensacao",GXType.Int16,3,0),
@@ -146,7 +146,7 @@ namespace GeneXus.Programs {
             prmT001P19 = new Object[] {
             new ParDef("FinanceiroChequeSituacao",GXType.Char,1,0),
             new ParDef("FinanceiroChequeAlteracoes",GXType.Int16,4,0),
-            new ParDef("FinanceiroChequeUnicidadeId",GXType.Int16,4,0),
+            new ParDef("FinanceiroChequeUnicidadeId",GXType.Int64,18,0),
             new ParDef("FinanceiroChequeValor",GXType.Number,14,2),
             new ParDef("FinanceiroChequeVencimento",GXType.Date,8,0),
             new ParDef("FinanceiroChequeCompensacao",GXType.Int16,3,0),
@@ -244,7 +244,7 @@ namespace GeneXus.Programs {
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((string[]) buf[1])[0] = rslt.getString(2, 1);
                   ((short[]) buf[2])[0] = rslt.getShort(3);
-                  ((short[]) buf[3])[0] = rslt.getShort(4);
+                  ((long[]) buf[3])[0] = rslt.getLong(4);
                   ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
                   ((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
                   ((short[]) buf[6])[0] = rslt.getShort(7);
@@ -268,7 +268,7 @@ namespace GeneXus.Programs {
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((string[]) buf[1])[0] = rslt.getString(2, 1);
                   ((short[]) buf[2])[0] = rslt.getShort(3);
-                  ((short[]) buf[3])[0] = rslt.getShort(4);
+                  ((long[]) buf[3])[0] = rslt.getLong(4);
                   ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
                   ((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
                   ((short[]) buf[6])[0] = rslt.getShort(7);
@@ -314,7 +314,7 @@ namespace GeneXus.Programs {
                   ((short[]) buf[1])[0] = rslt.getShort(2);
                   ((string[]) buf[2])[0] = rslt.getString(3, 1);
                   ((short[]) buf[3])[0] = rslt.getShort(4);
-                  ((short[]) buf[4])[0] = rslt.getShort(5);
+                  ((long[]) buf[4])[0] = rslt.getLong(5);
                   ((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
                   ((string[]) buf[6])[0] = rslt.getString(7, 1);
                   ((string[]) buf[7])[0] = rslt.getString(8, 1);
