@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // ISS "I" gives "I", "R" gives "F", and any other value except "S" gives "S".
+            // ISS "I" gives "I", "R" gives "F", and any other value, "S" included, gives "S".
             if ( StringUtil.StrCmp(AV9SituacaoISS, "I") == 0 )
             {
                AV11TipoAliquota = "I";
@@ -132,6 +132,10 @@ namespace GeneXus.Programs {
                {
                   AV11TipoAliquota = "S";
                }
+            }
+            else
+            {
+               AV11TipoAliquota = "S";
             }
          }
          cleanup();

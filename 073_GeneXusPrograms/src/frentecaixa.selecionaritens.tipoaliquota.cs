@@ -37,7 +37,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Result is "" only when the product type is not "0" and the ISS status is "S".
+		/// The result is always one of the letters I, N, F, T or S.
 		/// </summary>
 		public void execute( string aP0_TipoProduto ,
 		                     string aP1_SituacaoISS ,
@@ -129,9 +129,9 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					// Status "S" leaves the result at the empty string set in initialize.
 					if ( StringUtil.StrCmp(AV9SituacaoISS, "S") == 0 )
 					{
+						AV11TipoAliquota = "S";
 					}
 					else if ( StringUtil.StrCmp(AV9SituacaoISS, "R") == 0 )
 					{
