@@ -55,6 +55,8 @@ public class NotificacoesTests
       Geospatial linha = new geopointcollectiontogeoline(new GxContext()).executeUdp(pontos);
       Assert.Equal("LINESTRING (-56.16000 -34.90000,-56.20000 -34.91000)", linha.ToString());
       Assert.Equal("LINESTRING (EMPTY)", new geopointcollectiontogeoline(new GxContext()).executeUdp(new GxSimpleCollection<Geospatial>()).ToString());
+      // A longitude at or below -100 takes ten characters.
+      Assert.Equal("LINESTRING (-100.50000 40.00000)", new geopointcollectiontogeoline(new GxContext()).executeUdp(new GxSimpleCollection<Geospatial> { new Geospatial("POINT (-100.5 40)") }).ToString());
    }
 
    [Fact]

@@ -114,8 +114,8 @@ namespace GeneXus.Core.genexus.common
 
 		/// <summary>
 		/// Appends one point as "longitude latitude", matching the x y order of well-known text.
-		/// Each value is formatted with 5 decimals in a width of 9, then trimmed. Example: latitude
-		/// -34.9 and longitude -56.16 become "-56.16000 -34.90000".
+		/// Each value is formatted with 5 decimals in a width of 9 (a longitude's of 10), then
+		/// trimmed. Example: latitude -34.9 and longitude -56.16 become "-56.16000 -34.90000".
 		/// </summary>
 		protected void S111( )
 		{
@@ -125,7 +125,7 @@ namespace GeneXus.Core.genexus.common
 			AV11latitude = (decimal)(AV8geoPoint.Latitude);
 			AV13longitude = (decimal)(AV8geoPoint.Longitude);
 			AV12latitudeStr = StringUtil.LTrim( StringUtil.Str( AV11latitude, 9, 5));
-			AV14longitudeStr = StringUtil.LTrim( StringUtil.Str( AV13longitude, 9, 5));
+			AV14longitudeStr = StringUtil.LTrim( StringUtil.Str( AV13longitude, 10, 5));
 			AV15WKT += StringUtil.Trim( AV14longitudeStr) + " " + StringUtil.Trim( AV12latitudeStr);
 		}
 
