@@ -5,8 +5,10 @@ using GeneXus.Web;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Programs;
-using GeneXus.Data.Ado;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 namespace GeneXus.Programs.administrativo {
    /// <summary>
    /// Returns the branch id of the current till, falling back to the lowest branch id above 1 when

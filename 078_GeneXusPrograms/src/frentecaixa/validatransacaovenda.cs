@@ -5,8 +5,9 @@ using GeneXus.Web;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Programs;
-using GeneXus.Data.Ado;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 namespace GeneXus.Programs.frentecaixa {
    /// <summary>
    /// Tells whether a transaction type counts as a sale; every code outside the listed set yields

@@ -5,8 +5,9 @@ using GeneXus.Web;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Programs;
-using GeneXus.Data.Ado;
+using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 namespace GeneXus.Programs.logs {
    /// <summary>
    /// Opens or reuses the log record for an application origin and records the operation, then
